@@ -1,0 +1,34 @@
+using System.Runtime.Serialization;
+using Garnodex.Helpers.Attributes;
+using Garnodex.Base.Resources;
+
+namespace Garnodex.Base
+{
+    /// <summary>
+    /// Defines where the binary data of all Documents will be stored on this node
+    /// </summary>
+    [DataContract(Namespace = "http://contracts.example/Garnodex/Base")]
+    public enum DocStoreMode
+    {
+        /// <summary>
+        /// represents 'Deaktivated'
+        /// </summary>
+        [EnumMember]
+        [LocalizableDescription("DocStoreModeDeaktivated", typeof(BaseRes))]
+        Deaktivated,
+
+        /// <summary>
+        /// represents 'DBBased'
+        /// </summary>
+        [EnumMember]
+        [LocalizableDescription("DocStoreModeDBBased", typeof(BaseRes))]
+        DBBased,
+
+        /// <summary>
+        /// represents 'FileBased'
+        /// </summary>
+        [EnumMember]
+        [LocalizableDescription("DocStoreModeFileBased", typeof(BaseRes))]
+        FileBased
+    }
+}

@@ -1,0 +1,21 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Garnodex.Base.GUI.ActionPages
+{
+    /// <summary>
+    /// Interaction logic for ActionsStartGroupPage.xaml
+    /// </summary>
+    public partial class ActionsStartGroupPage : UserControl
+    {
+        /// <summary>
+        /// Code-behind for the empty start group page; it holds no logic.
+        /// </summary>
+        public ActionsStartGroupPage()
+        {
+            InitializeComponent();
+        }
+
+
+    }
+}

@@ -1,0 +1,15 @@
+namespace Garnodex.Services.Azure.ResponseObjects
+{
+    /// <summary>
+    /// Members take implicit values from 0 in declared order. Inserting one shifts every later
+    /// value.
+    /// </summary>
+    public enum IdMatchOn
+    {
+        GKZ,
+        KG,
+        BL,
+        PB,
+        VASprengel
+    }
+}

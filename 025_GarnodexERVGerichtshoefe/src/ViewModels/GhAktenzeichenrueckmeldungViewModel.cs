@@ -1,0 +1,31 @@
+using Garnodex.ObjectUI.ViewModels;
+using Garnodex.Services.ERV.External.Gerichtshoefe.Messages;
+using Garnodex.ErvAws.Models;
+using Garnodex.Infrastructure;
+using Garnodex.ERV.Gerichtshoefe.Models;
+using Garnodex.ERV.Gerichtshoefe.Resources;
+using Garnodex.ERV.Authorization;
+
+namespace Garnodex.ERV.Gerichtshoefe.ViewModels
+{
+    public class GhAktenzeichenrueckmeldungViewModel<T> : GhRueckverkehrViewModel<T>
+        where T : GhAktenzeichenrueckmeldung
+    {
+        #region Constructor
+
+        public GhAktenzeichenrueckmeldungViewModel(T schriftsatz)
+                        : base(schriftsatz)
+        {
+        }
+        #endregion
+
+        #region Functions
+
+        #endregion
+
+        #region Properties
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,194 @@
+using Garnodex.ERV.Gerichtshoefe.Resources;
+using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.Logic;
+using Garnodex.ObjectUI.Validation;
+using Garnodex.ObjectUI.ViewModels;
+using System;
+using System.Windows;
+using ModelsGh = Garnodex.ERV.Gerichtshoefe.Models;
+
+namespace Garnodex.ERV.Gerichtshoefe.ViewModels
+{
+	/// <summary>
+	/// Name group for natural persons and lawyers; visible only while Art is one of those two.
+	/// </summary>
+	public class GhBeteiligterNameViewModel : GroupViewModel
+	{
+		#region Ctor
+		public GhBeteiligterNameViewModel() : base("Natürliche Person - Name", order: 100) { }
+
+		protected override bool GetIsDeletable()
+		{
+			return false;
+		}
+		#endregion Ctor
+
+		protected override bool GetIsVisible()
+		{
+			var btg = BtgVm.TypedItem;
+			return btg != null && (btg.Art == ModelsGh.GhArt.NatuerlichePerson || btg.Art == ModelsGh.GhArt.Rechtsanwalt);
+		}
+
+		protected override void AfterParentChange()
+		{
+			base.AfterParentChange();
+			// Visibility is recomputed whenever Art changes on the parent, switching between this
+			// group and the legal-person name group.
+			VisibilityDependsOn(ParentVm, nameof(ModelsGh.GhBeteiligter.Art));
+		}
+
+		private GhBeteiligterViewModel BtgVm => GetAncestor<GhBeteiligterViewModel>();
+
+		protected override string GetText()
+		{
+			return base.GetText();
+		}
+
+		protected override void OnPropertyChanged(string propName)
+		{
+			base.OnPropertyChanged(propName);
+
+			// Picking a person copies its birth date, title, surname and given name into the
+			// fields; clearing the pick keeps what was typed.
+			if (propName == nameof(GhBeteiligterViewModel.Person))
+			{
+				var person = BtgVm.Person;
+				if (person != null)
+				{
+					Geburtsdatum.Value = person.DateOfBirth;
+					Affix.Value = person.TitlePrefixed;
+					Name1.Value = person.Name;
+					Name2.Value = person.GivenName;
+				}
+			}
+		}
+
+		protected override object GetValidatable()
+		{
+			return BtgVm?.Validatable;
+		}
+
+		/// <summary>
+		/// After a successful commit, offers to store the party as a new person or to update the
+		/// linked person in the master data.
+		/// </summary>
+		protected override bool Accept(bool commit)
+		{
+			bool accepted = base.Accept(commit);
+			if (accepted && commit)
+			{
+				ModelsGh.GhBeteiligter btg = (ParentVm as GhBeteiligterViewModel).TypedItem;
+				// Without a surname nothing is offered.
+				if (!String.IsNullOrEmpty(btg.Name1))
+				{
+					String infoText = null;
+
+					var person = BtgVm.Person;
+					if (person == null)
+					{
+						infoText = "Soll die Person in den Stammdaten gespeichert werden?";
+					}
+					else if (person.Name != btg.Name1
+						|| person.GivenName != btg.Name2
+						|| ((!person.DateOfBirth.HasValue && btg.Geburtsdatum.HasValue
+						|| person.DateOfBirth.HasValue && btg.Geburtsdatum.HasValue && person.DateOfBirth.Value.Date != btg.Geburtsdatum.Value.Date)))
+					{
+						infoText = "Sollen die Personenstammdaten aktualisiert werden?";
+					}
+
+					if (!String.IsNullOrEmpty(infoText))
+					{
+						var res = LxApp.Instance.UserInteraction.ShowMessageBox(infoText, "Person", MessageBoxButton.YesNo, Infrastructure.Interfaces.LxMessageBoxImage.Question, MessageBoxResult.No);
+						// The dialog defaults to No, so master data change only on an explicit
+						// Yes.
+						if (res == MessageBoxResult.Yes)
+						{
+							if (person == null)
+							{
+								person = LxApp.Instance.ObjectAccess.NewObject<BaseEntities.Person>();
+							}
+							person.Name = btg.Name1;
+							// Empty given name, birth date and title never overwrite existing
+							// person values; the surname always does.
+							if (!String.IsNullOrEmpty(btg.Name2))
+							{
+								person.GivenName = btg.Name2;
+							}
+							if (btg.Geburtsdatum.HasValue)
+							{
+								if (btg.Geburtsdatum.HasValue)
+								{
+									person.DateOfBirth = btg.Geburtsdatum;
+								}
+							}
+							if (!String.IsNullOrEmpty(btg.Affix))
+							{
+								person.TitlePrefixed = btg.Affix;
+							}
+							// A failed person commit throws after the party itself has already
+							// been accepted.
+							if (!ObjectLogic.Commit(person, this))
+							{
+								throw new Exception("Commit gescheitert!");
+							}
+						}
+					}
+				}
+			}
+			return accepted;
+		}
+
+		#region Properties
+
+		ObjectUI.Validation.StringProperty _Affix;
+		public ObjectUI.Validation.StringProperty Affix =>
+			_Affix ??  (_Affix = new ObjectUI.Validation.StringProperty(this, nameof(Affix))
+			{
+				ResourceNameText = nameof(ErvGerichtshoefeRes.GhBeteiligterAffixHelp),
+				ResourceNameUri = nameof(ErvGerichtshoefeRes.GhBeteiligterAffixHelpUri),
+				ResourceType = typeof(ErvGerichtshoefeRes)
+			});
+
+		ObjectUI.Validation.StringProperty _Name2;
+		public ObjectUI.Validation.StringProperty Name2
+			=> _Name2 ?? (_Name2 = new ObjectUI.Validation.StringProperty(this, nameof(Name2))
+			{
+
+				LabelContent = "Vorname",
+				ResourceNameText = nameof(ErvGerichtshoefeRes.GhBeteiligterVornameHelp),
+				ResourceNameUri = nameof(ErvGerichtshoefeRes.GhBeteiligterVornameHelpUri),
+				ResourceType = typeof(ErvGerichtshoefeRes)
+			});
+
+		ObjectUI.Validation.StringProperty _Name1;
+		public ObjectUI.Validation.StringProperty Name1
+			=> _Name1 ?? (_Name1 = new ObjectUI.Validation.StringProperty(this, nameof(Name1))
+			{
+
+				LabelContent = "Nachname",
+				ResourceNameText = nameof(ErvGerichtshoefeRes.GhBeteiligterNachnameHelp),
+				ResourceNameUri = nameof(ErvGerichtshoefeRes.GhBeteiligterNachnameHelpUri),
+				ResourceType = typeof(ErvGerichtshoefeRes)
+			});
+
+		ObjectUI.Validation.StringProperty _Anrede;
+		public ObjectUI.Validation.StringProperty Anrede =>
+			_Anrede ?? (_Anrede =  new ObjectUI.Validation.StringProperty(this, nameof(Anrede))
+			{
+				ResourceNameText = nameof(ErvGerichtshoefeRes.GhBeteiligterAnredeHelp),
+				ResourceNameUri = nameof(ErvGerichtshoefeRes.GhBeteiligterAnredeHelpUri),
+				ResourceType = typeof(ErvGerichtshoefeRes)
+			});
+
+		ExtendedProperty<DateTime?> _Geburtsdatum;
+		public ExtendedProperty<DateTime?> Geburtsdatum =>
+			_Geburtsdatum ?? (_Geburtsdatum = new ExtendedProperty<DateTime?>(this, nameof(Geburtsdatum))
+			{
+				ResourceNameText = nameof(ErvGerichtshoefeRes.GhBeteiligterGeburtsdatumHelp),
+				ResourceNameUri = nameof(ErvGerichtshoefeRes.GhBeteiligterGeburtsdatumHelpUri),
+				ResourceType = typeof(ErvGerichtshoefeRes)
+			});
+
+		#endregion Properties
+	}
+}

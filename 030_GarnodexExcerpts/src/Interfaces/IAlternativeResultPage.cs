@@ -1,0 +1,12 @@
+using Garnodex.Helpers.Misc;
+
+namespace Garnodex.Excerpts.Interfaces
+{
+	/// <summary>
+	/// Result page that is shown only while IsVisible is true.
+	/// </summary>
+	public interface IAlternativeResultPage
+	{
+		bool IsVisible { get; }
+	}
+}

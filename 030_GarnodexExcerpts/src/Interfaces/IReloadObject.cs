@@ -1,0 +1,14 @@
+using Garnodex.Controls;
+using Garnodex.Controls.Primitives;
+using Garnodex.Excerpts.Entities;
+
+namespace Garnodex.Excerpts.Interfaces
+{
+	/// <summary>
+	/// Reloads the excerpt and returns whether that succeeded.
+	/// </summary>
+	public interface IReloadObject
+	{
+		bool Reload(Excerpt excerpt);
+	}
+}

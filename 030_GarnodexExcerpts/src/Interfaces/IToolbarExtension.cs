@@ -1,0 +1,14 @@
+using Garnodex.Controls;
+using Garnodex.Controls.Primitives;
+using System.Windows;
+
+namespace Garnodex.Excerpts.Interfaces
+{
+	/// <summary>
+	/// The document the toolbar extension currently works on.
+	/// </summary>
+	public interface IToolbarExtension
+	{
+		DocumentInfo CurrentDocument { get; set; }
+	}
+}

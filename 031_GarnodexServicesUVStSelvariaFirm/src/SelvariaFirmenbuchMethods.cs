@@ -1,0 +1,144 @@
+using Garnodex.Excerpts.FirmenbuchXml.Entities;
+using System;
+
+namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml
+{
+    public static class SelvariaFirmenbuchMethods
+    {
+        /// <summary>
+        /// Maps a court to its three-digit register code as a string, keeping leading zeros such as
+        /// "007". None gives null and any unlisted value throws, so a newly added court needs a
+        /// case here.
+        /// </summary>
+        public static string ConvertGericht(Gericht gericht)
+        {
+            switch (gericht)
+            {
+                case Gericht.None:
+                    return null;
+                case Gericht.LGWien309:
+                    return "309";
+                case Gericht.LGSalzburg929:
+                    return "929";
+                case Gericht.LGInnsbruck638:
+                    return "638";
+                case Gericht.LGGraz818:
+                    return "818";
+                case Gericht.LGLinz729:
+                    return "729";
+                case Gericht.LGFeldkirch119:
+                    return "119";
+                case Gericht.LGKlagenfurt129:
+                    return "129";
+                case Gericht.LGEisenstadt609:
+                    return "609";
+                case Gericht.AGKorneuburg007:
+                    return "007";
+                case Gericht.BGiPOberwart458:
+                    return "458";
+                case Gericht.BGiPRied469:
+                    return "469";
+                case Gericht.BGiPVoecklabruck569:
+                    return "569";
+                case Gericht.BGiPBregenz199:
+                    return "199";
+                case Gericht.BGiPMistelbach499:
+                    return "499";
+                case Gericht.BGiPMurtal519:
+                    return "519";
+                case Gericht.BGiPStPoelten239:
+                    return "239";
+                default:
+                    throw new InvalidCastException(string.Format("Unknown Enum{0} in Gericht", gericht.ToString()));
+            }
+        }
+
+        /// <summary>
+        /// Any value other than the two listed gives null rather than throwing, unlike the court
+        /// and legal-form mappings.
+        /// </summary>
+        public static string ConvertRechtseigenschaft(Rechtseigenschaft recht)
+        {
+            switch (recht)
+            {
+                case Rechtseigenschaft.Kreditunternehmen:
+                    return "Kreditunternehmen";
+                case Rechtseigenschaft.Versicherung:
+                    return "Versicherung";
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// NotSet gives null. Every other value must have a case, or the call throws
+        /// InvalidCastException.
+        /// </summary>
+        public static string ConvertRechtsfrom(Rechtsform recht)
+        {
+            switch (recht)
+            {
+                case Rechtsform.AG: return "AG";
+                case Rechtsform.EKM: return "EKM";
+                case Rechtsform.EU: return "EU";
+                case Rechtsform.EWI: return "EWI";
+                case Rechtsform.GEN: return "GEN";
+                case Rechtsform.GES: return "GES";
+                case Rechtsform.NotSet: return null;
+                case Rechtsform.KEG: return "KEG";
+                case Rechtsform.KG: return "KG";
+                case Rechtsform.OEG: return "OEG";
+                case Rechtsform.OG: return "OG";
+                case Rechtsform.OHG: return "OHG";
+                case Rechtsform.PST: return "PST";
+                case Rechtsform.SCE: return "SCE";
+                case Rechtsform.SE: return "SE";
+                case Rechtsform.SON: return "SON";
+                case Rechtsform.SPA: return "SPA";
+                case Rechtsform.VER: return "VER";
+                case Rechtsform.FKG: return "FKG";
+                default:
+                    throw new InvalidCastException(string.Format("Unknown Enum{0} in Rechtsform", recht.ToString()));
+            }
+        }
+
+        /// <summary>
+        /// The place number depends on the filter. For Bundesland it is the enum's numeric value as
+        /// text, for example 9 gives "9", and None gives a single space rather than null or an
+        /// empty string.
+        /// </summary>
+        public static string GetOrtNr(SucheFirma suche)
+        {
+            switch (suche.FilterNach)
+            {
+                case FilterNach.Bezirk:
+                    return suche.PolitischerBezirk;
+                case FilterNach.Bundesland:
+                    return suche.Bundesland == Bundesland.None ? " " : ((int)suche.Bundesland).ToString();
+                case FilterNach.Gemeinde:
+                    return suche.PolitischeGemeinde;
+                default:
+                    throw new NotImplementedException(string.Format("Unbekanntes FilterNach: {0}", suche.FilterNach));
+            }
+        }
+
+        /// <summary>
+        /// Translates the search area into the service's numeric code, for example AktivIFirma
+        /// gives 3. Unlisted areas throw NotSupportedException.
+        /// </summary>
+        public static int ConvertSuchbereich(SuchBereich suchbereich)
+        {
+            switch (suchbereich)
+            {
+                case SuchBereich.AktivIFirma: return 3;
+                case SuchBereich.EingeschraenktIFirma: return 4;
+                case SuchBereich.KonkursIFirma: return 2;
+                case SuchBereich.LoeschungIFirma: return 1;
+                case SuchBereich.NurDafuerIFirma: return 6;
+                case SuchBereich.PersonenindexAktiv: return 5;
+                default:
+                    throw new NotSupportedException(string.Format("{0} not supported", suchbereich));
+            }
+        }
+    }
+}

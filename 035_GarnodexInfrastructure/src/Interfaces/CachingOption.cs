@@ -1,0 +1,11 @@
+namespace Garnodex.Infrastructure.Interfaces
+{
+    /// <summary>
+    /// Chooses whether a lookup may answer from the cache or must bypass it.
+    /// </summary>
+    public enum CachingOption
+    {
+        IgnoreCache,
+        UseCache
+    }
+}

@@ -1,0 +1,10 @@
+namespace Garnodex.Infrastructure.Interfaces
+{
+    /// <summary>
+    /// Asks the designer to refresh its view.
+    /// </summary>
+    public interface ILayoutDesigner
+    {
+        void UpdateView();
+    }
+}

@@ -1,0 +1,10 @@
+namespace Garnodex.Infrastructure.Interfaces
+{
+    public interface IPopup
+    {
+        /// <summary>
+        /// Event zum Schließen des Popup
+        /// </summary>
+        event ClosePopupDelegate ClosePopup;
+    }
+}

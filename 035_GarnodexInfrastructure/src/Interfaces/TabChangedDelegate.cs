@@ -1,0 +1,25 @@
+using System;
+
+namespace Garnodex.Infrastructure.Interfaces
+{
+    /// <summary>
+    /// Delegate representing state change
+    /// </summary>
+    public delegate void StateChangeDelate(object sender, StateChangeEventArgs args);
+
+    /// <summary>
+    /// Context for helping to enrich information
+    /// </summary>
+    public enum SupportInfoContext
+    {
+        /// <summary>
+        /// Error report context
+        /// </summary>
+        ErrorReport,
+
+        /// <summary>
+        /// About dialog context
+        /// </summary>
+        AboutDialog
+    }
+}

@@ -1,0 +1,28 @@
+namespace Garnodex.Infrastructure.Interfaces
+{
+    /// <summary>
+    /// Result status for informative purpose.
+    /// </summary>
+    public enum TestResultState
+    {
+        /// <summary>
+        /// No test result evaluation.
+        /// </summary>
+        None,
+
+        /// <summary>
+        /// OK test result.
+        /// </summary>
+        Ok,
+
+        /// <summary>
+        /// Warning test result
+        /// </summary>
+        Warning,
+
+        /// <summary>
+        /// Error test result
+        /// </summary>
+        Error
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace Garnodex.Infrastructure
+{
+    [Flags]
+    public enum ViewCategories
+    {
+        None = 0,
+        Menu = 1 << 0,
+        Tile = 1 << 1,
+        /// <summary>
+        /// All is 3, the union of Menu and Tile.
+        /// </summary>
+        All = Menu | Tile
+    }
+}

@@ -1,0 +1,393 @@
+namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
+{
+    using System;
+    using System.Xml;
+    using com.objsys.xbinder.runtime;
+
+    /// <summary>
+    /// &lt;xsd:complexType name="RECHTSTATSACHE_Loeschung_Typ">
+    /// 	&lt;xsd:sequence>
+    /// 		&lt;xsd:element name="KEY" type="KEY_RTS_Loeschung_Typ"/>
+    /// 		&lt;xsd:element name="RTS" type="RTS_DKZ50_E_Typ"/>
+    /// 	&lt;/xsd:sequence>
+    /// &lt;/xsd:complexType> - com.objsys.xbinder.runtime.XBComplexType;
+    /// </summary>
+    public class RECHTSTATSACHE_Loeschung_Typ : XBComplexType
+    {
+
+        /// <summary>
+        /// Qualified names of the KEY and RTS children, indexed in the order of the schema
+        /// sequence. Index 0 is matched first, then index 1, and an element out of that order is
+        /// rejected.
+        /// </summary>
+        protected static object[] particleInfo =
+             new object[]
+             {
+                 new XBQualifiedName("ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen", "KEY"),
+                 new XBQualifiedName("ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen", "RTS")
+             };
+
+        public static readonly XBQualifiedName XSD_TYPE =
+             new XBQualifiedName(
+                  "ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen", "RECHTSTATSACHE_Loeschung_Typ");
+
+        /// <summary>
+        /// Used in 'decode' operations. Set to true in the case
+        /// of element ending directly after attributes  (element content
+        /// is empty). 
+        /// </summary> 
+        protected bool elementEmpty;
+
+        /// <summary>
+        /// Element "KEY" - holder of value of 
+        /// type "KEY_RTS_Loeschung_Typ"
+        /// </summary>
+        protected KEY_RTS_Loeschung_Typ kEY;
+
+        /// <summary>
+        /// Element "RTS" - holder of value of 
+        /// type "RTS_DKZ50_E_Typ".
+        /// </summary>
+        protected RTS_DKZ50_E_Typ rTS;
+
+        /// <summary>
+        /// Access method for KEY.
+        /// </summary> 
+        public KEY_RTS_Loeschung_Typ getKEY()
+        {
+            // Reading an unset required child throws instead of returning null. Use isSetKEY to
+            // test for presence without an exception.
+            if (this.kEY == null)
+                throw new XBException("field kEY not set");
+            return this.kEY;
+        }
+
+        public bool isSetKEY()
+        {
+            return (this.kEY != null);
+        }
+
+        /// <summary>
+        /// Sets field kEY.
+        /// </summary>
+        /// <param name="value">KEY object.</param>
+        public void setKEY(KEY_RTS_Loeschung_Typ value)
+        {
+            // Null is accepted here. It clears the field, and a later get or encode then throws.
+            this.kEY = value;
+        }
+
+        /// <summary>
+        /// Access method for KEY.
+        /// </summary> 
+        public KEY_RTS_Loeschung_Typ KEY
+        {
+            get
+            {
+                // The property getter follows the same rule as getKEY: it throws while KEY is
+                // unset.
+                if (this.kEY == null)
+                    throw new XBException("field kEY not set");
+                return this.kEY;
+            }
+
+            set
+            {
+                this.kEY = value;
+            }
+        }
+
+        /// <summary> 
+        /// Access method for RTS.
+        /// </summary> 
+        public RTS_DKZ50_E_Typ getRTS()
+        {
+            // The same rule applies to RTS: reading it before it is set or decoded throws instead
+            // of returning null.
+            if (this.rTS == null)
+                throw new XBException("field rTS not set");
+            return this.rTS;
+        }
+
+        public bool isSetRTS()
+        {
+            return (this.rTS != null);
+        }
+
+        /// <summary>
+        /// Sets field rTS.
+        /// </summary>
+        /// <param name="value">RTS object.</param>
+        public void setRTS(RTS_DKZ50_E_Typ value)
+        {
+            this.rTS = value;
+        }
+
+        /// <summary>
+        /// Access method for RTS.
+        /// </summary> 
+        public RTS_DKZ50_E_Typ RTS
+        {
+            get
+            {
+                // The same rule applies to RTS: reading it before it is set or decoded throws
+                // instead of returning null.
+                if (this.rTS == null)
+                    throw new XBException("field rTS not set");
+                return this.rTS;
+            }
+
+            set
+            {
+                this.rTS = value;
+            }
+        }
+
+        /// <summary> Checking validity of attributes after they have been decoded. </summary>
+        /// <param name="_attrPresenceFlags"> This array is useful for easy checking of
+        /// whether   </param>
+        protected virtual void validateAttrs(bool[] _attrPresenceFlags)
+        {
+        }
+
+        /// <summary>
+        /// A routine is generated by XBinder for every attribute
+        /// in the model.
+        /// </summary>
+        /// <param name="name"> Local name of the attribute </param>
+        /// <param name="ns"> Namespace </param>
+        /// <param name="prefix"> Prefix </param>
+        /// <param name="text"> Attribute value </param>
+        /// <param name="_attrPresenceFlags"> This array is useful for easy checking of
+        /// whether   </param>
+        /// <param name="xbContext"> Context information for operations on this type -
+        /// encode, decode, validate.   </param>
+        /// <returns> this return value becomes true if the name/namespace pair doesn't
+        /// belong to this type. </returns> 
+        protected virtual bool decodeAttr(String name,
+                                          String ns,
+                                          String prefix,
+                                          String text,
+                                          bool[] _attrPresenceFlags,
+                                          XBContext xbContext)
+        {
+            return false;
+        }
+
+        /// <summary> Encodes all attributes. Useful when this is restriction/extension</summary>
+        /// <param name="encoder"> The object that is performing actual writes to output
+        /// XML   </param> 
+        protected virtual void encodeAttrs(XBXmlEncoder encoder, XBContext xbContext)
+        {
+        }
+
+        /// <summary> Decodes content - daughter elements, character data. </summary>
+        /// <param name="reader"> The object that is performing actual parsing of input XML
+        /// document.   </param>
+        /// <param name="decodeAllContent"> Set to false if there will be more decode operations
+        /// after this one - false for encoding wildcards (dom, skip) - false for extension types -
+        /// false for the case of decoding of schema components and attributes. </param> 
+        protected virtual bool decodeContent(XmlTextReader reader, XBContext xbContext, bool decodeAllContent)
+        {
+            try
+            {
+                bool nxt;
+                // An empty element cannot contain the required KEY. nxt stays false, and the
+                // empty-content exception below is thrown.
+                if (this.elementEmpty)
+                    nxt = false;
+                else
+                    nxt = XMLStreamHelper.moveToContentElement(reader);
+                if (nxt)
+                {
+                    // the real content's not empty
+                    // declare vars for start elements
+                    String startElName = null;
+                    String startElNsURI = null;
+                    startElName = reader.LocalName;
+                    startElNsURI = reader.NamespaceURI;
+                    // kEY
+                    if (nxt &&
+                        XBQualifiedName.namesMatch(
+                             (XBQualifiedName)RECHTSTATSACHE_Loeschung_Typ.particleInfo[0], startElNsURI, startElName))
+                    {
+                        // A fresh KEY object is created for each decode, so a value from an
+                        // earlier decode of this instance is replaced rather than merged.
+                        this.kEY = new KEY_RTS_Loeschung_Typ();
+                        xbContext.decodeSchemaLocationAttrs(reader);
+                        // Passing decodeAllContent true through the child's decode makes KEY
+                        // reject any element after its UNRneu. That element would otherwise be
+                        // taken as RTS here.
+                        this.kEY.decode(reader, xbContext, false, false);
+                        nxt = XMLStreamHelper.moveToContentElement(reader);
+                        // The name is refreshed only when another element follows. The RTS check
+                        // then tests the element after KEY, not KEY again.
+                        if (nxt)
+                        {
+                            startElName = reader.LocalName;
+                            startElNsURI = reader.NamespaceURI;
+                        }
+                    }
+                    else
+                    {
+                        // Here nxt is always true, so a missing KEY shows up as an unexpected
+                        // element rather than as an occurrence error.
+                        if (nxt)
+                            throw new XBUnexpectedElementException(startElNsURI, startElName);
+                        else
+                            throw new XBOccurrencesException(0, "kEY");
+                    }
+                    // rTS
+                    if (nxt &&
+                        XBQualifiedName.namesMatch(
+                             (XBQualifiedName)RECHTSTATSACHE_Loeschung_Typ.particleInfo[1], startElNsURI, startElName))
+                    {
+                        // A fresh RTS object is created for each decode, replacing any earlier
+                        // value.
+                        this.rTS = new RTS_DKZ50_E_Typ();
+                        xbContext.decodeSchemaLocationAttrs(reader);
+                        this.rTS.decode(reader, xbContext, false, false);
+                        nxt = XMLStreamHelper.moveToContentElement(reader);
+                    }
+                    else
+                    {
+                        if (nxt)
+                            throw new XBUnexpectedElementException(startElNsURI, startElName);
+                        else
+                            throw new XBOccurrencesException(0, "rTS");
+                    }
+                    // The non-short-circuit & still throws only when both operands are true. That
+                    // happens when an element follows RTS and all content must be consumed.
+                    if (decodeAllContent & nxt)
+                        throw new XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName);
+                }
+                else
+                {
+                    // Content with no child element at all fails here before either field is
+                    // touched.
+                    throw new XBOccurrencesException(0);
+                }
+                return nxt;
+            }
+            catch (XmlException xmlex)
+            {
+                // XmlException is wrapped so that callers only need to handle XBinder exceptions.
+                throw new XBException(xmlex.ToString(), xmlex);
+            }
+        }
+         
+        /// <summary>
+        /// Encodes this type into XML.
+        /// This method is a straight-forward XML encoding logic. 
+        ///  &lt;P/&gt;
+        ///  This method uses get methods (and is* methods if necessary) to get values to be encoded. 
+        /// </summary>
+        /// <param name="encoder"> The object that is performing actual writes to output XML </param>
+        /// <param name="xbContext"> Context information for operations on this type - encode, decode, validate. </param>
+        protected virtual void encodeContent(XBXmlEncoder encoder, XBContext xbContext)
+        {
+            // kEY XMLEnc
+            {
+                // Both children are required. Encoding stops with XBException before writing the
+                // start tag, but any KEY output already written stays written.
+                if (this.kEY == null)
+                    throw new XBException("field kEY not set");
+                encoder.encodeStartElement("KEY", _FdbTypen.NS_URI, _FdbTypen.NS_PREFIX);  
+                // A null elemDeclType means no xsi:type is added for the child, since the element
+                // declares KEY_RTS_Loeschung_Typ itself.
+                this.kEY.encode(encoder, xbContext, null, false);
+                encoder.encodeEndElement();
+            }
+            // rTS XMLEnc
+            {
+                if (this.rTS == null)
+                    throw new XBException("field rTS not set");
+                encoder.encodeStartElement("RTS", _FdbTypen.NS_URI, _FdbTypen.NS_PREFIX);  
+                this.rTS.encode(encoder, xbContext, null, false);
+                encoder.encodeEndElement();
+            }
+        }
+
+        /// <summary>Decodes this type from XML.
+        ///  &lt;P/&gt;
+        ///  This method takes care of fields defined in the base class - if this class
+        ///  is extension of something. Then it calls decodeContent(...) method.
+        /// </summary>
+        /// <param name="reader">The object that is performing actual parsing of input XML document.</param>
+        /// <param name="xbContext">Context information for operations on this type - encode, decode, validate.</param>
+        /// <param name="isNilled">Set to true when we are dealing with a nilled object - that is, object defined with
+        ///    nil="true" attribute.</param>
+        /// <param name="hasDefault">Set to true when this type was created because of some default (fixed) declaration
+        ///    in an element or attribute.
+        ///    In other words, when decode method is being called because element or attribute has 
+        ///    type assigned with XML definition sets this value to false. It is set to true only
+        ///    when a violation of XML definition set is required - for example when reading 
+        ///    fixed elements (only those that are  allowed in content but not defined in DTD),
+        ///    default and fixed elements and attributes, typed nillable elements.
+        /// </param>
+        public virtual void decode(XmlTextReader reader, XBContext xbContext, bool isNilled, bool hasDefault)
+        {
+            decodeNamespaces(reader); 
+            // This must be checked before the attribute loop moves the reader. decodeContent uses
+            // it to avoid reading past an element with no content.
+            this.elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            for (bool noAtrr = reader.MoveToFirstAttribute(); noAtrr; noAtrr = reader.MoveToNextAttribute())
+            {
+                String atrVal = reader.Value;
+                String atrNsUri = reader.NamespaceURI;
+                String atrName = reader.LocalName;
+                String atrPrefix = reader.Prefix;
+                if ((atrNsUri.CompareTo("http://www.w3.org/2001/XMLSchema-instance") == 0)
+                    || (atrNsUri.CompareTo("http://www.w3.org/2000/xmlns/") == 0))
+                    continue;
+                this.decodeAttr(atrName, atrNsUri, atrPrefix, atrVal, null, xbContext);
+            }
+            this.validateAttrs(null);
+            // Content
+            if (isNilled)
+            {
+                // A nilled element leaves kEY and rTS null, so their getters and encode throw
+                // afterwards.
+                XMLStreamHelper.assertEmptyElement(reader);
+            }
+            else
+            {
+                this.decodeContent(reader, xbContext, true);
+            }
+        }
+         
+        /// <summary>Encodes this type into XML.
+        /// This method takes care of fields defined in the base class - if this class
+        /// is extension of something. Then it calls encodeContent(...) method.
+        ///  &lt;P/&gt;
+        ///  This method uses get methods (and is* methods if necessary) to get values to be encoded. 
+        /// </summary>
+        /// <param name="encoder">The object that is performing actual writes to output XML</param>
+        /// <param name="xbContext">Context information for operations on this type - encode, decode, validate.</param>
+        /// <param name="elemDeclType">The element that makes use of this certain type has different type than this one. The element 
+        /// declares its own type as 'elemDeclType'. This parameter is to help express this information in the document.
+        /// Normally it is null.</param>
+        /// <param name="ignoreContent">When true, the element is encoded as nilled and its content is skipped.</param> 
+        public virtual void encode(
+            XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
+        {
+            encodeNamespaces(encoder);
+            // The null check comes first, so XSD_TYPE.equals is never called with null.
+            if ((elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType)))
+            {
+                encoder.encodeXsiType(XSD_TYPE);
+            }
+            // Attributes
+            encodeAttrs(encoder, xbContext);
+            if (ignoreContent)
+            {
+                // Nil must be written while the start tag is still open, after the attributes and
+                // before any child element.
+                encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
+                return;
+            }
+            // Encoding each required element
+            encodeContent(encoder, xbContext);
+        }
+    }
+}

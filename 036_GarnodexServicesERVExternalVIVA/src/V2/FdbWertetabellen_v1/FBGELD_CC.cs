@@ -1,0 +1,137 @@
+using System.Xml;
+using com.objsys.xbinder.runtime;
+using Garnodex.Services.ERV.External.VIVA.V2.FdbWertetabellen_v1;
+
+
+namespace Garnodex.Services.ERV.External.VIVA.V2.FdbWertetabellen_v1
+{
+  /// <summary>
+  /// Wraps exactly one FBGELD root element. Decode fills the field from a reader and encode writes
+  /// it back with the same element name.
+  /// </summary>
+  public  class FBGELD_CC : XBDocumentCodec
+  {
+    # region Accessors
+    /// <summary>
+    /// Throws instead of returning null when nothing is set. Use isSetFBGELD to test first.
+    /// </summary>
+    public FBGELD_ELEM getFBGELD() {
+      if (fBGELD == null)
+        throw new XBException("field fBGELD not set");
+   
+      return fBGELD;
+    }
+
+    public bool isSetFBGELD() {
+      return fBGELD != null;
+    }
+
+    /// <summary>
+    /// Null is accepted here. It makes isSetFBGELD false and encode throw.
+    /// </summary>
+    public void setFBGELD(FBGELD_ELEM value) {
+      fBGELD = value;
+    }
+
+    public FBGELD_ELEM FBGELD {
+      get {
+        if (fBGELD == null)
+          throw new XBException("field fBGELD not set");
+        return fBGELD;
+      }
+      set {
+        fBGELD = value;
+      }
+    }
+    # endregion
+
+    # region Codec Operations
+    public void decodeDocument(XmlTextReader reader)
+    {
+      // Positions the reader before decode reads LocalName and NamespaceURI. Without it the name
+      // check would see the wrong node.
+      XMLStreamHelper.beginDocumentDecode(reader);
+      decode(reader, _xbContext);
+    }
+
+
+    public void encodeDocument(XBXmlEncoder encoder)
+    {
+      encoder.encodeStartDocument();
+      encode(encoder, _xbContext);
+    }
+
+
+    public virtual void decode(XmlTextReader reader, XBContext xbContext)
+    {
+      // Cleared first so that schema-location attributes from an earlier decode on the same
+      // context do not carry over.
+      xbContext.clearSchemaLocationAttrs();
+      try {
+        string elemLocalName;
+        string elemNSUri;
+        
+        elemLocalName = reader.LocalName;
+        elemNSUri     = reader.NamespaceURI;
+
+        bool moreContent = true;
+         
+        // Both the namespace and the local name must match particleInfo[0].
+        if (moreContent && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], elemNSUri, elemLocalName)) {
+
+          fBGELD = new FBGELD_ELEM();
+          xbContext.decodeSchemaLocationAttrs(reader);
+          fBGELD.decode(reader, xbContext, false, false);
+          moreContent = XMLStreamHelper.moveToContentElement(reader);
+        }
+        else {
+         if (moreContent)
+           throw new XBUnexpectedElementException(elemNSUri, elemLocalName);
+         else
+           throw new XBOccurrencesException(0, "fBGELD");
+        }
+        // Any further content element after the root is rejected, so a document holds exactly one
+        // root.
+        if (moreContent) {
+         throw new XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName);
+        }
+      }
+      catch (XmlException e) {
+        // Wrapped so that callers only need to catch XBException for parse errors.
+        throw new XBException(e.ToString(), e);
+      }
+    }
+
+   
+    public virtual void encode(XBXmlEncoder encoder, XBContext xbContext)
+    {
+      // Checked before anything is written, so a missing value never leaves a half-written start
+      // tag.
+      if (fBGELD == null)
+        throw new XBException("field fBGELD not set");
+
+      encoder.encodeStartElement("FBGELD", _FdbWertetabellen_v1.NS_URI, _FdbWertetabellen_v1.NS_PREFIX);
+      xbContext.encodeSchemaLocationAttrs(encoder);
+      fBGELD.encode(encoder, xbContext, null, false);
+      encoder.encodeEndElement();
+    }
+    # endregion
+
+    # region Fields
+    public        XBContext _xbContext = new XBContext();
+
+    protected        bool elementEmpty = false;
+    protected  FBGELD_ELEM fBGELD;
+
+    # endregion
+
+    # region Constructors
+    public FBGELD_CC()        {}
+    # endregion
+    
+    protected static object[] particleInfo = {
+      new XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v1/FBWertetabellen", "FBGELD"), 
+    };
+
+  }
+} // end namespace Garnodex.Services.ERV.External.VIVA.V2.FdbWertetabellen_v1

@@ -1,0 +1,49 @@
+namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
+{
+	using System;
+
+	/// <summary>
+	/// Holds text limited to 76 characters and to the shared character pattern; static only, never
+	/// instantiated.
+	/// </summary>
+	public class FBString76
+	{
+		private static com.objsys.xbinder.runtime.XBPatternValidator patternValidator;
+
+		static FBString76()
+		{
+			FBString76.patternValidator = new com.objsys.xbinder.runtime.XBPatternValidator();
+			// The empty final alternative lets an empty string pass; otherwise the first and last
+			// characters cannot be spaces, while spaces inside are allowed.
+			FBString76.patternValidator.addPattern("[0-9a-zA-ZÀÁÂÃÄÅÆÇÈÉÊËÌÍÎÏÐÑÒÓÔÕÖØÙÚÛÜÝÞßàáâãäåæçèéêëìíîïðñòóôõöøùúûüýþÿĀāĂăĄąĆćĈĉĊċČčĎďĐđĒēĔĕĖėĘęĚěĜĝĞğĠġĢģĤĥĦħĨĩĪīĬĭĮįİıĲĳĴĵĶķĸĹĺĻļĽľĿŀŁłŃńŅņŇňŉŊŋŌōŎŏŐőŒœŔŕŖŗŘřŚśŜŝŞşŠšŢţŤťŦŧŨũŪūŬŭŮůŰűŲųŴŵŶŷŸŹźŻżŽžſƒǺǻǼǽǾǿȘșȚțẀẁẂẃẄẅỲỳ!#\\$&\"\\(\\),;\\[%\\]\\{\\}\\*\\+\\-\\.:=\\?@\\\\\\^`~¡¢£¤¥¦§¨©ª«¬\u00AD®¯°±²³´µ¶·¸¹º»¼½¾¿×÷€™<>'/|]([0-9a-zA-Z ÀÁÂÃÄÅÆÇÈÉÊËÌÍÎÏÐÑÒÓÔÕÖØÙÚÛÜÝÞßàáâãäåæçèéêëìíîïðñòóôõöøùúûüýþÿĀāĂăĄąĆćĈĉĊċČčĎďĐđĒēĔĕĖėĘęĚěĜĝĞğĠġĢģĤĥĦħĨĩĪīĬĭĮįİıĲĳĴĵĶķĸĹĺĻļĽľĿŀŁłŃńŅņŇňŉŊŋŌōŎŏŐőŒœŔŕŖŗŘřŚśŜŝŞşŠšŢţŤťŦŧŨũŪūŬŭŮůŰűŲųŴŵŶŷŸŹźŻżŽžſƒǺǻǼǽǾǿȘșȚțẀẁẂẃẄẅỲỳ!#\\$&\"\\(\\),;\\[%\\]\\{\\}\\*\\+\\-\\.:=\\?@\\\\\\^`~¡¢£¤¥¦§¨©ª«¬\u00AD®¯°±²³´µ¶·¸¹º»¼½¾¿×÷€™<>'/|]*[0-9a-zA-ZÀÁÂÃÄÅÆÇÈÉÊËÌÍÎÏÐÑÒÓÔÕÖØÙÚÛÜÝÞßàáâãäåæçèéêëìíîïðñòóôõöøùúûüýþÿĀāĂăĄąĆćĈĉĊċČčĎďĐđĒēĔĕĖėĘęĚěĜĝĞğĠġĢģĤĥĦħĨĩĪīĬĭĮįİıĲĳĴĵĶķĸĹĺĻļĽľĿŀŁłŃńŅņŇňŉŊŋŌōŎŏŐőŒœŔŕŖŗŘřŚśŜŝŞşŠšŢţŤťŦŧŨũŪūŬŭŮůŰűŲųŴŵŶŷŸŹźŻżŽžſƒǺǻǼǽǾǿȘșȚțẀẁẂẃẄẅỲỳ!#\\$&\"\\(\\),;\\[%\\]\\{\\}\\*\\+\\-\\.:=\\?@\\\\\\^`~¡¢£¤¥¦§¨©ª«¬\u00AD®¯°±²³´µ¶·¸¹º»¼½¾¿×÷€™<>'/|])?|");
+		}
+
+		private FBString76()
+		{
+
+		}
+
+		public static System.String encode(System.String value, com.objsys.xbinder.runtime.XBContext xbContext)
+		{
+			// A null value throws here before validation. Encode checks the length first and
+			// decode checks the pattern first, so a value that breaks both raises a different
+			// error in each direction.
+			if (value.Length > 76)
+			{
+				throw new com.objsys.xbinder.runtime.XBLengthVioException(value.Length);
+			}
+			FBString76.patternValidator.validate(value);
+			return value;
+		}
+
+		public static System.String decode(System.String text, com.objsys.xbinder.runtime.XBContext xbContext)
+		{
+			FBString76.patternValidator.validate(text);
+			if (text.Length > 76)
+			{
+				throw new com.objsys.xbinder.runtime.XBLengthVioException(text.Length);
+			}
+			return text;
+		}
+	}
+}

@@ -1,0 +1,62 @@
+using com.objsys.xbinder.runtime;
+
+
+
+
+namespace Garnodex.Services.ERV.External.VIVA.V5.FdbAntragFlexKapG
+{
+  /// <summary>
+  /// Contains XML namespace and other information about the schema corresponding to the package
+  /// </summary>
+  public class _FdbAntragFlexKapG {
+
+    /// <summary>
+    /// This is the prefix-to-URI table for the schema set. The target namespace is bound to the
+    /// empty prefix, which makes it the default namespace. Each prefix in this table must stay
+    /// unique for the declarations built from it to be consistent.
+    /// </summary>
+    public static XBXmlNamespace[] namespaceContext = new XBXmlNamespace[] {
+        new XBXmlNamespace(@"fb", @"ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugRequest"),
+        new XBXmlNamespace(@"fbAuszug", @"ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse"),
+        new XBXmlNamespace(@"val", @"ns://erv.justiz.gv.at/Fdb/V1_0"),
+        new XBXmlNamespace(@"fbAntrag", @"ns://firmenbuch.justiz.gv.at/Begehren/v1/FBAntragAG"),
+        new XBXmlNamespace(@"fbTypen", @"ns://firmenbuch.justiz.gv.at/Begehren/v4/FBTypen"),
+        new XBXmlNamespace(@"ns", @"ns://firmenbuch.justiz.gv.at/Begehren/v3/FBAntragEU"),
+        new XBXmlNamespace(@"", @"ns://firmenbuch.justiz.gv.at/Begehren/v2/FBAntragFlexKapG"),
+        new XBXmlNamespace(@"ns2", @"ns://firmenbuch.justiz.gv.at/Begehren/v1/FBAntragGEN"),
+        new XBXmlNamespace(@"ns3", @"ns://firmenbuch.justiz.gv.at/Begehren/v4/FBAntragGmbH"),
+        new XBXmlNamespace(@"ns4", @"ns://firmenbuch.justiz.gv.at/Begehren/v3/FBAntragKG"),
+        new XBXmlNamespace(@"ns5", @"ns://firmenbuch.justiz.gv.at/Begehren/v3/FBAntragOG"),
+        new XBXmlNamespace(@"ns6", @"ns://firmenbuch.justiz.gv.at/Begehren/v1/FBAntragPST"),
+        new XBXmlNamespace(@"ns7", @"ns://firmenbuch.justiz.gv.at/Begehren/v1/FBBegehrenAG"),
+        new XBXmlNamespace(@"ns8", @"ns://firmenbuch.justiz.gv.at/Begehren/v3/FBBegehrenEU"),
+        new XBXmlNamespace(@"ns9", @"ns://firmenbuch.justiz.gv.at/Begehren/v2/FBBegehrenFlexKapG"),
+        new XBXmlNamespace(@"ns10", @"ns://firmenbuch.justiz.gv.at/Begehren/v1/FBBegehrenGEN"),
+        new XBXmlNamespace(@"ns11", @"ns://firmenbuch.justiz.gv.at/Begehren/v4/FBBegehrenGmbH"),
+        new XBXmlNamespace(@"ns12", @"ns://firmenbuch.justiz.gv.at/Begehren/v3/FBBegehrenKG"),
+        new XBXmlNamespace(@"ns13", @"ns://firmenbuch.justiz.gv.at/Begehren/v3/FBBegehrenOG"),
+        new XBXmlNamespace(@"ns14", @"ns://firmenbuch.justiz.gv.at/Begehren/v1/FBBegehrenPST"),
+        new XBXmlNamespace(@"ns15", @"ns://firmenbuch.justiz.gv.at/Begehren/v3/FBBegehrenVerarbeitungResponse"),
+        new XBXmlNamespace(@"ns16", @"ns://firmenbuch.justiz.gv.at/Abfrage/v2/FBWertetabellen"),
+        new XBXmlNamespace(@"ns17", @"ns://firmenbuch.justiz.gv.at/Abfrage/v2/FBWertetabellenRequest")
+        };
+  
+
+/// <summary>
+/// The target namespace for the schema represented by this class.
+/// </summary>
+    public static readonly string NS_URI =
+      @"ns://firmenbuch.justiz.gv.at/Begehren/v2/FBAntragFlexKapG";
+/// <summary>
+/// A suggested prefix corresponding to the namespace for the schema represented by this class.
+/// </summary>
+    public static readonly string NS_PREFIX =
+      @"fb";
+
+    /// <summary>
+    /// This is a single shared static default double format for the package, and changing it
+    /// affects every user of it.
+    /// </summary>
+    public static XBDoubleFormat defaultDoubleFmt = new XBDoubleFormat();
+  }
+}

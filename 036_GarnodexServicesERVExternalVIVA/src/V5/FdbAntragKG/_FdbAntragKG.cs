@@ -1,0 +1,47 @@
+using com.objsys.xbinder.runtime;
+
+namespace Garnodex.Services.ERV.External.VIVA.V5.FdbAntragKG
+{
+    /// <summary>
+    /// Namespace constants shared by the KG binding classes.
+    /// </summary>
+    public class _FdbAntragKG
+    {
+        /// <summary>
+        /// Prefix map for the register schemas. The KG namespace is bound to the empty prefix, and
+        /// each of the others has its own prefix.
+        /// </summary>
+        public static XBXmlNamespace[] namespaceContext = { 
+            new XBXmlNamespace("fb", "ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugRequest"), 
+            new XBXmlNamespace("fbAuszug", "ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse"), 
+            new XBXmlNamespace("val", "ns://erv.justiz.gv.at/Fdb/V1_0"), 
+            new XBXmlNamespace("fbAntrag", "ns://firmenbuch.justiz.gv.at/Begehren/v1/FBAntragAG"), 
+            new XBXmlNamespace("fbTypen", "ns://firmenbuch.justiz.gv.at/Begehren/v4/FBTypen"), 
+            new XBXmlNamespace("ns", "ns://firmenbuch.justiz.gv.at/Begehren/v3/FBAntragEU"), 
+            new XBXmlNamespace("ns1", "ns://firmenbuch.justiz.gv.at/Begehren/v2/FBAntragFlexKapG"), 
+            new XBXmlNamespace("ns2", "ns://firmenbuch.justiz.gv.at/Begehren/v1/FBAntragGEN"), 
+            new XBXmlNamespace("ns3", "ns://firmenbuch.justiz.gv.at/Begehren/v4/FBAntragGmbH"), 
+            new XBXmlNamespace("", "ns://firmenbuch.justiz.gv.at/Begehren/v3/FBAntragKG"), 
+            new XBXmlNamespace("ns5", "ns://firmenbuch.justiz.gv.at/Begehren/v3/FBAntragOG"), 
+            new XBXmlNamespace("ns6", "ns://firmenbuch.justiz.gv.at/Begehren/v1/FBAntragPST"), 
+            new XBXmlNamespace("ns7", "ns://firmenbuch.justiz.gv.at/Begehren/v1/FBBegehrenAG"), 
+            new XBXmlNamespace("ns8", "ns://firmenbuch.justiz.gv.at/Begehren/v3/FBBegehrenEU"), 
+            new XBXmlNamespace("ns9", "ns://firmenbuch.justiz.gv.at/Begehren/v2/FBBegehrenFlexKapG"), 
+            new XBXmlNamespace("ns10", "ns://firmenbuch.justiz.gv.at/Begehren/v1/FBBegehrenGEN"), 
+            new XBXmlNamespace("ns11", "ns://firmenbuch.justiz.gv.at/Begehren/v4/FBBegehrenGmbH"), 
+            new XBXmlNamespace("ns12", "ns://firmenbuch.justiz.gv.at/Begehren/v3/FBBegehrenKG"), 
+            new XBXmlNamespace("ns13", "ns://firmenbuch.justiz.gv.at/Begehren/v3/FBBegehrenOG"), 
+            new XBXmlNamespace("ns14", "ns://firmenbuch.justiz.gv.at/Begehren/v1/FBBegehrenPST"), 
+            new XBXmlNamespace("ns15", "ns://firmenbuch.justiz.gv.at/Begehren/v3/FBBegehrenVerarbeitungResponse"),
+            new XBXmlNamespace("ns16", "ns://firmenbuch.justiz.gv.at/Abfrage/v2/FBWertetabellen"),
+            new XBXmlNamespace("ns17", "ns://firmenbuch.justiz.gv.at/Abfrage/v2/FBWertetabellenRequest") };
+
+        /// <summary>
+        /// Every element and attribute that this binding writes uses this URI. It must match the
+        /// URIs in XSD_TYPE and particleInfo, or documents written here will not decode.
+        /// </summary>
+        public static readonly string NS_URI = "ns://firmenbuch.justiz.gv.at/Begehren/v3/FBAntragKG";
+        public static readonly string NS_PREFIX = "fb";
+        public static XBDoubleFormat defaultDoubleFmt = new XBDoubleFormat();
+    }
+}

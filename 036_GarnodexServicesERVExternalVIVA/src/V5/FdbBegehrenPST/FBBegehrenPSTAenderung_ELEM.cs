@@ -1,0 +1,226 @@
+namespace Garnodex.Services.ERV.External.VIVA.V5.FdbBegehrenPST {
+using System;
+using System.Xml;
+using System.Xml.Schema;
+using com.objsys.xbinder.runtime;
+
+/// <summary>
+/// Amendment request element: base-type content, then FBAuszug, then FBAntrag, both required and in
+/// this order.
+/// </summary>
+public class FBBegehrenPSTAenderung_ELEM : Garnodex.Services.ERV.External.VIVA.V5.FdbTypen.FBBegehrenType
+{
+        protected Garnodex.Services.ERV.External.VIVA.V5.auszugResponse_v2.AUSZUGRESPONSE_Typ fBAuszug;
+
+        /// <summary>
+        /// Throws when unset; use isSetFBAuszug to test.
+        /// </summary>
+        public Garnodex.Services.ERV.External.VIVA.V5.auszugResponse_v2.AUSZUGRESPONSE_Typ getFBAuszug() {
+                if (fBAuszug == null) {
+	                throw new com.objsys.xbinder.runtime.XBException ("field fBAuszug not set");
+		}
+		return fBAuszug;
+	}
+	public Boolean isSetFBAuszug() {
+	        if (fBAuszug == null)
+		  return false;
+		return true;
+	        }
+	public void setFBAuszug(Garnodex.Services.ERV.External.VIVA.V5.auszugResponse_v2.AUSZUGRESPONSE_Typ value) {
+		fBAuszug = value;
+	}
+	public Garnodex.Services.ERV.External.VIVA.V5.auszugResponse_v2.AUSZUGRESPONSE_Typ FBAuszug {
+		get {
+			if (fBAuszug == null) {
+	                	throw new com.objsys.xbinder.runtime.XBException ("field fBAuszug not set");
+			}
+		  return fBAuszug;
+		}
+		set { fBAuszug = (Garnodex.Services.ERV.External.VIVA.V5.auszugResponse_v2.AUSZUGRESPONSE_Typ)value; }
+	}
+
+        protected Garnodex.Services.ERV.External.VIVA.V5.FdbAntragPST.FBAntrag_Typ fBAntrag;
+
+        public Garnodex.Services.ERV.External.VIVA.V5.FdbAntragPST.FBAntrag_Typ getFBAntrag() {
+                if (fBAntrag == null) {
+	                throw new com.objsys.xbinder.runtime.XBException ("field fBAntrag not set");
+		}
+		return fBAntrag;
+	}
+	public Boolean isSetFBAntrag() {
+	        if (fBAntrag == null)
+		  return false;
+		return true;
+	        }
+	public void setFBAntrag(Garnodex.Services.ERV.External.VIVA.V5.FdbAntragPST.FBAntrag_Typ value) {
+		fBAntrag = value;
+	}
+	public Garnodex.Services.ERV.External.VIVA.V5.FdbAntragPST.FBAntrag_Typ FBAntrag {
+		get {
+			if (fBAntrag == null) {
+	                	throw new com.objsys.xbinder.runtime.XBException ("field fBAntrag not set");
+			}
+		  return fBAntrag;
+		}
+		set { fBAntrag = (Garnodex.Services.ERV.External.VIVA.V5.FdbAntragPST.FBAntrag_Typ)value; }
+	}
+
+    public  static readonly com.objsys.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.objsys.xbinder.runtime.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Begehren/v1/FBBegehrenPST", "FBBegehrenPSTAenderung_ELEM");
+
+    /// <summary>
+    /// Index 0 is FBAuszug and index 1 is FBAntrag; the order must follow the schema sequence
+    /// because decodeContent matches positionally.
+    /// </summary>
+    protected static Object[] particleInfo = {
+        new com.objsys.xbinder.runtime.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Begehren/v1/FBBegehrenPST", "FBAuszug"),
+        new com.objsys.xbinder.runtime.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Begehren/v1/FBBegehrenPST", "FBAntrag"),
+	};
+
+	protected override void validateAttrs(bool[] _attrPresenceFlags) {
+		base.validateAttrs(_attrPresenceFlags);
+	}
+
+	protected override Boolean decodeAttr(String name, String ns, String prefix, String text, bool[] _attrPresenceFlags,
+		com.objsys.xbinder.runtime.XBContext xbContext) {
+		if (base.decodeAttr(name, ns, prefix, text, _attrPresenceFlags, xbContext))
+			return true;
+		return false;
+	}
+	
+	protected override void encodeAttrs(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext)
+		 {
+		base.encodeAttrs(encoder, xbContext);
+    }
+
+	protected override Boolean decodeContent(System.Xml.XmlTextReader reader, com.objsys.xbinder.runtime.XBContext xbContext, Boolean decodeAllContent)
+	{
+		try {
+                // Base-type children are read first; the remaining reader position starts the
+                // FBAuszug check.
+                bool more = base.decodeContent(reader, xbContext, false);
+                if (more) {
+			String name = null;
+			String ns = null;
+				name = reader.LocalName;
+				ns = reader.NamespaceURI;
+		if ( (more == true) && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch(
+			(XBQualifiedName)particleInfo[0], ns, name) ) {
+			fBAuszug = new Garnodex.Services.ERV.External.VIVA.V5.auszugResponse_v2.AUSZUGRESPONSE_Typ();
+			xbContext.decodeSchemaLocationAttrs(reader);
+			fBAuszug.decode(reader, xbContext, false, false);
+			// After FBAuszug the reader is on the next element, if any.
+			more = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
+				// Name and namespace are refreshed so the FBAntrag check tests the element that
+				// follows FBAuszug rather than FBAuszug itself.
+				if (more == true) {
+				name = reader.LocalName;
+				ns = reader.NamespaceURI;
+				}
+		}
+		else { // 'Unexpected' error - determine correct error message
+			if (more == true) {
+				throw new com.objsys.xbinder.runtime.XBUnexpectedElementException(ns, name);
+			}
+			// Unreachable while more is true; this else is only taken when the element does not
+			// match.
+			throw new com.objsys.xbinder.runtime.XBOccurrencesException(0, "fBAuszug");
+		}
+		// A missing FBAntrag after FBAuszug lands in the else branch: unexpected element if
+		// another follows, occurrence error if input ends.
+		if ( (more == true) && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch(
+			(XBQualifiedName)particleInfo[1], ns, name) ) {
+			fBAntrag = new Garnodex.Services.ERV.External.VIVA.V5.FdbAntragPST.FBAntrag_Typ();
+			xbContext.decodeSchemaLocationAttrs(reader);
+			fBAntrag.decode(reader, xbContext, false, false);
+			more = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
+		}
+		else { // 'Unexpected' error - determine correct error message
+			if (more == true) {
+				throw new com.objsys.xbinder.runtime.XBUnexpectedElementException(ns, name);
+			}
+			throw new com.objsys.xbinder.runtime.XBOccurrencesException(0, "fBAntrag");
+		}
+				// Trailing elements after FBAntrag are an error only for a full decode; otherwise
+				// more tells the caller content remains.
+				if (decodeAllContent & more )
+					throw new com.objsys.xbinder.runtime.XBUnexpectedElementException(
+						reader.NamespaceURI, reader.LocalName);
+			} else { // 'Unexpected' error - determine correct error message
+   				// Nothing after the base content, so neither required child is present.
+   				throw new com.objsys.xbinder.runtime.XBOccurrencesException (0);
+			}
+
+			return more;
+		} catch(XmlException e) {
+			throw new com.objsys.xbinder.runtime.XBException ( e.ToString(), e );
+       	}
+	}
+    
+	protected override void encodeContent(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext)
+		 {
+		base.encodeContent(encoder, xbContext);
+		// Both children are checked in schema order; a missing FBAuszug throws before anything of
+		// FBAntrag is written.
+		if (fBAuszug == null) {
+	                throw new com.objsys.xbinder.runtime.XBException ("field fBAuszug not set");
+		} else {
+			encoder.encodeStartElement("FBAuszug", FdbBegehrenPST._FdbBegehrenPST.NS_URI, FdbBegehrenPST._FdbBegehrenPST.NS_PREFIX);
+			fBAuszug.encode(encoder, xbContext, null, false);
+			encoder.encodeEndElement();
+		}
+		if (fBAntrag == null) {
+	                throw new com.objsys.xbinder.runtime.XBException ("field fBAntrag not set");
+		} else {
+			encoder.encodeStartElement("FBAntrag", FdbBegehrenPST._FdbBegehrenPST.NS_URI, FdbBegehrenPST._FdbBegehrenPST.NS_PREFIX);
+			fBAntrag.encode(encoder, xbContext, null, false);
+			encoder.encodeEndElement();
+		}
+    }
+
+	public override void decode(System.Xml.XmlTextReader reader, com.objsys.xbinder.runtime.XBContext xbContext,
+		Boolean isNilled, Boolean hasDefault) {
+
+        decodeNamespaces(reader);
+
+		// Read while still on the element node, before attribute traversal moves the reader.
+		elementEmpty = com.objsys.xbinder.runtime.XMLStreamHelper.checkEmptyElement(reader);
+		for (bool inAttrs = reader.MoveToFirstAttribute(); inAttrs; inAttrs = reader.MoveToNextAttribute()) {
+            		String value = reader.Value;
+            		String ns = reader.NamespaceURI;
+            		String name = reader.LocalName;
+            		String prefix = reader.Prefix;
+            		// Namespace declarations and xsi attributes are not passed to decodeAttr.
+            		if (ns.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 &&
+                		ns.CompareTo("http://www.w3.org/2000/xmlns/") != 0) {
+				decodeAttr(name, ns, prefix, value, null, xbContext);
+			}
+		}
+		validateAttrs(null);
+		// Nilled elements must have no content, so decodeContent is skipped.
+		if (isNilled)
+			 {
+				com.objsys.xbinder.runtime.XMLStreamHelper.assertEmptyElement(reader);
+			 }
+			 else decodeContent(reader, xbContext, true);
+	}
+
+	public override void encode(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext, com.objsys.xbinder.runtime.XBQualifiedName elemDeclType,
+		Boolean ignoreContent) {
+        encodeNamespaces(encoder);
+
+		// Emits xsi:type only when the declared type is given and differs from this element's
+		// type.
+		if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+			encoder.encodeXsiType(XSD_TYPE);
+		}
+			encodeAttrs(encoder, xbContext);
+		// Nil output keeps attributes but drops all content, including the required children.
+		if (ignoreContent) {
+			encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance",
+				"xsi", "true");
+				return;
+		}
+		encodeContent(encoder, xbContext);
+	}
+}
+}

@@ -1,0 +1,23 @@
+using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.Interfaces;
+using System.Data;
+
+namespace Garnodex.BaseEntities.Mappers
+{
+    /// <summary>
+    /// DocumentMapper
+    /// </summary>
+    public class DocumentMapper : ObjectMapper<Document>
+    {
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        public DocumentMapper()
+        {
+            TableName = "Document";
+            ObjectTypeId = 5000;
+            // Only the id is mapped for Document.
+            Fields.Add(new FieldInformation() { Mapper = this, FieldKind = FieldInformation.Kind.Id, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using Garnodex.Excerpts.FirmenbuchXml.EditPages;
+using System.Windows;
+using Garnodex.Infrastructure;
+
+
+using Garnodex.Base.ViewModelInterface;
+using Garnodex.Excerpts.FirmenbuchXml.Entities;
+
+namespace Garnodex.Excerpts.FirmenbuchXml.EditPages
+{
+    /// <summary>
+    /// Interaktionslogik für SucheFirmaEditPageView.xaml
+    /// </summary>
+    public partial class SucheFirmaEditPageView
+    {
+        /// <summary>
+        /// The inputs are generated at runtime into PART_InputPanel; the XAML declares only the
+        /// panel.
+        /// </summary>
+        public SucheFirmaEditPageView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Data;
+using Garnodex.Base.ModelBaseServices;
+using Garnodex.Excerpts.FirmenbuchXml.Entities;
+using Garnodex.Excerpts.FirmenbuchXml.Interfaces;
+using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.Enums;
+
+namespace Garnodex.Excerpts.FirmenbuchXml.Mapper
+{
+    /// <summary>
+    /// Maps the FirmenbuchXml entity to its table; only the Guid Id column is mapped.
+    /// </summary>
+    public class FirmenbuchXmlMapper : ObjectMapper<Entities.FirmenbuchXml>
+    {
+        public FirmenbuchXmlMapper()
+        {
+            TableName = "FirmenbuchXml";
+            // Object type ids of this module run from 129100 to 129700; each must stay unique
+            // across mappers.
+            ObjectTypeId = 129100;
+        
+
+            #region InheritancesAndReferences
+
+            Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.Id, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
+
+            #endregion InheritancesAndReferences
+            #region Properties
+
+            #endregion Properties
+            #region ChildCollections
+
+            #endregion ChildCollections
+        }
+
+        #region Methods
+        #endregion Methods
+    }
+}

@@ -1,0 +1,6 @@
+namespace Garnodex.Base.Resources
+{
+    public partial class Styles_jx
+    {
+    }
+}

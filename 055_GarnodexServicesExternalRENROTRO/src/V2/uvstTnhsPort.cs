@@ -1,0 +1,15 @@
+namespace Garnodex.Services.External.RENROTRO.V2 {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://uvst.at/sws/service", ConfigurationName="V2.uvstTnhsPort")]
+    public interface uvstTnhsPort {
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="urn:doGetTNHeadsearch", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UvstFault), Action="urn:doGetTnhs", Name="UvstFault", Namespace="http://uvst.at/sws/typen")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(KeyValue[]))]
+        getTnhsAnfrageResponse getTnhsAnfrage(getTnhsAnfrageRequest request);
+    }
+}

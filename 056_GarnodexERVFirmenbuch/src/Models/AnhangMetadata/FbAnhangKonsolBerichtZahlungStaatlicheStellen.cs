@@ -1,0 +1,10 @@
+namespace Garnodex.ERV.Firmenbuch.Models.AnhangMetadata
+{
+    /// <summary>
+    /// BerichtZahlungStaatlicheStellen für LE-Konsol
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Namespace = FirmenbuchNamespaces.FirmenbuchNamespace)]
+    public class FbAnhangKonsolBerichtZahlungStaatlicheStellen : FbAnhangBasisBericht
+    {
+    }
+}

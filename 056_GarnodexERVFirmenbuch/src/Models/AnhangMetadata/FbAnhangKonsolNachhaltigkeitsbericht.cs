@@ -1,0 +1,10 @@
+namespace Garnodex.ERV.Firmenbuch.Models.AnhangMetadata
+{
+    /// <summary>
+    /// Nachhaltigkeitsbericht für LE-Konsol
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Namespace = FirmenbuchNamespaces.FirmenbuchNamespace)]
+    public class FbAnhangKonsolNachhaltigkeitsbericht : FbAnhangBasisBericht
+    {
+    }
+}

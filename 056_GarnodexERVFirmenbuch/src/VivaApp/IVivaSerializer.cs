@@ -1,0 +1,17 @@
+using Garnodex.ERV.Firmenbuch.Models;
+using com.objsys.xbinder.runtime;
+using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvViva;
+
+namespace Garnodex.ERV.Firmenbuch.VivaApp
+{
+    /// <summary>
+    /// Each method turns a VivaFbAntrag into an encodable XBinder document for one kind of filing:
+    /// change, new entry or deletion.
+    /// </summary>
+    internal interface IVivaSerializer
+    {
+        XBDocumentCodec Aenderung(VivaFbAntrag antrag);
+        XBDocumentCodec NeuEintragung(VivaFbAntrag antrag);
+        XBDocumentCodec Loeschung(VivaFbAntrag antrag);
+    }
+}

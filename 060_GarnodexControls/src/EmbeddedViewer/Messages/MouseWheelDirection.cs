@@ -1,0 +1,11 @@
+namespace Garnodex.Controls.EmbeddedViewer.Messages
+{
+    /// <summary>
+    /// Scroll direction reported by the embedded viewer.
+    /// </summary>
+    public enum MouseWheelDirection
+    {
+        Up,
+        Down
+    }
+}

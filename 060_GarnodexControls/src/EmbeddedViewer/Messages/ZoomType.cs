@@ -1,0 +1,15 @@
+namespace Garnodex.Controls.EmbeddedViewer.Messages
+{
+    /// <summary>
+    /// Zoom request kinds; Manual means an explicitly chosen zoom level.
+    /// </summary>
+    public enum ZoomType
+    {
+        Increase,
+        Decrease,
+        FitToWidth,
+        FitToHeigth,
+        FitToMaxPagesAcross,
+        Manual
+    }
+}

@@ -1,0 +1,13 @@
+using Garnodex.Infrastructure.Interfaces;
+
+namespace Garnodex.ERV.Services {
+    /// <summary>
+    /// Describes a service implementation and which optional operations it supports.
+    /// </summary>
+    public interface IErvServiceInfo : IIdAndName {
+        IErvService GetServiceInstance();
+        bool IsGetUserInfoAvailable { get; }
+        bool IsGetIncomingMessageIdsAvailable { get; }
+        bool CanUploadCertificate { get; }
+    }
+}

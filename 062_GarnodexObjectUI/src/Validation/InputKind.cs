@@ -1,0 +1,24 @@
+namespace Garnodex.ObjectUI.Validation
+{
+    /// <summary>
+    /// Input kind for an IExtendedProperty.
+    /// </summary>
+    public enum InputKind
+    {
+        /// <summary>
+        /// Default leaves the choice of control to the view.
+        /// </summary>
+        Default,
+        TextBox,
+        ComboBox,
+        EnumComboBox,
+        DatePicker,
+        ObjectPicker,
+        CheckBox,
+        MultiLineTextBox,
+        FilePicker,
+        CustomControl,
+        NoWrapMultiLineTextBox,
+        NumericTextBox,
+    }
+}

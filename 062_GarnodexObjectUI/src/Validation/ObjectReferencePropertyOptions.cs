@@ -1,0 +1,24 @@
+using System;
+
+namespace Garnodex.ObjectUI.Validation
+{
+    [Flags]
+    public enum ObjectReferencePropertyOptions
+    {
+        None = 0x0,
+        CanCreateObject = 0x1,
+        CanEditObject = 0x2,
+        CanListObject = 0x4,
+
+        /// <summary>
+        /// Same value as None, so it means no create, edit or list rights.
+        /// </summary>
+        NonModifiable = 0x0,
+        Modifiable = CanCreateObject | CanEditObject,
+
+        /// <summary>
+        /// Alias for listing only; it adds no create or edit rights.
+        /// </summary>
+        Searchable = CanListObject
+    }
+}

@@ -1,0 +1,154 @@
+using Garnodex.BaseEntities;
+using Garnodex.BaseEntities.Logic;
+using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.Interfaces;
+using Garnodex.ObjectUI.ViewModels;
+using System;
+
+namespace Garnodex.Persons.ViewModels
+{
+    /// <summary>
+    /// Name section of a person record. Which name fields show depends on Kind: natural persons get
+    /// titles, given name and last name, everything else gets only the company name.
+    /// </summary>
+    public class PersonNameViewModel : GroupViewModel
+    {
+        private Garnodex.ObjectUI.Validation.ExtendedProperty<PersonKind> _Kind;
+        private Garnodex.ObjectUI.Validation.StringProperty _TitlePrefixed;
+        private Garnodex.ObjectUI.Validation.StringProperty _GivenName;
+        private Garnodex.ObjectUI.Validation.StringProperty _LastName;
+        private Garnodex.ObjectUI.Validation.StringProperty _CompanyName;
+        private Garnodex.ObjectUI.Validation.StringProperty _TitlePostpositioned;
+
+        public PersonNameViewModel() : 
+          base("Name")
+        {
+            this.ResourceNameText = "PersonNameHelp";
+            this.ResourceNameUri = "PersonNameHelpUri";
+            this.ResourceType = typeof(Persons.Resources.PersonsRes);
+        }
+
+        private Person Person => this.Object as Person;
+
+        /// <summary>
+        /// Reads the current Kind property value, not the stored person, so the visible fields
+        /// switch as soon as the user changes Kind.
+        /// </summary>
+        private bool IsNaturalPerson => PersonLogic.IsNaturalPerson(new PersonKind?(this.Kind.Value));
+
+        public Garnodex.ObjectUI.Validation.ExtendedProperty<PersonKind> Kind
+        {
+            get
+            {
+                // Kind is mandatory because every other field's visibility is derived from it.
+                return this._Kind ?? (this._Kind = new Garnodex.ObjectUI.Validation.ExtendedProperty<PersonKind>((GroupViewModel) this, nameof (Kind))
+                {
+                    IsMandatory = true,
+                    LabelContent = (object) "Geschlecht/Art",
+                    ResourceNameText = "PersonNameKindHelp",
+                    ResourceNameUri = "PersonNameKindHelpUri",
+                    ResourceType = typeof (Persons.Resources.PersonsRes)
+                });
+            }
+        }
+
+        public Garnodex.ObjectUI.Validation.StringProperty TitlePrefixed
+        {
+            get
+            {
+                return this._TitlePrefixed ?? (this._TitlePrefixed = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "TitlePrefixed")
+                {
+                    LabelContent = (object) "Titel (vorangestellt)",
+                    GetIsCollapsed = (() => !this.IsNaturalPerson),
+                    ResourceNameText = "PersonNameTitlePrefixedHelp",
+                    ResourceNameUri = "PersonNameTitlePrefixedHelpUri",
+                    ResourceType = typeof (Persons.Resources.PersonsRes)
+                }).DependsOn(new Garnodex.ObjectUI.Interfaces.IExtendedProperty[1]
+                {
+                    (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
+                });
+            }
+        }
+
+        public Garnodex.ObjectUI.Validation.StringProperty GivenName
+        {
+            get
+            {
+                return this._GivenName ?? (this._GivenName = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "GivenName")
+                {
+                    LabelContent = (object) "Vorname",
+                    GetIsCollapsed = (() => !this.IsNaturalPerson),
+                    ResourceNameText = "PersonNameGivenNameHelp",
+                    ResourceNameUri = "PersonNameGivenNameHelpUri",
+                    ResourceType = typeof (Persons.Resources.PersonsRes)
+                }).DependsOn(new Garnodex.ObjectUI.Interfaces.IExtendedProperty[1]
+                {
+                    (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
+                });
+            }
+        }
+
+        public Garnodex.ObjectUI.Validation.StringProperty LastName
+        {
+            get
+            {
+                // LastName and CompanyName both bind to the same "Name" member. Only one is
+                // visible at a time, so the person keeps a single name value whichever kind it is.
+                return this._LastName ?? (this._LastName = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "Name")
+                {
+                    LabelContent = (object) "Nachname",
+                    IsMandatory = true,
+                    GetIsCollapsed = (() => !this.IsNaturalPerson),
+                    ResourceNameText = "PersonNameLastNameHelp",
+                    ResourceNameUri = "PersonNameLastNameHelpUri",
+                    ResourceType = typeof (Persons.Resources.PersonsRes)
+                }).DependsOn(new Garnodex.ObjectUI.Interfaces.IExtendedProperty[1]
+                {
+                    (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
+                });
+            }
+        }
+
+        public Garnodex.ObjectUI.Validation.StringProperty CompanyName
+        {
+            get
+            {
+                return this._CompanyName ?? (this._CompanyName = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "Name")
+                {
+                    LabelContent = (object) "Bezeichnung",
+                    IsMandatory = true,
+                    GetIsCollapsed = (() => this.IsNaturalPerson),
+                    ResourceNameText = "PersonNameCompanyNameHelp",
+                    ResourceNameUri = "PersonNameCompanyNameHelpUri",
+                    ResourceType = typeof (Persons.Resources.PersonsRes)
+                }).DependsOn(new Garnodex.ObjectUI.Interfaces.IExtendedProperty[1]
+                {
+                    (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
+                });
+            }
+        }
+
+        public Garnodex.ObjectUI.Validation.StringProperty TitlePostpositioned
+        {
+            get
+            {
+                return this._TitlePostpositioned ?? (this._TitlePostpositioned = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "TitlePostpositioned")
+                {
+                    LabelContent = (object) "Titel (nachgestellt)",
+                    GetIsCollapsed = (() => !this.IsNaturalPerson),
+                    ResourceNameText = "PersonNameTitlePostpositionedHelp",
+                    ResourceNameUri = "PersonNameTitlePostpositionedHelpUri",
+                    ResourceType = typeof (Persons.Resources.PersonsRes)
+                }).DependsOn(new Garnodex.ObjectUI.Interfaces.IExtendedProperty[1]
+                {
+                    (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
+                });
+            }
+        }
+
+        /// <summary>
+        /// The name section belongs to every person and cannot be removed.
+        /// </summary>
+        protected override bool GetIsDeletable() => false;
+    }
+}
