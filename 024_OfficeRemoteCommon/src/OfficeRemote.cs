@@ -203,6 +203,41 @@ namespace OfficeRemoteCommon {
             }
         }
 
+        /// <summary>
+        /// Opens the file in Word (read-only if asked) and returns its full name. UseTemplateFile
+        /// attaches the given template; NoTemplate and UseNormal leave the document's own template
+        /// (Word falls back to Normal). With WaitForClose the call returns once the document is
+        /// closed, with the name it was last held under (a Save As changes it).
+        /// </summary>
+        public string WordOpenDocument(OfficeRemoteInterfaces.WordOpenDocumentParams openDocumentParams) {
+            bool created;
+            var app = GetInstance<Microsoft.Office.Interop.Word.Application>(false, out created);
+
+            var document = app.Documents.Open(
+                FileName: openDocumentParams.FileName,
+                ConfirmConversions: false,
+                ReadOnly: openDocumentParams.ReadOnly,
+                Visible: Visible);
+
+            if (openDocumentParams.TemplateUsage == OfficeRemoteInterfaces.WordTemplateUsage.UseTemplateFile && !string.IsNullOrEmpty(openDocumentParams.TemplateFileName)) {
+                document.AttachedTemplate = openDocumentParams.TemplateFileName;
+            }
+
+            var result = document.FullName;
+            // Once the user has closed the document (or Word), every call on it fails.
+            while (openDocumentParams.WaitForClose) {
+                System.Threading.Thread.Sleep(500);
+                try {
+                    result = document.FullName;
+                }
+                catch {
+                    break;
+                }
+            }
+
+            return result;
+        }
+
         public void OutlookNewMail(OfficeRemoteInterfaces.OutlookNewMailParams newMailParams) {
             bool created;
             var app = GetInstance<Microsoft.Office.Interop.Outlook.Application>(false, out created);
@@ -237,6 +272,9 @@ namespace OfficeRemoteCommon {
             var appointment = app.CreateItem(Microsoft.Office.Interop.Outlook.OlItemType.olAppointmentItem) as Microsoft.Office.Interop.Outlook.AppointmentItem;
             if (!string.IsNullOrEmpty(newAppointmentParams.Subject)) {
                 appointment.Subject = newAppointmentParams.Subject;
+            }
+            if (!string.IsNullOrEmpty(newAppointmentParams.To)) {
+                appointment.RequiredAttendees = newAppointmentParams.To;
             }
             if (!string.IsNullOrEmpty(newAppointmentParams.Body)) {
                 appointment.Body = newAppointmentParams.Body;
@@ -613,15 +651,15 @@ namespace OfficeRemoteCommon {
                     document.ExportAsFixedFormat(
                         OutputFileName: resultFileName,
                         ExportFormat: wdExportFormat,
-                        OpenAfterExport: false,
+                        OpenAfterExport: convertToPdfParams.OpenAfterConvert,
                         OptimizeFor: Microsoft.Office.Interop.Word.WdExportOptimizeFor.wdExportOptimizeForPrint,
                         Range: Microsoft.Office.Interop.Word.WdExportRange.wdExportAllDocument,
                         From: 1,
                         To: 1,
                         Item: wdExportItem,
-                        IncludeDocProps: false,
+                        IncludeDocProps: convertToPdfParams.WordIncludeDocProps,
                         KeepIRM: true,
-                        CreateBookmarks: Microsoft.Office.Interop.Word.WdExportCreateBookmarks.wdExportCreateNoBookmarks,
+                        CreateBookmarks: convertToPdfParams.WordCreateBookmarks ? Microsoft.Office.Interop.Word.WdExportCreateBookmarks.wdExportCreateHeadingBookmarks : Microsoft.Office.Interop.Word.WdExportCreateBookmarks.wdExportCreateNoBookmarks,
                         DocStructureTags: true,
                         BitmapMissingFonts: convertToPdfParams.BitmapText,
                         UseISO19005_1: converted);
@@ -657,7 +695,7 @@ namespace OfficeRemoteCommon {
                         Type: xlType,
                         Filename: resultFileName,
                         Quality: Microsoft.Office.Interop.Excel.XlFixedFormatQuality.xlQualityStandard,
-                        OpenAfterPublish: false
+                        OpenAfterPublish: convertToPdfParams.OpenAfterConvert
                         );
 
                     workbook.Close(SaveChanges: Microsoft.Office.Interop.Excel.XlSaveAction.xlDoNotSaveChanges);

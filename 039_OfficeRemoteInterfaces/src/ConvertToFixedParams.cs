@@ -4,7 +4,11 @@ namespace OfficeRemoteInterfaces
     {
         PDF,
         XPS,
-        PDFA
+        PDFA,
+
+        // Names of an older contract; Pdf2Rtf stood for the PDF/A-1 export.
+        Xps = XPS,
+        Pdf2Rtf = PDFA
     }
 
     /// <summary>
@@ -21,6 +25,9 @@ namespace OfficeRemoteInterfaces
         private FixedDocumentType _DocumetType;
         private string _TargetFileName;
         private bool _WithMarkup;
+        private bool _OpenAfterConvert;
+        private bool _WordIncludeDocProps;
+        private bool _WordCreateBookmarks;
 
         /// <summary>
         /// No argument is checked here, so null file names or an Unknown application pass through
@@ -28,7 +35,8 @@ namespace OfficeRemoteInterfaces
         /// </summary>
         public ConvertToFixedParams(string fileName, string targetFileName,
             FixedDocumentType documentType, OfficeApplication application,
-            bool bitmapText, bool withMarkup, bool forceNewApp, bool dontCloseApp)
+            bool bitmapText, bool withMarkup, bool forceNewApp, bool dontCloseApp,
+            bool openAfterConvert = false, bool wordIncludeDocProps = false, bool wordCreateBookmarks = false)
         {
             _FileName = fileName;
             _TargetFileName = targetFileName;
@@ -38,6 +46,9 @@ namespace OfficeRemoteInterfaces
             _WithMarkup = withMarkup;
             _ForceNewApp = forceNewApp;
             _DontCloseApp = dontCloseApp;
+            _OpenAfterConvert = openAfterConvert;
+            _WordIncludeDocProps = wordIncludeDocProps;
+            _WordCreateBookmarks = wordCreateBookmarks;
         }
 
         public bool ForceNewApp { get { return _ForceNewApp; } }
@@ -57,5 +68,8 @@ namespace OfficeRemoteInterfaces
 
         public string TargetFileName { get { return _TargetFileName; } }
         public bool WithMarkup { get { return _WithMarkup; } }
+        public bool OpenAfterConvert { get { return _OpenAfterConvert; } }
+        public bool WordIncludeDocProps { get { return _WordIncludeDocProps; } }
+        public bool WordCreateBookmarks { get { return _WordCreateBookmarks; } }
     }
 }

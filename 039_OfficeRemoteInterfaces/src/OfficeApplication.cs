@@ -9,6 +9,11 @@ namespace OfficeRemoteInterfaces
         Word,
         Excel,
         Outlook,
-        Powerpoint
+        Powerpoint,
+
+        // The host's name for "detect from the file name" (OfficeApplicationHelpers).
+        Auto = Unknown,
+        // Spelling of an older contract.
+        PowerPoint = Powerpoint
     }
 }

@@ -9,8 +9,12 @@ namespace OfficeRemoteInterfaces
     public enum OutlookAppointmentOption
     {
         View = 1,
-        SaveAndClose = 2
+        SaveAndClose = 2,
 
+        // The host's default: the new appointment is shown.
+        Default = View,
+        // Name of an older contract.
+        Display = View
     }
 
     /// <summary>
@@ -28,6 +32,7 @@ namespace OfficeRemoteInterfaces
         private string _Path;
         private IEnumerable<string> _Attachments;
         private OutlookAppointmentOption _Option;
+        private string _To;
 
         /// <summary>
         /// No check that End follows Start or that Reminder is non-negative; values are stored
@@ -36,7 +41,7 @@ namespace OfficeRemoteInterfaces
         public OutlookNewAppointmentParams(string subject,
             string body, DateTime? start, DateTime? end, string location,
             int? reminder, string path, IEnumerable<string> attachments,
-            OutlookAppointmentOption option)
+            OutlookAppointmentOption option, string to = null)
         {
             _Subject = subject;
             _Body = body;
@@ -47,6 +52,7 @@ namespace OfficeRemoteInterfaces
             _Path = path;
             _Attachments = attachments;
             _Option = option;
+            _To = to;
         }
 
         public string Subject { get { return _Subject; } }
@@ -58,5 +64,6 @@ namespace OfficeRemoteInterfaces
         public string Path { get { return _Path; } }
         public IEnumerable<string> Attachments { get { return _Attachments; } }
         public OutlookAppointmentOption Option { get { return _Option; } }
+        public string To { get { return _To; } }
     }
 }

@@ -16,8 +16,15 @@ namespace OfficeRemoteInterfaces
         Post = 6,
         DistributionList = 7,
         MobileItemSMS = 11,
-        MobileItemMMS = 12
+        MobileItemMMS = 12,
 
+        // The host's default folder type, the same as IOfficeRemote.OutlookGetFolderId's default.
+        Default = Appointment,
+        // Names of an older contract.
+        Calendar = Appointment,
+        Contacts = Contact,
+        Notes = Note,
+        Tasks = Task
     }
    
 

@@ -8,7 +8,10 @@ namespace OfficeRemoteInterfaces
     {
         NoTemplate,
         UseNormal,
-        UseTemplateFile
+        UseTemplateFile,
+
+        // The host's default, the same as the WordOpenDocumentParams constructor's.
+        Default = UseNormal
     }
 
     public class WordOpenDocumentParams
@@ -17,6 +20,7 @@ namespace OfficeRemoteInterfaces
         private bool _WaitForClose;
         private WordTemplateUsage _TemplateUsage;
         private string _TemplateFileName;
+        private bool _ReadOnly;
 
         /// <summary>
         /// TemplateFileName is only meaningful with UseTemplateFile; nothing here enforces that
@@ -26,18 +30,21 @@ namespace OfficeRemoteInterfaces
             string fileName, 
             bool waitForClose = false, 
             WordTemplateUsage templateUsage = WordTemplateUsage.UseNormal,
-            string templateFileName = null)
+            string templateFileName = null,
+            bool readOnly = false)
         {
             _FileName = fileName;
             _WaitForClose = waitForClose;
             _TemplateUsage = templateUsage;
             _TemplateFileName = templateFileName;
+            _ReadOnly = readOnly;
         }
 
         public string FileName { get { return _FileName; } }
         public bool WaitForClose { get { return _WaitForClose; } }
         public WordTemplateUsage TemplateUsage { get { return _TemplateUsage; } }
         public string TemplateFileName { get { return _TemplateFileName; } }
+        public bool ReadOnly { get { return _ReadOnly; } }
 
 
     }

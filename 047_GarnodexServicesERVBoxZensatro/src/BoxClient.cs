@@ -57,7 +57,7 @@ namespace Garnodex.Services.ERVBox.Zensatro
             {
                 throw new ArgumentNullException(nameof(transferId));
             }
-            if (string.IsNullOrWhiteSpace(nameof(messageId)))
+            if (string.IsNullOrWhiteSpace(messageId))
             {
                 throw new ArgumentNullException(nameof(messageId));
             }
@@ -100,7 +100,7 @@ namespace Garnodex.Services.ERVBox.Zensatro
             {
                 throw new ArgumentNullException(nameof(fileId));
             }
-            if (string.IsNullOrWhiteSpace(nameof(messageId)))
+            if (string.IsNullOrWhiteSpace(messageId))
             {
                 throw new ArgumentNullException(nameof(messageId));
             }

@@ -73,6 +73,31 @@ namespace OfficeRemote
                     versionString = version.ToString();
                 }
 
+                string command = null;
+                if (args.Length > 1)
+                    command = args[1];
+
+                // Writes a sample StdInArguments document to stdout so callers can see the XML
+                // shape --STDIN expects. Execution continues afterwards, but no later command
+                // matches this value.
+                if (string.Equals(command, "--STDINEXAMPLE", StringComparison.InvariantCultureIgnoreCase))
+                {
+                    var ser = new DataContractSerializer(typeof(StdInArguments));
+
+                    var stdInArguments = new StdInArguments();
+                    for (var i = 1; i <= 3; i++)
+                    {
+                        stdInArguments.Add(@"""ÄÖÜäöüßTest""_" + i + "\nNewLine");
+                    }
+
+                    using (var stdout = Console.OpenStandardOutput())
+                    {
+                        ser.WriteObject(stdout, stdInArguments);
+                    }
+
+                    Console.WriteLine();
+                }
+
                 string assemblyFile = null;
 
                 var hasAssembly = false;
@@ -106,30 +131,6 @@ namespace OfficeRemote
 
                 service.Visible = visible;
 
-                string command = null;
-                if (args.Length > 1)
-                    command = args[1];
-
-                // Writes a sample StdInArguments document to stdout so callers can see the XML
-                // shape --STDIN expects. Execution continues afterwards, but no later command
-                // matches this value.
-                if (string.Equals(command, "--STDINEXAMPLE", StringComparison.InvariantCultureIgnoreCase))
-                {
-                    var ser = new DataContractSerializer(typeof(StdInArguments));
-
-                    var stdInArguments = new StdInArguments();
-                    for (var i = 1; i <= 3; i++)
-                    {
-                        stdInArguments.Add(@"""ÄÖÜäöüßTest""_" + i + "\nNewLine");
-                    }
-
-                    using (var stdout = Console.OpenStandardOutput())
-                    {
-                        ser.WriteObject(stdout, stdInArguments);
-                    }
-
-                    Console.WriteLine();
-                }
 
                 if (string.Equals(command, "--STDIN", StringComparison.InvariantCultureIgnoreCase))
                 {
@@ -214,7 +215,7 @@ namespace OfficeRemote
                     if (!IsArgumentNull(args, 5))
                         customTemplate = GetRootedPath(args[5], true);
 
-                    Console.WriteLine(service.WordOpenDocument(new WordOpenDocumentParams(filename, readOnly, templateUsage, customTemplate)));
+                    Console.WriteLine(service.WordOpenDocument(new WordOpenDocumentParams(filename, templateUsage: templateUsage, templateFileName: customTemplate, readOnly: readOnly)));
                 }
 
                 if (string.Equals(command, "OutlookGetStoreInfo", StringComparison.InvariantCultureIgnoreCase))
@@ -288,7 +289,7 @@ namespace OfficeRemote
                     if (!IsArgumentNull(args, 10))
                         Enum.TryParse(args[10], true, out option);
 
-                    var param = new OutlookNewAppointmentParams(toEmail, subject, startDate, endDate, body, reminderMinutesBeforeStart, folderId, attachments, option);
+                    var param = new OutlookNewAppointmentParams(subject, body, startDate, endDate, null, reminderMinutesBeforeStart, folderId, attachments, option, to: toEmail);
                     service.OutlookNewAppointment(param);
                 }
 
@@ -382,7 +383,10 @@ namespace OfficeRemote
                     if (File.Exists(targetFilename))
                         File.Delete(targetFilename);
 
-                    var param = new ConvertToFixedParams(sourceFileName, targetFilename, targetFormat.Value, sourceApp, openAfterConvert, closeAppOnFinish, wordIncludeDocProps, wordCreateBookmarks);
+                    // Missing fonts are drawn as bitmaps, as the plugin's mail export does.
+                    var param = new ConvertToFixedParams(sourceFileName, targetFilename, targetFormat.Value, sourceApp,
+                        bitmapText: true, withMarkup: false, forceNewApp: false, dontCloseApp: !closeAppOnFinish,
+                        openAfterConvert: openAfterConvert, wordIncludeDocProps: wordIncludeDocProps, wordCreateBookmarks: wordCreateBookmarks);
                     Console.WriteLine(service.ConvertToFixedDocument(param));
                 }
             }

@@ -415,6 +415,15 @@ namespace Garnodex.Communication.MimeMessageEncoder
                     //write result data
                     Helpers.WriteBufferToTarget(currentBuffer, paragraphSize, emitIdx, attachmentStream, fileStreamPos, parsedIdx - 1);
                     attachmentStream.Flush();
+                    // The CRLF before the delimiter belongs to the delimiter (RFC 2046), not to the content.
+                    if (attachmentStream.Length >= 2)
+                    {
+                        attachmentStream.Position = attachmentStream.Length - 2;
+                        if ((attachmentStream.ReadByte() == '\r') && (attachmentStream.ReadByte() == '\n'))
+                        {
+                            attachmentStream.SetLength(attachmentStream.Length - 2);
+                        }
+                    }
                     attachmentStream.Position = 0;
 
                     if (attachment.ContentEncoding == ContentEncoding.Base64)
@@ -426,6 +435,7 @@ namespace Garnodex.Communication.MimeMessageEncoder
                         oldStrm.Dispose();
 
                         File.Delete(attachmentFile);
+                        attachment.AttachmentFilePath = attachmentStream.Name;
                     }
                     attachment = null;
                 }

@@ -5,7 +5,14 @@ namespace Garnodex.Communication.MimeMessageEncoder {
         public const string MimeEncodingPrefix = "mime";
     }
 
-    public enum MimeMessageType { SoapWithAttachments, Mtom };
+    /// <summary>
+    /// The callers' names stand for the two encodings: the ERV V1 services send SwA parts referred to
+    /// by "cid:" strings (MultipartRelated, Related); the UVSt and ERV V2 services carry the content id
+    /// in base64Binary elements that travel as XOP includes (Minimal, Soap12, BimMail, XmlWithAttachment).
+    /// </summary>
+    public enum MimeMessageType { SoapWithAttachments, Mtom,
+        MultipartRelated = SoapWithAttachments, Related = SoapWithAttachments,
+        Minimal = Mtom, Soap12 = Mtom, BimMail = Mtom, XmlWithAttachment = Mtom };
 
     public enum BoundaryType {
         Unknown,
