@@ -1,4 +1,4 @@
-namespace Garnodex.Services.External.CRIF.CRIF42 {
+namespace Garnodex.Services.External.CRIF.CRIF36 {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]

@@ -14,5 +14,11 @@ namespace Garnodex.Services.External.WiEReG.WiEReGManagment
         ZVR,
         ERJ,
         KUR,
+
+        // The names another generation of this enum gave the same four keys (029's AuszugParser reads them).
+        [XmlIgnore] Item0 = FBN,
+        [XmlIgnore] Item1 = ZVR,
+        [XmlIgnore] Item2 = ERJ,
+        [XmlIgnore] Item3 = KUR,
     }
 }
