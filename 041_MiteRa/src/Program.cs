@@ -150,6 +150,7 @@ namespace MiteRa
                     case "get":
                     case "put":
                     case "post":
+                    case "postempty":
                         var url = Arg<string>("url", ref action);
                         var sourceFile = Arg<string>("source", null, ref action);
                         var targetFile = Arg<string>("target", null, ref action);
@@ -753,6 +754,9 @@ namespace MiteRa
         //Retrieves all nodes in the xmlfile
         internal static IEnumerable<XmlNode> ParseTree(XmlNode node)
         {
+            if (node.Attributes != null)
+                foreach (XmlAttribute attribute in node.Attributes)
+                    yield return attribute;
             foreach (XmlNode child in node.ChildNodes)
             {
                 yield return child;

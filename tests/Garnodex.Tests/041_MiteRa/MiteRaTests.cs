@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Xml;
+using System.Text;
+using System.Xml;
+using MiteRa.Lib;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Cms;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Pkcs;
+using Org.BouncyCastle.Security;
+using Org.BouncyCastle.X509;
+using Xunit;
+using MiteRaProgram = MiteRa.Program;
+
+namespace Garnodex.Tests.MiteRa
+{
+    /// <summary>MiteRa.exe's local jobs, run through its Main with a certificate made for the test.</summary>
+    public class MiteRaTests : IDisposable
+    {
+        private readonly string _Dir = Path.Combine(Path.GetTempPath(), "gx-mitera-" + Guid.NewGuid().ToString("N"));
+        private readonly string _Pfx;
+        private readonly string[] _CertArgs;
+
+        public MiteRaTests()
+        {
+            Directory.CreateDirectory(this._Dir);
+            this._Pfx = Path.Combine(this._Dir, "user.pfx");
+            RsaKeyPairGenerator keyGen = new RsaKeyPairGenerator();
+            keyGen.Init(new KeyGenerationParameters(new SecureRandom(), 2048));
+            AsymmetricCipherKeyPair keys = keyGen.GenerateKeyPair();
+            X509V3CertificateGenerator gen = new X509V3CertificateGenerator();
+            gen.SetSerialNumber(BigInteger.ValueOf(4711));
+            gen.SetIssuerDN(new X509Name("CN=MiteRa Test"));
+            gen.SetSubjectDN(new X509Name("CN=MiteRa Test"));
+            gen.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+            gen.SetNotAfter(DateTime.UtcNow.AddDays(1));
+            gen.SetPublicKey(keys.Public);
+            Org.BouncyCastle.X509.X509Certificate cert = gen.Generate(new Asn1SignatureFactory("SHA256WITHRSA", keys.Private));
+            Pkcs12Store store = new Pkcs12StoreBuilder().Build();
+            store.SetKeyEntry("user", new AsymmetricKeyEntry(keys.Private), new[] { new X509CertificateEntry(cert) });
+            using (FileStream fs = File.Create(this._Pfx))
+                store.Save(fs, "pw".ToCharArray(), new SecureRandom());
+            this._CertArgs = new[] { "--password", "pw", "--certpath", this._Pfx, "--user", "T123", "--role", "notary", "--host", "http://127.0.0.1:9" };
+        }
+
+        public void Dispose() => Directory.Delete(this._Dir, true);
+
+        private X509Certificate2 Cert => new X509Certificate2(this._Pfx, "pw");
+
+        private int Run(params string[] args) =>
+            (int)typeof(MiteRaProgram).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { args.Concat(this._CertArgs).ToArray() });
+
+        private string PathOf(string name) => Path.Combine(this._Dir, name);
+
+        [Fact]
+        public void ParsesActionAndRepeatedNamedArguments()
+        {
+            MethodInfo parse = typeof(MiteRaProgram).GetMethod("ParseArgs", BindingFlags.NonPublic | BindingFlags.Static);
+            var parsed = (Tuple<string, Dictionary<string, List<string>>>)parse.Invoke(null, new object[] {
+                new[] { "SearchDeed", "--Office", "W1", "--verbose", "--office", "W2", "--test", "--target", "out.xml" } });
+            MiteRaProgram._Verbose = false;
+
+            Assert.Equal("searchdeed", parsed.Item1);
+            Assert.Equal(new[] { "W1", "W2" }, parsed.Item2["office"]);
+            Assert.Empty(parsed.Item2["test"]);
+            Assert.Equal(new[] { "out.xml" }, parsed.Item2["target"]);
+            var error = Assert.Throws<TargetInvocationException>(() => parse.Invoke(null, new object[] { new[] { "get", "--url", "u", "stray" } }));
+            Assert.Equal("Unknown Argument 'stray'", error.InnerException.Message);
+
+            // missing arguments and unknown actions end with exit 1
+            Assert.Equal(1, (int)typeof(MiteRaProgram).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { "get", "--url", "u" } }));
+            Assert.Equal(1, this.Run("nosuchaction"));
+        }
+
+        [Fact]
+        public void SignExpandsVariablesAndDecryptRestoresAVerifiableDocument()
+        {
+            Environment.SetEnvironmentVariable("GX_MITERA_DIR", this._Dir);
+            Environment.SetEnvironmentVariable("GX_MITERA_OFFICE", "W001");
+            File.WriteAllText(this.PathOf("deed.xml"), "<deed xmlns=\"http://www.mitera.at/r8/v2\">\n  <office code=\"{env:GX_MITERA_OFFICE}\">{env:GX_MITERA_OFFICE}</office>\n"
+                + "  <party Encrypt=\"true\"><name>Maria Huber</name></party>\n</deed>");
+
+            Assert.Equal(0, this.Run("sign", "--source", "{env:GX_MITERA_DIR}/deed.xml", "--target", this.PathOf("signed.xml")));
+            Assert.Equal(0, this.Run("decrypt", "--source", this.PathOf("signed.xml"), "--target", this.PathOf("plain.xml")));
+
+            XmlDocument signed = Load("signed.xml");
+            Assert.Single(signed.GetElementsByTagName("EncryptedData", EncryptedXml.XmlEncNamespaceUrl));
+            Assert.DoesNotContain("Maria", signed.OuterXml);
+            XmlDocument plain = Load("plain.xml");
+            XmlElement office = (XmlElement)plain.DocumentElement.FirstChild;
+            Assert.Equal("W001", office.InnerText);
+            Assert.Equal("W001", office.GetAttribute("code"));
+            Assert.Equal("Maria Huber", plain.DocumentElement.ChildNodes[1].InnerText);
+            Assert.True(Sign.VerifySignedXml(plain, this.Cert));
+
+            office.InnerText = "W002";
+            Assert.False(Sign.VerifySignedXml(plain, this.Cert));
+        }
+
+        private XmlDocument Load(string name)
+        {
+            XmlDocument doc = new XmlDocument { PreserveWhitespace = true };
+            doc.Load(this.PathOf(name));
+            return doc;
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task EncryptPdfThenDecryptPdfGivesTheDocumentBack()
+        {
+            byte[] pdf = Encoding.ASCII.GetBytes("%PDF-1.4\n1 0 obj <</Type /Catalog>> endobj\ntrailer <</Root 1 0 R>>\n%%EOF\n");
+            File.WriteAllBytes(this.PathOf("deed.pdf"), pdf);
+            // the key as postxml hands it out in its encryptionkey header
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<deed/>");
+            Encryption.Encrypt(doc, this.Cert, new XmlElement[0], true, "DossierKey", out byte[] key);
+
+            Assert.Equal(0, this.Run("encryptpdf", "--source", this.PathOf("deed.pdf"), "--target", this.PathOf("deed.enc"), "--key", Convert.ToBase64String(key)));
+            Assert.Equal(0, this.Run("decryptpdf", "--source", this.PathOf("deed.enc"), "--target", this.PathOf("deed.dec"), "--key", Convert.ToBase64String(key)));
+
+            byte[] encrypted = File.ReadAllBytes(this.PathOf("deed.enc"));
+            Assert.Equal(16 + (pdf.Length / 16 + 1) * 16, encrypted.Length);
+            Assert.DoesNotContain("%PDF", Encoding.ASCII.GetString(encrypted));
+            Assert.Equal(pdf, File.ReadAllBytes(this.PathOf("deed.dec")));
+
+            // the archive hands the same key back as a wrappedkey header (EncryptedKey XML) with the document
+            string wrapped = new EncryptedKey { CipherData = new CipherData(key), EncryptionMethod = new EncryptionMethod(EncryptedXml.XmlEncRSA15Url) }.GetXml().OuterXml;
+            using (Stream back = await Encryption.DecryptStream(new MemoryStream(encrypted), wrapped, this.Cert))
+                Assert.Equal(pdf, ((MemoryStream)back).ToArray());
+        }
+
+        [Fact]
+        public void TokenIsACmsSignatureOverUrlUserAndRole()
+        {
+            MiteRaClient client = new MiteRaClient(new MiteRaClientSettings { CertPath = this._Pfx, CertPassword = "pw", User = "T123", Role = "notary", Host = "http://127.0.0.1:9" });
+
+            string header = client.GetToken("{host}/archive/item/7");
+
+            Assert.StartsWith("MITERA ver=\"1\", token=\"", header);
+            CmsSignedData token = new CmsSignedData(Convert.FromBase64String(header.Split('"')[3]));
+            SignerInformation signer = token.GetSignerInfos().GetSigners().Single();
+            Assert.True(signer.Verify(token.GetCertificates().EnumerateMatches(signer.SignerID).Single()));
+            MemoryStream content = new MemoryStream();
+            token.SignedContent.Write(content);
+            Assert.Equal("http://127.0.0.1:9/archive/item/7\nT123\nnotary", Encoding.UTF8.GetString(content.ToArray()));
+        }
+    }
+}
