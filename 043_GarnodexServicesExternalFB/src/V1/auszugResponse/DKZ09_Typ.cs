@@ -1,7 +1,5 @@
 namespace Garnodex.Services.External.FB.V1.auszugResponse {
 	using System;
-    using XB = com.objsys.xbinder.runtime.XBKit;
-	using Out = com.objsys.xbinder.runtime.XBOut;
 
 	/// <summary>
 	/// Binds the DKZ09_Typ complex type: four optional children HRAHRB, HGALT, BGALT and DATERST,

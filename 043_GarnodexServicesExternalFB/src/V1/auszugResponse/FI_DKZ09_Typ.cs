@@ -1,7 +1,5 @@
 namespace Garnodex.Services.External.FB.V1.auszugResponse {
 	using System;
-    using XB = com.objsys.xbinder.runtime.XBKit;
-	using Out = com.objsys.xbinder.runtime.XBOut;
 
 	/// <summary>
 	/// Adds an optional DKZ09 child after the content inherited from ATTRIBUT_Typ.

@@ -1,7 +1,5 @@
 namespace Garnodex.Services.External.FB.V1.auszugResponse {
 	using System;
-    using XB = com.objsys.xbinder.runtime.XBKit;
-	using Out = com.objsys.xbinder.runtime.XBOut;
 
 	/// <summary>
 	/// Adds repeating AUSL_SITZ and then AUSL_FN string children after the ATTRIBUT_Typ content.

@@ -3,7 +3,6 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
 	using System;
 	using System.Xml;
 
-	using com.objsys.xbinder.runtime.xb;
 	using com.objsys.xbinder.runtime;
 
 /// <summary>

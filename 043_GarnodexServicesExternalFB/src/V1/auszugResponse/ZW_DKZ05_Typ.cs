@@ -5,7 +5,6 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
 	using System.Collections;
 	using System.Collections.Generic;
 
-	using com.objsys.xbinder.runtime.xb;
 	using com.objsys.xbinder.runtime;
 
 /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.runtime.validate;
 
 namespace Garnodex.Services.External.FB.V1.sucheUrkundeRequest
 {

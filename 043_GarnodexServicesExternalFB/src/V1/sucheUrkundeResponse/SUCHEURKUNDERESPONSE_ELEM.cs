@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.runtime.validate;
 
 namespace Garnodex.Services.External.FB.V1.sucheUrkundeResponse
 {
