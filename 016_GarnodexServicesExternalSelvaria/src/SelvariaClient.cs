@@ -75,7 +75,7 @@ namespace Garnodex.Services.External.Selvaria.Rest
 
             // The type to parse into is read from the [Response] attribute on Login, so the cast
             // below yields null if that attribute names a type other than LoginResponse.
-            var responseAttribute = typeof(Login).GetSingleAttribute<ResponseAttribute>();
+            var responseAttribute = typeof(Login).GetSingleAttribute<ResponseAttribute>(true);
             var responseType = responseAttribute.ResponseType;
 
             var responseObj = Deserialize(responseType, await response.Content.ReadAsStreamAsync()) as LoginResponse;
@@ -88,7 +88,7 @@ namespace Garnodex.Services.External.Selvaria.Rest
         /// </summary>
         private HttpRequestMessage CreatePostMessage(object requestObj)
         {
-            var pathAttribute = requestObj.GetType().GetSingleAttribute<PathAttribute>();
+            var pathAttribute = requestObj.GetType().GetSingleAttribute<PathAttribute>(true);
 
             var message = new HttpRequestMessage(HttpMethod.Post, _Host + pathAttribute.Path);
 
@@ -196,7 +196,7 @@ namespace Garnodex.Services.External.Selvaria.Rest
 
             // The parse type comes from the attribute on the runtime type, not from T. If the
             // attribute names a type that is not a T, the result is null.
-            var responseAttribute = requestObj.GetType().GetSingleAttribute<ResponseAttribute>();
+            var responseAttribute = requestObj.GetType().GetSingleAttribute<ResponseAttribute>(true);
             var responseType = responseAttribute.ResponseType;
 
             return Deserialize(responseType, await response.Content.ReadAsStreamAsync()) as T;

@@ -68,6 +68,10 @@ namespace Garnodex.Helpers
                             {
                                 result = result | InstalledDotNetVersions.V4_8;
                             }
+                            if (release >= 533320)
+                            {
+                                result = result | InstalledDotNetVersions.V4_8_1;
+                            }
                             return result;
                         }
                     }

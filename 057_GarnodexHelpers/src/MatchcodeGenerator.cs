@@ -26,7 +26,7 @@ namespace Garnodex.Helpers
       return GenerateMatchcode(new string[] {text});
     }
 
-    public static byte[] GenerateMatchcode(string[] textList)
+    public static byte[] GenerateMatchcode(params string[] textList)
     {
       MatchcodeGenerator generator = new MatchcodeGenerator();
       return generator.GetMatchcode(textList);

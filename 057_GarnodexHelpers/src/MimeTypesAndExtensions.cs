@@ -31,7 +31,20 @@ namespace Garnodex.Helpers
             model,
             multipart,
             text,
-            video
+            video,
+
+            // names used by callers (004/030/056); GetMediaType returns the top-level type only
+            Image = image,
+            Audio = audio,
+            Video = video,
+            ImageJpeg = image,
+            ImageGif = image,
+            ImagePng = image,
+            TextXml = text,
+            /// <summary>No top-level media type; GetMediaType never returns it (030 checks the MIME type besides).</summary>
+            DrawProgram = 100,
+            /// <summary>No top-level media type; GetMediaType never returns it (030 checks the MIME type besides).</summary>
+            AssoziiertReport = 101,
         }
 
         /// <summary>
@@ -359,7 +372,7 @@ namespace Garnodex.Helpers
         /// with no slash directly after its leading letters throws an ArgumentException. A
         /// well-formed but unlisted top-level type returns MediaTypes.unknown.
         /// </summary>
-        public static MediaTypes GetMediaType(String mimeType)
+        public static MediaTypes GetMediaType(this String mimeType)
         {            
             // The input is lowercased and trimmed first, so " Image/PNG " also gives "image".
             // Without this step, leading spaces or capital letters would make the anchored pattern
@@ -734,7 +747,7 @@ namespace Garnodex.Helpers
         /// </summary>
         /// <param name="mimeType"></param>
         /// <returns></returns>
-        public static String GetExtensionFromMimeType(String mimeType, String defaultExtension = null)
+        public static String GetExtensionFromMimeType(this String mimeType, String defaultExtension = null)
         {
             // The default is used only when the table has no entry. A null default makes an
             // unknown content type throw instead.
@@ -961,7 +974,7 @@ namespace Garnodex.Helpers
         /// <param name="filePath"></param>
         /// <param name="extension"></param>
         /// <returns></returns>
-        public static bool ExtensionMatch(String filePath,
+        public static bool ExtensionMatch(this String filePath,
                                           String extension)
         {
             // IsNullOrWhiteSpace also rejects empty and blank strings, but still throws
@@ -989,7 +1002,7 @@ namespace Garnodex.Helpers
         /// <param name="filePath"></param>
         /// <param name="extensions"></param>
         /// <returns></returns>
-        public static bool ExtensionMatchesAny(String filePath,
+        public static bool ExtensionMatchesAny(this String filePath,
                                                params String[] extensions)
         {
             // Each element of extensions must be non-null and non-empty. A null element fails at

@@ -23,8 +23,11 @@ namespace Garnodex.IPC.Messages
 				_KnownTypes = new Dictionary<string, Type>();
 				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
 				{
-					foreach (Type myType in assembly.GetTypes()
-						.Where(myType => myType.IsClass && !myType.IsAbstract && myType.IsSubclassOf(typeof(Message))))
+					Type[] types;
+					try { types = assembly.GetTypes(); }
+					catch (ReflectionTypeLoadException ex) { types = ex.Types; } // keep the types that did load
+					foreach (Type myType in types
+						.Where(myType => myType != null && myType.IsClass && !myType.IsAbstract && myType.IsSubclassOf(typeof(Message))))
 					{
 						_KnownTypes.Add(myType.Name, myType);
 					}

@@ -10,7 +10,8 @@ namespace Garnodex.Helpers.ExpressionToolbox
 	public enum JoinOperation
 	{
 		Or,
-		And
+		And,
+		AndAlso = And
 	}
 
 	/// <summary>

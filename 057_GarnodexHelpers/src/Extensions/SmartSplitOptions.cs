@@ -15,5 +15,18 @@ namespace Garnodex.Helpers.Extensions
 		/// Default turns on both options: drops empty pieces and trims the remaining ones.
 		/// </summary>
 		Default = RemoveEmptyEntries | TrimEntries,
+		/// <summary>
+		/// Separators inside double quotes do not split; the quotes stay in the entry.
+		/// </summary>
+		IgnoreStringsInQuotes = 1 << 2,
+		/// <summary>
+		/// An entry may be written in double quotes to hold separators; the quotes around it are
+		/// removed.
+		/// </summary>
+		ItemExternalQuotes = 1 << 3,
+		/// <summary>
+		/// Separators inside (), [] or {} do not split; the braces stay in the entry.
+		/// </summary>
+		BracesReverse = 1 << 4,
 	}
 }

@@ -156,7 +156,7 @@ namespace Garnodex.Helpers.Extensions
         public static string[] SmartSplit(
           this string s,
           string[] exclusiveSeparators,
-          string rangeSymbol,
+          string rangeSymbol = null,
           SmartSplitOptions options = SmartSplitOptions.Default,
           char escapeCharacter = '\0')
         {
@@ -168,7 +168,9 @@ namespace Garnodex.Helpers.Extensions
             }
             string[] array;
             // With no separators the whole string is returned as a single entry.
-            if (exclusiveSeparators != null && exclusiveSeparators.Length != 0)
+            if (exclusiveSeparators != null && exclusiveSeparators.Length != 0 && (options & (SmartSplitOptions.IgnoreStringsInQuotes | SmartSplitOptions.ItemExternalQuotes | SmartSplitOptions.BracesReverse)) != 0)
+                array = splitOutsideQuotes(s, exclusiveSeparators, options);
+            else if (exclusiveSeparators != null && exclusiveSeparators.Length != 0)
                 array = s.Split(exclusiveSeparators, (options & SmartSplitOptions.RemoveEmptyEntries) != 0 ? StringSplitOptions.RemoveEmptyEntries : StringSplitOptions.None);
             else
                 array = new string[1] { s };
@@ -180,6 +182,56 @@ namespace Garnodex.Helpers.Extensions
                     array[index] = array[index].Trim();
             }
             return array;
+        }
+
+        /// <summary>
+        /// Split for the quote and brace options: a separator counts only outside double quotes
+        /// (IgnoreStringsInQuotes, ItemExternalQuotes) and outside (), [] and {} (BracesReverse).
+        /// </summary>
+        private static string[] splitOutsideQuotes(string s, string[] separators, SmartSplitOptions options)
+        {
+            bool quotes = (options & (SmartSplitOptions.IgnoreStringsInQuotes | SmartSplitOptions.ItemExternalQuotes)) != 0;
+            bool braces = (options & SmartSplitOptions.BracesReverse) != 0;
+            var items = new System.Collections.Generic.List<string>();
+            var current = new StringBuilder();
+            bool inQuotes = false;
+            int depth = 0;
+            for (int i = 0; i < s.Length; i++)
+            {
+                char c = s[i];
+                if (quotes && c == '"')
+                    inQuotes = !inQuotes;
+                else if (braces && !inQuotes && "([{".IndexOf(c) >= 0)
+                    depth++;
+                else if (braces && !inQuotes && depth > 0 && ")]}".IndexOf(c) >= 0)
+                    depth--;
+                else if (!inQuotes && depth == 0)
+                {
+                    string separator = separators.FirstOrDefault(sep => !string.IsNullOrEmpty(sep) && string.CompareOrdinal(s, i, sep, 0, sep.Length) == 0);
+                    if (separator != null)
+                    {
+                        items.Add(current.ToString());
+                        current.Clear();
+                        i += separator.Length - 1;
+                        continue;
+                    }
+                }
+                current.Append(c);
+            }
+            items.Add(current.ToString());
+            var result = items.Select(item =>
+            {
+                if ((options & SmartSplitOptions.ItemExternalQuotes) != 0)
+                {
+                    string trimmed = item.Trim();
+                    if (trimmed.Length >= 2 && trimmed[0] == '"' && trimmed[trimmed.Length - 1] == '"')
+                        return trimmed.Substring(1, trimmed.Length - 2);
+                }
+                return item;
+            });
+            if ((options & SmartSplitOptions.RemoveEmptyEntries) != 0)
+                result = result.Where(item => item.Length > 0);
+            return result.ToArray();
         }
 
         /// <summary>Escapes the specified character with the escapechar. If escape character is '\0' it is escaped with itself (double character). The method return a new instance of the string.</summary>
@@ -373,6 +425,11 @@ namespace Garnodex.Helpers.Extensions
 
         }
 
+        public static bool IsNotWhiteSpace(this string str)
+        {
+            return !string.IsNullOrWhiteSpace(str);
+        }
+
         /// <summary>
         /// Keeps the whitespace layout and masks everything else, e.g. "ab c\n" with '*' gives "**
         /// *\n".
@@ -476,6 +533,11 @@ namespace Garnodex.Helpers.Extensions
             MatchOne = 0,
             MatchAllOrderIrrelevant = 1,
             MatchWholeString = 2,
+
+            // names used by callers (030)
+            MatchAllWordsAnyOrder = MatchAllOrderIrrelevant,
+            OrderedWords = MatchWholeString,
+            OrAnd = MatchOne,
         }
     }
 }

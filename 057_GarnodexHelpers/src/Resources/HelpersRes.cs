@@ -232,6 +232,16 @@ namespace Garnodex.Helpers.Resources
         }
 
         /// <summary>
+        ///   Looks up a localized string similar to 24 Frames per Second.
+        /// </summary>
+        public static string RenderModeFPS24
+        {
+            get {
+                return ResourceManager.GetString("RenderModeFPS24", resourceCulture);
+            }
+        }
+
+        /// <summary>
         ///   Looks up a localized string similar to Full (Hardware Accelerated).
         /// </summary>
         public static string RenderModeFullHardwareAccelerated

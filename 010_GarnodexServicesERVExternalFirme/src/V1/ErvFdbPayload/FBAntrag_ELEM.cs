@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
 using System.Numerics;
-using com.objsys.xbinder.runtime.stream;
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbPayload {
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using com.objsys.asn1.runtime;
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V2.ErvFdbAusgang {
 

@@ -1,5 +1,4 @@
 using com.objsys.xbinder.runtime;
-using com.objsys.asn1.runtime;
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V2.ErvFdbAusgang {
 //

@@ -1,5 +1,4 @@
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.runtime.xmlschema;
 namespace Garnodex.Services.ERV.External.Firmenbuch.V3.ErvFdbAusgang
 {
 	/// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using Com.Objsys.Xbinder.Runtime;
+using com.objsys.xbinder.runtime;
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V3.ErvFdbAusgang
 {

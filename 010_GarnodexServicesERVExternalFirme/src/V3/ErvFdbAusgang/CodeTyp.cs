@@ -1,4 +1,4 @@
-using Com.Objsys.Xbinder.Runtime;
+using com.objsys.xbinder.runtime;
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V3.ErvFdbAusgang
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Xml;
-using Com.Objsys.Xbinder.Runtime;
+using com.objsys.xbinder.runtime;
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V3.ErvFdbAusgang
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.converter;
 			
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbArchivreferenz {

@@ -3,7 +3,6 @@ using System.Xml;
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbPayload
 {
-	using com.objsys.xbinder.converter;
 	using com.objsys.xbinder.runtime;
 	/// <summary>
 	/// Filer record: Code, Bezug and IBAN are required, BIC and Kundendaten optional, in that

@@ -2,7 +2,6 @@ using System;
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbPayload
 {
-	using com.objsys.xbinder.converter;
 	using com.objsys.xbinder.runtime;
 	/// <summary>
 	/// Static helper that checks a string against the allowed-character pattern of the FBString

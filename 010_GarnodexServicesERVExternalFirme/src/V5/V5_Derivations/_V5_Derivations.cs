@@ -1,6 +1,5 @@
 namespace Garnodex.Services.ERV.External.Firmenbuch.V5.V5_Derivations;
 
-using org.w3c.dom;
 using com.objsys.xbinder.runtime;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using com.objsys.xbinder.runtime;
-using com.objsys.asn1.runtime;
 namespace Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbAusgang {
 /// <summary>
 /// Monetary amount written with at most 15 digits, 2 of them after the decimal point. Decoding does

@@ -1,6 +1,5 @@
 using System;
 using com.objsys.xbinder.runtime;
-using com.objsys.asn1.runtime;
 namespace Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbAusgang {
 /// <summary>
 /// Closed set of currency codes. Only the ATS and EUR instances exist, because the constructor is

@@ -2,9 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using com.objsys.xbinder.runtime;
-using com.objsys.asn1.runtime;
 using System.Xml;
-using com.objsys.utils;
 namespace Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbAusgang {
 /// <summary>
 /// Binding for the outgoing service-document record. Decode and encode both follow the fixed

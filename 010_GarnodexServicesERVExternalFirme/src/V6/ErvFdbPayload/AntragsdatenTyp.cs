@@ -5,8 +5,6 @@ using System.Xml.Schema;
 using System.Runtime.InteropServices;
 using Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbPayload;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.runtime.jdbc;
-using com.objsys.xbinder.runtime.orm;
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbPayload {
 /// <summary>

@@ -2,7 +2,6 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbPayload;
 
 using System;
 using System.Xml;
-using org.w3c.dom;
 using com.objsys.xbinder.runtime;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.runtime.generic;
 
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbAusgang

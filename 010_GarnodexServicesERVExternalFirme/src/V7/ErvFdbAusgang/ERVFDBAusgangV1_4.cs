@@ -1,7 +1,5 @@
 using System;
-using com.objsys.xbinder.encoding;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.util;
 namespace Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbAusgang
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.runtime.generic;
 
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbAusgang

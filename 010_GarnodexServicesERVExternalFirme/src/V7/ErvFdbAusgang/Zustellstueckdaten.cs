@@ -1,7 +1,5 @@
 using System;
-using com.objsys.xbinder.encoding;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.util;
 using System.Collections;
 using System.Xml;
 using System.Collections.Generic;

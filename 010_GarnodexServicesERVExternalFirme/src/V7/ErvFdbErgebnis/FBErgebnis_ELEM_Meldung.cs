@@ -1,7 +1,6 @@
 namespace Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbErgebnis {
 using System;
 using com.objsys.xbinder.runtime;
-using com.objsys.asn1.runtime;
 using System.Xml;
 using System.Xml.Schema;
 

@@ -1,6 +1,5 @@
 using System;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.runtime.external;
 using System.Xml;
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbPayload {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.objsys.xbinder;
 using com.objsys.xbinder.runtime;
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9

@@ -1,6 +1,5 @@
 using System;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.xml;
 
 namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
 // definition of the enumeration restricted simple type "FBMetadaten_ELEM_Ertragsteuerinformationsbericht_RechtstraegerInfo"
