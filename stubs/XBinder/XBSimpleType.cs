@@ -192,6 +192,9 @@ namespace com.objsys.xbinder.runtime
             s.Write(data, 0, data.Length);
         }
 
+        /// <summary>The number of bytes held.</summary>
+        public int size() => data.Length;
+
         internal void setBytes(byte[] bytes) => data = bytes;
         internal byte[] getBytes() => data;
     }

@@ -107,8 +107,9 @@ namespace com.objsys.xbinder.runtime
             string qname = localName;
             if (nsUri.Length > 0)
             {
-                // an attribute in a namespace needs a prefix of its own (the default namespace does not apply to it)
-                if (prefix.Length == 0 || (lookupNamespace(prefix) != nsUri && current.Declared(prefix) != null))
+                // an attribute in a namespace needs a prefix of its own (the default namespace does not apply to it);
+                // a prefix bound here, or the element's own prefix, is not rebound to another namespace
+                if (prefix.Length == 0 || (lookupNamespace(prefix) != nsUri && (current.Declared(prefix) != null || prefix == current.Prefix)))
                     prefix = findPrefix(nsUri) ?? newPrefix();
                 if (lookupNamespace(prefix) != nsUri) current.Decls.Add(new KeyValuePair<string, string>(prefix, nsUri));
                 qname = prefix + ":" + localName;
