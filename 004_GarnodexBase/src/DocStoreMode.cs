@@ -29,6 +29,19 @@ namespace Garnodex.Base
         /// </summary>
         [EnumMember]
         [LocalizableDescription("DocStoreModeFileBased", typeof(BaseRes))]
-        FileBased
+        FileBased,
+
+        /// <summary>
+        /// The documents are kept in a database of their own (DocStoreConnectionStringSi).
+        /// </summary>
+        [EnumMember]
+        External,
+
+        // the names the program uses for the modes above: documents in the main database ...
+        DatabaseBased = DBBased, Database = DBBased, ReuseDocStore = DBBased,
+        // ... in a folder of the file system ...
+        File = FileBased, SharedFolder = FileBased, LocalFileSystem = FileBased, Combined = FileBased,
+        // ... or in a database of their own
+        DataBaseAccess = External, OwnDb = External
     }
 }

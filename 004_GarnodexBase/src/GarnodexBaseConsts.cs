@@ -346,14 +346,15 @@ namespace Garnodex.Base
 		public static readonly double LabelColumnWidth = ConstantFromResources.GetConstant<double>("LabelColumnWidth");
 		public static readonly double HalfLabelColumnWidth = ConstantFromResources.GetConstant<double>("HalfLabelColumnWidth");
 		/// <summary>
-		/// Thickness and GridLength are structs, so each read hands out a copy. The stored value
-		/// cannot be changed through a caller's copy.
+		/// Thickness and GridLength are structs, so each read hands out a copy. They are read on
+		/// each access (properties, not fields), so this class loads where no WPF exists (Mono,
+		/// non-UI runs).
 		/// </summary>
-		public static readonly Thickness InputThickness = ConstantFromResources.GetConstant<Thickness>("InputThickness");
+		public static Thickness InputThickness => ConstantFromResources.GetConstant<Thickness>("InputThickness");
 		public static readonly double ExtraShortLabelColumnWidth = ConstantFromResources.GetConstant<double>("ExtraShortLabelColumnWidth");
 
 		public static readonly double ShortLabelColumnWidth = ConstantFromResources.GetConstant<double>("ShortLabelColumnWidth");
-		public static readonly GridLength LabelGridWidth = ConstantFromResources.GetConstant<GridLength>("LabelGridWidth");
+		public static GridLength LabelGridWidth => ConstantFromResources.GetConstant<GridLength>("LabelGridWidth");
 
 		public static readonly double MaxInputWidth = ConstantFromResources.GetConstant<double>("MaxInputWidth");
 		public static readonly double HalfInputWidth = ConstantFromResources.GetConstant<double>("HalfInputWidth");

@@ -13,7 +13,6 @@ using Garnodex.Base.Users;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.Services;
 
 namespace Garnodex.Base
 {
@@ -76,7 +75,7 @@ namespace Garnodex.Base
             // Stored as an opaque byte array under a literal key rather than a resource string; it
             // is shared across machines through roaming scope and is not per user.
             LxApp.Instance.Settings.Register(new SettingDefinition<byte[]>(GarnodexBaseConsts.PrinterConfigurationId,
-                "lastPrinterConfig", isPersonalized: false, scopes: SettingsScopes.Roaming));
+                "lastPrinterConfig", null, false, null, SettingsScopes.Roaming));
 
             LxApp.Instance.Settings.Register(new SettingDefinition<bool>(GarnodexBaseConsts.ShowUserAsDefaultSettingsId,
                 BaseRes.ShowUserAsDefaultSettingDescription,
@@ -88,19 +87,19 @@ namespace Garnodex.Base
             // default 0 selects the member whose value is 0.
             LxApp.Instance.Settings.Register(new SettingDefinition<int>(GarnodexBaseConsts.OfficeVersionSettingsId,
                 BaseRes.OfficeVersionSettingDesc,
-                defaultValue: 0, isPersonalized: false, isInternal: false,
-                dropDownListType: typeof(OfficeVersion),
-                groupSid: GarnodexBaseConsts.GeneralSettingsGroupId, scopes: SettingsScopes.RoamingAllUsers,
-                resourceType: typeof(BaseRes),
-                helpTextPropertyIdentifier: nameof(BaseRes.OfficeVersionSettingHelpText),
-                helpUriPropertyIdentifier: nameof(BaseRes.OfficeVersionSettingHelpUri)));
+                0, false, false,
+                typeof(OfficeVersion),
+                GarnodexBaseConsts.GeneralSettingsGroupId, SettingsScopes.RoamingAllUsers,
+                typeof(BaseRes),
+                nameof(BaseRes.OfficeVersionSettingHelpText),
+                nameof(BaseRes.OfficeVersionSettingHelpUri)));
 
             // Applies per user across machines through UserGlobal scope, with a default of 10000.
             LxApp.Instance.Settings.Register(new SettingDefinition<int>(GarnodexBaseConsts.EmbeddedViewerTimeoutSettingsId, BaseRes.EmbeddedViewerTimeoutSetting,
-                isPersonalized: false, defaultValue: 10000, groupSid: GarnodexBaseConsts.GeneralSettingsGroupId,
-                scopes: SettingsScopes.UserGlobal, resourceType: typeof(BaseRes), 
-                helpTextPropertyIdentifier: nameof(BaseRes.EmbeddedViewerTimeoutSettingHelpText)
-                , helpUriPropertyIdentifier: nameof(BaseRes.EmbeddedViewerTimeoutSettingHelpUri)));
+                10000, false, GarnodexBaseConsts.GeneralSettingsGroupId,
+                SettingsScopes.UserGlobal, typeof(BaseRes), 
+                nameof(BaseRes.EmbeddedViewerTimeoutSettingHelpText)
+                , nameof(BaseRes.EmbeddedViewerTimeoutSettingHelpUri)));
 
             #endregion
 
@@ -162,78 +161,78 @@ namespace Garnodex.Base
             #region Grid Commands
 
             LxApp.Instance.GridManager.RegisterGridCommand<LxObject>(GarnodexBaseConsts.OpenGridCommandId,
-                caption: BaseRes.OpenGridCommandName,
-                execute: BaseGridCommands.OpenGridCommand,
+                name: BaseRes.OpenGridCommandName,
+                commandExecute: BaseGridCommands.OpenGridCommand,
                 postExecuteAction: PostExecuteAction.SynchroniseWithLoadingState,
-                order: 100, key: Key.Return);
+                position: 100, hotKey: Key.Return);
 
             // Order 99 places this just after Open (100) and before every other command here.
             LxApp.Instance.GridManager.RegisterGridCommand<LxObject>(GarnodexBaseConsts.OpenTabGridCommandId,
-                caption: BaseRes.OpenTabGridCommandName,
-                execute: BaseGridCommands.OpenTabGridCommand,
+                name: BaseRes.OpenTabGridCommandName,
+                commandExecute: BaseGridCommands.OpenTabGridCommand,
                 postExecuteAction: PostExecuteAction.SynchroniseWithLoadingState,
-                order: 99, key: Key.Return, keyModifiers: ModifierKeys.Shift);
+                position: 99, hotKey: Key.Return, modifier: ModifierKeys.Shift);
 
             // Delete has the lowest order (0), so it comes after all other base commands. Refresh
             // reloads the grid after the objects are gone.
             LxApp.Instance.GridManager.RegisterGridCommand<LxObject>(GarnodexBaseConsts.DeleteGridCommandId,
-                caption: BaseRes.DeleteGridCommandName,
-                execute: BaseGridCommands.DeleteGridCommand,
+                name: BaseRes.DeleteGridCommandName,
+                commandExecute: BaseGridCommands.DeleteGridCommand,
                 postExecuteAction: PostExecuteAction.SynchroniseWithLoadingState | PostExecuteAction.Refresh,
-                order: 0, key: Key.Delete);
+                position: 0, hotKey: Key.Delete);
 
             LxApp.Instance.GridManager.RegisterGridCommand<LxObject>(GarnodexBaseConsts.MoveGridCommandId,
-                caption: BaseRes.MoveGridCommandName,
-                execute: BaseGridCommands.MoveGridCommand,
+                name: BaseRes.MoveGridCommandName,
+                commandExecute: BaseGridCommands.MoveGridCommand,
                 postExecuteAction: PostExecuteAction.SynchroniseWithLoadingState | PostExecuteAction.Refresh,
-                order: 50, key: Key.X, keyModifiers: ModifierKeys.Control); //X wie cut paste
+                position: 50, hotKey: Key.X, modifier: ModifierKeys.Control); //X wie cut paste
 
             // RefreshParentGrids rather than Refresh, so enclosing grids pick up the changed
             // viewed state. Alt+V and Alt+U must stay distinct from other Alt bindings.
             LxApp.Instance.GridManager.RegisterGridCommand<LxObject>(GarnodexBaseConsts.MarkViewedGridCommandId,
-                caption: BaseRes.MarkViewedGridCommandName,
-                execute: BaseGridCommands.MarkViewedGridCommand,
+                name: BaseRes.MarkViewedGridCommandName,
+                commandExecute: BaseGridCommands.MarkViewedGridCommand,
                 postExecuteAction: PostExecuteAction.SynchroniseWithLoadingState | PostExecuteAction.RefreshParentGrids,
-                order: 50, key: Key.V, //viewed
-                keyModifiers: ModifierKeys.Alt);
+                position: 50, hotKey: Key.V, //viewed
+                modifier: ModifierKeys.Alt);
 
             LxApp.Instance.GridManager.RegisterGridCommand<LxObject>(GarnodexBaseConsts.MarkUnViewedGridCommandId,
-                caption: BaseRes.MarkUnViewedGridCommandName,
-                execute: BaseGridCommands.MarkUnViewedGridCommand,
+                name: BaseRes.MarkUnViewedGridCommandName,
+                commandExecute: BaseGridCommands.MarkUnViewedGridCommand,
                 postExecuteAction: PostExecuteAction.SynchroniseWithLoadingState | PostExecuteAction.RefreshParentGrids,
-                order: 50, key: Key.U, //Unviewed
-                keyModifiers: ModifierKeys.Alt);
+                position: 50, hotKey: Key.U, //Unviewed
+                modifier: ModifierKeys.Alt);
 
-            // Restore and irrevocable delete share the "Delete" gallery group and have no
-            // shortcut, so they are reachable only through that menu.
+            // Restore and irrevocable delete have no shortcut, so they are reachable only through
+            // the grid's command menu.
             LxApp.Instance.GridManager.RegisterGridCommand<LxObject>(GarnodexBaseConsts.RestoreGridCommandId,
-                caption: BaseRes.RestoreLxObjectCommandName,
-                execute: BaseGridCommands.RestoreGridCommand,
+                name: BaseRes.RestoreLxObjectCommandName,
+                commandExecute: BaseGridCommands.RestoreGridCommand,
                 postExecuteAction: PostExecuteAction.SynchroniseWithLoadingState | PostExecuteAction.Refresh,
-                order: 50, galleryGroup: "Delete");
+                position: 50);
 
             LxApp.Instance.GridManager.RegisterGridCommand<LxObject>(GarnodexBaseConsts.DeleteIrrevocablyCommandId,
-                caption: BaseRes.DeleteIrrevocablyCommandName,
-                execute: BaseGridCommands.DeleteIrrevocablyGridCommand,
+                name: BaseRes.DeleteIrrevocablyCommandName,
+                commandExecute: BaseGridCommands.DeleteIrrevocablyGridCommand,
                 postExecuteAction: PostExecuteAction.SynchroniseWithLoadingState | PostExecuteAction.Refresh,
-                order: 50, galleryGroup: "Delete");
+                position: 50);
 
             // This command has neither a key nor a gallery group.
             LxApp.Instance.GridManager.RegisterGridCommand<LxObject>(GarnodexBaseConsts.DestroyCommandId,
-                caption: BaseRes.DestroyCommandName,
-                execute: BaseGridCommands.DestroyGridCommand,
+                name: BaseRes.DestroyCommandName,
+                commandExecute: BaseGridCommands.DestroyGridCommand,
                 postExecuteAction: PostExecuteAction.SynchroniseWithLoadingState | PostExecuteAction.Refresh,
-                order: 50);
+                position: 50);
 
             // Return is shared by three commands and told apart only by modifiers: none opens,
             // Shift opens in a tab, Ctrl+Alt opens the XML. A new Return binding must use a
             // different modifier combination.
             LxApp.Instance.GridManager.RegisterGridCommand<LxObject>(GarnodexBaseConsts.OpenXmlGridCommandId,
-                caption: BaseRes.OpenXmlGridCommandName,
-                execute: BaseGridCommands.OpenXmlGridCommand,
+                name: BaseRes.OpenXmlGridCommandName,
+                commandExecute: BaseGridCommands.OpenXmlGridCommand,
                 postExecuteAction: PostExecuteAction.SynchroniseWithLoadingState,
-                order: 50, key: Key.Return,
-                keyModifiers: ModifierKeys.Control | ModifierKeys.Alt, hideInGalleryMenu: true);
+                position: 50, hotKey: Key.Return,
+                modifier: ModifierKeys.Control | ModifierKeys.Alt);
 
             #endregion
         }

@@ -1,5 +1,3 @@
-using Garnodex.DocumentHelper;
-using Garnodex.Helpers.Interfaces;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Garnodex.DocStore;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;

@@ -820,7 +820,7 @@ namespace Garnodex.Base
         public void ClosePage()
         {
             // notify owning NavBarItem
-            NotificationManagement.NotificationManager.BroadcastNotification(this, "HidePage", this);
+            Infrastructure.NotificationManagement.NotificationManager.BroadcastNotification(this, "HidePage", this);
             closePage();
         }
         #endregion  // #region ClosePage

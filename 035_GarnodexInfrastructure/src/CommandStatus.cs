@@ -14,6 +14,16 @@ namespace Garnodex.Infrastructure
 		Started,
 		Succeeded,
 		Failed,
-		Continue
+		Continue,
+		// The command's object could not be found.
+		EntityNotFound,
+
+		// The names callers use for the states above.
+		NotExecuted = NotStarted,
+		NoAccess = NotAllowed, NotFinished = NotAllowed,
+		Running = Started,
+		FinishedOK = Succeeded,
+		Error = Failed, FinishedError = Failed, AnErrorOccured = Failed,
+		WaitingForResult = Continue
 	}
 }

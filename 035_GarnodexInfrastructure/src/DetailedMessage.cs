@@ -18,7 +18,7 @@ namespace Garnodex.Infrastructure
         public DetailedMessage(MessageType type,
                                string code,
                                string message,
-                               string details)
+                               string details = null)
         {
             _MessageType = type;
             _Code = code;
@@ -31,7 +31,7 @@ namespace Garnodex.Infrastructure
         /// </summary>
         public DetailedMessage(string code,
                                string message,
-                               string details)
+                               string details = null)
             : this(MessageType.Error, code, message, details)
         { }
 

@@ -18,7 +18,30 @@ namespace Garnodex.Infrastructure
 			SerializedObject    = 5,
 			FieldOverObject     = 6,
 			ObjectOverField     = 7,
-			ComplexExpression   = 9
+			ComplexExpression   = 9,
+			// Plain value column, written from and read into the property named by ValueScript.
+			Textual             = 10,
+			// Value column of fixed text.
+			TextFixed           = 11,
+			// Integer column filled with 0.
+			Integer             = 12,
+			// Column the application fills, not the object.
+			User                = 13,
+			// Column that gets an index of its own.
+			IndexedField        = 14,
+
+			// The spellings the mappers of the parts use for the kinds above.
+			ObjectKey = PrimaryKey, PrimaryKeyUU = PrimaryKey, Id = PrimaryKey, ID = PrimaryKey, Key = PrimaryKey,
+			Primary = PrimaryKey, SimpleType = PrimaryKey, ComponentValue = PrimaryKey,
+			Reference = ForeignKey, LinkedObject = ForeignKey, SingleRef = ForeignKey,
+			ObjectType = TypeId,
+			Serialized = SerializedObject, SerializationObject = SerializedObject, ExtraFieldValue = SerializedObject,
+			Direct = Textual, Text = Textual, Field = Textual, Value = Textual, Data = Textual, Property = Textual,
+			Standard = Textual, Unique = Textual, Other = Textual, Basic2Display = Textual, Dummy = Textual, All = Textual,
+			Index = Textual, Archive = Textual, ReferenceAsString = Textual,
+			Description = TextFixed,
+			UserTableKey = Integer,
+			DescriptionExpression = User
 		}
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace Garnodex.Infrastructure
                                         Guid licenseId,
                                         decimal useware,
                                         string serverProduct,
-                                        string serverModule)
+                                        string serverModule = null)
         {
             _Id = id;
             _Name = name;

@@ -11,7 +11,7 @@ namespace Garnodex.Infrastructure
 	/// Holds at most one sub-object of T and presents it like a one-element collection.
 	/// </summary>
 	[DataContract(Namespace = "http://garnodex.example/Garnodex/Infrastructure")]
-	public class LxSingleSubObject<T> : ILxSingleSubObject where T : LxSubObject, new()
+	public class LxSingleSubObject<T> : ILxSingleSubObject, ILxObjectComponent where T : LxSubObject, new()
 	{
 		T _SubObject = null;
 

@@ -13,6 +13,8 @@ namespace Garnodex.Infrastructure
         [LocalizableDescription( "MessageTypeWarning", typeof( InfrastructureRes ) )]
         Warning = 1,
         [LocalizableDescription( "MessageTypeInformation", typeof( InfrastructureRes ) )]
-        Information = 2
+        Information = 2,
+        [LocalizableDescription( "MessageTypeInformation", typeof( InfrastructureRes ) )]
+        Info = Information
     }
 }

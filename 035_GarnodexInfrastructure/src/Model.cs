@@ -1,4 +1,3 @@
-using Garnodex.Helpers.Enums;
 using Garnodex.Helpers.Extensions;
 using System;
 using System.Collections.Generic;

@@ -23,6 +23,27 @@ namespace Garnodex.Infrastructure
         [EnumMember]
 		[LocalizableDescription( "PrintOrder8", typeof( InfrastructureRes ) )] ContentItemsLayout = 0x0008,
         [EnumMember]
-        [LocalizableDescription( "PrintOrder16", typeof( InfrastructureRes ) )] ContentLayoutItems = 0x0010
+        [LocalizableDescription( "PrintOrder16", typeof( InfrastructureRes ) )] ContentLayoutItems = 0x0010,
+        // No order of the three parts: nothing is arranged.
+        [EnumMember] None = 0x0020,
+        [EnumMember] CenterCenter = 0x0040,
+        [EnumMember] CenterLeft = 0x0080,
+        [EnumMember] CenterRight = 0x0100,
+
+        // The names callers use for the orders above: the print items are also called config or
+        // sublayout (same descriptions).
+        [LocalizableDescription( "PrintOrder0", typeof( InfrastructureRes ) )] LayoutContentConfig = LayoutContentItems,
+        [LocalizableDescription( "PrintOrder0", typeof( InfrastructureRes ) )] LayoutContentSublayout = LayoutContentItems,
+        [LocalizableDescription( "PrintOrder1", typeof( InfrastructureRes ) )] LayoutConfigContent = LayoutItemsContent,
+        [LocalizableDescription( "PrintOrder1", typeof( InfrastructureRes ) )] LayoutSublayoutContent = LayoutItemsContent,
+        [LocalizableDescription( "PrintOrder2", typeof( InfrastructureRes ) )] ConfigContentLayout = ItemsContentLayout,
+        [LocalizableDescription( "PrintOrder2", typeof( InfrastructureRes ) )] SublayoutContentLayout = ItemsContentLayout,
+        [LocalizableDescription( "PrintOrder2", typeof( InfrastructureRes ) )] AllowUpsizing = ItemsContentLayout,
+        [LocalizableDescription( "PrintOrder4", typeof( InfrastructureRes ) )] ConfigLayoutContent = ItemsLayoutContent,
+        [LocalizableDescription( "PrintOrder4", typeof( InfrastructureRes ) )] SublayoutLayoutContent = ItemsLayoutContent,
+        [LocalizableDescription( "PrintOrder8", typeof( InfrastructureRes ) )] ContentConfigLayout = ContentItemsLayout,
+        [LocalizableDescription( "PrintOrder8", typeof( InfrastructureRes ) )] ContentSublayoutLayout = ContentItemsLayout,
+        [LocalizableDescription( "PrintOrder16", typeof( InfrastructureRes ) )] ContentLayoutConfig = ContentLayoutItems,
+        [LocalizableDescription( "PrintOrder16", typeof( InfrastructureRes ) )] ContentLayoutSublayout = ContentLayoutItems,
     }
 }

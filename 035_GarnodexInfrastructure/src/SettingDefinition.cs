@@ -158,6 +158,36 @@ namespace Garnodex.Infrastructure
         }
 
         /// <summary>
+        /// A setting of T = bool, given as default value and list flag; for bool the two overloads
+        /// above take the same arguments and would not bind.
+        /// </summary>
+        public SettingDefinition(Guid id, string name, bool defVal, bool isList, Guid? groupId, SettingsScopes scopes, Type helpResourceType = null, string helpResourceNameText = null, string helpResourceNameUri = null, string template = null)
+            : base(id, name, typeof(T), defVal, false, isList, null, groupId, scopes, helpResourceType, helpResourceNameText, helpResourceNameUri, template)
+        {
+        }
+
+        /// <summary>
+        /// A setting without group and scope (window state and the like) is kept locally.
+        /// </summary>
+        public SettingDefinition(Guid id, string name, T defVal = default(T))
+            : this(id, name, defVal, false, null, SettingsScopes.UserLocal)
+        {
+        }
+
+        public SettingDefinition(Guid id, string name, bool isEncrypted, T defVal, Guid? groupId = null)
+            : this(id, name, isEncrypted, defVal, groupId, groupId == null ? SettingsScopes.UserLocal : SettingsScopes.General)
+        {
+        }
+
+        /// <summary>
+        /// A setting of a settings group without scope applies to all (General).
+        /// </summary>
+        public SettingDefinition(Guid id, string name, T defVal, bool isList, Guid? groupId)
+            : this(id, name, defVal, isList, groupId, SettingsScopes.General)
+        {
+        }
+
+        /// <summary>
         /// The cast throws if the stored default does not fit T, for example null when T is a value
         /// type.
         /// </summary>

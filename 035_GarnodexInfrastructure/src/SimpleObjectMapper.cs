@@ -1,6 +1,7 @@
 using Garnodex.Helpers.Extensions;
 using System;
 using System.Data;
+using System.Linq;
 
 namespace Garnodex.Infrastructure
 {
@@ -59,7 +60,7 @@ namespace Garnodex.Infrastructure
                 HideFromList = true,
             });
 
-            var properties = t.GetPropertiesWithAttribute<Attributes.FieldInformationAttribte>(false);
+            var properties = t.GetPropertiesWithAttribute<Attributes.FieldInformationAttribte>(false).Select(p => (property: p.Item1, attribute: p.Item2));
             foreach (var prop in properties)
             {
                 // Int32.MaxValue as the field type marks an attribute whose field type was never

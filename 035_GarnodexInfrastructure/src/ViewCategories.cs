@@ -11,6 +11,12 @@ namespace Garnodex.Infrastructure
         /// <summary>
         /// All is 3, the union of Menu and Tile.
         /// </summary>
-        All = Menu | Tile
+        All = Menu | Tile,
+        // Shown in the title area.
+        Title = 1 << 2,
+
+        // The names the type registrations of the parts use.
+        One = Menu, List = Tile,
+        Normal = All, Objects = All, Edit = All, Forms = All, Reporting = All, OutgoingMail = All
     }
 }

@@ -15,6 +15,11 @@ namespace Garnodex.Base.ModuleManagement
         [EnumMember]
         x86, 
         [EnumMember]
-        x64
+        x64,
+        /// <summary>
+        /// Not yet detected; the updater then picks x64 or x86 from the running system.
+        /// </summary>
+        [EnumMember]
+        Unknown
     }
 }

@@ -16,6 +16,10 @@ namespace Garnodex.Base.ModuleManagement
         [EnumMember(), LocalizableDescription("DependencyKindOneOrMoreOfGroup", typeof(ModuleRes))]
         OneOrMoreOfGroup,
         [EnumMember(), LocalizableDescription("DependencyKindOnlyOneOfGroup", typeof(ModuleRes))]
-        OnlyOneOfGroup
+        OnlyOneOfGroup,
+        /// <summary>
+        /// The updater's name for the packages a package needs; same value as Needed.
+        /// </summary>
+        Packages = Needed
     }
 }

@@ -30,7 +30,8 @@ namespace Garnodex.Base.Resources
             }
             // The entry assembly name decides UI mode, so only the hosts listed below resolve
             // constants from application resources.
-            _AppName = Assembly.GetEntryAssembly().GetName().Name;
+            // No entry assembly (a host such as a test runner) counts as no UI.
+            _AppName = Assembly.GetEntryAssembly()?.GetName().Name;
 
             switch (_AppName)
             {
@@ -78,6 +79,15 @@ namespace Garnodex.Base.Resources
             {
                 throw new NullReferenceException("key");
             }
+            return FromApplication<T>(key);
+        }
+
+        /// <summary>
+        /// Kept apart from GetConstant, so a run without WPF never compiles a method that names
+        /// Application.
+        /// </summary>
+        private static T FromApplication<T>(string key) where T : struct
+        {
             if (Application.Current == null)
             {
                 throw new NullReferenceException($"No Application initiated. AppName: {_AppName}");

@@ -155,7 +155,7 @@ namespace Garnodex.Base.Dialogs
                         }
                     }
                     firstTry = false;
-                    if (!CertificateHelpers.LoadCertificate(Certificate, _CertificatePassword, ref cert, ref message))
+                    if (!CertificateHelpers.LoadCertificate(Certificate, _CertificatePassword, out cert, out message))
                     {
                         if (interactive)
                         {

@@ -14,7 +14,13 @@ namespace Garnodex.Base.Dialogs
         public enum ClosingOption
         {
             DiscardChanges,
-            SaveChanges
+            SaveChanges,
+            // the names the dialog pages use: closed with OK (save) ...
+            Ok = SaveChanges, OK = SaveChanges, Okay = SaveChanges, Accept = SaveChanges, Apply = SaveChanges,
+            Save = SaveChanges, SaveAndClose = SaveChanges, OkOrApply = SaveChanges, OkOrSave = SaveChanges,
+            // ... or closed without saving
+            Cancel = DiscardChanges, Abort = DiscardChanges, NoSave = DiscardChanges, Normal = DiscardChanges,
+            Undefined = DiscardChanges
         }
 
         public DialogViewModelBase()

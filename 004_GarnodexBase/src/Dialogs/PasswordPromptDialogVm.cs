@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using System.Security;
 using Garnodex.Base.Resources;
-using Garnodex.Helpers.DynamicMvvm;
 
 namespace Garnodex.Base.Dialogs
 {

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Linq;
 using System.Windows.Markup;
 using GalaSoft.MvvmLight.Command;
-using Garnodex.Helpers.DynamicMvvm;
 
 namespace Garnodex.Base.Dialogs
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Garnodex.DocumentHelper;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using System.Windows;

@@ -315,7 +315,7 @@ namespace Garnodex.Base.Printing
 
 			// A stored layout that no longer exists or is no longer active is ignored. The
 			// configuration then keeps the layout it already had.
-			var layout = LxApp.Instance.ObjectAccess.GetObject<Layout>(layoutId);
+			var layout = LxApp.Instance.ObjectAccess.GetObject<Garnodex.Infrastructure.Layout>(layoutId);
 	        if (layout != null && layout.ObjectState == LxObjectState.Active)
 	        {
 		        pageConfiguration.Layout = layout;
@@ -377,11 +377,11 @@ namespace Garnodex.Base.Printing
         /// <summary>
         /// Objects are loaded one by one, lazily, as the caller enumerates.
         /// </summary>
-        public IEnumerable<Layout> GetActiveLayouts()
+        public IEnumerable<Garnodex.Infrastructure.Layout> GetActiveLayouts()
         {
-            foreach (var id in LxApp.Instance.ObjectAccess.GetIdList<Layout>(null, a => a.ObjectState == LxObjectState.Active))
+            foreach (var id in LxApp.Instance.ObjectAccess.GetIdList<Garnodex.Infrastructure.Layout>(null, a => a.ObjectState == LxObjectState.Active))
             {
-                yield return LxApp.Instance.ObjectAccess.GetObject<Layout>(id);
+                yield return LxApp.Instance.ObjectAccess.GetObject<Garnodex.Infrastructure.Layout>(id);
             }
         }
     }

@@ -1061,5 +1061,23 @@ namespace Garnodex.Base.Resources {
                 return ResourceManager.GetString("WriteObject", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Text ähnelt.
+        /// </summary>
+        public static string TextBlockItemSubPageVm_Text_Text {
+            get {
+                return ResourceManager.GetString("TextBlockItemSubPageVm_Text_Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Variablen ähnelt.
+        /// </summary>
+        public static string Variables {
+            get {
+                return ResourceManager.GetString("Variables", resourceCulture);
+            }
+        }
     }
 }

@@ -6,7 +6,7 @@ using System.Text;
 
 namespace Garnodex.Base.SupportInfos
 {
-    public class DotNetFrameworkVersionSupportInfo : ISupportInfo
+    public class DotNetVersionSupportInfo : ISupportInfo
     {
         public string GetInfoValue(SupportInfoContext context)
         {
@@ -76,7 +76,7 @@ namespace Garnodex.Base.SupportInfos
             return output;
         }
 
-        public Guid Id => GarnodexBaseConsts.DotNetFrameworkSupportInfoId;
+        public Guid Id => GarnodexBaseConsts.DotNetSupportInfoId;
 
         public Guid Parent => GarnodexBaseConsts.GeneralSupportInfoGroupId;
 
@@ -84,6 +84,6 @@ namespace Garnodex.Base.SupportInfos
 
         public bool ShowInStatusBar => false;
 
-        public string Name => BaseRes.DotNetFrameworkSupportInfoName;
+        public string Name => BaseRes.DotNetSupportInfoName;
     }
 }

@@ -41,6 +41,13 @@ namespace Garnodex.Base.UpdaterSettings
         /// </summary>
         [System.Runtime.Serialization.EnumMemberAttribute(Value="UP")]
         FinishedUpdateAvailable = 6,
+
+        // The names the program and the updater use for the states above.
+        Unknown = Start, None = Start,
+        Copier = CopierStarted, StartUpdate_TemperotyCopied = CopierStarted,
+        Finished_Ok = FinishedOK, NothingToDo = FinishedOK,
+        Finished_Error = FinishedError, Failed = FinishedError,
+        Finished_UpdateAvailable = FinishedUpdateAvailable, UpdatePending = FinishedUpdateAvailable,
     }
 
     /// <summary>
@@ -75,5 +82,30 @@ namespace Garnodex.Base.UpdaterSettings
 
         [System.Runtime.Serialization.EnumMemberAttribute(Value="UA")]
         UpdateAutomatic = 7,
+
+        /// <summary>
+        /// The program asks for an update check with the machine-wide settings.
+        /// </summary>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="AC")]
+        AdminCheckForUpdate = 8,
+
+        /// <summary>
+        /// The program asks for a check of the data sets (reference data) with the user's settings.
+        /// </summary>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="UD")]
+        UserCheckForDatasetUpdate = 9,
+
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="AD")]
+        AdminCheckForDatasetUpdate = 10,
+
+        // The names the program and the updater use for the modes above.
+        NotSet = Unset, Unknown = Unset,
+        Interactive_User = InteractiveUser, Interactive = InteractiveUser, UserInstall = InteractiveUser,
+        Interactive_Admin = InteractiveAdmin, AdminInstall = InteractiveAdmin,
+        UserCheckForUpdate = CheckOnly,
+        Maintenance = ChangeSettings, Settings = ChangeSettings,
+        Setup_Interactive = SetupInteractive, Install = SetupInteractive, Setup = SetupInteractive,
+        Setup_Silent = SetupSilent, Silent = SetupSilent,
+        Update_Automatic = UpdateAutomatic, Update = UpdateAutomatic,
     }
 }

@@ -198,7 +198,7 @@ namespace Garnodex.Infrastructure.FieldTypes
 
 		public int CompareTo( Object value )
 		{
-			return _Guid.CompareTo( value );
+			return value is LxId id ? CompareTo( id ) : _Guid.CompareTo( value );
 		}
 
 		public bool Equals( LxId id )
@@ -208,7 +208,8 @@ namespace Garnodex.Infrastructure.FieldTypes
 
 		public override bool Equals( Object o )
 		{
-			return ( _Guid ).Equals( o );
+			// Another LxId is compared by its Guid (Guid.Equals(object) knows only Guids).
+			return o is LxId id ? Equals( id ) : ( _Guid ).Equals( o );
 		}
 
 		public override int GetHashCode()

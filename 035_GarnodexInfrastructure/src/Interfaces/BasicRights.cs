@@ -11,6 +11,11 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <summary>
         /// ReadWrite is 3; both bits must be set.
         /// </summary>
-        ReadWrite = Read | Write
+        ReadWrite = Read | Write,
+
+        // The names callers use: opening reads, changing writes.
+        Open = Read,
+        Create = Write, Add = Write, Copy = Write, Edit = Write, Change = Write, COMMIT = Write, Delete = Write, DELETE = Write,
+        View_Modify = ReadWrite, Administrate = ReadWrite
     }
 }

@@ -6,6 +6,9 @@ namespace Garnodex.Infrastructure.Interfaces
     public enum CachingOption
     {
         IgnoreCache,
-        UseCache
+        UseCache,
+
+        // The names callers use.
+        Disabled = IgnoreCache, Default = UseCache, Cache = UseCache
     }
 }

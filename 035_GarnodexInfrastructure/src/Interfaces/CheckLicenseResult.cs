@@ -87,5 +87,21 @@ namespace Garnodex.Infrastructure.Interfaces
         /// </summary>
         [LocalizableDescription("CheckLicenseResultLicenseDisabled", typeof(InfrastructureRes))]
         LicenseDisabled = 10,
+        // The licence code has run out.
+        LicenseExpired = 11,
+
+        // The names callers use for the results above (same descriptions); only Success means Ok.
+        [LocalizableDescription("CheckLicenseResultOk", typeof(InfrastructureRes))]
+        Success = Ok,
+        [LocalizableDescription("CheckLicenseResultException", typeof(InfrastructureRes))]
+        Error = Exception,
+        [LocalizableDescription("CheckLicenseResultUnspecified", typeof(InfrastructureRes))]
+        Unknown = Unspecified,
+        [LocalizableDescription("CheckLicenseResultMaxUsageExceeded", typeof(InfrastructureRes))]
+        NoUsesLeft = MaxUsageExceeded,
+        [LocalizableDescription("CheckLicenseResultLicenseDisabled", typeof(InfrastructureRes))]
+        CodeDisabled = LicenseDisabled,
+        [LocalizableDescription("CheckLicenseResultMaxDatabasesExceeded", typeof(InfrastructureRes))]
+        NoOnlineDatabase = MaxDatabasesExceeded,
     }
 }

@@ -23,6 +23,34 @@ namespace Garnodex.Infrastructure.Interfaces
         /// Reported when the database has no schema yet, as opposed to one that needs an upgrade.
         /// </summary>
         [LocalizableDescription("CheckUpdateResultNewDataBase", typeof(InfrastructureRes))]
-        NewDataBase = 5
+        NewDataBase = 5,
+
+        // The names callers use for the results above (same descriptions).
+        [LocalizableDescription("CheckUpdateResultUpdateNotNeeded", typeof(InfrastructureRes))]
+        DatabaseUpToDate = UpdateNotNeeded,
+        [LocalizableDescription("CheckUpdateResultUpdateNotNeeded", typeof(InfrastructureRes))]
+        OK = UpdateNotNeeded,
+        [LocalizableDescription("CheckUpdateResultUpdateNotNeeded", typeof(InfrastructureRes))]
+        Success = UpdateNotNeeded,
+        [LocalizableDescription("CheckUpdateResultUpdateNotNeeded", typeof(InfrastructureRes))]
+        StructureOkay = UpdateNotNeeded,
+        [LocalizableDescription("CheckUpdateResultUpdateNeeded", typeof(InfrastructureRes))]
+        UpdateAvailable = UpdateNeeded,
+        [LocalizableDescription("CheckUpdateResultUpdateNeeded", typeof(InfrastructureRes))]
+        UpdateNecessary = UpdateNeeded,
+        [LocalizableDescription("CheckUpdateResultUpdateNeeded", typeof(InfrastructureRes))]
+        DatabaseNeedsUpdate = UpdateNeeded,
+        [LocalizableDescription("CheckUpdateResultUpdateNeeded", typeof(InfrastructureRes))]
+        DatabaseOlder = UpdateNeeded,
+        [LocalizableDescription("CheckUpdateResultNewDataBase", typeof(InfrastructureRes))]
+        UpdatePrepareame = NewDataBase,
+        [LocalizableDescription("CheckUpdateResultNewDataBase", typeof(InfrastructureRes))]
+        DatabaseEmpty = NewDataBase,
+        [LocalizableDescription("CheckUpdateResultUpdateInProgressElsewhere", typeof(InfrastructureRes))]
+        DatabaseInProgress = UpdateInProgressElsewhere,
+        [LocalizableDescription("CheckUpdateResultUpdateInProgressElsewhere", typeof(InfrastructureRes))]
+        CriticalTasks = UpdateInProgressElsewhere,
+        [LocalizableDescription("CheckUpdateResultUsersLoggedIn", typeof(InfrastructureRes))]
+        SessionsActive = UsersLoggedIn
     }
 }

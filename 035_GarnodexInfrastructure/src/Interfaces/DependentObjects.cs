@@ -29,6 +29,14 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <summary>
         /// Call the callback function to determine whats to be done
         /// </summary>
-        Callback = 5
+        Callback = 5,
+
+        // The names callers use for the behaviours above.
+        DefaultValue = Fail, ThrowException = Fail,
+        All = Delete,
+        RevisionsRelations = DeleteIrrevocably,
+        ClearReference = ResetReference, AutoResolve = ResetReference,
+        Unspecified = Ignore,
+        ASK = Callback
     }
 }

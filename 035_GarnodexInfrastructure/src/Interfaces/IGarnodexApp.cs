@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using Garnodex.Helpers.Controls;
 
 namespace Garnodex.Infrastructure.Interfaces
 {

@@ -7,22 +7,6 @@ using System.Windows;
 namespace Garnodex.Infrastructure.Interfaces
 {
     /// <summary>
-    /// State tells whether the migration succeeded; Message carries the detail.
-    /// </summary>
-    public class MigrationResult
-    {
-        public MigrationResult(bool state, string message)
-        {
-            State = state;
-            Message = message;
-        }
-
-        public string Message { get; }
-
-        public bool State { get; }
-    }
-
-    /// <summary>
     /// This interface can be implemented by each library that includes a GarnodexDB. This way
     /// the UpdateServer and other administration tools can update the db.
     /// </summary>

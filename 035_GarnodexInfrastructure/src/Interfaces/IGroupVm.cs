@@ -30,7 +30,7 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <summary>
         /// Runs the action when the named property changes.
         /// </summary>
-        void AddDependentAction(string propName, Action action);
+        void AddDependentAction(string propName, System.Action action);
         IEnumerable<IGroupVm> GetChildren();
         T GetSibling<T>(string name = null) where T : class, IGroupVm;
         T GetChild<T>(string name = null) where T : class, IGroupVm;

@@ -5,7 +5,7 @@ namespace Garnodex.Infrastructure.Interfaces
     /// <summary>
     /// Layout information with links to a parent group and a live tile.
     /// </summary>
-    public interface ILxActionInfo : ILayoutInformation
+    public interface ILxActionInfo : ILayoutInformation, IHelpResourceInfos
     {
         /// <summary>
         /// Null for a top-level entry with no parent group.

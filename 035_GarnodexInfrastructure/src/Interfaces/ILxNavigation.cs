@@ -31,12 +31,12 @@ namespace Garnodex.Infrastructure.Interfaces
 
         ILxWindow Show(object anything, ILxWindow window, bool newtab = false, Action<object> onShowAction = null);
 
-        ILxWindow Show(object anything, BackToInfo backToInfo, bool newtab, Action<object> onShowAction = null);
-        ILxWindow Show(object anything, ILxWindow window, BackToInfo backToInfo, bool newtab, Action<object> onShowAction = null);
+        ILxWindow Show(object anything, BackToInfo backToInfo, bool newtab = false, Action<object> onShowAction = null);
+        ILxWindow Show(object anything, ILxWindow window, BackToInfo backToInfo, bool newtab = false, Action<object> onShowAction = null);
         /// <summary>
         /// A sequence of back-to infos sets several return steps at once.
         /// </summary>
-        ILxWindow Show(object anything, ILxWindow window, IEnumerable<BackToInfo> backToInfos, bool newtab, Action<object> onShowAction = null);
+        ILxWindow Show(object anything, ILxWindow window, IEnumerable<BackToInfo> backToInfos, bool newtab = false, Action<object> onShowAction = null);
 
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <summary>
         /// Each tuple gives the key, the modifiers and the action run for them.
         /// </summary>
-        IEnumerable<Tuple<Key, ModifierKeys, Action>> GetDefaultKeyBoardActions();
+        IEnumerable<Tuple<Key, ModifierKeys, System.Action>> GetDefaultKeyBoardActions();
         /// <summary>
         /// Plugin view history: go back, check CanPluginViewBack, or reset.
         /// </summary>

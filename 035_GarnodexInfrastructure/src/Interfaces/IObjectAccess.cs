@@ -41,6 +41,7 @@ namespace Garnodex.Infrastructure.Interfaces
         LxObject GetObject_FieldsOnly(LxId id);
 
         T GetBaseObject<T>(LxId objId) where T : LxBaseObject;
+        T GetSimpleObject<T>(LxId objId) where T : LxSimpleObject;
         /// <summary>
         /// The orderby string defaults to empty, so callers that pass no ordering get whatever
         /// order the implementation yields.
@@ -80,7 +81,7 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <param name="objId">Die Id des Objekte</param>
         /// <param name="handleDependentObjects">Abhänge Objekte wie folgt behandeln</param>
         /// <param name="callback">Falls mehrer Objekte enthalten sind, dann werden die Abhänge Objekte per callback ausgegeben.</param>
-        bool DeleteObject(LxId objId, DependentObjects handleDependentObjects, DependentObjectCallback callback);
+        bool DeleteObject(LxId objId, DependentObjects handleDependentObjects, DependentObjectCallback callback = null);
 
         /// <typeparam name="T">SimpleObject</typeparam>
         /// <param name="objId">Der Wert des FeldFähnchen "SimpleId"</param>
@@ -89,7 +90,7 @@ namespace Garnodex.Infrastructure.Interfaces
         /// Takes the same dependent-object handling and callback as DeleteObject, so callers must
         /// decide again what happens to dependents.
         /// </summary>
-        bool DeleteObjectIrrevocably(LxId objId,DependentObjects handleDependentObjects, DependentObjectCallback callback);
+        bool DeleteObjectIrrevocably(LxId objId,DependentObjects handleDependentObjects, DependentObjectCallback callback = null);
 
         bool Commit(LxObject obj);
         /// <summary>

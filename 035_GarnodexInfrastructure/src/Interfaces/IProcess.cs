@@ -10,7 +10,10 @@ namespace Garnodex.Infrastructure.Interfaces
     public enum ProcessAction
     {
         Kill,
-        ValueChanged
+        ValueChanged,
+
+        // The names callers use: a process that ends is removed, any other change updates it.
+        Remove = Kill, Finish = Kill, Update = ValueChanged
     }
 
 

@@ -15,7 +15,9 @@ namespace Garnodex.Infrastructure.Interfaces
         Information = 0x00000004,
         Warning = 0x00000002,
         Error = 0x00000001,
-        None = 0x00000000
+        None = 0x00000000,
+        // The names callers use.
+        WarningBox = Warning, error = Error, question = Question
     }
 
     public interface IUserInteraction
@@ -70,10 +72,10 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <summary>
         /// The callback runs after the dialog is done, for example to refresh a list.
         /// </summary>
-        void MoveObjects(IEnumerable<LxId> ids, Action callBack);
-        void DeleteObjects(IEnumerable<LxId> ids, Action callBack);
+        void MoveObjects(IEnumerable<LxId> ids, System.Action callBack);
+        void DeleteObjects(IEnumerable<LxId> ids, System.Action callBack);
 
-        void MarkObjectsAsUnViewed(IEnumerable<LxId> ids, Action callBack);
-        void MarkObjectsAsViewed(IEnumerable<LxId> ids, Action callBack);
+        void MarkObjectsAsUnViewed(IEnumerable<LxId> ids, System.Action callBack);
+        void MarkObjectsAsViewed(IEnumerable<LxId> ids, System.Action callBack);
     }
 }

@@ -6,6 +6,11 @@ namespace Garnodex.Infrastructure.Interfaces
     public enum KindOfCommit
     {
         Insert,
-        Update
+        Update,
+
+        // The names callers use for a new object and for a stored one.
+        AlwaysNew = Insert, InsertOnly = Insert, InsertDataset = Insert, NewObject = Insert, FULL_COMMIT = Insert,
+        Save = Insert, CommitWithoutValidation = Insert,
+        ChangeCommit = Update, UpdateOnly = Update, UpdateDataset = Update, OverwriteObject = Update, ONLY_UPDATE = Update
     }
 }

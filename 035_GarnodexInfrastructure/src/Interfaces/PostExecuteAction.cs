@@ -11,7 +11,11 @@ namespace Garnodex.Infrastructure.Interfaces
         None = 0,
         Refresh = 1,
         ResetExpression = 2,
-        ReloadItems = 4
+        ReloadItems = 4,
+
+        // The names callers use for the actions above.
+        DoNothing = None, Default = Refresh, RefreshParentGrids = Refresh,
+        Reload = ReloadItems, SynchroniseWithLoadingState = ReloadItems
     }
 
 

@@ -38,6 +38,16 @@ namespace Garnodex.Infrastructure.Interfaces
         /// The process has been redirected and disposed. There should be not reference to it
         /// </summary>
         [LocalizableDescription("PDisposed", typeof(InfrastructureRes))]
-        Disposed
+        Disposed,
+
+        // The names callers use for the states above (same descriptions).
+        [LocalizableDescription("PRunning", typeof(InfrastructureRes))]
+        None = Running,
+        [LocalizableDescription("PRunning", typeof(InfrastructureRes))]
+        InProgress = Running,
+        [LocalizableDescription("PRunning", typeof(InfrastructureRes))]
+        NonCritical = Running,
+        [LocalizableDescription("PCritical", typeof(InfrastructureRes))]
+        Indispensable = Critical
     }
 }

@@ -35,6 +35,15 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <summary>
         /// Shortcut on how to restart
         /// </summary>
-        Default = Shutdown | AddUserArguments
+        Default = Shutdown | AddUserArguments,
+        // The restarted program logs on automatically again.
+        KeepAutoLogin = 8,
+        // The restarted program gets the run mode flags of this one.
+        KeepFlags = 16,
+        // The restarted program runs as the current user, not elevated.
+        StartAsCurrentUser = 32,
+
+        // The names callers use for the flags above.
+        ShutDownGracefully = Shutdown, CloseIt = Shutdown, Parameters = AddUserArguments
     }
 }

@@ -20,6 +20,10 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <summary>
         /// About dialog context
         /// </summary>
-        AboutDialog
+        AboutDialog,
+
+        // The names callers use for the contexts above.
+        Default = ErrorReport, ClipBoard = ErrorReport, SupportTicket = ErrorReport, ReportExport = ErrorReport,
+        AboutPage = AboutDialog
     }
 }

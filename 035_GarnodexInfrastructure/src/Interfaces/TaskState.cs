@@ -28,6 +28,9 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <summary>
         /// State is new
         /// </summary>
-        New
+        New,
+
+        // The names callers use for the states above.
+        Active = Running, Inactive = New, Deactivated = Stopped, Finished = Stopped
     }
 }

@@ -23,6 +23,9 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <summary>
         /// Error test result
         /// </summary>
-        Error
+        Error,
+
+        // The names callers use for the states above.
+        Unknown = None, InProcess = None, OK = Ok, Success = Ok, Succeed = Ok, Fail = Error, Failure = Error
     }
 }

@@ -31,7 +31,7 @@ namespace Garnodex.Infrastructure.Interfaces
 		public TrayCommand(String name, Action<ITrayPopup> execute, Predicate<ITrayPopup> canExecute)
 		{
 			Name = name;
-			Command = new RelayCommand<ITrayPopup>(execute, canExecute);
+			Command = new RelayCommand<ITrayPopup>(execute, canExecute != null ? new Func<ITrayPopup, bool>(canExecute) : null);
 		}
 	}
 }

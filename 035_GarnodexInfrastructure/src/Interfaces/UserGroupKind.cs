@@ -38,6 +38,15 @@ namespace Garnodex.Infrastructure.Interfaces
         /// A guest user - has no settings
         /// </summary>
         [EnumMember]
-        Guest = 0
+        Guest = 0,
+        /// <summary>
+        /// A group taken over from the Windows domain
+        /// </summary>
+        [EnumMember]
+        Domain = 16,
+
+        // The names callers use: commands for all users are guest commands, editing commands
+        // reach up to managers.
+        All = Guest, General = User, Edit = Manager, Administrator = Admin
     }
 }

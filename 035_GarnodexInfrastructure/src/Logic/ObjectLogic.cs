@@ -53,6 +53,9 @@ namespace Garnodex.Infrastructure.Logic
         {
             if (commitSuccessful)
             {
+                // The stored state is now the current one.
+                obj.AcceptChanges();
+
                 if (obj.Extensions != null)
                 {
                     foreach (var extension in obj.Extensions)
@@ -147,6 +150,15 @@ namespace Garnodex.Infrastructure.Logic
 		}
 
 		#endregion Extensions
+
+		/// <summary>
+		/// The clone drops what its type says a copy must not take over.
+		/// </summary>
+		protected override void CleanupAfterCloning(LxBaseObject baseObject)
+		{
+			base.CleanupAfterCloning(baseObject);
+			(baseObject as LxObject)?.CleanUpCopy();
+		}
 
 		#region Templates
 

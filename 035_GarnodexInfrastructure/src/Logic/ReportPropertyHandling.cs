@@ -12,6 +12,8 @@ namespace Garnodex.Infrastructure.Logic
         /// Do not include
         /// </summary>
         Skip = 0,
+        Ignore = Skip,
+        HiddenNames = Skip,
 
         /// <summary>
         /// Include, but not if value is null
@@ -27,6 +29,8 @@ namespace Garnodex.Infrastructure.Logic
         /// If property is an instance of an own object - recursively go into it and collect the information as well
         /// </summary>
         IncludeObject = 4,
+        IncludingIdReference = IncludeObject,
+        Merge = IncludeObject,
 
         /// <summary>
         /// Property is a guid - make readable information

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.IO;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Threading;
+using Garnodex.Base;
+using Garnodex.Base.VersionInfos;
+using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.FieldTypes;
+using Garnodex.Infrastructure.Interfaces;
+using Xunit;
+
+namespace Garnodex.Tests.Base
+{
+    public class VersionInfoAndFileTests : IDisposable
+    {
+        readonly string _Dir = Path.Combine(Path.GetTempPath(), "gx004_" + Guid.NewGuid().ToString("N"));
+
+        public VersionInfoAndFileTests() { Directory.CreateDirectory(_Dir); }
+
+        public void Dispose() { try { Directory.Delete(_Dir, true); } catch (IOException) { } }
+
+        [Fact]
+        public void VersionInfoIsSavedAndLoaded()
+        {
+            var info = new VersionInfo();
+            info.InstalledRepositories.Add(new InstalledRepository { Id = Guid.NewGuid(), Name = "talravo4", Version = "4.2" });
+            info.InstalledPackages.Add(new InstalledPackage { Id = Guid.NewGuid(), Name = "Base", Version = "4.2.1" });
+            info.InstalledFiles.Add(new InstalledFile { Id = Guid.NewGuid(), Name = "Garnodex.Base.dll", Path = "bin", Version = "4.2.1", Checksum = "AB-CD" });
+            info.DatasetDownloadUris.Add("https://data.example/set.zip");
+            var path = Path.Combine(_Dir, "version.xml");
+            info.Save(path);
+
+            var loaded = VersionInfo.Load(path);
+            Assert.Equal("talravo4", loaded.InstalledRepositories.Single().Name);
+            Assert.Equal(info.InstalledPackages[0].Id, loaded.InstalledPackages.Single().Id);
+            Assert.Equal("AB-CD", loaded.InstalledFiles.Single().Checksum);
+            Assert.Equal(info.DatasetDownloadUris, loaded.DatasetDownloadUris);
+        }
+
+        [Fact]
+        public void LocalFileHandlerStoresAFileAndReadsItBack()
+        {
+            var docStore = new MemoryDocStore();
+            var handler = new LxLocalFileHandler(docStore, Path.Combine(_Dir, "store"), _Dir);
+            var source = Path.Combine(_Dir, "brief.txt");
+            File.WriteAllText(source, "Inhalt des Briefs");
+            var owner = new LxObject();
+
+            var file = handler.AddFile(owner, "Brief", "brief.txt", "text/plain", source, false, false);
+            Assert.Same(file, owner.LxFiles.Single());
+            Assert.Equal(17, file.Size);
+
+            // read while the copy into the store may still run, then once it is committed
+            var first = handler.SaveDataToDisk(file, Path.Combine(_Dir, "out1.txt"));
+            Assert.Equal("Inhalt des Briefs", File.ReadAllText(first));
+            Assert.True(SpinWait.SpinUntil(() => docStore.Files.ContainsKey(file.DocStoreId.Guid), 10000));
+            var stored = docStore.Files[file.DocStoreId.Guid];
+            Assert.Equal(owner.Id.ToString(), stored.Filename);
+            Assert.False(string.IsNullOrEmpty(stored.Checksum));
+            Assert.True(File.Exists(handler.GetFilePathInFileBasedDocStore(file.DocStoreId.Guid)));
+            Assert.True(SpinWait.SpinUntil(() =>
+            {
+                try { return File.ReadAllText(handler.SaveDataToDisk(file, null)) == "Inhalt des Briefs"; }
+                catch (IOException) { return false; }
+            }, 10000));
+
+            // removed for good: the stored file and its row go with it
+            handler.RemoveFile(owner, file, true);
+            Assert.Empty(owner.LxFiles);
+            Assert.False(docStore.Files.ContainsKey(file.DocStoreId.Guid));
+            Assert.False(File.Exists(handler.GetFilePathInFileBasedDocStore(file.DocStoreId.Guid)));
+        }
+
+        [Fact]
+        public void AZippedFileIsStoredAsArchiveAndReadBackUnzipped()
+        {
+            var docStore = new MemoryDocStore();
+            var handler = new LxLocalFileHandler(docStore, Path.Combine(_Dir, "store"), _Dir);
+            var source = Path.Combine(_Dir, "akt.txt");
+            File.WriteAllText(source, new string('a', 5000));
+            var owner = new LxObject();
+
+            var file = handler.AddFile(owner, "Akt", "akt.txt", "text/plain", source, false, true);
+            Assert.True(SpinWait.SpinUntil(() => docStore.Files.ContainsKey(file.DocStoreId.Guid), 10000));
+
+            Assert.True(new FileInfo(handler.GetFilePathInFileBasedDocStore(file.DocStoreId.Guid)).Length < 5000);
+            Assert.Equal(new string('a', 5000), File.ReadAllText(handler.SaveDataToDisk(file, Path.Combine(_Dir, "out.txt"))));
+        }
+
+        /// <summary>The rows a document store database would keep, in memory.</summary>
+        class MemoryDocStore : IDocStoreAccess
+        {
+            public readonly Dictionary<Guid, LxDocStoreFile> Files = new Dictionary<Guid, LxDocStoreFile>();
+
+            public bool CommitLxDocStoreFile(LxDocStoreFile obj, KindOfCommit kindOfCommit)
+            {
+                lock (Files) Files[obj.Id.Guid] = new LxDocStoreFile { Id = obj.Id, Filename = obj.Filename, Owner = obj.Owner, Checksum = obj.Checksum };
+                return true;
+            }
+            public LxDocStoreFile GetLxDocStoreFile(LxId objId)
+            {
+                lock (Files) return Files.TryGetValue(objId.Guid, out var f) ? new LxDocStoreFile { Id = f.Id, Filename = f.Filename, Owner = f.Owner, Checksum = f.Checksum } : null;
+            }
+            public LxDocStoreFile GetLxDocStoreFileMeta(LxId objId) => GetLxDocStoreFile(objId);
+            public bool ExistsLxDocStoreFile(LxDocStoreFile baseObject) { lock (Files) return Files.ContainsKey(baseObject.Id.Guid); }
+            public bool DeleteLxDocStoreFile(LxId objId) { lock (Files) return Files.Remove(objId.Guid); }
+            public IEnumerable<LxId> GetLxDocStoreFileIdList(string orderby, Expression<Func<LxDocStoreFile, bool>> criteria, int? startIndex = null, int? endIndex = null)
+            { lock (Files) return Files.Keys.Select(LxId.GetInstance).ToList(); }
+            public IDocStoreAccess FallbackDocStore => null;
+            public void Initialize(string connectionString, string providerName, IDocStoreAccess fallbackdocStore) { }
+            public void Initialize(string connectionString, string providerName, string caption, IDocStoreAccess fallbackdocStore) { }
+            public void Initialize(string connectionString, string providerName) { }
+            public void Initialize(string connectionString, string providerName, string caption) { }
+            public DbTransaction GetTransaction() => null;
+            public void BeginTransaction(out bool transactionOwner) { transactionOwner = false; }
+            public void CommitTransaction() { }
+            public void RollbackTransaction() { }
+            public bool Embedded => false;
+            public string ConnectionString => null;
+            public string ProviderName => null;
+            public CheckUpdateResult CheckUpdate(List<string> messages) => default(CheckUpdateResult);
+            public void BackupDatabase(string connectionString, string targetPath) { }
+            public void RestoreDatabase(string connectionString, string sourcePath) { }
+            public bool UpdateDatabase(bool force = false) => false;
+            public CheckUpdateResult UpdateState => default(CheckUpdateResult);
+            public string CurrentDataBase => null;
+        }
+    }
+}
