@@ -23,9 +23,15 @@ namespace Garnodex.PdfTools
 				OSHelper.GetOS();
 				const string programName = "Garnodex.PDFConverter.v10.exe";
 
-				return Path.Combine(Infrastructure.LxApp.Instance.ProgramDir, programName);
+				return Path.Combine(ProgramDir ?? Infrastructure.LxApp.Instance.ProgramDir, programName);
 			}
 		}
+
+		/// <summary>
+		/// Folder of the converter when set; otherwise the application's program folder. Tests set
+		/// it, since under Mono no IGarnodexApp (it names WPF types) can be made.
+		/// </summary>
+		internal static string ProgramDir { get; set; }
 
 		internal struct PrintData
 		{

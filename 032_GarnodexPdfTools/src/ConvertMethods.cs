@@ -35,6 +35,32 @@ namespace Garnodex.PdfTools
         /// <summary>
         /// Convert PDF to PDF/A
         /// </summary>
-        PDFtoPDFA = 16
+        PDFtoPDFA = 16,
+
+        // Names the callers use (each picks the conversion by its source and target):
+        // XPS to PDF
+        Pdf = XPSToPDF,
+        XPSToPdf = XPSToPDF,
+        XpsToPdf = XPSToPDF,
+        MS_PDF = XPSToPDF,
+        MSOXPS2PDF = XPSToPDF,
+        MuPdf_Xps = XPSToPDF,
+        WithKeepAll = XPSToPDF,
+        AspOs = XPSToPDF,
+        Xps_PDFBitmap = XPSToPDF,
+        // XPS to PDF/A
+        PdfA = XPStoPDFA,
+        MS_PDF_A = XPStoPDFA,
+        ConvertToPdfA = XPStoPDFA,
+        Pdf_A1B_PDF15_Bitmap = XPStoPDFA,
+        // PDF to PDF/A
+        PDF_TO_PDF_A = PDFtoPDFA,
+        Pdfa2Pdf = PDFtoPDFA,
+        ToPdfA1b = PDFtoPDFA,
+        // PDF to XPS
+        Pdf2Xps = PDFToXPS,
+        Compatible = PDFToXPS,
+        // PDF to text
+        PDF2TXT = PDFToText
     }
 }

@@ -15,7 +15,7 @@ namespace Garnodex.PDFConverter.v10
             var doc = PdfSdk.Instance.SxApplication.Factory.CreatePDFDocument();
             doc.OpenFileCopy(filename, 100000u);
             if (doc.Pages.Count == 0)
-                throw new Exception("Document contains no Pages or cant be opened!");
+                throw new System.Exception("Document contains no Pages or cant be opened!");
             // A copies value of zero or less prints nothing.
             for (var i = 0; i < copies; i++)
             {

@@ -57,7 +57,7 @@ namespace Garnodex.PDFConverter.v10
         internal static void AttachAttachments(string source, string target, params string[] attachments)
         {
             var attachList = new List<string>();
-            using (var pdf = PdfReader.Open(source, PdfDocumentOpenMode.Import))
+            using (var pdf = PdfReader.Open(source, PdfDocumentOpenMode.Modify))
             {
                 var embeddedFiles = ListEmbeddedFiles(pdf);
                 if (embeddedFiles.Count > 0)

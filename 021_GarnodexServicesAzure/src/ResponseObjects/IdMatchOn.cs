@@ -10,6 +10,10 @@ namespace Garnodex.Services.Azure.ResponseObjects
         KG,
         BL,
         PB,
-        VASprengel
+        VASprengel,
+
+        // Names the lookup callers use for the members above (same values).
+        GemeindeNrBezirkId = GKZ,
+        KgNr = KG
     }
 }

@@ -9,6 +9,11 @@ namespace Garnodex.Services.Azure.ResponseObjects
         Contains,
         StartsWith,
         EndsWith,
-        Exact
+        Exact,
+
+        // Names the lookup callers use for the members above (same values).
+        BeginsWith = StartsWith,
+        ExactMatch = Exact,
+        Simple = Contains
     }
 }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.util;
 
 
 namespace Garnodex.Services.ERV.External.VIVA.V2

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.runtime.types;
 
 namespace Garnodex.Services.ERV.External.VIVA.V4
 {

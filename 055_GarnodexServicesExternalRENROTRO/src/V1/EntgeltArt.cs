@@ -12,5 +12,7 @@ namespace Garnodex.Services.External.RENROTRO.V1
 		UST,
 		
 		VST,
+		
+		USEWARE,
 	}
 }

@@ -13,5 +13,11 @@ namespace Garnodex.Services.External.RENROTRO.V2 {
         
         /// <remarks/>
         VST,
+        
+        /// <remarks/>
+        USEWARE,
+        
+        /// <remarks/>
+        SessionIndependentTransaction,
     }
 }

@@ -9,6 +9,9 @@ namespace Garnodex.Services.External.RENROTRO.V2 {
     public enum ItemChoiceType1 {
         
         /// <remarks/>
+        AbfrageTyp,
+        
+        /// <remarks/>
         Bev,
         
         /// <remarks/>

@@ -128,6 +128,7 @@ namespace Garnodex.Services.External.RENROTRO.V2 {
         
         private Cookie[] cookiesField;
         
+        [System.Xml.Serialization.XmlElementAttribute("AbfrageTyp", typeof(AbfrageTyp), Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("Bev", typeof(AbfrageTyp), Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("Edi", typeof(AbfrageTyp), Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("Elak", typeof(AbfrageTyp), Order=0)]
@@ -394,6 +395,18 @@ namespace Garnodex.Services.External.RENROTRO.V2 {
             inValue.FbVivaRequest = FbVivaRequest;
             getFbVivaRequestResponse retVal = ((uvstPort)(this)).getFbVivaRequest(inValue);
             return retVal.FbVivaResponse;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        getRechtsanwaltsDatenSucheResponse uvstPort.getRechtsanwaltsDatenSuche(getRechtsanwaltsDatenSucheRequest request) {
+            return base.Channel.getRechtsanwaltsDatenSuche(request);
+        }
+        
+        public UvstAntwortDaten getRechtsanwaltsDatenSuche(UvstAnfrageDaten RechtsanwaltsDatenSucheRequest) {
+            getRechtsanwaltsDatenSucheRequest inValue = new getRechtsanwaltsDatenSucheRequest();
+            inValue.RechtsanwaltsDatenSucheRequest = RechtsanwaltsDatenSucheRequest;
+            getRechtsanwaltsDatenSucheResponse retVal = ((uvstPort)(this)).getRechtsanwaltsDatenSuche(inValue);
+            return retVal.RechtsanwaltsDatenSucheResponse;
         }
     }
 }

@@ -16,5 +16,20 @@ namespace Garnodex.Services.External.RENROTRO.V2 {
         
         /// <remarks/>
         Teilnehmer,
+        
+        /// <remarks/>
+        POSTKORB,
+        
+        /// <remarks/>
+        ALLE,
+        
+        /// <remarks/>
+        rA,
+        
+        /// <remarks/>
+        rDA,
+        
+        /// <remarks/>
+        tEinbringer,
     }
 }

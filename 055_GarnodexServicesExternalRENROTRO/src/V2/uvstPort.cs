@@ -116,5 +116,12 @@ namespace Garnodex.Services.External.RENROTRO.V2 {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(KeyValue[]))]
         getFbVivaRequestResponse getFbVivaRequest(getFbVivaRequestRequest request);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="urn:doGetRechtsanwaltsDatenSuche", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UvstFault), Action="urn:doGetRechtsanwaltsDatenSuche", Name="UvstFault", Namespace="http://uvst.at/sws/typen")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(KeyValue[]))]
+        getRechtsanwaltsDatenSucheResponse getRechtsanwaltsDatenSuche(getRechtsanwaltsDatenSucheRequest request);
     }
 }

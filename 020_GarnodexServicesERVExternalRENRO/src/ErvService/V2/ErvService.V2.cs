@@ -30,5 +30,11 @@ namespace Garnodex.Services.ERV.External.RENROTRO.ErvService.V2 {
         XMLDOKUMENT,
         
         ERVBOX,
+        
+        attachment,
+        
+        message,
+        
+        zustellung,
     }
 }

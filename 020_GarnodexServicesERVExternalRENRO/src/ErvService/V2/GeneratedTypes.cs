@@ -33,6 +33,9 @@ namespace Garnodex.Services.ERV.External.RENROTRO.ErvService.V2 {
         
         /// <remarks/>
         BMI,
+        
+        /// <remarks/>
+        Einbringungsstelle,
     }
 
     /// <remarks/>
@@ -46,6 +49,9 @@ namespace Garnodex.Services.ERV.External.RENROTRO.ErvService.V2 {
         
         /// <remarks/>
         NEGATIV,
+        
+        /// <remarks/>
+        parsefehler,
     }
 
     /// <remarks/>
@@ -62,5 +68,8 @@ namespace Garnodex.Services.ERV.External.RENROTRO.ErvService.V2 {
         
         /// <remarks/>
         ZUGESTELLT,
+        
+        /// <remarks/>
+        gefasst,
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using com.objsys.asn1.runtime;
 namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen {
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using com.objsys.asn1.runtime;
 namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen {
     /// <summary>
     /// Choice between the role's details and its deletion. At most one is active, tracked by

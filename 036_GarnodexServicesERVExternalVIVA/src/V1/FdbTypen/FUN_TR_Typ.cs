@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Collections.Generic;
-using com.objsys.asn1j.runtime;
 using com.objsys.xbinder.runtime;
 
 namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen {

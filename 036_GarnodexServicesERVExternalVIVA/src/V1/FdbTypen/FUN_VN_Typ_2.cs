@@ -1,5 +1,4 @@
 using System.Xml;
-using com.objsys.asn1j.runtime;
 using com.objsys.xbinder.runtime;
 
 namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen {

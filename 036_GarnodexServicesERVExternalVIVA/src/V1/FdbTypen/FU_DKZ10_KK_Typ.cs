@@ -3,7 +3,6 @@ using System.Xml;
 using System.Collections.Generic;
 
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.runtime.impl;
 
 namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen {
 

@@ -4,9 +4,7 @@
 
 using System;
 using com.objsys.xbinder.runtime;
-using com.objsys.util;
 using System.Xml;
-using com.objsys.asn1j.runtime;
 
 namespace Garnodex.Services.ERV.External.VIVA.V1.FdbWertetabellen_v1
 {

@@ -1,6 +1,5 @@
 using com.objsys.xbinder.runtime;
 using System.Xml;
-using com.objsys.xbinder.runtime.constraint;
 using System.Collections.Generic;
 using System;
 

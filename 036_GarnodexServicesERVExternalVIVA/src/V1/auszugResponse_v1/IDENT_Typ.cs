@@ -2,7 +2,6 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
 {
 	using System;
 	using System.Xml;
-	using com.objsys.asn1j.runtime;
 	using com.objsys.xbinder.runtime;
 
 	/// <summary>

@@ -5,7 +5,6 @@ using com.objsys.xbinder.runtime;
 
 
 using Garnodex.Services.ERV.External.VIVA.V1;
-using Garnodex.Services.ERV.External.VIVA.V1.auszugRequest_v1;
 
 namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
 {

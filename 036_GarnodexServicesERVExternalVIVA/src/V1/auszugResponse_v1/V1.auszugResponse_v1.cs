@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.runtime.datetime;
 
 namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1 {
 		/// <summary>

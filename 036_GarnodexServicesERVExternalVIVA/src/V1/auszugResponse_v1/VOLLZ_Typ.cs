@@ -4,7 +4,6 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
 	using System.Xml;
 	using System.Collections;
 	using System.Collections.Generic;
-	using com.objsys.asn1j.runtime;
 	using com.objsys.xbinder.runtime;
 
 	/// <summary>

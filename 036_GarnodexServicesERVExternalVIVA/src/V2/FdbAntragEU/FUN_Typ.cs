@@ -3,7 +3,6 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbAntragEU
 	using System;
 	using System.Xml;
 	using com.objsys.xbinder.runtime;
-	using com.objsys.xbinder.validation;
 	
 	using System.Collections.Generic;
 

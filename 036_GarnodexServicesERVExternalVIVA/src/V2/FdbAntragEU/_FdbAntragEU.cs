@@ -1,7 +1,6 @@
 using System;
 using com.objsys.xbinder.runtime;
 using Garnodex.Services.ERV.External.VIVA.V2.FdbTypen;
-using Garnodex.Services.ERV.External.VIVA.V2.FbwvAuszug;
 
 namespace Garnodex.Services.ERV.External.VIVA.V2.FdbAntragEU
 {

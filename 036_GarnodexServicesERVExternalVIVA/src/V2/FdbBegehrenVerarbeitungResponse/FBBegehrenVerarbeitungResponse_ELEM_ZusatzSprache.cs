@@ -2,8 +2,6 @@ using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
 
-using org.w3.www._2001.XMLSchema_XBindJ_Ext;
-using org.w3.www._2001.XMLSchema;
 
 namespace Garnodex.Services.ERV.External.VIVA.V2.FdbBegehrenVerarbeitungResponse {
 public class FBBegehrenVerarbeitungResponse_ELEM_ZusatzSprache : XBComplexType {

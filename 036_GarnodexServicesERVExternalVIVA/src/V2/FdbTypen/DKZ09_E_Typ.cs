@@ -1,7 +1,6 @@
 using System;
 using com.objsys.xbinder.runtime;
 using System.Xml;
-using com.objsys.architecture.injapi.xbrt;
 using com.objsys.xbinder.runtime;
 using System.Xml;
 using com.objsys.xbinder.runtime;
@@ -9,7 +8,6 @@ using System.Xml;
 using System.Xml;
 using System.Xml;
 using System.Xml;
-using com.objsys.architecture.injapi.xbrt;
 namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
 {
 /// <summary>

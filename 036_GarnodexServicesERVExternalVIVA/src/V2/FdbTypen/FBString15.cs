@@ -1,8 +1,6 @@
 using com.objsys.xbinder.runtime;
-using com.objsys.architecture.injapi.xbrt;
 using com.objsys.xbinder.runtime;
 using com.objsys.xbinder.runtime;
-using com.objsys.architecture.injapi.xbrt;
 namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
 {
 /// <summary>

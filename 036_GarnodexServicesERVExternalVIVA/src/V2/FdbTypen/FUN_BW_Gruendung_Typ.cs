@@ -4,13 +4,8 @@ using XBContext = com.objsys.xbinder.runtime.XBContext;
 using StreamHelper = com.objsys.xbinder.runtime.XMLStreamHelper;
 using QName = com.objsys.xbinder.runtime.XBQualifiedName;
 using XBXmlEncoder = com.objsys.xbinder.runtime.XBXmlEncoder;
-using XBCodecException = com.objsys.xbinder.runtime.XBCodecException;
-using XBWrongContentException = com.objsys.xbinder.runtime.XBWrongContentException;
 using XBOccurrencesException = com.objsys.xbinder.runtime.XBOccurrencesException;
-using XBInvalidValueException = com.objsys.xbinder.runtime.XBInvalidValueException;
 using XBValidationException = com.objsys.xbinder.runtime.XBValidationException;
-using XBAttrValidationException = com.objsys.xbinder.runtime.XBAttrValidationException;
-using XBElemValidationException = com.objsys.xbinder.runtime.XBElemValidationException;
 using XBException = com.objsys.xbinder.runtime.XBException;
 
 namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen {

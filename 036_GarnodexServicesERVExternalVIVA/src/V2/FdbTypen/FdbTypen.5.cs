@@ -3,7 +3,6 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
 	using System;
 	using System.Xml;
 	using com.objsys.xbinder.runtime;
-	using com.objsys.xbinder.runtime.simple_type;
 
 	#region private type [de.bmeia.justiz.firmenbuch.fdb2.komponenten.common.firmenbuchtypen.FBString1]
 

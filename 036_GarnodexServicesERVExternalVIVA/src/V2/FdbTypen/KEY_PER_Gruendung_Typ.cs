@@ -1,5 +1,4 @@
 using System;
-using com.objsys.asn1.runtime;
 using com.objsys.xbinder.runtime;
 using System.Xml;
 namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen {

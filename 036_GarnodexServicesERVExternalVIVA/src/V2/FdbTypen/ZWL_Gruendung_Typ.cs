@@ -1,5 +1,4 @@
 using System;
-using com.objsys.asn1.runtime;
 using com.objsys.xbinder.runtime;
 using System.Xml;
 using System.Collections;

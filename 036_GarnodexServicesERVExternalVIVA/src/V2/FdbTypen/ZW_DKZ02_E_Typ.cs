@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using com.objsys.xsdc;
 
 namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
 {

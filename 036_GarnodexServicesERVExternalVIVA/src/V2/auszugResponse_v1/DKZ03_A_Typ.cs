@@ -2,7 +2,6 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 {
     using System;
     using com.objsys.xbinder.runtime;
-    using com.objsys.xbinder.xtypes;
     using System.Xml;
 
     /// <summary>

@@ -1,7 +1,6 @@
 namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 {
     using com.objsys.xbinder.runtime;
-    using com.objsys.xbinder.xtypes;
     using System.Xml;
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.coder;
 using p = com.objsys.xbinder.runtime;
 
 namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {

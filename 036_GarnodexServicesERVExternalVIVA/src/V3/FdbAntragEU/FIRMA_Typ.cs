@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
-using com.objsys.xbinder.properties;
 using com.objsys.xbinder.runtime;
 namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragEU
 {

@@ -1,7 +1,6 @@
 using com.objsys.xbinder.runtime;
 using System;
 using System.Collections.Generic;
-using com.objsys.xbinder.runtime.datatypes;
 using Garnodex.Services.ERV.External.VIVA.V3.FdbTypen;
 using System.Xml;
 

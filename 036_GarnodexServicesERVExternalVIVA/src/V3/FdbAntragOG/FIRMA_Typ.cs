@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.datatypes;
 
 using Garnodex.Services.ERV.External.VIVA.V3.FdbTypen;
 

@@ -1,8 +1,5 @@
 using com.objsys.xbinder.runtime;
-using com.objsys.util;
-using com.objsys.asn1.runtime;
 using System;
-using Control = com.objsys.xbinder.runtime.XBDebug;
 
 namespace Garnodex.Services.ERV.External.VIVA.V3.FdbBegehrenGmbH
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.xml;
 namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 {
   /// <summary>

@@ -1,5 +1,4 @@
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.xml;
 namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 {
 /// <summary>

@@ -35,8 +35,8 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen {
   /// so a caller decoding only part of the content can continue from there.
   /// </summary>
   protected virtual bool decodeContent (System.Xml.XmlTextReader reader, com.objsys.xbinder.runtime.XBContext xbContext, bool decodeAllContent) {
+   bool moveToNextelem;
    try  {
-    bool moveToNextelem;
     if (elementEmpty)
      moveToNextelem = false;
     else moveToNextelem = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement (reader);
@@ -194,8 +194,8 @@ public KEY_RTS_Loeschung_Typ() {
   /// unexpected element exception on RTS.
   /// </summary>
   protected virtual bool decodeContent (System.Xml.XmlTextReader reader, com.objsys.xbinder.runtime.XBContext xbContext, bool decodeAllContent) {
+   bool moveToNextelem;
    try  {
-    bool moveToNextelem;
     if (elementEmpty)
      moveToNextelem = false;
     else moveToNextelem = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement (reader);

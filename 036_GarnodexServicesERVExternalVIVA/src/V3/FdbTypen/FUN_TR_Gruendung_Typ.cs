@@ -1,6 +1,5 @@
 using System;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.runtime.runtimeutil;
 using System.Xml;
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 using System;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.runtime.runtimeutil;
 using System.Xml;
 
 namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen

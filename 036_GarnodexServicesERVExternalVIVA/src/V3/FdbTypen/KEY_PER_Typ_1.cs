@@ -3,8 +3,6 @@
 using System;
 using System.Xml;
 
-using com.objsys.cbel.runtime;
-using com.objsys.asn1.runtime;
 
 using com.objsys.xbinder.runtime;
 

@@ -5,8 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 
-using com.objsys.cbel.runtime;
-using com.objsys.asn1.runtime;
 
 using com.objsys.xbinder.runtime;
 

@@ -1,5 +1,4 @@
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.properties;
 using System;
 using System.Xml;
 using System.Collections;

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
-using com.objsys.util;
 using com.objsys.xbinder.runtime;
 
 /// <summary>

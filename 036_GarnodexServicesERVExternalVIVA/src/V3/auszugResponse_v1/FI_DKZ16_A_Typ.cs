@@ -1,7 +1,6 @@
 namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1 {
 using System;
 using System.Xml;
-using com.objsys.util;
 using com.objsys.xbinder.runtime;
 
 /// <summary>

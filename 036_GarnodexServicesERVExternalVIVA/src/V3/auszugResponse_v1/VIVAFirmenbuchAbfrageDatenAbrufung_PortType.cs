@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using Garnodex.Services.ERV.External.VIVA.V3.soapenv.BODY_v1;
 
 namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1 {
     /// <summary>

@@ -1,7 +1,6 @@
 namespace Garnodex.Services.ERV.External.VIVA.V4.FdbBegehrenVerarbeitungResponse {
     using System;
     using System.Xml;
-    using com.objsys.asn1.runtime;
     using com.objsys.xbinder.runtime;
     using Garnodex.Services.ERV.External.VIVA.V4.ErvFdbErgebnis;
     

@@ -3,7 +3,6 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
 using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using com.objsys.xbinder.runtime.encoding;
 //-------------------------------------------------------------------------------
 // Type - FI_DKZ07_E.Typ
 //-------------------------------------------------------------------------------

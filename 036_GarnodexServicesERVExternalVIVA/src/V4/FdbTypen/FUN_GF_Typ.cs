@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using XmlString = com.objsys.xbinder.runtime.XmlString;
-using XmlAny = com.objsys.xbinder.runtime.XmlAny;
 
 namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
 {

@@ -3,7 +3,6 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
 {
   using System;
   using System.Net.Sockets;
-  using com.objsys.asn1.runtime;
   using com.objsys.xbinder.runtime;
   using System.Xml;
 using System.Collections.Generic;

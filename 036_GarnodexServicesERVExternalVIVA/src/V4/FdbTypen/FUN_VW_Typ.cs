@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Xml;
-using com.objsys.xbinder.util;
 using com.objsys.xbinder.runtime;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using System.Xml;
-using com.objsys.xbinder.util;
 using com.objsys.xbinder.runtime;
 
 

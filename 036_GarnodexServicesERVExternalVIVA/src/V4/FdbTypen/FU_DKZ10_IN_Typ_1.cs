@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using com.objsys.util;
 
 using Garnodex.Services.ERV.External.VIVA.V4.FdbTypen;
 

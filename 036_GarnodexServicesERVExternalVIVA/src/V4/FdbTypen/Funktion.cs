@@ -8,7 +8,6 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
     using System;
     using System.Xml;
     using com.objsys.xbinder.runtime;
-    using com.objsys.xbinder.runtime.types;
 
     // ----------------------------------------------------------
     // FUN_GV_Typ_2 : No description

@@ -2,9 +2,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
 {
 	using System;
 	using System.Collections.Generic;
-	using com.objsys.xbibc.schema.datatype;
 	using com.objsys.xbinder.runtime;
-	using com.objsys.xbinder.goxsd;
 	using System.Xml;
 	using XSD_COM = com.objsys.xbinder.runtime;
 	

@@ -1,7 +1,6 @@
 using System.Xml;
 using System.Xml.Schema;
 using com.objsys.xbinder.runtime;
-using com.objsys.asn1.runtime;
 namespace Garnodex.Services.ERV.External.VIVA.V4.FdbWertetabellen_v2
 {
 	/// <summary>

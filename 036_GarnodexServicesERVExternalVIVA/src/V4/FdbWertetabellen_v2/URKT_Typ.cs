@@ -1,7 +1,6 @@
 using System;
 using com.objsys.xbinder.runtime;
 using System.Xml;
-using com.objsys.xbinder.xb;
 
 
 namespace Garnodex.Services.ERV.External.VIVA.V4.FdbWertetabellen_v2 {

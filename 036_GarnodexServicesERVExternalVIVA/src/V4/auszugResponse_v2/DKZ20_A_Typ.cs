@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using com.objsys.asn1.runtime;
 using com.objsys.xbinder.runtime;
 using System.Numerics;
 

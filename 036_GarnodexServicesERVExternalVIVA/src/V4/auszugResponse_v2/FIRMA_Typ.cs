@@ -1,16 +1,15 @@
-using com = global::com.objsys.xbinder.runtime;
-using schemaTypes = global::com.objsys.xbinder.runtime.schemaTypes;
+using xbrt = global::com.objsys.xbinder.runtime;
 
 namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 {
 	
-	public class FIRMA_Typ : com.XBComplexType
+	public class FIRMA_Typ : xbrt.XBComplexType
 	{
 		/// <summary>
 		/// This is the schema type name. encode compares it with the declared element type to
 		/// decide whether xsi:type is needed.
 		/// </summary>
-		public static readonly com.XBQualifiedName XSD_TYPE = new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FIRMA_Typ");
+		public static readonly xbrt.XBQualifiedName XSD_TYPE = new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FIRMA_Typ");
 		/// <summary>
 		/// This is set by decode from the start tag and read by decodeContent. It holds only the
 		/// state of the last element decoded into this instance.
@@ -24,33 +23,33 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 		/// </summary>
 		protected static object[] particleInfo = new object[]
 		{
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ02"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ03"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ04"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ05"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ06"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ07"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ09"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ14"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ15"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ16"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ17"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ20"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ21"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ22"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ25"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ30"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ31"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ32"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ33"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ34"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ40"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ41"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ42"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ43"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ44"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ45"),
-		new com.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "RECHTSTATSACHE")
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ02"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ03"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ04"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ05"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ06"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ07"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ09"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ14"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ15"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ16"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ17"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ20"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ21"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ22"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ25"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ30"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ31"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ32"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ33"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ34"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ40"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ41"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ42"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ43"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ44"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "FI_DKZ45"),
+		new xbrt.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse", "RECHTSTATSACHE")
 	};
 		
 		/// <summary>
@@ -991,7 +990,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 		/// Returning false means the attribute was not taken. decode ignores the result, so unknown
 		/// attributes are dropped without error.
 		/// </summary>
-		protected virtual bool  decodeAttr(string name, string ns, string prefix, string text, bool[] _attrPresenceFlags, com.XBContext xbContext)
+		protected virtual bool  decodeAttr(string name, string ns, string prefix, string text, bool[] _attrPresenceFlags, xbrt.XBContext xbContext)
 		{
 			return false;
 		}
@@ -1000,7 +999,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 		/// This writes nothing because the type has no attributes. encode calls it before content,
 		/// so an override's attributes still land inside the start tag.
 		/// </summary>
-		protected virtual void  encodeAttrs(com.XBXmlEncoder encoder, com.XBContext xbContext)
+		protected virtual void  encodeAttrs(xbrt.XBXmlEncoder encoder, xbrt.XBContext xbContext)
 		{
 		}
 
@@ -1012,7 +1011,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 		/// then fails at the end as unexpected. Returns true when unread content remains, which is
 		/// only possible when decodeAllContent is false.
 		/// </summary>
-		protected virtual bool decodeContent(System.Xml.XmlTextReader reader, com.XBContext xbContext, bool decodeAllContent)
+		protected virtual bool decodeContent(System.Xml.XmlTextReader reader, xbrt.XBContext xbContext, bool decodeAllContent)
 		{
 			try
 			{
@@ -1022,12 +1021,12 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				if (elementEmpty)
 					finished = true;
 				else
-					finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+					finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 				
 				// Content is mandatory: no child at all means zero FI_DKZ02 entries, reported as
 				// an occurrence failure with count 0.
 				if (finished)
-				    throw new com.XBOccurrencesException(0);
+				    throw new xbrt.XBOccurrencesException(0);
 				
 				// These two hold the name of the element currently under the reader. Each group
 				// loop reads them and refreshes them after every item it consumes. The next group
@@ -1053,7 +1052,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 					// particleInfo[0] is FI_DKZ02. Each block below uses the next index in the
 					// same order as the particleInfo array. Reordering either one without the
 					// other makes a group match the wrong element name.
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[0], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[0], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ02_A_Typ fI_DKZ02_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ02_A_Typ();
 						// schemaLocation attributes on the child are read into the context before
@@ -1068,7 +1067,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 						// Advances to the next start element. False means the parent element's
 						// end, or the end of input, has been reached, and every later group is
 						// then skipped.
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1079,12 +1078,12 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				// reported as a count failure. The count is never negative, so this fires only for
 				// zero.
 				if (fI_DKZ02_cnt < 1 && finished)
-				    throw new com.XBOccurrencesException(fI_DKZ02_cnt, "fI_DKZ02");
+				    throw new xbrt.XBOccurrencesException(fI_DKZ02_cnt, "fI_DKZ02");
 				// Zero FI_DKZ02 entries with another element present means the first child is
 				// something else. It is reported by that element's name rather than as a count
 				// failure.
 				if (fI_DKZ02_cnt == 0 && !(finished))
-				    throw new com.XBUnexpectedElementException(elemNsUri, elemLocalName);
+				    throw new xbrt.XBUnexpectedElementException(elemNsUri, elemLocalName);
 
 				// From FI_DKZ03 on, every group is optional and unbounded: no minimum or maximum
 				// is checked, and the counters are only incremented.
@@ -1092,14 +1091,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ03 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ03_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[1], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[1], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ03_A_Typ fI_DKZ03_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ03_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ03_item.decode(reader, xbContext, false, false);
 						fI_DKZ03.Add(fI_DKZ03_item);
 						fI_DKZ03_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1111,14 +1110,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ04 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ04_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[2], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[2], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ04_A_Typ fI_DKZ04_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ04_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ04_item.decode(reader, xbContext, false, false);
 						fI_DKZ04.Add(fI_DKZ04_item);
 						fI_DKZ04_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1130,14 +1129,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ05 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ05_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[3], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[3], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ05_A_Typ fI_DKZ05_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ05_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ05_item.decode(reader, xbContext, false, false);
 						fI_DKZ05.Add(fI_DKZ05_item);
 						fI_DKZ05_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1149,14 +1148,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ06 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ06_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[4], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[4], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ06_A_Typ fI_DKZ06_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ06_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ06_item.decode(reader, xbContext, false, false);
 						fI_DKZ06.Add(fI_DKZ06_item);
 						fI_DKZ06_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1168,14 +1167,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ07 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ07_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[5], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[5], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ07_A_Typ fI_DKZ07_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ07_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ07_item.decode(reader, xbContext, false, false);
 						fI_DKZ07.Add(fI_DKZ07_item);
 						fI_DKZ07_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1187,14 +1186,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ09 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ09_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[6], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[6], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ09_A_Typ fI_DKZ09_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ09_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ09_item.decode(reader, xbContext, false, false);
 						fI_DKZ09.Add(fI_DKZ09_item);
 						fI_DKZ09_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1206,14 +1205,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ14 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ14_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[7], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[7], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ14_A_Typ fI_DKZ14_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ14_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ14_item.decode(reader, xbContext, false, false);
 						fI_DKZ14.Add(fI_DKZ14_item);
 						fI_DKZ14_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1225,14 +1224,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ15 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ15_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[8], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[8], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ15_A_Typ fI_DKZ15_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ15_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ15_item.decode(reader, xbContext, false, false);
 						fI_DKZ15.Add(fI_DKZ15_item);
 						fI_DKZ15_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1244,14 +1243,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ16 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ16_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[9], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[9], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ16_A_Typ fI_DKZ16_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ16_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ16_item.decode(reader, xbContext, false, false);
 						fI_DKZ16.Add(fI_DKZ16_item);
 						fI_DKZ16_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1263,14 +1262,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ17 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ17_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[10], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[10], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ17_A_Typ fI_DKZ17_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ17_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ17_item.decode(reader, xbContext, false, false);
 						fI_DKZ17.Add(fI_DKZ17_item);
 						fI_DKZ17_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1282,14 +1281,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ20 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ20_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[11], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[11], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ20_A_Typ fI_DKZ20_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ20_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ20_item.decode(reader, xbContext, false, false);
 						fI_DKZ20.Add(fI_DKZ20_item);
 						fI_DKZ20_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1301,14 +1300,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ21 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ21_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[12], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[12], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ21_A_Typ fI_DKZ21_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ21_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ21_item.decode(reader, xbContext, false, false);
 						fI_DKZ21.Add(fI_DKZ21_item);
 						fI_DKZ21_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1320,14 +1319,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ22 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ22_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[13], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[13], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ22_A_Typ fI_DKZ22_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ22_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ22_item.decode(reader, xbContext, false, false);
 						fI_DKZ22.Add(fI_DKZ22_item);
 						fI_DKZ22_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1339,14 +1338,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ25 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ25_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[14], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[14], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ25_A_Typ fI_DKZ25_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ25_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ25_item.decode(reader, xbContext, false, false);
 						fI_DKZ25.Add(fI_DKZ25_item);
 						fI_DKZ25_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1358,14 +1357,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ30 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ30_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[15], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[15], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ30_A_Typ fI_DKZ30_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ30_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ30_item.decode(reader, xbContext, false, false);
 						fI_DKZ30.Add(fI_DKZ30_item);
 						fI_DKZ30_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1377,14 +1376,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ31 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ31_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[16], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[16], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ31_A_Typ fI_DKZ31_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ31_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ31_item.decode(reader, xbContext, false, false);
 						fI_DKZ31.Add(fI_DKZ31_item);
 						fI_DKZ31_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1396,14 +1395,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ32 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ32_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[17], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[17], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ32_A_Typ fI_DKZ32_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ32_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ32_item.decode(reader, xbContext, false, false);
 						fI_DKZ32.Add(fI_DKZ32_item);
 						fI_DKZ32_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1415,14 +1414,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ33 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ33_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[18], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[18], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ33_A_Typ fI_DKZ33_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ33_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ33_item.decode(reader, xbContext, false, false);
 						fI_DKZ33.Add(fI_DKZ33_item);
 						fI_DKZ33_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1434,14 +1433,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ34 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ34_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[19], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[19], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ34_A_Typ fI_DKZ34_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ34_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ34_item.decode(reader, xbContext, false, false);
 						fI_DKZ34.Add(fI_DKZ34_item);
 						fI_DKZ34_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1453,14 +1452,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ40 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ40_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[20], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[20], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ40_A_Typ fI_DKZ40_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ40_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ40_item.decode(reader, xbContext, false, false);
 						fI_DKZ40.Add(fI_DKZ40_item);
 						fI_DKZ40_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1472,14 +1471,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ41 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ41_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[21], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[21], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ41_A_Typ fI_DKZ41_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ41_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ41_item.decode(reader, xbContext, false, false);
 						fI_DKZ41.Add(fI_DKZ41_item);
 						fI_DKZ41_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1491,14 +1490,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ42 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ42_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[22], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[22], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ42_A_Typ fI_DKZ42_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ42_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ42_item.decode(reader, xbContext, false, false);
 						fI_DKZ42.Add(fI_DKZ42_item);
 						fI_DKZ42_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1510,14 +1509,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ43 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ43_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[23], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[23], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ43_A_Typ fI_DKZ43_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ43_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ43_item.decode(reader, xbContext, false, false);
 						fI_DKZ43.Add(fI_DKZ43_item);
 						fI_DKZ43_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1529,14 +1528,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ44 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ44_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[24], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[24], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ44_A_Typ fI_DKZ44_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ44_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ44_item.decode(reader, xbContext, false, false);
 						fI_DKZ44.Add(fI_DKZ44_item);
 						fI_DKZ44_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1548,14 +1547,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				fI_DKZ45 = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ45_A_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[25], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[25], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ45_A_Typ fI_DKZ45_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.FI_DKZ45_A_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						fI_DKZ45_item.decode(reader, xbContext, false, false);
 						fI_DKZ45.Add(fI_DKZ45_item);
 						fI_DKZ45_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1570,14 +1569,14 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				rECHTSTATSACHE = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.RECHTSTATSACHE_Typ>();
 				if (!(finished))
 				{
-					while (com.XBQualifiedName.namesMatch((com.XBQualifiedName)particleInfo[26], elemNsUri, elemLocalName))
+					while (xbrt.XBQualifiedName.namesMatch((xbrt.XBQualifiedName)particleInfo[26], elemNsUri, elemLocalName))
 					{
 						Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.RECHTSTATSACHE_Typ rECHTSTATSACHE_item = new Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2.RECHTSTATSACHE_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
 						rECHTSTATSACHE_item.decode(reader, xbContext, false, false);
 						rECHTSTATSACHE.Add(rECHTSTATSACHE_item);
 						rECHTSTATSACHE_cnt++;
-						finished = com.XMLStreamHelper.moveToContentElement(reader) == false;
+						finished = xbrt.XMLStreamHelper.moveToContentElement(reader) == false;
 						if (finished)
 							break;
 						elemLocalName = reader.LocalName;
@@ -1588,7 +1587,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				// Leftover content is an error only when the caller asks for the whole element to
 				// be consumed. Otherwise it is left for the caller, and true is returned.
 				if (decodeAllContent && !(finished))
-				    throw new com.XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName);
+				    throw new xbrt.XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName);
 
 				// This is true when the reader stopped on an element that no group took.
 				return !(finished);
@@ -1598,7 +1597,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				// Malformed XML from the reader is rethrown as the runtime's XBException. The
 				// original text and inner exception are kept, so callers need to catch only the
 				// runtime exception type.
-				throw new com.XBException(e.ToString(), e);
+				throw new xbrt.XBException(e.ToString(), e);
 			}
 		}
 
@@ -1607,13 +1606,13 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 		/// can be read back. Moving a block changes the element order and breaks decoding of the
 		/// result.
 		/// </summary>
-		protected virtual void  encodeContent(com.XBXmlEncoder encoder, com.XBContext xbContext)
+		protected virtual void  encodeContent(xbrt.XBXmlEncoder encoder, xbrt.XBContext xbContext)
 		{
 			
 			// The minimum of one FI_DKZ02 is checked before anything is written. A null list and
 			// an empty list both fail here, with count 0 or the actual count.
 			if (fI_DKZ02 == null || fI_DKZ02.Count < 1)
-			    throw new com.XBOccurrencesException(fI_DKZ02 == null ? 0 : fI_DKZ02.Count);
+			    throw new xbrt.XBOccurrencesException(fI_DKZ02 == null ? 0 : fI_DKZ02.Count);
 			// After the check above this test is always true. It only keeps the same shape as the
 			// optional groups.
 			if (fI_DKZ02 != null)
@@ -1900,7 +1899,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 		/// taken before the attribute loop because that loop moves the reader onto attributes. Once
 		/// the reader is on an attribute, the element state can no longer be read from it.
 		/// </summary>
-		public virtual void decode(System.Xml.XmlTextReader reader, com.XBContext xbContext, bool isNilled, bool hasDefault)
+		public virtual void decode(System.Xml.XmlTextReader reader, xbrt.XBContext xbContext, bool isNilled, bool hasDefault)
 		{
 			// Namespace declarations are handled first, so that prefixes used in attributes and
 			// child elements can be resolved.
@@ -1908,7 +1907,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 			// This flag is kept in a field because decodeContent reads it later. An empty element
 			// such as <FIRMA/> makes decodeContent fail at once, since FI_DKZ02 needs at least one
 			// entry.
-			this.elementEmpty = com.XMLStreamHelper.checkEmptyElement(reader);
+			this.elementEmpty = xbrt.XMLStreamHelper.checkEmptyElement(reader);
 			for (bool doread = reader.MoveToFirstAttribute(); doread; doread = reader.MoveToNextAttribute())
 			{
 				string attrVal = reader.Value;
@@ -1933,7 +1932,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 			// empty on this path.
 			if (isNilled)
 			{
-				com.XMLStreamHelper.assertEmptyElement(reader);
+				xbrt.XMLStreamHelper.assertEmptyElement(reader);
 				return ;
 			}
 			// decodeAllContent is true here, so any child left over after RECHTSTATSACHE is an
@@ -1954,7 +1953,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 		/// written; the caller also writes the end tag. Namespaces and xsi:type have to go out
 		/// before any attribute or child, while the start tag is still open.
 		/// </summary>
-		public virtual void encode(com.XBXmlEncoder encoder, com.XBContext xbContext, com.XBQualifiedName elemDeclType, bool ignoreContent)
+		public virtual void encode(xbrt.XBXmlEncoder encoder, xbrt.XBContext xbContext, xbrt.XBQualifiedName elemDeclType, bool ignoreContent)
 		{
 			encodeNamespaces(encoder);
 			// xsi:type is written only when the caller says the element is declared with a

@@ -3,7 +3,6 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 	using System;
 	using System.Xml;
 	using com.objsys.xbinder.runtime;
-	using com.objsys.asn1.runtime;
 	
 	/// <summary>
 	/// Register-record entry type derived from DKZ06_A_Typ. It repeats the four record attributes

@@ -3,7 +3,6 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 	using System;
 	using System.Xml;
 	using com.objsys.xbinder.runtime;
-	using com.objsys.asn1.runtime;
 	
 	/// <summary>
 	/// Register-record entry with the record attributes and an optional RECHTSFORM child element.

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.objsys.asn1.runtime;
 using com.objsys.xbinder.runtime;
 using System.Numerics;
 

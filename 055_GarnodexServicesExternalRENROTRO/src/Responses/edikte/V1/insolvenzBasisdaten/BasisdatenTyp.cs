@@ -1,7 +1,6 @@
 namespace Garnodex.Services.External.RENROTRO.Responses.edikte.V1.insolvenzBasisdaten
 {
     using com.objsys.xbinder.runtime;
-    using com.objsys.util;
     using System.Xml;
     using System;
     

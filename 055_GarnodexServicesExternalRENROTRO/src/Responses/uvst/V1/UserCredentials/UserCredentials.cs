@@ -11,7 +11,6 @@ namespace Garnodex.Services.External.RENROTRO.Responses.uvst.V1.UserCredentials 
     using System;
     using System.Xml;
     using System.Xml.Serialization;
-    using Garnodex.Services.External.RENROTRO.Eventdateien.uvst.V1.UserCredentials;
     
     
     public class UserCredentials_ELEM : com.objsys.xbinder.runtime.XBComplexType {

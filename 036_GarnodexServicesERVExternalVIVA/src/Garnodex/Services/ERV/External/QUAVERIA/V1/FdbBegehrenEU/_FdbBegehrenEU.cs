@@ -1,16 +1,16 @@
-namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenEU
+namespace Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenEU
 { 
  /// <summary>
  /// Founding request for a European company; its content is the base request fields followed by
  /// exactly one FBAntrag, with no register extract.
  /// </summary>
- public class FBBegehrenEUGruendung_ELEM : Garnodex.Services.ERV.External.QUAVERIA.V1.FdbTypen.FBBegehrenType
+ public class FBBegehrenEUGruendung_ELEM : Garnodex.Services.ERV.External.VIVA.V1.FdbTypen.FBBegehrenType
  {
-  protected Garnodex.Services.ERV.External.QUAVERIA.V1.FdbAntragEU.FBAntrag_Gruendung_Typ fBAntrag;
+  protected Garnodex.Services.ERV.External.VIVA.V1.FdbAntragEU.FBAntrag_Gruendung_Typ fBAntrag;
   /// <summary>
   /// Throws when unset; use isSetFBAntrag to test without an exception.
   /// </summary>
-  public Garnodex.Services.ERV.External.QUAVERIA.V1.FdbAntragEU.FBAntrag_Gruendung_Typ getFBAntrag()
+  public Garnodex.Services.ERV.External.VIVA.V1.FdbAntragEU.FBAntrag_Gruendung_Typ getFBAntrag()
   {
    if (fBAntrag == null)
    {
@@ -22,11 +22,11 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenEU
   {
    return fBAntrag != null;
   }
-  public void setFBAntrag(Garnodex.Services.ERV.External.QUAVERIA.V1.FdbAntragEU.FBAntrag_Gruendung_Typ value)
+  public void setFBAntrag(Garnodex.Services.ERV.External.VIVA.V1.FdbAntragEU.FBAntrag_Gruendung_Typ value)
   {
    fBAntrag = value;
   }
-  public Garnodex.Services.ERV.External.QUAVERIA.V1.FdbAntragEU.FBAntrag_Gruendung_Typ FBAntrag
+  public Garnodex.Services.ERV.External.VIVA.V1.FdbAntragEU.FBAntrag_Gruendung_Typ FBAntrag
   {
    get
    {
@@ -83,7 +83,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenEU
      nameSpaceUri = reader.NamespaceURI;
      if (startExists && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[0], nameSpaceUri, localName))
      {
-      fBAntrag = new Garnodex.Services.ERV.External.QUAVERIA.V1.FdbAntragEU.FBAntrag_Gruendung_Typ();
+      fBAntrag = new Garnodex.Services.ERV.External.VIVA.V1.FdbAntragEU.FBAntrag_Gruendung_Typ();
       xbContext.decodeSchemaLocationAttrs(reader);
       fBAntrag.decode(reader, xbContext, false, false);
       // Remembers whether another element follows; the caller decides whether that is an error.
@@ -186,15 +186,15 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenEU
  /// Change request for a European company: the base request fields, then the current register
  /// extract FBAuszug, then the application FBAntrag, in that fixed order.
  /// </summary>
- public class FBBegehrenEUAenderung_ELEM : Garnodex.Services.ERV.External.QUAVERIA.V1.FdbTypen.FBBegehrenType
+ public class FBBegehrenEUAenderung_ELEM : Garnodex.Services.ERV.External.VIVA.V1.FdbTypen.FBBegehrenType
  {
   /// <summary>
   /// FBAuszug holds the register extract as returned by the extract query, reused here as a part of
   /// the request.
   /// </summary>
-  protected Garnodex.Services.ERV.External.QUAVERIA.V1.auszugResponse_v1.AUSZUGRESPONSE_Typ fBAuszug;
-  protected Garnodex.Services.ERV.External.QUAVERIA.V1.FdbAntragEU.FBAntrag_Typ fBAntrag;
-  public Garnodex.Services.ERV.External.QUAVERIA.V1.auszugResponse_v1.AUSZUGRESPONSE_Typ getFBAuszug()
+  protected Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1.AUSZUGRESPONSE_Typ fBAuszug;
+  protected Garnodex.Services.ERV.External.VIVA.V1.FdbAntragEU.FBAntrag_Typ fBAntrag;
+  public Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1.AUSZUGRESPONSE_Typ getFBAuszug()
   {
    if (fBAuszug == null)
    {
@@ -206,11 +206,11 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenEU
   {
    return fBAuszug != null;
   }
-  public void setFBAuszug(Garnodex.Services.ERV.External.QUAVERIA.V1.auszugResponse_v1.AUSZUGRESPONSE_Typ value)
+  public void setFBAuszug(Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1.AUSZUGRESPONSE_Typ value)
   {
    fBAuszug = value;
   }
-  public Garnodex.Services.ERV.External.QUAVERIA.V1.auszugResponse_v1.AUSZUGRESPONSE_Typ FBAuszug
+  public Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1.AUSZUGRESPONSE_Typ FBAuszug
   {
    get
    {
@@ -225,7 +225,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenEU
     fBAuszug = value;
    }
   }
-  public Garnodex.Services.ERV.External.QUAVERIA.V1.FdbAntragEU.FBAntrag_Typ getFBAntrag()
+  public Garnodex.Services.ERV.External.VIVA.V1.FdbAntragEU.FBAntrag_Typ getFBAntrag()
   {
    if (fBAntrag == null)
    {
@@ -237,11 +237,11 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenEU
   {
    return fBAntrag != null;
   }
-  public void setFBAntrag(Garnodex.Services.ERV.External.QUAVERIA.V1.FdbAntragEU.FBAntrag_Typ value)
+  public void setFBAntrag(Garnodex.Services.ERV.External.VIVA.V1.FdbAntragEU.FBAntrag_Typ value)
   {
    fBAntrag = value;
   }
-  public Garnodex.Services.ERV.External.QUAVERIA.V1.FdbAntragEU.FBAntrag_Typ FBAntrag
+  public Garnodex.Services.ERV.External.VIVA.V1.FdbAntragEU.FBAntrag_Typ FBAntrag
   {
    get
    {
@@ -290,7 +290,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenEU
      nameSpaceUri = reader.NamespaceURI;
      if (startExists && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[0], nameSpaceUri, localName))
      {
-      fBAuszug = new Garnodex.Services.ERV.External.QUAVERIA.V1.auszugResponse_v1.AUSZUGRESPONSE_Typ();
+      fBAuszug = new Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1.AUSZUGRESPONSE_Typ();
       xbContext.decodeSchemaLocationAttrs(reader);
       fBAuszug.decode(reader, xbContext, false, false);
       // The element name is read again only when another element follows, so the FBAntrag match
@@ -316,7 +316,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenEU
      }
      if (startExists && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[1], nameSpaceUri, localName))
      {
-      fBAntrag = new Garnodex.Services.ERV.External.QUAVERIA.V1.FdbAntragEU.FBAntrag_Typ();
+      fBAntrag = new Garnodex.Services.ERV.External.VIVA.V1.FdbAntragEU.FBAntrag_Typ();
       xbContext.decodeSchemaLocationAttrs(reader);
       fBAntrag.decode(reader, xbContext, false, false);
       startExists = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);

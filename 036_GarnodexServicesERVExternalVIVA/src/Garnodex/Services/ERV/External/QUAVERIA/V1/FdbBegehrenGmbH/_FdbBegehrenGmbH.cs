@@ -1,4 +1,4 @@
-namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH
+namespace Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenGmbH
 { 
  /// <summary>
  /// Document codec for a GmbH change request: the document must hold exactly one
@@ -7,7 +7,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH
  public class FBBegehrenGmbHAenderung_CC : com.objsys.xbinder.runtime.XBDocumentCodec
  {
   protected bool elementEmpty;
-  protected Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH.FBBegehrenGmbHAenderung_ELEM fBBegehrenGmbHAenderung;
+  protected Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenGmbH.FBBegehrenGmbHAenderung_ELEM fBBegehrenGmbHAenderung;
   public FBBegehrenGmbHAenderung_CC()
   {
   }
@@ -15,7 +15,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH
   /// Throws instead of returning null, so callers that may see an undecoded or unset document
   /// should check isSetFBBegehrenGmbHAenderung first.
   /// </summary>
-  public Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH.FBBegehrenGmbHAenderung_ELEM getFBBegehrenGmbHAenderung()
+  public Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenGmbH.FBBegehrenGmbHAenderung_ELEM getFBBegehrenGmbHAenderung()
   {
    if (fBBegehrenGmbHAenderung == null)
    {
@@ -27,11 +27,11 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH
   {
    return fBBegehrenGmbHAenderung != null;
   }
-  public void setFBBegehrenGmbHAenderung(Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH.FBBegehrenGmbHAenderung_ELEM value)
+  public void setFBBegehrenGmbHAenderung(Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenGmbH.FBBegehrenGmbHAenderung_ELEM value)
   {
    fBBegehrenGmbHAenderung = value;
   }
-  public Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH.FBBegehrenGmbHAenderung_ELEM FBBegehrenGmbHAenderung
+  public Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenGmbH.FBBegehrenGmbHAenderung_ELEM FBBegehrenGmbHAenderung
   {
    get
    {
@@ -84,7 +84,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH
     bool startExists = true;
     if (startExists && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[0], nameSpaceUri, localName))
     {
-     fBBegehrenGmbHAenderung = new Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH.FBBegehrenGmbHAenderung_ELEM();
+     fBBegehrenGmbHAenderung = new Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenGmbH.FBBegehrenGmbHAenderung_ELEM();
      // Schema location attributes are taken from the root before its content is decoded, while the
      // reader is still on the root start tag.
      xbContext.decodeSchemaLocationAttrs(reader);
@@ -144,11 +144,11 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH
  public class FBBegehrenGmbHLoeschung_CC : com.objsys.xbinder.runtime.XBDocumentCodec
  {
   protected bool elementEmpty;
-  protected Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH.FBBegehrenGmbHLoeschung_ELEM fBBegehrenGmbHLoeschung;
+  protected Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenGmbH.FBBegehrenGmbHLoeschung_ELEM fBBegehrenGmbHLoeschung;
   public FBBegehrenGmbHLoeschung_CC()
   {
   }
-  public Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH.FBBegehrenGmbHLoeschung_ELEM getFBBegehrenGmbHLoeschung()
+  public Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenGmbH.FBBegehrenGmbHLoeschung_ELEM getFBBegehrenGmbHLoeschung()
   {
    if (fBBegehrenGmbHLoeschung == null)
    {
@@ -160,11 +160,11 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH
   {
    return fBBegehrenGmbHLoeschung != null;
   }
-  public void setFBBegehrenGmbHLoeschung(Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH.FBBegehrenGmbHLoeschung_ELEM value)
+  public void setFBBegehrenGmbHLoeschung(Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenGmbH.FBBegehrenGmbHLoeschung_ELEM value)
   {
    fBBegehrenGmbHLoeschung = value;
   }
-  public Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH.FBBegehrenGmbHLoeschung_ELEM FBBegehrenGmbHLoeschung
+  public Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenGmbH.FBBegehrenGmbHLoeschung_ELEM FBBegehrenGmbHLoeschung
   {
    get
    {
@@ -206,7 +206,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH
     bool startExists = true;
     if (startExists && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[0], nameSpaceUri, localName))
     {
-     fBBegehrenGmbHLoeschung = new Garnodex.Services.ERV.External.QUAVERIA.V1.FdbBegehrenGmbH.FBBegehrenGmbHLoeschung_ELEM();
+     fBBegehrenGmbHLoeschung = new Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenGmbH.FBBegehrenGmbHLoeschung_ELEM();
      xbContext.decodeSchemaLocationAttrs(reader);
      fBBegehrenGmbHLoeschung.decode(reader, xbContext, false, false);
      // The root must be the last element; anything after it is rejected below.

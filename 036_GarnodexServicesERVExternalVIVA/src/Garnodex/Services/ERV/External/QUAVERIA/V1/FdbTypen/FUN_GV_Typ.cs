@@ -4,7 +4,7 @@ using com.objsys.xbinder.runtime;
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
-namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbTypen {
+namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen {
     /// <summary>
     /// A function entry: a required KEY, then an optional function-data-or-deletion choice, then
     /// zero or more RECHTSTATSACHE elements, in that order.

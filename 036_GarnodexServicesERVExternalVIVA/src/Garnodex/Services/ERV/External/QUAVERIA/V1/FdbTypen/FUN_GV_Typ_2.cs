@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
 using System.Xml.Schema;
-namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbTypen {
+namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen {
 /// <summary>
 /// Holds one branch of a schema choice: either FUN_FUNKTIONSDATEN or FUN_LOESCHUNG, tracked by
 /// _whichField; a new instance has Choice.None and encodes nothing.

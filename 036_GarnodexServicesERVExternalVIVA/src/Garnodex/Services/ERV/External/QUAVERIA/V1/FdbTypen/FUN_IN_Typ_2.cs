@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
 using System.Xml.Schema;
-namespace Garnodex.Services.ERV.External.QUAVERIA.V1.FdbTypen {
+namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen {
 /// <summary>
 /// Same choice as FUN_GV_Typ_2 but with FU_DKZ10_IN_Typ as the function data; _whichField starts at
 /// Choice.None.

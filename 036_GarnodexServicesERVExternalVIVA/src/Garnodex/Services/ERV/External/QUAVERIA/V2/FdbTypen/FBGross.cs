@@ -1,4 +1,4 @@
-namespace Garnodex.Services.ERV.External.QUAVERIA.V2.FdbTypen
+namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
 {
     using com.objsys.xbinder.runtime;
 

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
 
-namespace Garnodex.Services.ERV.External.QUAVERIA.V2.FdbTypen {
+namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen {
 /// <summary>
 /// Sequence of a choice group, a mandatory nillable DATBIS and 1 to 13 TXTVERTR strings, each
 /// checked by FBString60 on encode and decode.

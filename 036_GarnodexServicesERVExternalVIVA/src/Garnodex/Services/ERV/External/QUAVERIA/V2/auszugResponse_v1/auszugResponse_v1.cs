@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using com.objsys.xbinder.runtime;
 
-namespace Garnodex.Services.ERV.External.QUAVERIA.V2.auszugResponse_v1
+namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 {
 	/// <summary>
 	/// Class representing type <b>FI_DKZ43_A_Typ</b>

@@ -3,8 +3,8 @@ using com.objsys.xbinder.runtime;
 using System.Xml;
 
 using System.Collections.Generic;
-using Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen;
-namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragKG {
+using Garnodex.Services.ERV.External.VIVA.V3.FdbTypen;
+namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragKG {
 	/// <summary>
 	/// Binding for the FIRMA_Typ complex type in the FBAntragKG namespace; all children are
 	/// optional in this class, and a child that was never set is left out on encode rather than
@@ -1245,4 +1245,4 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragKG {
 		} //end of encode()
 		
 	}// end of FIRMA_Typ
-}// end of namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragKG
+}// end of namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragKG

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
 
-namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragOG
+namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragOG
 {
     /// <summary>
     /// This class represents element FBAntrag defined in  schema with target

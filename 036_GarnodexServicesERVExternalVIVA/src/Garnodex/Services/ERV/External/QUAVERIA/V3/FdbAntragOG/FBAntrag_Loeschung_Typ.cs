@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
 
-namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragOG
+namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragOG
 {
     /// <summary>
     /// This class represents a complexType named FBAntrag_Loeschung_Typ defined in
@@ -33,9 +33,9 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragOG
         /// </summary>
         protected bool elementEmpty;
     
-        protected Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen.SACHVERHALT_Typ sACHVERHALT;
+        protected Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.SACHVERHALT_Typ sACHVERHALT;
         protected FIRMA_Loeschung_Typ fIRMA;
-        protected Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen.KUMULIERTER_ANTRAG_Typ kUMULIERTER_ANTRAG;
+        protected Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.KUMULIERTER_ANTRAG_Typ kUMULIERTER_ANTRAG;
 
         /// <summary>
         /// Expected child elements in schema order; decodeContent checks index 0, 1, 2 in sequence,
@@ -131,7 +131,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragOG
             }
         }
 
-        public Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen.SACHVERHALT_Typ getSACHVERHALT() {
+        public Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.SACHVERHALT_Typ getSACHVERHALT() {
             if (sACHVERHALT == null) {
                 throw new XBException("field sACHVERHALT not set");
             }
@@ -147,11 +147,11 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragOG
             return (sACHVERHALT == null) ? false : true;
         }
     
-        public void setSACHVERHALT(Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen.SACHVERHALT_Typ value) {
+        public void setSACHVERHALT(Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.SACHVERHALT_Typ value) {
             sACHVERHALT = value;
         }
 
-        public Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen.SACHVERHALT_Typ SACHVERHALT {
+        public Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.SACHVERHALT_Typ SACHVERHALT {
             get {
                 if (sACHVERHALT == null) {
                     throw new XBException("field sACHVERHALT not set");
@@ -195,7 +195,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragOG
             }
         }
 
-        public Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen.KUMULIERTER_ANTRAG_Typ getKUMULIERTER_ANTRAG() {
+        public Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.KUMULIERTER_ANTRAG_Typ getKUMULIERTER_ANTRAG() {
             if (kUMULIERTER_ANTRAG == null) {
                 throw new XBException("field kUMULIERTER_ANTRAG not set");
             }
@@ -207,11 +207,11 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragOG
             return (kUMULIERTER_ANTRAG == null) ? false : true;
         }
     
-        public void setKUMULIERTER_ANTRAG(Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen.KUMULIERTER_ANTRAG_Typ value) {
+        public void setKUMULIERTER_ANTRAG(Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.KUMULIERTER_ANTRAG_Typ value) {
             kUMULIERTER_ANTRAG = value;
         }
 
-        public Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen.KUMULIERTER_ANTRAG_Typ KUMULIERTER_ANTRAG {
+        public Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.KUMULIERTER_ANTRAG_Typ KUMULIERTER_ANTRAG {
             get {
                 if (kUMULIERTER_ANTRAG == null) {
                     throw new XBException("field kUMULIERTER_ANTRAG not set");
@@ -238,7 +238,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragOG
             if (name.CompareTo("FNR")==0 && ns.CompareTo(_FdbAntragOG.NS_URI)==0) {
                 // FNR goes through the FBFNR simple-type codec, while PRUEFSUMME is stored as raw
                 // text.
-                fNR = Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen.FBFNR.decode(text, xbContext);
+                fNR = Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.FBFNR.decode(text, xbContext);
                 _set_fNR = true;
                 return true;
             }
@@ -257,7 +257,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragOG
             if (this._set_fNR) {
                 // Encoding mirrors decoding: FNR goes through FBFNR.encode, PRUEFSUMME is written
                 // unchanged.
-                string a = Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen.FBFNR.encode(fNR, xbContext);
+                string a = Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.FBFNR.encode(fNR, xbContext);
                 encoder.encodeAttr("FNR", _FdbAntragOG.NS_URI, _FdbAntragOG.NS_PREFIX, a);
             }
             if (this._set_pRUEFSUMME) {
@@ -294,7 +294,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragOG
                     // error, but children out of order are left unread and then rejected as
                     // unexpected.
                     if (inElement && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], ns, lname)) {
-                        sACHVERHALT = new Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen.SACHVERHALT_Typ();
+                        sACHVERHALT = new Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.SACHVERHALT_Typ();
                         // Schema location attributes on a child are gathered into the shared
                         // context before the child reads its own attributes.
                         xbContext.decodeSchemaLocationAttrs(reader);
@@ -324,7 +324,7 @@ namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragOG
         
                 
                     if (inElement && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[2], ns, lname)) {
-                        kUMULIERTER_ANTRAG = new Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen.KUMULIERTER_ANTRAG_Typ();
+                        kUMULIERTER_ANTRAG = new Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.KUMULIERTER_ANTRAG_Typ();
                         xbContext.decodeSchemaLocationAttrs(reader);
                         kUMULIERTER_ANTRAG.decode(reader, xbContext, false, false);
             

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Xml;
 using com.objsys.xbinder.runtime;
 
-namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragOG
+namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragOG
 {
-    using Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen;
+    using Garnodex.Services.ERV.External.VIVA.V3.FdbTypen;
 
     /// <summary>
     /// Holds one list per kind of office holder, each list stored in the schema's element order. A

@@ -1,7 +1,7 @@
 using System;
 using com.objsys.xbinder.runtime;
 
-namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbAntragOG
+namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragOG
 {
     /// <summary>
     /// Namespace context information.

@@ -1,9 +1,9 @@
 using System;
 using com.objsys.xbinder.runtime;
-using Garnodex.Services.ERV.External.QUAVERIA.V3;
-using Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen;
+using Garnodex.Services.ERV.External.VIVA.V3;
+using Garnodex.Services.ERV.External.VIVA.V3.FdbTypen;
 
-namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen
+namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 {
 public class FBGross3 
 {

@@ -3,14 +3,14 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using com.objsys.xbinder.runtime;
-using Garnodex.Services.ERV.External.QUAVERIA.V3;
-using Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen;
+using Garnodex.Services.ERV.External.VIVA.V3;
+using Garnodex.Services.ERV.External.VIVA.V3.FdbTypen;
 
 /// <summary>
 /// Namespace for XML schema ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen.
 /// </summary>
 
-namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen
+namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 {
 /// <summary>
 /// schema complexType
@@ -274,7 +274,7 @@ public class PE_NAME_E_Typ : XBComplexType
                 elemNs = reader.NamespaceURI;
 
                 // The person branch is picked only when the first child is TITELVOR.
-                if (Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen.PE_NAME_E_Typ_1.acceptsElem(elemNs, elemLocalName)) 
+                if (Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.PE_NAME_E_Typ_1.acceptsElem(elemNs, elemLocalName)) 
                 {
                     pE_NAME_E_Typ_1 = new PE_NAME_E_Typ_1();
                     pE_NAME_E_Typ_1.decode(reader, xbContext);

@@ -3,14 +3,14 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using com.objsys.xbinder.runtime;
-using Garnodex.Services.ERV.External.QUAVERIA.V3;
-using Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen;
+using Garnodex.Services.ERV.External.VIVA.V3;
+using Garnodex.Services.ERV.External.VIVA.V3.FdbTypen;
 
 /// <summary>
 /// Namespace for XML schema ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen.
 /// </summary>
 
-namespace Garnodex.Services.ERV.External.QUAVERIA.V3.FdbTypen
+namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 {
 /// <summary>
 /// schema element

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-namespace Garnodex.Services.ERV.External.QUAVERIA.V4.auszugResponse_v2{public class RECHTSTATSACHE_Typ: XBComplexType{  protected string uNR;
+namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2{public class RECHTSTATSACHE_Typ: XBComplexType{  protected string uNR;
   protected bool _set_uNR;
   protected bool elementEmpty;
   protected IList<RTS_DKZ50_Typ> rTS_DKZ50;
