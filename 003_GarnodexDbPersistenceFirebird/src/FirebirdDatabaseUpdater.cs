@@ -118,7 +118,7 @@ namespace Garnodex.DbPersistence.Firebird
 			// A database that can't be opened is created with 4 KB pages and forced writes.
 			// overwrite is false, so an existing file is never replaced.
 			if (!this.validFBDatabase(meta.Connection))
-				FbConnection.CreateDatabase(meta.Connection.ConnectionString, pageSize: 4096, forcedWrite: true, overwrite: false);
+				FbConnection.CreateDatabase(meta.Connection.ConnectionString, pageSize: 4096, forcedWrites: true, overwrite: false);
 			string message;
 			if (!this.validFBVersion(meta.Connection, out message))
 				throw new Exception(message);
@@ -208,13 +208,13 @@ namespace Garnodex.DbPersistence.Firebird
 							messages.Add(string.Format(ModuleNotRegisteredP1, moduleName));
 							break;
 						case LxVersionState.ClientOlder:
-							if (result == CheckModuleResult.DatabaseSame)
-								result = CheckModuleResult.DatabaseOlder;
+							result = CheckModuleResult.DatabaseNewer;
 							messages.Add(string.Format(ModuleNewerMsgP3, moduleName, moduleVersion, dbModuleVersion));
 							break;
 						case LxVersionState.DbOlder:
-							result = CheckModuleResult.DatabaseNewer;
-							messages.Add(string.Format(ModuleOlderMsgP3, moduleName, moduleVersion, dbModuleVersion));
+							if (result == CheckModuleResult.DatabaseSame)
+								result = CheckModuleResult.DatabaseOlder;
+							messages.Add(string.Format(ModuleOlderMsgP3, moduleName, dbModuleVersion, moduleVersion));
 							break;
 						case LxVersionState.Same:
 							messages.Add(string.Format(ModuleSameMsgP2, moduleName, moduleVersion));
@@ -429,7 +429,9 @@ namespace Garnodex.DbPersistence.Firebird
 					meta.trans.Commit();
 				}
 
-				// Write Module Versions to database
+				// Write Module Versions to database; the persistence skips tables missing from the
+				// schema snapshot, so it is read again first.
+				this.GetDatabaseSchema(meta);
 				var objectPersistence = this.DatabaseAccess as ObjectPersistence;
 				if (objectPersistence != null)
 				{

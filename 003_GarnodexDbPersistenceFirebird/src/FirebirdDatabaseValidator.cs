@@ -9,7 +9,6 @@ namespace Garnodex.DbPersistence.Firebird
     using Garnodex.Helpers;
     using FirebirdSql.Data.FirebirdClient;
     using Garnodex.Infrastructure;
-    using Garnodex.Infrastructure.Helpers;
     using Garnodex.Infrastructure.Interfaces;
 
     /// <summary>

@@ -255,7 +255,7 @@ namespace Garnodex.DbPersistence.Firebird
 				// folder is on a network path.
 				string fbAppDir = LxApp.Instance.ProgramDir;
 				String netDrive;
-				if (NetDirectory.IsUNCPath(ref fbAppDir, out netDrive))
+				if (NetDirectory.IsUNCPath(ref fbAppDir, out netDrive) == IsUNCPathResult.UNCPath)
 				{
 					// We stay local in any case because embedded database performance is unacceptable otherwise
 				}

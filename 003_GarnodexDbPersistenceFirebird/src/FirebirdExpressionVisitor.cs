@@ -997,13 +997,13 @@ namespace Garnodex.DbPersistence.Firebird
                         MethodCallExpression mce = e as MethodCallExpression;
                         if (mce.Method.Name == "GetObject")
                         {
-                            var containingJoinTable = resolveContainingExpression(mce.Object);
+                            var callJoinTable = resolveContainingExpression(mce.Object);
                             var targetMapper = Model.Instance.GetBaseMapper(mce.Type);
                             returnTable = new JoinTable();
-                            returnTable.TableIdentifier = containingJoinTable.TableIdentifier;
+                            returnTable.TableIdentifier = callJoinTable.TableIdentifier;
                             returnTable.TableMapper = targetMapper;
-                            returnTable.BaseTable = containingJoinTable.BaseTable;
-                            returnTable.JoinColumn = containingJoinTable.JoinColumn;
+                            returnTable.BaseTable = callJoinTable.BaseTable;
+                            returnTable.JoinColumn = callJoinTable.JoinColumn;
 
                             // GetObject on an identifier already joined with a different mapper
                             // gets its own alias, so one identifier never points at two tables.

@@ -402,13 +402,13 @@ namespace Garnodex.Base
             }
             // The file is still being copied into the store. Any existing target file is deleted
             // first because File.Copy does not overwrite.
-            if (_TemporaryDocStoreFilesLocation.ContainsKey(file.DocStoreId))
+            // (TryGetValue: the background copy may remove the entry at any moment)
+            if (_TemporaryDocStoreFilesLocation.TryGetValue(file.DocStoreId, out var entry))
             {
                 if (File.Exists(filepath))
                 {
                     File.Delete(filepath);
                 }
-                var entry = _TemporaryDocStoreFilesLocation[file.DocStoreId];
                 var temporaryFile = entry.Item1;
                 if (entry.Item2 != null)
                 {

@@ -20,6 +20,7 @@ using System.Windows.Markup;
 using System.Windows.Threading;
 using System.Xml;
 using System.Xml.XPath;
+using Constants = Garnodex.DocumentHelper.Constants;
 
 namespace Garnodex.Report
 {

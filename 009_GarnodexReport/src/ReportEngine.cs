@@ -20,6 +20,7 @@ using System.Windows.Threading;
 using Garnodex.Infrastructure;
 using System.Windows.Media.Effects;
 using System.Web;
+using Constants = Garnodex.DocumentHelper.Constants;
 
 namespace Garnodex.Report
 {

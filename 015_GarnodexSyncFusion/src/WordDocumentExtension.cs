@@ -2,6 +2,7 @@ using System;
 
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using System.IO.Packaging;
 
 using System.Windows.Markup;
@@ -22,9 +23,6 @@ using Syncfusion.OfficeChart;
 using System.Windows.Media;
 using Thickness = System.Windows.Thickness;
 using FontWeights = System.Windows.FontWeights;
-using Syncfusion.Pdf.Graphics;
-using FontStyle = Syncfusion.DocIO.DLS.FontStyle;
-using Syncfusion.Pdf.Parsing;
 using System.Windows.Controls;
 using System.Windows;
 using System.Windows.Threading;

@@ -38,17 +38,6 @@ namespace Garnodex.Infrastructure
 
         public const string BaseTemplate = @"Template\Garnodex.Infrastructure.Base.xaml";
 
-        /// <summary>
-        /// Paper sizes in device independent pixels (1/96 inch).
-        /// </summary>
-        public static class Print
-        {
-            public static readonly System.Windows.Size A4 = new System.Windows.Size(210 / 25.4 * 96, 297 / 25.4 * 96);
-            public static readonly System.Windows.Size A4_LandScape = new System.Windows.Size(A4.Height, A4.Width);
-            public static readonly System.Windows.Size A3 = new System.Windows.Size(297 / 25.4 * 96, 420 / 25.4 * 96);
-            public static readonly System.Windows.Size A3_LandScape = new System.Windows.Size(A3.Height, A3.Width);
-        }
-
         public static readonly Guid Talravo5ApplicationGuid = Guid.Parse("{ce50edd3-80a5-4a77-8b8e-12c4731c1c15}");
     }
 }

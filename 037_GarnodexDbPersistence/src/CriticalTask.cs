@@ -137,7 +137,7 @@ namespace Garnodex.DbPersistence
         private static IObjectAccess op => LxApp.Instance.ObjectAccess;
         /// <summary>
         /// Returns all critical tasks specified by state and (if not null) type.
-        /// It omits known critical tasks (of client sessions other than host session) unless foreignOnly is false.
+        /// It omits the tasks of the current session unless foreignOnly is false.
         /// </summary>
         public static IEnumerable<CriticalTask> ListCriticalTasks(CriticalTaskState state, string type = null, bool foreignOnly = true)
         {
@@ -153,9 +153,10 @@ namespace Garnodex.DbPersistence
             foreach (var id in ids)
             {
                 var crit = op.GetBaseObject<CriticalTask>(id);
-                // Foreign tasks are skipped only while foreignOnly is true. Ids whose object can
-                // no longer be loaded are skipped silently.
-                if (crit != null && (!crit.IsForeign || !foreignOnly))
+                // While foreignOnly is true, the tasks of the current session are skipped;
+                // session-independent tasks are always returned. Ids whose object can no longer be
+                // loaded are skipped silently.
+                if (crit != null && (crit.IsForeign || crit.Session == null || !foreignOnly))
                 {
                     yield return crit;
                 }

@@ -28,6 +28,13 @@ namespace Garnodex.DbPersistence
         /// <summary>
         ///  CriticalTaskState.Failed is failed task state
         /// </summary>
-        Failed = 4
+        Failed = 4,
+
+        // The names callers use for the states above: a running task is pending, a completed one
+        // closed, an aborted one failed.
+        Active = Pending,
+        Complete = Closed,
+        Success = Closed,
+        Aborted = Failed
     }
 }

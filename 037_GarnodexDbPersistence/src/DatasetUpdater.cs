@@ -14,6 +14,7 @@ using System.Xml;
 using System.Linq.Expressions;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Helpers.Extensions;
+using LxModelMapper = Garnodex.Infrastructure.ObjectMapper;
 
 namespace Garnodex.DbPersistence
 {

@@ -23,6 +23,12 @@ namespace Garnodex.DbPersistence
         /// <summary>
         ///  LxVersionState.ModuleNotRegistered is state for not registered module
         /// </summary>
-        ModuleNotRegistered
+        ModuleNotRegistered,
+
+        // The names FirebirdDatabaseUpdater uses for the states above, seen from the client module.
+        Same = SameVersion,
+        ClientOlder = OlderVersion,
+        DbOlder = NewerVersion,
+        NotRegistered = ModuleNotRegistered
     }
 }

@@ -1286,6 +1286,7 @@ namespace Garnodex.DbPersistence
 						}
 						if (isTransactionOwner)
 							DoCommitTransaction(Default);
+						_Cache.Remove(objId);
 
 						result = true;
 					}
@@ -3393,7 +3394,7 @@ namespace Garnodex.DbPersistence
         /// </summary>
         /// <param name="ue"></param>
         /// <returns></returns>
-        public void InsertUpdateEntry(UpdateEntry ue, bool updateOrInsert)
+        public void InsertUpdateEntry(UpdateEntry ue, bool updateIfExists)
         {
             var commands = new List<DbCommand>();
             var translator = QueryTranslator;
@@ -3422,7 +3423,7 @@ namespace Garnodex.DbPersistence
                 var insertCommand = "INSERT INTO " + translator.QuoteTable(table.TableName) + " (" + string.Join(",", columns) +
                                     ") VALUES (" + string.Join(",", parameters) + ")";
 
-                if (updateOrInsert)
+                if (updateIfExists)
                     insertCommand = "UPDATE OR " + insertCommand;
                 command.CommandText = insertCommand;
                 commands.Add(command);
@@ -3979,7 +3980,7 @@ namespace Garnodex.DbPersistence
                     {
                         using (var cmd = Connections[Read].CreateCommand())
                         {
-                            cmd.CommandType = CommandType.TableDirect;
+                            cmd.CommandType = CommandType.Text;
                             var man = Model.Instance.GetMapper(typeof(LxObject));
                             var fiKey = man.Fields.Where(fi => fi.FieldKind == FieldInformation.Kind.ObjectKey).First();
                             var fiData = man.Fields.Where(fi => fi.FieldKind == FieldInformation.Kind.Serialized).First();
@@ -4019,7 +4020,7 @@ namespace Garnodex.DbPersistence
             var result = new List<IRevision>();
             Expression<Func<Revision, bool>> criteria = null;
             if(lxObjectId != null)
-                criteria = (c) => c.Id == lxObjectId;
+                criteria = (c) => c.ObjectId == lxObjectId;
             if(newerThan != null)
             {
                 var _newerThan = newerThan.Value;

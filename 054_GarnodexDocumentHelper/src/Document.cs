@@ -28,11 +28,13 @@ namespace Garnodex.DocumentHelper
 		NoResult,
 		FinishedSuccess,
 		FinishedError,
-		Cancelled
+		Cancelled,
+		// Name a caller uses: a print job that went ahead.
+		Started = FinishedSuccess
 	}
 
 	/// <summary>
-	/// PaperSizeNone comes last at 4, so the four real sizes keep values 0 to 3.
+	/// PaperSizeNone is 4, so the four real sizes keep values 0 to 3.
 	/// </summary>
 	public enum PaperSizeModes
 	{
@@ -45,7 +47,20 @@ namespace Garnodex.DocumentHelper
 		[LocalizableDescription("PaperSizeA3Hoch", typeof(InfrastructureRes))]
 		PaperSizeA3Portrait = 3,
 		[LocalizableDescription("PaperSizeNone", typeof(InfrastructureRes))]
-		PaperSizeNone = 4
+		PaperSizeNone = 4,
+		// Names the callers use for the sizes above; Default (no forced size) and NoDin mean PaperSizeNone.
+		A4Landscape = PaperSizeA4Landscape,
+		Horizontal = PaperSizeA4Landscape,
+		A4 = PaperSizeA4Portrait,
+		A3Landscape = PaperSizeA3Landscape,
+		HorizontalA3 = PaperSizeA3Landscape,
+		A3 = PaperSizeA3Portrait,
+		VerticalA3 = PaperSizeA3Portrait,
+		NoDin = PaperSizeNone,
+		Default = PaperSizeNone,
+		// Forced modes of the page configurator that are no paper size of their own.
+		Custom = 5,
+		PreviewMode = 6
 	}
 
 	public enum ScaleModes

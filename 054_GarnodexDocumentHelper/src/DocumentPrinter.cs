@@ -292,7 +292,7 @@ namespace Garnodex.DocumentHelper
 						PrintCompleted?.Invoke(this, new PrintCompletedEventArgs(_PrintResult));
 					};
 
-					if (!printer.Print(filename, ref message, ref printerSettings, _Jobname))
+					if (!printer.Print(filename, out message, ref printerSettings, _Jobname))
 					{
 						// Compares against the exact message PdfPrinter reports for a closed
 						// dialog. A cancel is not an error, while any other failure message is

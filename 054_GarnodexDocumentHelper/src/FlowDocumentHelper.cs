@@ -99,7 +99,7 @@ namespace Garnodex.DocumentHelper
         /// Keeps only the content-element children of the logical tree. Plain objects such as
         /// strings and UI elements are skipped.
         /// </summary>
-        public static IEnumerable<FrameworkContentElement> GetChildren(FrameworkContentElement fce)
+        public static IEnumerable<FrameworkContentElement> GetChildren(this FrameworkContentElement fce)
         {
             foreach (object child in LogicalTreeHelper.GetChildren(fce))
             {
@@ -187,6 +187,14 @@ namespace Garnodex.DocumentHelper
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Untyped form of List: every content element of the tree.
+        /// </summary>
+        public static IEnumerable<FrameworkContentElement> List(this FrameworkContentElement fce)
+        {
+            return List<FrameworkContentElement>(fce);
         }
 
         /// <summary>
@@ -325,7 +333,7 @@ namespace Garnodex.DocumentHelper
         /// Untyped form. Because name is required here, a null name still returns the first block
         /// found.
         /// </summary>
-        public static Block GetBlock(FrameworkContentElement fce, string name)
+        public static Block GetBlock(this FrameworkContentElement fce, string name)
         {
             return GetBlock<Block>(fce, name);
         }
@@ -334,7 +342,7 @@ namespace Garnodex.DocumentHelper
         /// Returns false and changes nothing when either block is null, when oldBlock's parent
         /// holds no blocks, or when newBlock is already in that collection.
         /// </summary>
-        public static bool ReplaceBlock(Block oldBlock, Block newBlock)
+        public static bool ReplaceBlock(this Block oldBlock, Block newBlock)
         {
             bool replaced = false;
             if (oldBlock != null && newBlock != null)
@@ -356,7 +364,7 @@ namespace Garnodex.DocumentHelper
         /// the block is appended. The result is true once the delegate has run, whatever the
         /// delegate did.
         /// </summary>
-        public static bool AddBlock(FrameworkContentElement parent, Block newBlock, Action<BlockCollection,Block> insertion=null)
+        public static bool AddBlock(this FrameworkContentElement parent, Block newBlock, Action<BlockCollection,Block> insertion=null)
         {
             bool added = false;
             if (parent != null && newBlock != null)
@@ -383,7 +391,7 @@ namespace Garnodex.DocumentHelper
         /// Makes a deep copy by writing the element to XAML and reading it back. The copy has no
         /// parent, so it can be added to another tree. Returns null for null input.
         /// </summary>
-        public static T CloneXaml<T>(T element) where T : FrameworkContentElement
+        public static T CloneXaml<T>(this T element) where T : FrameworkContentElement
         {
             T output = null;
             if (element != null)
@@ -401,7 +409,7 @@ namespace Garnodex.DocumentHelper
         /// Chooses the target collection from newElement's type. Table parts and list items are
         /// added only when the parent is of the matching kind; otherwise nothing happens.
         /// </summary>
-        public static void AddElement(FrameworkContentElement parent, FrameworkContentElement newElement)
+        public static void AddElement(this FrameworkContentElement parent, FrameworkContentElement newElement)
         {
             if (newElement is Block)
             {
@@ -452,7 +460,7 @@ namespace Garnodex.DocumentHelper
         /// Inserting first keeps the new element at fce's position, because fce is still there to
         /// anchor the insert.
         /// </summary>
-        public static void ReplaceElement(FrameworkContentElement fce, FrameworkContentElement newElement)
+        public static void ReplaceElement(this FrameworkContentElement fce, FrameworkContentElement newElement)
         {
             InsertElementAfter(fce, newElement);
             RemoveElement(fce);
@@ -521,7 +529,7 @@ namespace Garnodex.DocumentHelper
         /// Dispatches on fce's type, unlike InsertElementAfter. Every new element should be of the
         /// same kind as fce.
         /// </summary>
-        public static void InsertElementsAfter(FrameworkContentElement fce, FrameworkContentElement[] newElements)
+        public static void InsertElementsAfter(this FrameworkContentElement fce, FrameworkContentElement[] newElements)
         {
             DependencyObject dad = fce.Parent;
             if (fce is Block)
@@ -604,7 +612,7 @@ namespace Garnodex.DocumentHelper
         /// Removes fce from its parent's matching collection. Table parts and list items whose
         /// parent has another type are left in place.
         /// </summary>
-        public static void RemoveElement(FrameworkContentElement fce)
+        public static void RemoveElement(this FrameworkContentElement fce)
         {
             if (fce is Block)
             {
@@ -656,7 +664,7 @@ namespace Garnodex.DocumentHelper
         /// whose short type name does, such as "Paragraph" without a namespace. Each object is
         /// yielded at most once, with a name match taking precedence.
         /// </summary>
-        public static IEnumerable<DependencyObject> FindDependencyObjectsByNameOrType(DependencyObject baseObject, string nameOrType)
+        public static IEnumerable<DependencyObject> FindDependencyObjectsByNameOrType(this DependencyObject baseObject, string nameOrType)
         {
             if (baseObject != null)
             {

@@ -64,8 +64,8 @@ namespace Garnodex.DbPersistence.Firebird.Migrations
                 var sel = _Connection.CreateCommand();
                 sel.CommandText = @"SELECT ""Version"" From ""DatabaseVersion""";
                 var ver = (string)sel.ExecuteScalar();
-                // An empty or blank stored version leaves _DatabaseVersion unset, which makes the
-                // check below throw.
+                // An empty or blank stored version leaves _DatabaseVersion unset; like a missing
+                // table, that counts as nothing to migrate below.
                 if (!string.IsNullOrWhiteSpace(ver))
                     _DatabaseVersion = Version.Parse(ver);
             }
@@ -75,7 +75,7 @@ namespace Garnodex.DbPersistence.Firebird.Migrations
                 return false;
             }
 
-            if (_DatabaseVersion.Major >= 3) return true;
+            if (_DatabaseVersion == null || _DatabaseVersion.Major >= 3) return false;
 
             foreach (var mapper in Model.Instance.GetBaseMappers())
             {

@@ -81,7 +81,7 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <param name="objId">Die Id des Objekte</param>
         /// <param name="handleDependentObjects">Abhänge Objekte wie folgt behandeln</param>
         /// <param name="callback">Falls mehrer Objekte enthalten sind, dann werden die Abhänge Objekte per callback ausgegeben.</param>
-        bool DeleteObject(LxId objId, DependentObjects handleDependentObjects, DependentObjectCallback callback = null);
+        bool DeleteObject(LxId objId, DependentObjects handleDependentObjects = DependentObjects.DefaultValue, DependentObjectCallback callback = null);
 
         /// <typeparam name="T">SimpleObject</typeparam>
         /// <param name="objId">Der Wert des FeldFähnchen "SimpleId"</param>

@@ -49,7 +49,7 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <param name="type">Der Objekttyp auf den sich die Prüfung beziehen soll.</param>
         /// <param name="showMessage">Zeigt eine MessageBox an. Falls keine Berechtigung vorliegt.</param>
         /// <returns>Bei fehlender Berechtigung wird False zurückgegben, ansonsten True.</returns>
-        bool CheckAccess(BasicRights rights, Type type, bool showMessage);
+        bool CheckAccess(BasicRights rights, Type type, bool showMessage = false);
 
         /// <summary>
         /// Prüft ob der angemeldete Benutzer die Berechtigung besitzt den angegeben Befehl, für den Objekttyp auszuführen.
@@ -59,7 +59,7 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <param name="showMessage">Zeigt eine MessageBox an. Falls keine Berechtigung vorliegt.</param>
         /// <returns>Bei fehlender Berechtigung wird False zurückgegben, ansonsten True.</returns>
         /// <remarks>Die Prüfung soll had-hoc unter Nutzung des internen Cachings laufen.</remarks>
-        bool CheckAccess(Guid commandId, Type type, bool showMessage);
+        bool CheckAccess(Guid commandId, Type type, bool showMessage = false);
 
         bool CheckAccessReadRightsCurrentUser(LxObject obj, bool message = false);
         /// <summary>

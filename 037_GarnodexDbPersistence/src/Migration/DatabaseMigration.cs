@@ -49,6 +49,33 @@ namespace Garnodex.DbPersistence.Migration
             ExecutedScripts.Clear();
         }
         /// <summary>
+        /// Pairs every migration the modules export that has not been recorded as executed with the
+        /// result of its Check (true: it has to run). Repeatable migrations are never recorded, so
+        /// they are always checked.
+        /// </summary>
+        public IEnumerable<(bool, IDatabaseMigration)> CheckForMigrations()
+        {
+            var executed = new HashSet<Guid>();
+            if (_OP.IsTableInstalled(typeof(ExecutedScript)))
+            {
+                foreach (var id in _OP.GetBaseObjectList<ExecutedScript>().ToList())
+                {
+                    var script = _OP.GetSimpleObject<ExecutedScript>(id);
+                    if (script?.ScriptId != null)
+                        executed.Add(script.ScriptId.Guid);
+                }
+            }
+
+            var result = new List<(bool, IDatabaseMigration)>();
+            foreach (var dm in LxApp.Instance.Composition.GetExportedValues<IDatabaseMigration>())
+            {
+                if (executed.Contains(dm.Id) && dm.ExecutionStyle != ExecutionStyle.Repeatable)
+                    continue;
+                result.Add((dm.Check(), dm));
+            }
+            return result;
+        }
+        /// <summary>
         /// Returns false and fills message with the exception text if any script fails; scripts
         /// recorded before the failure stay recorded. Each tuple pairs an execute flag with the
         /// script.
