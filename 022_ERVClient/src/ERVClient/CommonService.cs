@@ -50,7 +50,7 @@ namespace ERVClient
                 strEndpoint = "https://ws.zensatro.at/mws/services/CommonPort";
             }
 
-            EndpointAddress endpoint = new EndpointAddress(strEndpoint);
+            EndpointAddress endpoint = new EndpointAddress(Config.Instance.GetServiceUri(strEndpoint));
             // A new client and binding are built on every call, so changes to Timeout in Config
             // take effect without a restart.
             uvstPortClient client = new uvstPortClient(this.CreateBinding(Config.Instance.Timeout).Binding, endpoint);

@@ -118,6 +118,31 @@ namespace ERVClient
         public Int32? Timeout { get; set; }
 
         /// <summary>
+        /// Scheme, host and port of the transfer office (e.g. https://127.0.0.1:8443); when set, they replace those of
+        /// every service address, whose paths stay. Null keeps the fixed hosts.
+        /// </summary>
+        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = 13)]
+        public String ServerAddress { get; set; }
+
+        /// <summary>
+        /// The software id that the ERV-Box requests carry (header X_SW_ID); issued by the transfer office.
+        /// </summary>
+        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = 14)]
+        public String ErvBoxSoftwareId { get; set; }
+
+        /// <summary>
+        /// The service address uri on ServerAddress, when that is set: https://erv1.zensatro.at/services/EingangPort
+        /// becomes https://127.0.0.1:8443/services/EingangPort.
+        /// </summary>
+        public String GetServiceUri(String uri)
+        {
+            if (String.IsNullOrWhiteSpace(this.ServerAddress))
+                return uri;
+
+            return this.ServerAddress.TrimEnd('/') + uri.Substring(new Uri(uri).GetLeftPart(UriPartial.Authority).Length);
+        }
+
+        /// <summary>
         /// Throws if the file can't be read or the certificate fails to load; in the second case
         /// the loader's message becomes the exception text.
         /// </summary>

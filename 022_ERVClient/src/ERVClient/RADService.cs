@@ -40,7 +40,7 @@ namespace ERVClient
             {
                 address = "https://ws.zensatro.at/mws/services/RadPort";
             }
-            var endpoint = new EndpointAddress(address);
+            var endpoint = new EndpointAddress(Config.Instance.GetServiceUri(address));
 
             var client = new uvstPortClient(CreateBinding(Config.Instance.Timeout).Binding, endpoint);
             return client;

@@ -42,7 +42,7 @@ namespace ERVClient
             {
                 address = "https://erv1.zensatro.at/services/userAdminPort";
             }
-            var endpoint = new EndpointAddress(address);
+            var endpoint = new EndpointAddress(Config.Instance.GetServiceUri(address));
 
             var client = new Garnodex.Services.ERV.External.RENROTRO.UserAdminService.V1.userAdminPortTypeClient(CreateBinding(Config.Instance.Timeout).Binding, endpoint);
             client.ClientCredentials.ClientCertificate.Certificate = Config.Instance.GetCertificate2(message);

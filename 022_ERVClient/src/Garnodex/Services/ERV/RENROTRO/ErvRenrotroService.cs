@@ -176,7 +176,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 					url = "https://erv1.zensatro.at/services/AusgangPort"; //Produktionsserver
 				}
 
-				EndpointAddress endpointAddress = new EndpointAddress(url);
+				EndpointAddress endpointAddress = new EndpointAddress(Config.Instance.GetServiceUri(url));
 
 				using (var client = new Garnodex.Services.ERV.External.RENROTRO.ErvService.V1.TeilnehmerPortTypeClient(CreateBinding(Config.Instance.Timeout).Binding, endpointAddress))
 				{
@@ -255,7 +255,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 					url = "https://erv1.zensatro.at/services/AusgangPort"; //Produktionsserver
 				}
 
-				EndpointAddress endpointAddress = new EndpointAddress(url);
+				EndpointAddress endpointAddress = new EndpointAddress(Config.Instance.GetServiceUri(url));
 
 				using (var client = new Garnodex.Services.ERV.External.RENROTRO.ErvService.V1.AusgangPortTypeClient(CreateBinding(Config.Instance.Timeout).Binding, endpointAddress))
 				{
@@ -333,12 +333,12 @@ namespace Garnodex.Services.ERV.RENROTRO
 				// reported through errorMessage rather than as an empty attachment list.
 				foreach (var anhang in nachrichtendaten.Anhang)
 				{
-					if (anhang.Art != AnhangArt.Meta)
+					if (anhang.Art != AnhangArt.METADATEN)
 					{
 						ERVAttachment attachment = new ERVAttachment();
 						Anhang metaAnhang = null;
 
-						if (anhang.Art != AnhangArt.Meta)
+						if (anhang.Art != AnhangArt.METADATEN)
 						{
 							// The Meta companion is found by its ReferenzId pointing back at this
 							// attachment, the same link SendMessage writes when it builds outgoing
@@ -417,7 +417,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 					url = "https://erv1.zensatro.at/services/AusgangPort"; //Produktionsserver
 				}
 
-				EndpointAddress endpointAddress = new EndpointAddress(url);
+				EndpointAddress endpointAddress = new EndpointAddress(Config.Instance.GetServiceUri(url));
 
 				var client = new Garnodex.Services.ERV.External.RENROTRO.ErvService.V1.AusgangPortTypeClient(CreateBinding(Config.Instance.Timeout).Binding, endpointAddress);
 				comObject = client;
@@ -524,7 +524,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 					url = "https://erv1.zensatro.at/services/AusgangPort"; //Produktionsserver
 				}
 
-				EndpointAddress endpointAddress = new EndpointAddress(url);
+				EndpointAddress endpointAddress = new EndpointAddress(Config.Instance.GetServiceUri(url));
 
 				var client = new Garnodex.Services.ERV.External.RENROTRO.ErvService.V1.AusgangPortTypeClient(CreateBinding(Config.Instance.Timeout).Binding, endpointAddress);
 				comObject = client;
@@ -608,7 +608,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 					url = "https://erv1.zensatro.at/services/EingangPort"; //Produktionsserver
 				}
 
-				EndpointAddress endpointAddress = new EndpointAddress(url);
+				EndpointAddress endpointAddress = new EndpointAddress(Config.Instance.GetServiceUri(url));
 
 				var client = new Garnodex.Services.ERV.External.RENROTRO.ErvService.V1.EingangPortTypeClient(CreateBinding(Config.Instance.Timeout).Binding, endpointAddress);
 				comObject = client;
@@ -674,7 +674,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 					encodingData.Attachments.Add(mainPartItem);
 
 					Anhang payloadAnhang = new Anhang();
-					payloadAnhang.Art = AnhangArt.Payload;
+					payloadAnhang.Art = AnhangArt.PAYLOAD;
 					// AnhangId must be the "cid:"-prefixed content id of the MIME part, so the
 					// server can match the XML entry to its binary part. For example, content id
 					// abc becomes cid:abc.
@@ -706,17 +706,17 @@ namespace Garnodex.Services.ERV.RENROTRO
 							switch (attachment.AttachmentType.ToUpperInvariant())
 							{
 								case "DOKUMENT":
-									payloadAnhang.Art = AnhangArt.Dokument;
+									payloadAnhang.Art = AnhangArt.DOKUMENT;
 									mainPartItem.MediaType = "application/pdf";
 									break;
 								case "XMLDOKUMENT":
-									payloadAnhang.Art = AnhangArt.XMLDokument;
+									payloadAnhang.Art = AnhangArt.XMLDOKUMENT;
 									break;
 								case "ARCHIVREFERENZ":
-									payloadAnhang.Art = AnhangArt.Archivreferenz;
+									payloadAnhang.Art = AnhangArt.ARCHIVREFERENZ;
 									break;
 								case "ZUSATZINFO":
-									payloadAnhang.Art = AnhangArt.Zusatzinfo;
+									payloadAnhang.Art = AnhangArt.ZUSATZINFO;
 									break;
 							}
 							anhaenge.Add(payloadAnhang);
@@ -732,7 +732,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 								metadataAnhang = new Anhang();
 								metadataAnhang.AnhangId = DecorateContentId(metadata.ContentId);
 								metadataAnhang.ReferenzId = payloadAnhang.AnhangId;
-								metadataAnhang.Art = AnhangArt.Meta;
+								metadataAnhang.Art = AnhangArt.METADATEN;
 								anhaenge.Add(metadataAnhang);
 
 								payloadAnhang.ReferenzId = metadataAnhang.AnhangId;
@@ -805,7 +805,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 					url = "https://erv1.zensatro.at/services/EingangPort"; //Produktionsserver
 				}
 
-				EndpointAddress endpointAddress = new EndpointAddress(url);
+				EndpointAddress endpointAddress = new EndpointAddress(Config.Instance.GetServiceUri(url));
 
 				var client = new Garnodex.Services.ERV.External.RENROTRO.ErvService.V1.EingangPortTypeClient(CreateBinding(Config.Instance.Timeout).Binding, endpointAddress);
 				comObject = client;
@@ -884,7 +884,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 					url = "https://erv1.zensatro.at/services/EingangPort"; //Produktionsserver
 				}
 
-				EndpointAddress endpointAddress = new EndpointAddress(url);
+				EndpointAddress endpointAddress = new EndpointAddress(Config.Instance.GetServiceUri(url));
 
 				var client = new Garnodex.Services.ERV.External.RENROTRO.ErvService.V1.EingangPortTypeClient(CreateBinding(Config.Instance.Timeout).Binding, endpointAddress);
 				comObject = client;
@@ -913,7 +913,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 						var erg = res.Nachrichtendaten.Item as Garnodex.Services.ERV.External.RENROTRO.ErvService.V1.Ergebnis;
 						messages.Add(new DetailedMessage(erg.Ergebnisart.ToString(), null, null));
 
-						if (erg.Ergebnisart != ErgebnisErgebnisart.Fehler)
+						if (erg.Ergebnisart != ErgebnisErgebnisart.FEHLER)
 						{
 							MimeDecodingData decodingData = OperationContext.Current.IncomingMessageProperties["MimeDecodingData"] as MimeDecodingData;
 

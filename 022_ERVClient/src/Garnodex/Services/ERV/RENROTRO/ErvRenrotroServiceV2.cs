@@ -268,7 +268,7 @@ namespace Garnodex.Services.ERV.RENROTRO
             string endPoint = Config.Instance.TestServer
                 ? "https://tst-erv.zensatro.at/services/ERVNachrichtPort/v3_0/"
                 : "https://erv1.zensatro.at/services/ERVNachrichtPort/v3_0/";
-            var endpoint = new EndpointAddress(endPoint);
+            var endpoint = new EndpointAddress(Config.Instance.GetServiceUri(endPoint));
             return new ERVNachrichtPortTypeClient(CreateBinding(Config.Instance.Timeout).Binding, endpoint);
         }
 #endregion
@@ -417,7 +417,7 @@ namespace Garnodex.Services.ERV.RENROTRO
             string baseUrl = Config.Instance.TestServer
                 ? "https://tst-erv.zensatro.at"
                 : "https://erv1.zensatro.at";
-            var ervBox = new BoxClient(client, baseUrl, "YOUR-ERVBOX-API-KEY");
+            var ervBox = new BoxClient(client, Config.Instance.GetServiceUri(baseUrl), Config.Instance.ErvBoxSoftwareId);
             return ervBox;
         }
 
@@ -652,16 +652,16 @@ namespace Garnodex.Services.ERV.RENROTRO
             {
                 // The sender id becomes either the ERV code or the application id, depending on
                 // which choice the service filled in.
-                if (nachrichtendaten?.Sender?.Teilnehmer?.TeilnehmerKennung?.ItemElementName == ItemChoiceType.Gerichtskommissionscode)
+                if (nachrichtendaten?.Sender?.Teilnehmer?.TeilnehmerKennung?.ItemElementName == ItemChoiceType.Anschriftcode)
                 {
                     outmessage.ERVCode = nachrichtendaten.Sender.Teilnehmer.TeilnehmerKennung.Item;
                 }
-                if (nachrichtendaten?.Sender?.Teilnehmer?.TeilnehmerKennung?.ItemElementName == ItemChoiceType.TldzAppId)
+                if (nachrichtendaten?.Sender?.Teilnehmer?.TeilnehmerKennung?.ItemElementName == ItemChoiceType.Anwendung)
                 {
                     outmessage.Anwendungskennung = nachrichtendaten.Sender.Teilnehmer.TeilnehmerKennung.Item;
                 }
 
-                if (nachrichtendaten?.Empfaenger?.Teilnehmer?.TeilnehmerKennung?.ItemElementName == ItemChoiceType.Gerichtskommissionscode)
+                if (nachrichtendaten?.Empfaenger?.Teilnehmer?.TeilnehmerKennung?.ItemElementName == ItemChoiceType.Anschriftcode)
                 {
                     outmessage.TldzReceiverCode = nachrichtendaten.Empfaenger.Teilnehmer.TeilnehmerKennung.Item;
                 }
@@ -700,7 +700,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                     }
                     var bCid = Encoding.UTF8.GetString(attachment.Content, 0, attachment.Content.Length);
                     var attachmentDecoded = decodingData.Boundary.FindAttachmentByCid(bCid);
-                    if (attachment.Art == AnhangArt.ERVBox)
+                    if (attachment.Art == AnhangArt.ERVBOX)
                     {
                         // One box client is created lazily, only when the message has a box
                         // attachment, and is reused for the rest of the message.
@@ -790,7 +790,7 @@ namespace Garnodex.Services.ERV.RENROTRO
         /// </summary>
         string GetErvApplicationId(SenderTyp st)
         {
-            return st.Service.ServiceArt == Service.Justiz ? "TLDZ" : st.Teilnehmer.TeilnehmerKennung.Item;
+            return st.Service.ServiceArt == Service.JUSTIZ_AT ? "TLDZ" : st.Teilnehmer.TeilnehmerKennung.Item;
         }
         #endregion
 #endregion
@@ -989,7 +989,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                         {
                             Service = new ServiceTyp
                             {
-                                ServiceArt = Service.Justiz,
+                                ServiceArt = Service.JUSTIZ_AT,
                                 ServiceProvider = Config.Instance.ERVProvider
                             },
                             Teilnehmer = new TeilnehmerKennungTyp
@@ -997,7 +997,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                                 TeilnehmerKennung = new KennungTyp
                                 {
                                     Item = message.ERVCode,
-                                    ItemElementName = ItemChoiceType.Gerichtskommissionscode
+                                    ItemElementName = ItemChoiceType.Anschriftcode
                                 }
                             }
                         }
@@ -1012,11 +1012,11 @@ namespace Garnodex.Services.ERV.RENROTRO
                     {
                         if (message.Anwendungskennung == "nonERV")
                         {
-                            request.ERVNachricht.Zustellqualitaet = Zustellqualitaet.Qualifiziert;
+                            request.ERVNachricht.Zustellqualitaet = Zustellqualitaet.nonERV;
                         }
                         else if (message.Anwendungskennung == "TLDZ")
                         {
-                            request.ERVNachricht.Zustellqualitaet = Zustellqualitaet.Pruefend;
+                            request.ERVNachricht.Zustellqualitaet = Zustellqualitaet.TLDZ;
                         }
                         else
                         {
@@ -1024,29 +1024,29 @@ namespace Garnodex.Services.ERV.RENROTRO
                         }
                         request.ERVNachricht.Empfaenger = new EmpfaengerTyp
                         {
-                            ServiceArt = Service.Justiz,
+                            ServiceArt = Service.JUSTIZ_AT,
                             Teilnehmer = new TeilnehmerKennungTyp
                             {
                                 TeilnehmerKennung = new KennungTyp
                                 {
                                     Item = message.TldzReceiverCode,
-                                    ItemElementName = ItemChoiceType.Gerichtskommissionscode
+                                    ItemElementName = ItemChoiceType.Anschriftcode
                                 }
                             }
                         };
                     }
                     else
                     {
-                        request.ERVNachricht.Zustellqualitaet = Zustellqualitaet.Standard;
+                        request.ERVNachricht.Zustellqualitaet = Zustellqualitaet.ERV;
                         request.ERVNachricht.Empfaenger = new EmpfaengerTyp
                         {
-                            ServiceArt = Service.Anwendung,
+                            ServiceArt = Service.Einbringungsstelle,
                             Teilnehmer = new TeilnehmerKennungTyp
                             {
                                 TeilnehmerKennung = new KennungTyp
                                 {
                                     Item = message.Anwendungskennung,
-                                    ItemElementName = ItemChoiceType.TldzAppId
+                                    ItemElementName = ItemChoiceType.Anwendung
                                 }
                             }
                         };
@@ -1077,8 +1077,8 @@ namespace Garnodex.Services.ERV.RENROTRO
                     encodingData.Attachments.Add(mimeAttachment);
                     var payloadAttachment = new AnhangTyp
                     {
-                        ContentType = ContentType.Item984, // XML Content can sadly not be anything _but_ Item984/Binary
-                        Art = AnhangArt.Hauptdokument, // main document
+                        ContentType = ContentType.text_xml, // XML Content can sadly not be anything _but_ text_xml/Binary
+                        Art = AnhangArt.PAYLOAD, // main document
                         AnhangId = DecorateContentId(mimeAttachment.ContentId),
                         Content = Encoding.UTF8.GetBytes(mimeAttachment.ContentId),
                         Hash = new HashTyp
@@ -1117,7 +1117,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                                     payloadAttachment = new AnhangTyp
                                     {
                                         AnhangId = DecorateContentId(mimeFileAttachment.ContentId),
-                                        ContentType = ContentType.Item984,
+                                        ContentType = ContentType.text_xml,
                                         Content = Encoding.UTF8.GetBytes(mimeFileAttachment.ContentId),
                                         Hash = new HashTyp
                                         {
@@ -1131,7 +1131,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                                     switch (att.AttachmentType.ToUpperInvariant())
                                     {
                                         case "DOKUMENT":
-                                            payloadAttachment.Art = AnhangArt.Dokument;
+                                            payloadAttachment.Art = AnhangArt.DOKUMENT;
                                             // An explicit MIME type wins. Otherwise it is taken
                                             // from the file extension. Either value must map to a
                                             // ContentType, or StringToContentType throws.
@@ -1149,13 +1149,13 @@ namespace Garnodex.Services.ERV.RENROTRO
                                             }
                                             break;
                                         case "XMLDOKUMENT":
-                                            payloadAttachment.Art = AnhangArt.XMLDokument;
+                                            payloadAttachment.Art = AnhangArt.XMLDOKUMENT;
                                             break;
                                         case "ARCHIVREFERENZ":
-                                            payloadAttachment.Art = AnhangArt.Archivreferenz;
+                                            payloadAttachment.Art = AnhangArt.ARCHIVREFERENZ;
                                             break;
                                         case "ZUSATZINFO":
-                                            payloadAttachment.Art = AnhangArt.Zusatzinfo;
+                                            payloadAttachment.Art = AnhangArt.ZUSATZINFO;
                                             break;
                                     }
                                     encodingData.Attachments.Add(mimeFileAttachment);
@@ -1178,9 +1178,9 @@ namespace Garnodex.Services.ERV.RENROTRO
                     if (ervBoxAttachments.Count > 0)
                     {
                         ervBox = GetErvBoxClient(message);
-                        // The box quality is the opposite of the message-level choice: qualified
-                        // when no receiver code is given, checking when one is given.
-                        var erv = string.IsNullOrEmpty(message.TldzReceiverCode) ? Garnodex.Services.ERVBox.Zensatro.Zustellqualitaet.Qualifiziert : Garnodex.Services.ERVBox.Zensatro.Zustellqualitaet.Pruefend;
+                        // The box quality follows the receiver: ERV when no receiver code is
+                        // given, TLDZ when one is given.
+                        var erv = string.IsNullOrEmpty(message.TldzReceiverCode) ? Garnodex.Services.ERVBox.Zensatro.Zustellqualitaet.ERV : Garnodex.Services.ERVBox.Zensatro.Zustellqualitaet.TLDZ;
                         // Box files are uploaded in groups of at most 10. Each group gets its own
                         // transfer and its own ERVBox attachment, so 25 files give 3 transfers.
                         var chunks = ervBoxAttachments.ChunkBy(10);
@@ -1198,8 +1198,8 @@ namespace Garnodex.Services.ERV.RENROTRO
                             payloadAttachment = new AnhangTyp
                             {
                                 AnhangId = DecorateContentId(container.Attachment.ContentId),
-                                ContentType = ContentType.Item984,
-                                Art = AnhangArt.ERVBox,
+                                ContentType = ContentType.text_xml,
+                                Art = AnhangArt.ERVBOX,
                                 Content = Encoding.UTF8.GetBytes(container.Attachment.ContentId),
                                 Hash = new HashTyp
                                 {
@@ -1331,7 +1331,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                     {
                         infoMessages.Add(new DetailedMessage(MessageType.Information, "Nachweisart", nachrichtendaten.Nachweisart.ToString(), null));
                         infoMessages.Add(new DetailedMessage(MessageType.Information, "Nachweiszeitpunkt", nachrichtendaten.Nachweiszeitpunkt.ToString("o"), null));
-                        if (nachrichtendaten.Nachweisart != NachweisArt.quittungNegativ)
+                        if (nachrichtendaten.Nachweisart != NachweisArt.NEGATIV)
                         {
                             var decodingData = OperationContext.Current.IncomingMessageProperties["MimeDecodingData"] as MimeDecodingData;
                             try
