@@ -10,9 +10,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
-using Garnodex.Base.LogModel;
 using Garnodex.Base.ModuleManagement;
-using Garnodex.Base.ModuleManagement.Delta;
 using Garnodex.Base.UpdaterSettings;
 using System.Net;
 using System.Diagnostics.CodeAnalysis;
@@ -30,7 +28,7 @@ namespace Garnodex.Updater
         {
             // Set in the constructor so the prefix is in place before InitializeComponent loads
             // the resources declared in App.xaml.
-            SharedResourceDictionary.Prefix = new[] { "m" };
+            Garnodex.SharedResourceDictionary.SharedResourceDictionary.Prefix = new[] { "m" };
         }
 
         /// <summary>
@@ -139,25 +137,25 @@ namespace Garnodex.Updater
             protected set { _Settings = value; }
         }
         /// <summary>
-        /// This is true only for the default, non-beta repository in Install or Update mode. It is
-        /// false while Settings is still null.
+        /// This is true only for the default, non-beta repository in the two setup modes, which the copier
+        /// starts with the setup dir (/s). It is false while Settings is still null.
         /// </summary>
         public static bool LookupSetupDir
         {
             get
             {
                 return Settings != null && Settings.UseDefaultRepository && !Settings.UseBetaRepository &&
-                    (Settings.Mode == UpdaterMode.Install || Settings.Mode == UpdaterMode.Update);
+                    (Settings.Mode == UpdaterMode.SetupInteractive || Settings.Mode == UpdaterMode.SetupSilent);
             }
         }
         public static string UpdaterSettingsSavePath
         {
             get
             {
-                // Install and Update save to the machine-wide folder, and every other mode saves
-                // to the per-user local folder. Interactive is assumed while Settings is null.
-                var mode = Settings != null ? Settings.Mode : UpdaterMode.Interactive;
-                if (mode == UpdaterMode.Update || mode == UpdaterMode.Install)
+                // The setup modes save to the machine-wide folder, and every other mode saves
+                // to the per-user local folder. InteractiveUser is assumed while Settings is null.
+                var mode = Settings != null ? Settings.Mode : UpdaterMode.InteractiveUser;
+                if (mode == UpdaterMode.SetupSilent || mode == UpdaterMode.SetupInteractive)
                     return Path.Combine(AppDataDirectory, UpdateConfigFileName);
 
                 return Path.Combine(UserLocalAppDataDirectory, UpdateConfigFileName);
@@ -427,11 +425,11 @@ namespace Garnodex.Updater
                 ShowError("Unbekannte Ausnahme");
             }
             // The app shuts down only when no window is visible or the runtime is terminating. In
-            // Silent mode the view model finishes instead, so the failure is reported through its
+            // UpdateAutomatic mode the view model finishes instead, so the failure is reported through its
             // normal silent path.
             if (MainWindow == null || !MainWindow.IsVisible || e.IsTerminating)
             {
-                if (MainWindowVm != null && Settings != null && Settings.Mode == UpdaterMode.Silent)
+                if (MainWindowVm != null && Settings != null && Settings.Mode == UpdaterMode.UpdateAutomatic)
                 {
                     MainWindowVm.FinishSilentMode(false);
                     return;
@@ -457,7 +455,7 @@ namespace Garnodex.Updater
 
             if (MainWindow == null || !MainWindow.IsVisible)
             {
-                if (MainWindowVm != null && Settings != null && Settings.Mode == UpdaterMode.Silent)
+                if (MainWindowVm != null && Settings != null && Settings.Mode == UpdaterMode.UpdateAutomatic)
                 {
                     MainWindowVm.FinishSilentMode(false);
                     return;
@@ -658,26 +656,27 @@ namespace Garnodex.Updater
             // A valid mode from the command line always wins and resets the status. Without one, a
             // saved Copier status resumes the saved mode after the copier step. Any other start
             // falls back to Interactive.
-            if (commandLineModeSet && commandLineMode != UpdaterMode.Unknown)
+            if (commandLineModeSet && commandLineMode != UpdaterMode.Unset)
             {
                 Settings.Mode = commandLineMode;
-                Settings.Status = UpdaterStatus.Unknown;
+                Settings.Status = UpdaterStatus.Start;
             }
-            else if (Settings.Status == UpdaterStatus.Copier)
+            else if (Settings.Status == UpdaterStatus.CopierStarted)
             {
                 Trace.TraceInformation("Reentrance from Copier");
             }
             else
             {
                 Trace.TraceWarning("No Mode Argument set, resetting to Interactive User Mode");
-                Settings.Mode = UpdaterMode.Interactive;
-                Settings.Status = UpdaterStatus.Unknown;
+                Settings.Mode = UpdaterMode.InteractiveUser;
+                Settings.Status = UpdaterStatus.Start;
             }
             // check if silent mode
             switch (Settings.Mode)
             {
-                case UpdaterMode.Silent:
-                case UpdaterMode.Update:
+                case UpdaterMode.UpdateAutomatic:
+                case UpdaterMode.SetupSilent:
+                case UpdaterMode.CheckOnly:
                     App.SilentMode = true;
                     break;
                 default:

@@ -300,9 +300,9 @@ namespace Garnodex.Updater
                     // Completed takes precedence over Cancelled. Error is reported only when
                     // neither applies.
                     Status = complete ? 
-                        FileFetcherStatus.Completed :
+                        FileFetcherStatus.FinishedOk :
                         (cancelled
-                        ? FileFetcherStatus.Cancelled : FileFetcherStatus.Error);
+                        ? FileFetcherStatus.FinishedCancelled : FileFetcherStatus.FinishedError);
                     // LastException is exposed only together with the Error status.
                     LastException = complete || cancelled
                         ? null : lastException;

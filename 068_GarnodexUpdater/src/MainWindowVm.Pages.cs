@@ -102,8 +102,8 @@ namespace Garnodex.Updater
 
                 OnPropertyChanged("CurrentPage");
                 IsShowSettingsVisible = (value == AppPage.Main &&
-                                         (App.Settings.Mode == UpdaterMode.Interactive_Admin
-                                          || App.Settings.Mode == UpdaterMode.Setup_Interactive));
+                                         (App.Settings.Mode == UpdaterMode.InteractiveAdmin
+                                          || App.Settings.Mode == UpdaterMode.SetupInteractive));
                 CloseCommand.RaiseCanExecuteChanged();
                 ShowSettingsCommand.RaiseCanExecuteChanged();
             }
@@ -272,7 +272,7 @@ namespace Garnodex.Updater
             {
                 if (ok)
                 {
-                    if (App.Settings.Mode == UpdaterMode.Maintenance)
+                    if (App.Settings.Mode == UpdaterMode.ChangeSettings)
                     {
                         if (SettingsPageVmInstance.UseUpdateCache)
                         {
@@ -280,14 +280,14 @@ namespace Garnodex.Updater
                             LoadRepositories();
                         }
 
-                        App.Settings.Status = UpdaterStatus.NothingToDo;
+                        App.Settings.Status = UpdaterStatus.FinishedOK;
                     }
                     SettingsPageVmInstance.Save();
                 }
 
                 if (!startUpdate)
                 {
-                    if (App.Settings.Mode == UpdaterMode.Maintenance)
+                    if (App.Settings.Mode == UpdaterMode.ChangeSettings)
                     {
                         Application.Current.Shutdown(ok ? 0 : 1);
                     }
@@ -301,7 +301,7 @@ namespace Garnodex.Updater
 
         public void Restart()
         {
-            App.Settings.Status = UpdaterStatus.None;
+            App.Settings.Status = UpdaterStatus.Start;
             Start();
         }
 
@@ -318,7 +318,7 @@ namespace Garnodex.Updater
                 return;
             }
 
-            if (App.Settings.Status == UpdaterStatus.StartUpdate_TemperotyCopied)
+            if (App.Settings.Status == UpdaterStatus.CopierStarted)
             {
                 StartReentranceCopier();
             }
@@ -328,22 +328,22 @@ namespace Garnodex.Updater
                 case UpdaterMode.CheckOnly:
                     StartCheckOnly();
                     break;
-                case UpdaterMode.Interactive_Admin:
+                case UpdaterMode.InteractiveAdmin:
                     StartInteractiveAdmin();
                     break;
-                case UpdaterMode.Interactive_User:
+                case UpdaterMode.InteractiveUser:
                     StartInteractiveUser();
                     break;
-                case UpdaterMode.Setup_Interactive:
+                case UpdaterMode.SetupInteractive:
                     StartSetupInteractive();
                     break;
-                case UpdaterMode.Setup_Silent:
+                case UpdaterMode.SetupSilent:
                     StartSetupSilent();
                     break;
-                case UpdaterMode.Update_Automatic:
+                case UpdaterMode.UpdateAutomatic:
                     StartUpdateAutomatic();
                     break;
-                case UpdaterMode.Maintenance:
+                case UpdaterMode.ChangeSettings:
                     CurrentPage = AppPage.Settings;
                     break;
                 default:
@@ -388,17 +388,17 @@ namespace Garnodex.Updater
             {
                 if (!ok)
                 {
-                    App.Settings.Status = UpdaterStatus.Failed;
+                    App.Settings.Status = UpdaterStatus.FinishedError;
                     App.CurrentExitCode = 500;
                 }
                 else if (App.Settings.Mode == UpdaterMode.CheckOnly && RealFileChanges != 0)
                 {
-                    App.Settings.Status = UpdaterStatus.UpdatePending;
+                    App.Settings.Status = UpdaterStatus.FinishedUpdateAvailable;
                     App.CurrentExitCode = 0;
                 }
                 else
                 {
-                    App.Settings.Status = UpdaterStatus.NothingToDo;
+                    App.Settings.Status = UpdaterStatus.FinishedOK;
                     App.CurrentExitCode = 0;
                 }
 

@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Threading;
 using Garnodex.Base.UpdaterSettings;
+using Garnodex.Helpers;
 using Microsoft.Win32;
 
 namespace Garnodex.Updater

@@ -168,8 +168,8 @@ namespace Garnodex.Updater
                                 {
                                     switch (App.Settings.Mode)
                                     {
-                                        case UpdaterMode.Interactive_Admin:
-                                        case UpdaterMode.Setup_Interactive:
+                                        case UpdaterMode.InteractiveAdmin:
+                                        case UpdaterMode.SetupInteractive:
                                             {
                                                 CurrentPage = AppPage.ChooseModules;
                                             }

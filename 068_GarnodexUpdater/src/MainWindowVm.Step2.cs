@@ -52,9 +52,9 @@ namespace Garnodex.Updater
             get
             {
                 return App.Settings.UseUpdateCache &&
-                    (App.Settings.Mode == UpdaterMode.Maintenance ||
-                    App.Settings.Mode == UpdaterMode.Interactive_Admin ||
-                    App.Settings.Mode == UpdaterMode.Setup_Interactive);
+                    (App.Settings.Mode == UpdaterMode.ChangeSettings ||
+                    App.Settings.Mode == UpdaterMode.InteractiveAdmin ||
+                    App.Settings.Mode == UpdaterMode.SetupInteractive);
             }
         }
 
@@ -499,7 +499,7 @@ namespace Garnodex.Updater
                                         }
                                         else
                                         {
-                                            if (App.Settings.Mode == UpdaterMode.Setup_Interactive || App.Settings.Mode == UpdaterMode.Setup_Silent)
+                                            if (App.Settings.Mode == UpdaterMode.SetupInteractive || App.Settings.Mode == UpdaterMode.SetupSilent)
                                             {
                                                 // Ok ausgehend von Skriptaufruf
                                                 App.CurrentExitCode = 0;

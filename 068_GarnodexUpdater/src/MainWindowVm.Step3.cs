@@ -113,10 +113,10 @@ namespace Garnodex.Updater
                             {
                                 if (downloadUri.Bitness == App.Settings.Bitness
                                     || (App.Settings.UseUpdateCache
-                                        && (App.Settings.Mode == UpdaterMode.Interactive_Admin
-                                        || App.Settings.Mode == UpdaterMode.Setup_Interactive
-                                        || App.Settings.Mode == UpdaterMode.Setup_Silent
-                                        || App.Settings.Mode == UpdaterMode.Maintenance
+                                        && (App.Settings.Mode == UpdaterMode.InteractiveAdmin
+                                        || App.Settings.Mode == UpdaterMode.SetupInteractive
+                                        || App.Settings.Mode == UpdaterMode.SetupSilent
+                                        || App.Settings.Mode == UpdaterMode.ChangeSettings
                                         )))
                                 {
                                     var uri = new Uri(new Uri(App.AllRepositories[App.PackageToRepository[package.Id]].DownloadBaseUri), downloadUri.DownloadUri);
@@ -280,6 +280,8 @@ namespace Garnodex.Updater
 
                         // Prefill copyData with real copy data
                         var copyData = new CopyData();
+                        // the copier shows no window and no message box for a silent update
+                        copyData.IsSilentMode = App.SilentMode;
 
                         foreach (var cde in CopyDataList)
                         {
@@ -304,20 +306,20 @@ namespace Garnodex.Updater
                             {
                                 try
                                 {
-                                    if (App.Settings.Mode == UpdaterMode.Maintenance)
+                                    if (App.Settings.Mode == UpdaterMode.ChangeSettings)
                                     {
-                                        App.Settings.Status = UpdaterStatus.NothingToDo;
+                                        App.Settings.Status = UpdaterStatus.FinishedOK;
                                     }
                                     else
                                     {
                                         // Will be done by the updater copier
-                                        App.Settings.Status = UpdaterStatus.StartUpdate_TemperotyCopied;
+                                        App.Settings.Status = UpdaterStatus.CopierStarted;
                                     }
                                     App.Settings.Save(App.UpdaterSettingsSavePath);
 
-                                    if (App.Settings.Mode != UpdaterMode.Setup_Silent &&
-                                        App.Settings.Mode != UpdaterMode.Setup_Interactive &&
-                                        App.Settings.Mode != UpdaterMode.Maintenance)
+                                    if (App.Settings.Mode != UpdaterMode.SetupSilent &&
+                                        App.Settings.Mode != UpdaterMode.SetupInteractive &&
+                                        App.Settings.Mode != UpdaterMode.ChangeSettings)
                                     {
                                         // *** updater copier start ***
                                         var args = string.Format("\"{0}\" /u \"{1}\"",
@@ -382,7 +384,7 @@ namespace Garnodex.Updater
                                     if (cancelled)
                                     {
                                         App.ShowWarning("Der Vorgang wurde durch Sie abgebrochen.", "Vorgang abgebrochen");
-                                        if (App.Settings.Mode != UpdaterMode.Setup_Silent && App.Settings.Mode != UpdaterMode.Setup_Interactive)
+                                        if (App.Settings.Mode != UpdaterMode.SetupSilent && App.Settings.Mode != UpdaterMode.SetupInteractive)
                                         {
                                             Restart();
                                         }

@@ -85,7 +85,7 @@ namespace Garnodex.Updater
 
                             lock (App.Settings)
                             {
-                                App.Settings.Status = UpdaterStatus.Failed;
+                                App.Settings.Status = UpdaterStatus.FinishedError;
                                 App.Settings.Message = sbMessages.ToString();
                                 App.Settings.MessageDetail = sbDetails.ToString();
 
@@ -96,7 +96,7 @@ namespace Garnodex.Updater
                         {
                             lock (App.Settings)
                             {
-                                App.Settings.Status = UpdaterStatus.NothingToDo;
+                                App.Settings.Status = UpdaterStatus.FinishedOK;
                                 App.Settings.Save(App.UpdaterSettingsSavePath);
                             }
 
@@ -104,7 +104,7 @@ namespace Garnodex.Updater
                                 () =>
                                 {
                                     CurrentPage = AppPage.Success;
-                                    SuccessPageVmInstance.IsSetupMode = App.Settings.Mode == UpdaterMode.Setup_Interactive || App.Settings.Mode == UpdaterMode.Setup_Silent;
+                                    SuccessPageVmInstance.IsSetupMode = App.Settings.Mode == UpdaterMode.SetupInteractive || App.Settings.Mode == UpdaterMode.SetupSilent;
                                     SuccessPageVmInstance.IsUpdateTokenWarningVisible = !string.IsNullOrWhiteSpace(App.Settings.UpdateToken);
                                     if (copyData.IsRestartRequired)
                                     {

@@ -35,8 +35,8 @@ namespace Garnodex.Updater
 
                 if (!string.IsNullOrWhiteSpace(App.Settings.UpdateToken))
                 {
-                    if (App.Settings.Mode == UpdaterMode.Interactive_User ||
-                        App.Settings.Mode == UpdaterMode.Interactive_Admin)
+                    if (App.Settings.Mode == UpdaterMode.InteractiveUser ||
+                        App.Settings.Mode == UpdaterMode.InteractiveAdmin)
                     {
                         _ShowAppRestartWarning = true;
                     }
@@ -65,7 +65,7 @@ namespace Garnodex.Updater
 
         private void Window_Closing(object sender, CancelEventArgs e)
         {
-            if (App.Settings.Mode == UpdaterMode.Setup_Interactive && App.CurrentExitCode == 200)
+            if (App.Settings.Mode == UpdaterMode.SetupInteractive && App.CurrentExitCode == 200)
             {
                 if (MessageBox.Show("Wollen Sie wirklich abbrechen?\nWenn Sie den Updater abbrechen, dann brechen Sie auch das gesamte Setup damit ab.", "Wirklich abbrechen?", MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.No) == MessageBoxResult.No)
                 {

@@ -17,7 +17,14 @@ namespace Garnodex.UpdaterCopier
         Copy = 0,
 
         [EnumMember]
-        Delete = 1
+        Delete = 1,
+
+        /// <summary>
+        /// The updater's action for a file the repository lists with FileAction.Delete; its check step queues
+        /// only Copy and Delete entries, and the copier does no file operation for any other action.
+        /// </summary>
+        [EnumMember]
+        MoveCopy = 2
     }
 
     [DataContract(

@@ -7,6 +7,11 @@ namespace Garnodex.UpdaterCopier
     {
         Default = 0,
         SetupInteractive = 1,
-        SetupSilent = 2
+        SetupSilent = 2,
+
+        /// <summary>
+        /// No mode given on the command line (the copy-data file run).
+        /// </summary>
+        Unknown = Default
     }
 }

@@ -1,0 +1,101 @@
+extern alias UpdaterCopierExe;
+
+using System;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using Garnodex.Base.UpdaterSettings;
+using Garnodex.Updater;
+using Xunit;
+using CopierCopyData = UpdaterCopierExe::Garnodex.UpdaterCopier.CopyData;
+using CopierFileStatus = UpdaterCopierExe::Garnodex.UpdaterCopier.FileStatus;
+using CopierUpdateAction = UpdaterCopierExe::Garnodex.UpdaterCopier.UpdateAction;
+using UpdaterCopyData = Garnodex.UpdaterCopier.CopyData;
+using UpdaterCopyDataEntry = Garnodex.UpdaterCopier.CopyDataEntry;
+using UpdaterFileStatus = Garnodex.UpdaterCopier.FileStatus;
+using UpdaterUpdateAction = Garnodex.UpdaterCopier.UpdateAction;
+
+namespace Garnodex.Tests.Updater
+{
+    // Under Mono only the WPF-free classes load: App (an Application) and everything reading its statics (the
+    // update list in MainWindowVm, FileFetcher.StartFetch through the proxy settings, the copier's copy loop) do not.
+    public class UpdaterTests : IDisposable
+    {
+        readonly string _Dir = Path.Combine(Path.GetTempPath(), "gx068_" + Guid.NewGuid().ToString("N"));
+
+        public UpdaterTests() { Directory.CreateDirectory(_Dir); }
+
+        public void Dispose() { Directory.Delete(_Dir, true); }
+
+        [Theory]
+        [InlineData("IU", UpdaterMode.InteractiveUser)]     // the program (UpdateManager.StartUpdater)
+        [InlineData("IA", UpdaterMode.InteractiveAdmin)]
+        [InlineData("CO", UpdaterMode.CheckOnly)]
+        [InlineData("AC", UpdaterMode.AdminCheckForUpdate)]
+        [InlineData("UD", UpdaterMode.UserCheckForDatasetUpdate)]
+        [InlineData("SS", UpdaterMode.SetupSilent)]         // the copier's setup modes
+        [InlineData("SI", UpdaterMode.SetupInteractive)]
+        [InlineData("XX", UpdaterMode.Unset)]               // unknown: the updater falls back to InteractiveUser
+        public void EachCodeTheCallersSendGivesTheUpdatersMode(string code, UpdaterMode mode)
+        {
+            // App.OnStartup hands the upper-cased argument over; the program writes the code of the mode it means
+            Assert.Equal(mode, Settings.ConvertStringToMode(code));
+            if (mode != UpdaterMode.Unset)
+                Assert.Equal(code, Settings.ConvertModeToString(Settings.ConvertStringToMode(code)));
+        }
+
+        [Fact]
+        public void CopyDataWrittenByTheUpdaterIsReadByTheCopierAndBack()
+        {
+            var path = Path.Combine(_Dir, "copydata.info");
+            var written = new UpdaterCopyData { IsSilentMode = true };
+            written.Entries.Add(new UpdaterCopyDataEntry { Id = Guid.NewGuid(), Action = UpdaterUpdateAction.Copy, Status = UpdaterFileStatus.Queued, SourcePath = "/tmp/u/a.bin", TargetPath = "/app/a.dll", Checksum = "AB12" });
+            written.Entries.Add(new UpdaterCopyDataEntry { Id = Guid.NewGuid(), Action = UpdaterUpdateAction.Delete, Status = UpdaterFileStatus.Queued, TargetPath = "/app/old.dll" });
+            written.Save(path);
+
+            var read = CopierCopyData.Load(path);
+            Assert.True(read.IsSilentMode);
+            Assert.Equal(written.Entries.Select(e => e.Id), read.Entries.Select(e => e.Id));
+            Assert.Equal(CopierUpdateAction.Copy, read.Entries[0].Action);
+            Assert.Equal(CopierUpdateAction.Delete, read.Entries[1].Action);
+            Assert.Equal("/tmp/u/a.bin", read.Entries[0].SourcePath);
+            Assert.Equal("/app/old.dll", read.Entries[1].TargetPath);
+            Assert.All(read.Entries, e => Assert.Equal(CopierFileStatus.Queued, e.Status));
+
+            // the copier saves its results; the restarted updater reads them (StartReentranceCopier)
+            read.Entries[0].Status = CopierFileStatus.Succeeded;
+            read.Entries[1].Status = CopierFileStatus.Failed;
+            read.Entries[1].ErrorMessage = "Zugriff verweigert";
+            read.IsRestartRequired = true;
+            read.Save(path);
+
+            var back = UpdaterCopyData.Load(path);
+            Assert.True(back.IsRestartRequired);
+            Assert.Equal(UpdaterFileStatus.Succeeded, back.Entries[0].Status);
+            Assert.Equal(UpdaterFileStatus.Failed, back.Entries[1].Status);
+            Assert.Equal("Zugriff verweigert", back.Entries[1].ErrorMessage);
+        }
+
+        [Fact]
+        public void TheSettingsPageHelpTextsShip()
+        {
+            Assert.StartsWith("Indicates whether HTTP requests", Garnodex.Updater.Resources.UpdaterRes.UseProxyHelpText);
+        }
+
+        [Fact]
+        public void AFileCountsAsUpToDateOnlyWhenItsSha256Matches()
+        {
+            // the update list copies a file and the download step fetches a package unless CheckChecksum holds
+            var path = Path.Combine(_Dir, "a.bin");
+            File.WriteAllText(path, "content");
+            string hex;
+            using (var sha = SHA256.Create())
+                hex = string.Concat(sha.ComputeHash(File.ReadAllBytes(path)).Select(b => b.ToString("x2")));
+
+            Assert.True(FileFetcher.CheckChecksum(path, " " + hex.ToUpperInvariant() + " "));
+            Assert.False(FileFetcher.CheckChecksum(path, hex.Substring(1) + "0"));
+            Assert.False(FileFetcher.CheckChecksum(path, ""));                                    // no checksum: copy
+            Assert.False(FileFetcher.CheckChecksum(Path.Combine(_Dir, "missing.bin"), hex));    // no file: copy
+        }
+    }
+}
