@@ -7,7 +7,7 @@ using Garnodex.Helpers;
 
 namespace Garnodex.Resources
 {
-    public class Styles_m : ResourceDictionary
+    public partial class Styles_m : ResourceDictionary
     {
         private void popup_MouseLeave(object sender, MouseEventArgs e)
         {

@@ -8,9 +8,9 @@ namespace Garnodex.Embeddable.Shared
     public interface IGarnodexEmbeddedHost
     {
         /// <summary>
-        /// Holds St constants.
+        /// Holds St constants (JTalravoPluginState values are St constants).
         /// </summary>
-        int State { get; set; }
+        JTalravoPluginState State { get; set; }
         bool IsConfigured { get; set; }
         bool IsStandalone { get; set; }
         /// <summary>

@@ -6,6 +6,17 @@ namespace Garnodex.Embeddable.Shared
     /// </summary>
     public static class JxPluginController
     {
+        /// <summary>
+        /// The page to open an excerpt on, by the Oe constants.
+        /// </summary>
+        public enum ExcerptPageOption
+        {
+            Input = Constants.OeInputPage,
+            Preview = Constants.OeViewerPage,
+            Adoption = Constants.OeAdoptionPage,
+            Cost = Constants.OeCostPage
+        }
+
         private static IJxPluginController _Instance;
         public static IJxPluginController Instance
         {

@@ -6,7 +6,6 @@ using System.Windows.Media;
 using Garnodex.Infrastructure;
 using System.Windows.Controls.Primitives;
 using System.Linq;
-using Garnodex.Controls.Controls;
 using Garnodex.Controls.CalloutHelpHelper;
 using Garnodex.Controls.Resources;
 using Garnodex.Helpers;

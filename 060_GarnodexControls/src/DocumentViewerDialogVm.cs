@@ -9,6 +9,8 @@ using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using System;
 using System.Windows;
+using Constants = Garnodex.DocumentHelper.Constants;
+using Action = System.Action;
 
 namespace Garnodex.Controls
 {
@@ -196,7 +198,7 @@ namespace Garnodex.Controls
                 });
 
 
-                InvokeOnDispatcher.WaitUntil(() => done);
+                InvokeOnDispatcher.WaitUntil(() => done, 100);
             }
             else
             {

@@ -3,7 +3,6 @@ using Garnodex.Controls.EmbeddedViewer;
 using Garnodex.Controls.EmbeddedViewer.Messages;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.SharedResourceDictionary.Utils;
 using System;
 using System.Drawing;
 using System.Threading;

@@ -15,7 +15,6 @@ using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Markup;
 using System.Windows.Threading;
-using Garnodex.Controls.ComponentModel;
 using Garnodex.Controls.Converter;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Collections;
@@ -1103,7 +1102,7 @@ namespace Garnodex.Controls
                 var types = new List<Type>();
                 foreach (var item in LxApp.Instance.GetTypeInfos())
                 {
-                    if (!LxApp.Instance.UsersAndRights.CheckAccess(BasicRights.Change, item.ObjectType, throwException: false)) types.Add(item.ObjectType);
+                    if (!LxApp.Instance.UsersAndRights.CheckAccess(BasicRights.Change, item.ObjectType, showMessage: false)) types.Add(item.ObjectType);
                 }
                 if (types != null && types.Count > 0)
                 {

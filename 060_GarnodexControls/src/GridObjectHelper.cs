@@ -1,6 +1,7 @@
 using Garnodex.Base;
 using Garnodex.Controls.Resources;
 using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.FieldTypes;
 using System;
 using System.Collections.Generic;
 using System.Linq;

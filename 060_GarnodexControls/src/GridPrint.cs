@@ -19,6 +19,7 @@ using System.Windows;
 using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Threading;
+using Constants = Garnodex.DocumentHelper.Constants;
 
 namespace Garnodex.Controls
 {

@@ -1,5 +1,6 @@
 using Garnodex.Controls.Resources;
 using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
 using System;
 using System.Collections.Generic;

@@ -7,13 +7,13 @@ using System.Windows;
 using System.Windows.Controls;
 using GalaSoft.MvvmLight.Command;
 using Garnodex.Base.Dialogs;
-using Garnodex.Controls.Exceptions;
 using Garnodex.Controls.Resources;
 using Garnodex.DocumentHelper;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using Printing = System.Drawing.Printing;
+using Constants = Garnodex.DocumentHelper.Constants;
 
 namespace Garnodex.Controls
 {
@@ -291,7 +291,7 @@ namespace Garnodex.Controls
             PaperSizes.Add(new PaperSizeHelper() { Size = Constants.Print.A4, Name = ControlResource.PaperSizeA4Vertical });
             PaperSizes.Add(new PaperSizeHelper() { Size = Constants.Print.A4_LandScape, Name = ControlResource.PaperSizeA4Horizontal });
             PaperSizes.Add(new PaperSizeHelper() { Size = Constants.Print.A3, Name = ControlResource.PaperSizeA3Vertical });
-            PaperSizes.Add(new PaperSizeHelper() { Size = Constants.Print.A3_LandScape, Name = ControlResource.PaperSizeA4Horizontal });
+            PaperSizes.Add(new PaperSizeHelper() { Size = Constants.Print.A3_LandScape, Name = ControlResource.PaperSizeA3Horizontal });
             // Setting this through the property runs UpdatePaperSize and the virtual
             // OnPaperSzieChanged while the base constructor is still running, before any derived
             // constructor.

@@ -4,7 +4,6 @@ namespace Garnodex.Controls
   using System.Collections.Generic;
   using System.Linq;
 
-  using Garnodex.Base.Extensions;
   using Garnodex.Infrastructure;
   using Garnodex.Infrastructure.FieldTypes;
 

@@ -6,8 +6,6 @@ namespace Garnodex.Controls
   using System.Windows.Controls;
   using System.Windows.Controls.Primitives;
 
-  using Garnodex.Controls.Properties;
-  using Garnodex.Base.Helpers;
 
   using Garnodex.Infrastructure;
 

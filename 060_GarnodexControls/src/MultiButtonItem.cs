@@ -7,8 +7,6 @@ namespace Garnodex.Controls
   using System.Windows.Controls.Primitives;
   using System.Windows.Input;
 
-  using Garnodex.Controls.Properties;
-  using Garnodex.Base.Helpers;
 
   using Garnodex.Infrastructure;
 

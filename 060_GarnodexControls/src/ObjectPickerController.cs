@@ -1,6 +1,4 @@
 using Garnodex.Base;
-using Garnodex.Base.Converter;
-using Garnodex.Base.Expressions;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using System;
@@ -9,7 +7,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using Xceed.Wpf.Toolkit;
 
 namespace Garnodex.Controls
 {
@@ -138,7 +135,7 @@ namespace Garnodex.Controls
 
             // Default lookup skips deleted records and uses a case-sensitive substring match on
             // ObjectName, so the filter text must not be null.
-            return LxApp.Instance.ObjectAccess.GetInfoList<T>("ObjectName", obj => obj.ObjectState != eObjectState.Deleted && obj.ObjectName.Contains(filterText))
+            return LxApp.Instance.ObjectAccess.GetInfoList<T>("ObjectName", obj => obj.ObjectState != LxObjectState.Deleted && obj.ObjectName.Contains(filterText))
                 .Select(
                     objInfo => new ExtendedObjectInfo<string>(objInfo, String.Format("{0:1sg} \"...{1}...\"", TypeNameInfo, filterText), "{0}")
                 );

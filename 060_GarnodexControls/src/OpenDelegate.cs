@@ -13,6 +13,11 @@ namespace Garnodex.Controls
         public OpenMode? OpenMode { get; set; }
 
         public DeviatingParameter DeviatingParameters { get; set; }
+
+        /// <summary>
+        /// Whether the sender (e.g. GarnodexLayoutChooser) is now open.
+        /// </summary>
+        public bool Open { get; set; }
     }
 
     public delegate void OpenDelegate(object sender, OpenChangedEventArgs args);

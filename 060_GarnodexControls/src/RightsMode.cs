@@ -29,6 +29,14 @@ namespace Garnodex.Controls
         /// for it.
         /// </summary>
         [LocalizableDescriptionAttribute("RMAll", typeof(ControlResource))]
-        All = 16
+        All = 16,
+
+        // the rights a folder grants on its objects (the folder edit pages of 030 and 061)
+        Read = 32,
+        Create = 64,
+        Delete = 128,
+        Cost = 256,
+        Supplement = 512,
+        AllRights = Read | Create | Delete | Cost | Supplement
     }
 }

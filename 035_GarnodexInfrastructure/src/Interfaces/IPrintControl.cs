@@ -59,6 +59,6 @@ namespace Garnodex.Infrastructure.Interfaces
         /// <summary>
         /// Aktualisiert das FrameworkElement für die Anzeige oder für das Überschreiben beim Drucken einer Ausgabeseite (Wenn der Druck-Editor keine Anzeigerechte hat)
         /// </summary>
-        void UpdateFrameworkElement(ILxPageDesignerItem item, LxObject lxobject, FrameworkElement element, NameValueCollection additionalInfo);
+        void UpdateFrameworkElement(ILxPageDesignerItem item, LxObject lxobject, FrameworkElement element, NameValueCollection additionalInfo = null);
     }
 }

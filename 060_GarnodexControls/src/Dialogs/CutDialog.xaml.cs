@@ -2,7 +2,6 @@ using Garnodex.Controls.Dialogs;
 using Garnodex.Controls.Resources;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Resources;
 using System.Windows;
 using Garnodex.Base.Dialogs;
 

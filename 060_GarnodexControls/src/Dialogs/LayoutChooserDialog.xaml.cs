@@ -12,7 +12,6 @@ using Garnodex.Controls.Resources;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Resources;
 
 
 namespace Garnodex.Controls.Dialogs
@@ -105,7 +104,7 @@ namespace Garnodex.Controls.Dialogs
             }
             // Only layouts in the Valid state are offered. Deleted or otherwise non-valid ones
             // never appear.
-            foreach (LxId id in LxApp.Instance.ObjectAccess.GetIdList<Layout>(null, lo => lo.ObjectState == LxState.Valid))
+            foreach (LxId id in LxApp.Instance.ObjectAccess.GetIdList<Layout>(null, lo => lo.ObjectState == LxObjectState.Valid))
             {
                 var lo = LxApp.Instance.ObjectAccess.GetObject<Layout>(id);
                 this.Layouts.Add(new LxPaperDesignerVm.LayoutContainerHelper { Layout = lo });

@@ -8,7 +8,6 @@ using Garnodex.Controls.Resources;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Resources;
 
 namespace Garnodex.Controls.Dialogs
 {
@@ -65,7 +64,7 @@ namespace Garnodex.Controls.Dialogs
                 }
 
                 // if name exists open an error message
-                int n = LxApp.Instance.ObjectAccess.GetCount<Layout>(lo => lo.ObjectName == this.LayoutName && lo.ObjectState != LxState.Deleted);
+                int n = LxApp.Instance.ObjectAccess.GetCount<Layout>(lo => lo.ObjectName == this.LayoutName && lo.ObjectState != LxObjectState.Deleted);
                 // "&&" binds tighter than "||", so this reads (n > 0 && !Rename) || (Rename && n >
                 // 1). Example: a new layout with n = 1 is rejected; a rename with n = 1 passes,
                 // but with n = 2 it is rejected.

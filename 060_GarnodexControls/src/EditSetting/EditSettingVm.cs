@@ -274,7 +274,7 @@ namespace Garnodex.Controls.EditSetting
                 // The shown value and the user count both depend on the token, so both are
                 // refreshed.
                 this.RaiseAndSetIfChanged(ref this._OwnerToken, value);
-                this.OnPropertyChanged(nameof(this.Value));
+                this.OnPropertyChanged(nameof(EditSettingVm<object>.Value));
                 this.UpdateOwserWithOwnValue();
             }
         }
@@ -314,9 +314,9 @@ namespace Garnodex.Controls.EditSetting
 
                                                          // Bindings re-read so the display shows whatever
                                                          // value remains after the removal.
-                                                         this.OnPropertyChanged(nameof(this.Value));
-                                                         this.OnPropertyChanged(nameof(this.EnumValue));
-                                                         this.OnPropertyChanged(nameof(this.FlagEnumValue));
+                                                         this.OnPropertyChanged(nameof(EditSettingVm<object>.Value));
+                                                         this.OnPropertyChanged(nameof(EditSettingVm<object>.EnumValue));
+                                                         this.OnPropertyChanged(nameof(EditSettingVm<object>.FlagEnumValue));
                                                          this.UpdateOwserWithOwnValue();
                                                          this.DeleteCommand.RaiseCanExecuteChanged();
                                                      }
@@ -403,9 +403,9 @@ namespace Garnodex.Controls.EditSetting
                                                             dlg.TypePageVm.Dialog = this.SettingsDialog;
                                                             dlg.TypePageVm.Token = this.OwnerToken;
                                                             dlg.ShowDialog();
-                                                            this.OnPropertyChanged(nameof(this.Value));
-                                                            this.OnPropertyChanged(nameof(this.EnumValue));
-                                                            this.OnPropertyChanged(nameof(this.FlagEnumValue));
+                                                            this.OnPropertyChanged(nameof(EditSettingVm<object>.Value));
+                                                            this.OnPropertyChanged(nameof(EditSettingVm<object>.EnumValue));
+                                                            this.OnPropertyChanged(nameof(EditSettingVm<object>.FlagEnumValue));
                                                             this.UpdateOwserWithOwnValue();
                                                             this.DeleteCommand.RaiseCanExecuteChanged();
                                                         },

@@ -2,21 +2,15 @@ using System;
 using Garnodex.Infrastructure;
 using System.Windows.Data;
 using GalaSoft.MvvmLight.Command;
-using Xceed.Wpf.Toolkit;
 using System.Windows.Controls;
 using System.Windows;
 using Garnodex.Base.Settings;
 using Garnodex.Base;
 using Garnodex.Base.Dialogs;
-using Garnodex.Base.Service;
-using Garnodex.Controls.View;
 using System.Collections.ObjectModel;
 using Garnodex.Infrastructure.Interfaces;
 using System.Windows.Controls.Primitives;
 using Garnodex.Helpers;
-using Garnodex.Tools;
-using Garnodex.Base.Application;
-using Garnodex.Controls.Enum;
 using Garnodex.Controls.Resources;
 
 namespace Garnodex.Controls.EditSetting

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using Garnodex.Base.Helpers;
 using System.Windows;
 
 namespace Garnodex.Controls.FlagEnumComboBox

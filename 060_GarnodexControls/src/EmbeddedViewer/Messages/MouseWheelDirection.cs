@@ -6,6 +6,10 @@ namespace Garnodex.Controls.EmbeddedViewer.Messages
     public enum MouseWheelDirection
     {
         Up,
-        Down
+        Down,
+
+        // the spellings the viewer program (027) uses
+        ScrollUp = Up,
+        ScrollDown = Down
     }
 }

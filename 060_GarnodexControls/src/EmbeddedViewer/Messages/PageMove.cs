@@ -18,9 +18,9 @@ namespace Garnodex.Controls.EmbeddedViewer.Messages
     public class PageCount : BaseResponse
     {
         /// <summary>
-        /// Serialized even without [JsonProperty], because [JsonObject] defaults to opt-out member
-        /// serialization.
+        /// Marked [JsonProperty]: MessageConverter writes only such properties.
         /// </summary>
+        [JsonProperty]
         public int Count { get; set; }
     }
 }

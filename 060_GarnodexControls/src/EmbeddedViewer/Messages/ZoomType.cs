@@ -10,6 +10,13 @@ namespace Garnodex.Controls.EmbeddedViewer.Messages
         FitToWidth,
         FitToHeigth,
         FitToMaxPagesAcross,
-        Manual
+        Manual,
+
+        // the spellings the viewer program (027) uses
+        IncreaseZoom = Increase,
+        DecreaseZoom = Decrease,
+        FitToHeight = FitToHeigth,
+        FitToPage = FitToMaxPagesAcross,
+        ChangeZoom = Manual
     }
 }
