@@ -193,7 +193,7 @@ namespace Garnodex.Base
         /// <returns>
         /// true, if the cache file is vald, false otherwise.
         /// </returns>
-        public static bool IsValidCacheFile(LxFile file, string cacheFilePath)
+        public static bool IsValidCacheFile(this LxFile file, string cacheFilePath)
         {
             // A cache file counts as valid only if its creation time is not older than the file's
             // ChangeDate. A cache built before the last change is therefore stale.
@@ -336,7 +336,7 @@ namespace Garnodex.Base
         /// </summary>
         /// <param name="file"> File object. </param>
         /// <returns> Stream of the file. </returns>
-        public static Stream GetAsStream(LxFile file)
+        public static Stream GetAsStream(this LxFile file)
         {
             // Passing a null path makes the handler pick the target file. The returned stream
             // belongs to the caller, who must dispose it to release the file.
@@ -354,7 +354,7 @@ namespace Garnodex.Base
         /// <returns>
         /// The filename of the file with the data.
         /// </returns>
-        public static string SaveDataToDisk(LxFile file, string filepath = null)
+        public static string SaveDataToDisk(this LxFile file, string filepath = null)
         {
             return Handler.SaveDataToDisk(file, filepath);
         }
@@ -368,7 +368,7 @@ namespace Garnodex.Base
         /// <returns>
         /// The cache file name.
         /// </returns>
-        public static string GetCacheFilePath(LxFile item, string category, string extension)
+        public static string GetCacheFilePath(this LxFile item, string category, string extension)
         {
             if (string.IsNullOrEmpty(extension))
                 throw new ArgumentException("Extension darf nicht leer sein", nameof(extension));

@@ -166,11 +166,11 @@ namespace Garnodex.Base
                 {
                     process?.Finish();
                     process?.Dispose();
-                    semaphoreSlim?.Release();
-                    semaphoreSlim?.Dispose();
                     // The entry is removed in finally, so readers fall back to the store lookup
-                    // even after a failed copy.
+                    // even after a failed copy. It goes before the semaphore is released, and the
+                    // semaphore is not disposed: a reader may still be waiting on it.
                     _TemporaryDocStoreFilesLocation.Remove(docfile.Id);
+                    semaphoreSlim?.Release();
                 }
             });
             return lxfile;
@@ -259,9 +259,8 @@ namespace Garnodex.Base
                     {
                         process?.Finish();
                         process?.Dispose();
-                        semaphoreSlim?.Release();
-                        semaphoreSlim?.Dispose();
                         _TemporaryDocStoreFilesLocation.Remove(docfile.Id);
+                        semaphoreSlim?.Release();
                     }
                 });
                 return true;

@@ -101,7 +101,7 @@ namespace Garnodex.Base
         /// </summary>
         /// <param name="lxObject"> Toggle the additonal %LxState properties. </param>
         /// <param name="state"> The flag. </param>
-        public static void SwitchAdditonalState(LxObject lxObject, int state)
+        public static void SwitchAdditonalState(this LxObject lxObject, int state)
         {
             // Changes are made only under a lock. The unlock runs even when the lock failed, and
             // the toggled state is never committed here.

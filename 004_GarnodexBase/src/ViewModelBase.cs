@@ -116,5 +116,21 @@ namespace Garnodex.Base
 
             return true;
         }
+
+        /// <summary>
+        /// The same, with the property named by an expression: RaiseAndSetIfChanged(ref _X, value, () => X).
+        /// </summary>
+        public bool RaiseAndSetIfChanged<T>(ref T property, T value, System.Linq.Expressions.Expression<Func<T>> propertyExpression)
+        {
+            return RaiseAndSetIfChanged(ref property, value, ((System.Linq.Expressions.MemberExpression)propertyExpression.Body).Member.Name);
+        }
+
+        /// <summary>
+        /// Raises PropertyChanged for the property the expression names: OnPropertyChanged(() => this.X).
+        /// </summary>
+        protected void OnPropertyChanged<T>(System.Linq.Expressions.Expression<Func<T>> propertyExpression)
+        {
+            OnPropertyChanged(((System.Linq.Expressions.MemberExpression)propertyExpression.Body).Member.Name);
+        }
     }
 }

@@ -661,6 +661,21 @@ namespace Garnodex.Base.GUI
 
     #endregion
 
+    /// <summary>
+    /// Clears the recorded usage of every action and every group, the entries the actions
+    /// settings page deletes, and saves the change.
+    /// </summary>
+    public void ResetUsageCounters()
+    {
+      CreateMissingGroups();
+      CreateMissingActions();
+      foreach (LxActionBase item in Actions.Values.Cast<LxActionBase>().Concat(Groups.Values))
+      {
+        item.ResetUseCount();
+      }
+      LxApp.Instance.Settings.CommitAll();
+    }
+
     #region Favorite Actions
 
     /// <summary>

@@ -3,6 +3,7 @@ using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using System;
 using System.Runtime.CompilerServices;
+using Action = System.Action;
 
 namespace Garnodex.Base.GUI
 {

@@ -6,7 +6,6 @@ using System.ComponentModel.Composition;
 using System.Linq;
 using Garnodex.Base.Dialogs;
 using Garnodex.Base.GUI.SettingsDialog;
-using Garnodex.Base.Helper;
 using Garnodex.Base.Settings;
 using Garnodex.Base.Users;
 using Garnodex.Infrastructure;

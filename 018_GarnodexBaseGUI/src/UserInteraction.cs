@@ -14,6 +14,7 @@ using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
+using Action = System.Action;
 
 
 namespace Garnodex.Base.GUI {

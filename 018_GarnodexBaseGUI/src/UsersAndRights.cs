@@ -341,7 +341,7 @@ namespace Garnodex.Base.GUI
 
             if (message)
             {
-                LxApp.Instance.UserInteraction.ShowWarningBox(string.Format(BaseGUIRes.ObjectAccessNoReadRightsP1, obj.ObjectName));
+                LxApp.Instance.UserInteraction.ShowWarningBox(string.Format(BaseGUIRes.ObjectAccessNoWriteRightsP1, obj.ObjectName));
             }
 
             return false;

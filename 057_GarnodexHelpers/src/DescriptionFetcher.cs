@@ -54,6 +54,14 @@ namespace Garnodex.Helpers
         }
 
         /// <summary>
+        /// FetchEnum called on an enum value (the form 052 and 061 use).
+        /// </summary>
+        public static string FetchEnum(this Enum enumValue)
+        {
+            return FetchEnum((object)enumValue);
+        }
+
+        /// <summary>
         /// Any DescriptionAttribute counts, even one with empty text, so the fallback name is used
         /// only when none is present. Several descriptions are joined with CRLF.
         /// </summary>

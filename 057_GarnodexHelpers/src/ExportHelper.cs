@@ -245,7 +245,7 @@ namespace Garnodex.Helpers
                         foreach (var item in row.ItemArray) {
                             // The output order is encloser, value, encloser, separator. For
                             // example, encloser " and separator ; give "x"; for the value x.
-                            stringBuilder.AppendFormat("{1}{0}{1}{2}", TransformValue(item, subListSeparator), encloser, separator);
+                            stringBuilder.AppendFormat("{1}{0}{1}{2}", TransformValue(item, subListSeparator, encloser), encloser, separator);
                         }
                         if (stringBuilder.Length > 0) {
                             stringBuilder.Remove(stringBuilder.Length - 1, 1);
@@ -259,8 +259,13 @@ namespace Garnodex.Helpers
             }
         }
 
-        private static object TransformValue(object item, string separator)
+        private static object TransformValue(object item, string separator, string encloser = null)
         {
+            // An encloser inside a text is doubled, so the enclosed value reads back whole: with
+            // encloser " the text say "hi" is written "say ""hi""".
+            if (item is string text && !string.IsNullOrEmpty(encloser)) {
+                return text.Replace(encloser, encloser + encloser);
+            }
             // byte[] becomes Base64 so a binary cell stays a single field. Other arrays are cast
             // to object[] and joined with the given separator.
             if (item is Array) {

@@ -57,7 +57,7 @@ namespace Garnodex.Helpers
         }
 
         /// <summary>Reverse of EncryptToHexString; null or empty gives an empty string.</summary>
-        public static string DecryptFromHexString(string hexString)
+        public static string DecryptFromHexString(this string hexString)
         {
             if (string.IsNullOrEmpty(hexString))
                 return string.Empty;

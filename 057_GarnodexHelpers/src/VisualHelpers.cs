@@ -45,7 +45,7 @@ namespace Garnodex.Helpers
         }
 
         /// <summary>True when child lies (at any depth) below parent.</summary>
-        public static bool IsChild(DependencyObject parent, DependencyObject child)
+        public static bool IsChild(this DependencyObject parent, DependencyObject child)
         {
             if (parent == null || child == null)
                 return false;

@@ -66,7 +66,7 @@ namespace Garnodex.Base.GUI.ActionPages
             Items.Add(GotoActionsItem);
             Items.Add(FavoriteActionsItem);
 
-            var sortedActions = LxApp.Instance.ActionManager.GetActions().ToList();
+            var sortedActions = LxApp.Instance.ActionManager.GetActions((ILxActionGroup)null).ToList();
             // Two rows of tiles minus the two fixed tiles; with 4 tiles per row, 4*2-2 = 6
             // most-used slots.
             int mostUsedActionsCount = (StartGroup.StartPage.TilesPerRow * 2) - 2;

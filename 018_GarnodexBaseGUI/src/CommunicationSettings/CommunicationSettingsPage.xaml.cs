@@ -368,7 +368,7 @@ namespace Garnodex.Base.GUI.CommunicationSettings
         // Reads the current page scopes combined with the global scope, so the test uses the
         // settings as this page sees them. When no proxy is needed, UseProxy is false and the
         // system proxy is not used either.
-        var isProxyNeeded = WebProxyFactory.IsProxyNeeded(CurrentSettingsScopes | SettingsScopes.Global, UserId, true, ref proxy);
+        var isProxyNeeded = WebProxyFactory.IsProxyNeeded(CurrentSettingsScopes | SettingsScopes.Global, UserId, true, out proxy);
 
         // The handler is given to HttpClient, and disposing the client at the end of the using
         // block disposes it too.

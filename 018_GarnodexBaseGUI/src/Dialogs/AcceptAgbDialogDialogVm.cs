@@ -1,9 +1,7 @@
 using Garnodex.Base.Dialogs;
 using Garnodex.Infrastructure;
-using Garnodex.Base.Reporting;
 using Garnodex.Infrastructure.Logic;
 using System.ComponentModel.Composition;
-using Garnodex.Infrastructure.Manager;
 using Garnodex.Infrastructure.Interfaces;
 using GalaSoft.MvvmLight.Command;
 using Garnodex.Base.GUI.Resources;

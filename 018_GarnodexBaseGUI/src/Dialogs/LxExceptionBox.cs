@@ -4,13 +4,11 @@ using System.Text;
 using System.Windows.Controls;
 using System.Windows;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Base.Reporting;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using GalaSoft.MvvmLight.Messaging;
 using GalaSoft.MvvmLight.Command;
 using Garnodex.Helpers;
-using Garnodex.Base.GUI.Controls;
 using Garnodex.Base.GUI.Resources;
 
 namespace Garnodex.Base.GUI.Dialogs

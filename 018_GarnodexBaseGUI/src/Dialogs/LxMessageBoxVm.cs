@@ -4,15 +4,12 @@ using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Extensions;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.Publisher.Interfaces;
 
-using Garnodex.Base.GUI.Properties;
 using Garnodex.Base.GUI.Resources;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Threading;
 
-using Garnodex.Infrastructure.Services.Interfaces;
 
 
 namespace Garnodex.Base.GUI.Dialogs

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Garnodex.Helpers.ExpressionToolbox;
-using Garnodex.Infrastructure.LogicProperties;
 using System.Linq.Expressions;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.Base.Filter;
@@ -9,7 +8,6 @@ using Garnodex.Base.GUI.Resources;
 using Garnodex.Infrastructure;
 using GalaSoft.MvvmLight.Command;
 using Garnodex.Infrastructure.Extensions;
-using Garnodex.Helpers.System;
 
 namespace Garnodex.Base.GUI.FilterControls
 {

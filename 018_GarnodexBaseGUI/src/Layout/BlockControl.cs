@@ -26,12 +26,12 @@ namespace Garnodex.Base.GUI.Layout
 
         protected override string getName()
         {
-            return Resources.BaseRes.BlockControlName;
+            return Garnodex.Base.Resources.BaseRes.BlockControlName;
         }
 
         protected override string getDescription()
         {
-            return Resources.BaseRes.BlockControlDescription;
+            return Garnodex.Base.Resources.BaseRes.BlockControlDescription;
         }
         protected override Type getConfigControl()
         {

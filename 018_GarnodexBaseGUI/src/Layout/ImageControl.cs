@@ -20,12 +20,12 @@ namespace Garnodex.Base.GUI.Layout
 
         protected override string getName()
         {
-            return Resources.BaseRes.ImageControlName;
+            return Garnodex.Base.Resources.BaseRes.ImageControlName;
         }
 
         protected override string getDescription()
         {
-            return Resources.BaseRes.ImageControlDescription;
+            return Garnodex.Base.Resources.BaseRes.ImageControlDescription;
         }
 
         protected override Type getConfigControl()
@@ -56,7 +56,7 @@ namespace Garnodex.Base.GUI.Layout
 
         protected override void setSpecificDefaultProperties(Infrastructure.PrintElement item)
         {
-            (item as PrintElement.ImageItem).Stretch = PrintElement.Stretch.Uniform;
+            (item as PrintElement.ImageItem).Stretch = Layout.PrintElement.Stretch.Uniform;
         }
 
         /// <summary>
@@ -189,19 +189,19 @@ namespace Garnodex.Base.GUI.Layout
             // get by default.
             switch (alignment)
             {
-                case PrintElement.Stretch.Fill:
+                case Layout.PrintElement.Stretch.Fill:
                     {
                         return System.Windows.Media.Stretch.Fill;
                     }
-                case PrintElement.Stretch.None:
+                case Layout.PrintElement.Stretch.None:
                     {
                         return System.Windows.Media.Stretch.None;
                     }
-                case PrintElement.Stretch.Uniform:
+                case Layout.PrintElement.Stretch.Uniform:
                     {
                         return System.Windows.Media.Stretch.Uniform;
                     }
-                case PrintElement.Stretch.UniformToFill:
+                case Layout.PrintElement.Stretch.UniformToFill:
                     {
                         return System.Windows.Media.Stretch.UniformToFill;
                     }

@@ -18,12 +18,12 @@ namespace Garnodex.Base.GUI.Layout
 
         protected override string getName()
         {
-            return Resources.BaseRes.LineControlName;
+            return Garnodex.Base.Resources.BaseRes.LineControlName;
         }
 
         protected override string getDescription()
         {
-            return Resources.BaseRes.LineControlDescription;
+            return Garnodex.Base.Resources.BaseRes.LineControlDescription;
         }
 
         protected override Type getConfigControl()

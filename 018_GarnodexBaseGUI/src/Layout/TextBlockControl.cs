@@ -23,12 +23,12 @@ namespace Garnodex.Base.GUI.Layout
 
         protected override string getName()
         {
-            return Resources.BaseRes.TextBlockControlName;
+            return Garnodex.Base.Resources.BaseRes.TextBlockControlName;
         }
 
         protected override string getDescription()
         {
-            return Resources.BaseRes.TextBlockControlDescription;
+            return Garnodex.Base.Resources.BaseRes.TextBlockControlDescription;
         }
 
         protected override Type getConfigControl()
@@ -62,7 +62,7 @@ namespace Garnodex.Base.GUI.Layout
         {
             (item as PrintElement.TextBlockItem).Text = "Text hier...";
             (item as PrintElement.TextBlockItem).Foreground = System.Windows.Media.Colors.Black;
-            (item as PrintElement.TextBlockItem).TextAlignment = PrintElement.TextAlignment.Left;
+            (item as PrintElement.TextBlockItem).TextAlignment = Layout.PrintElement.TextAlignment.Left;
             (item as PrintElement.TextBlockItem).FontFamily = new System.Windows.Media.FontFamily("Times New Roman");
             (item as PrintElement.TextBlockItem).Background = System.Windows.Media.Colors.Transparent;
             (item as PrintElement.TextBlockItem).FontSize = 12;
@@ -147,7 +147,7 @@ namespace Garnodex.Base.GUI.Layout
                     case "UserCleartext":
                         if (lxobject != null && lxobject.User != null)
                         {
-                            var user = LxApp.Instance.UsersAndRights.GetUser(lxobject.User.Value);
+                            var user = LxApp.Instance.UsersAndRights.GetUser(lxobject.User);
                             if (user != null)
                             {
                                 propertyvalue = user.Name;
@@ -165,7 +165,7 @@ namespace Garnodex.Base.GUI.Layout
                     case "GroupCleartext":
                         if (lxobject != null && lxobject.Group != null)
                         {
-                            var group = LxApp.Instance.UsersAndRights.GetGroup(lxobject.Group.Value);
+                            var group = LxApp.Instance.UsersAndRights.GetGroup(lxobject.Group);
                             if (group != null)
                             {
                                 propertyvalue = group.Name;
@@ -383,15 +383,15 @@ namespace Garnodex.Base.GUI.Layout
         {
             switch (alignment)
             {
-                case PrintElement.TextAlignment.Left:
+                case Layout.PrintElement.TextAlignment.Left:
                     {
                         return System.Windows.TextAlignment.Left;
                     }
-                case PrintElement.TextAlignment.Right:
+                case Layout.PrintElement.TextAlignment.Right:
                     {
                         return System.Windows.TextAlignment.Right;
                     }
-                case PrintElement.TextAlignment.Center:
+                case Layout.PrintElement.TextAlignment.Center:
                     {
                         return System.Windows.TextAlignment.Center;
                     }

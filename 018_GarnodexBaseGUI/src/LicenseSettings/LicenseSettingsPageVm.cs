@@ -167,8 +167,8 @@ namespace Garnodex.Base.GUI.LicenseSettings
             // Every change is written immediately and both the codes and users settings are
             // reported as changed.
             LxApp.Instance.Licensing.WriteLicenseCodes();
-            NotifySettingChanged(GarnodexBaseConsts.LicenseCodesSettingId);
-            NotifySettingChanged(GarnodexBaseConsts.LicenseUsersSettingId);
+            NotifySettingChanged(GarnodexBaseConsts.LicenseCodesSettingId, null);
+            NotifySettingChanged(GarnodexBaseConsts.LicenseUsersSettingId, null);
             AddUserCommand.RaiseCanExecuteChanged();
             DeleteUserCommand.RaiseCanExecuteChanged();
             OnPropertyChanged(nameof(LicenseInfo));

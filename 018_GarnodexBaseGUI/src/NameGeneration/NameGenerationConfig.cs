@@ -8,6 +8,7 @@ using System.Windows.Controls;
 using Garnodex.Base.Dialogs;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Attributes;
+using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
@@ -51,7 +52,7 @@ namespace Garnodex.Base.GUI.NameGeneration
     /// Opens the configuration dialog modally; obj must not be null. The dialog saves the format
     /// when it closes with OK.
     /// </summary>
-    public void ConfigureNameGeneration(object obj, IEnumerable<(string VariableName, string Name, Func<object, object> Callback)> additionalFields = null, string extension = null, string token = null)
+    public void ConfigureNameGeneration(object obj, IEnumerable<(string variableName, string displayname, Func<object, object> func)> additionalFields = null, string extension = null, string token = null)
     {
       var dialog = StandardDialogVm.CreateDialog<NameGenerationConfigDialog, NameGenerationConfigDialogVm>();
       var vm = dialog.TypePageVm;
@@ -186,7 +187,7 @@ namespace Garnodex.Base.GUI.NameGeneration
       }
     }
 
-    public string GenerateName(object obj, string ext, string format = null, IEnumerable<(string name, Func<object, object> get)> additionalFields = null, string token = null)
+    public string GenerateName(object obj, string ext, string format = null, IEnumerable<(string, Func<object, object>)> additionalFields = null, string token = null)
     {
       // Registered fields come first. Caller fields are combined with Union, so only an identical
       // name and delegate pair is dropped, and equal names can repeat.

@@ -2,8 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 
-using Garnodex.Base.GUI.Controls;
-using Garnodex.ControlsHelpers;
 using Garnodex.Infrastructure;
 
 using LxPair = System.String;

@@ -7,7 +7,6 @@ using Garnodex.Controls.CalloutHelpHelper;
 using Garnodex.Controls.EditSetting;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Exceptions;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
 using System;
@@ -232,7 +231,7 @@ namespace Garnodex.Base.GUI.SettingsDialog
             if (restartNeeded)
             {
                 LxApp.Instance.UserInteraction.ShowMessageBox(BaseGUIRes.SettingsRestartNeededText, BaseGUIRes.SettingsRestartNeededCaption, MessageBoxButton.OK, LxMessageBoxImage.Stop, null);
-                LxApp.Instance.Restart();
+                LxApp.Instance.Restart(null);
             }
         }
 

@@ -43,7 +43,8 @@ namespace Garnodex.Base.GUI.StartPages
 			StartMainPage page = new StartMainPage();
 			StartMainPageVm pageVm = new StartMainPageVm();
 			pageVm.UserControl = page;
-			LxApp.Instance.Navigation.Show(page, goBackIfPossible: true);
+			// ILxNavigation.Show has no go-back-if-possible form; the start page is shown as a new page.
+			LxApp.Instance.Navigation.Show(page);
 			pageVm.Update();
 		}
 

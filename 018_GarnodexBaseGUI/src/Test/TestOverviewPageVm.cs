@@ -249,7 +249,8 @@ namespace Garnodex.Base.GUI.Test
 			public AvailableTest(IGarnodexTest test)
 			{
 				_Test = test;
-				Selected = test.EnabledByDefault;
+				// Every test starts selected, as in Test/AvailableTest.cs; IGarnodexTest has no EnabledByDefault.
+				Selected = true;
 			}
 
 			public IGarnodexTest Test

@@ -37,6 +37,8 @@ namespace Garnodex.Infrastructure.Interfaces
         RevisionsRelations = DeleteIrrevocably,
         ClearReference = ResetReference, AutoResolve = ResetReference,
         Unspecified = Ignore,
-        ASK = Callback
+        ASK = Callback,
+        // 045's folder deletion: the dependents (the folder's contents) get the folder's own (soft) deletion.
+        Copy = Delete
     }
 }

@@ -49,7 +49,7 @@ namespace Garnodex.Tests.Controls
         [Fact]
         public async Task RequestsFailWithViewerExceptionWhenTheViewerProgramCannotStart()
         {
-            // the test folder holds no Garnodex.EmbeddableViewer.exe
+            // the viewer program in the test folder cannot start under Mono (no WPF)
             await ViewerConnector.Instance.Preload();
             Assert.False(ViewerConnector.Instance.Initialized);
 

@@ -73,10 +73,10 @@ namespace Garnodex.Base.GUI.Layout.ConfigControls
         /// </summary>
         public static void GetImage(ImageItem item)
         {
-            string filename;
+            string filename = null;
 
             // A null dialog result counts as cancel.
-            if ((Garnodex.Helpers.IOHelper.ShowOpenFileDialog(out filename, BaseRes.ImageOpenFileDialogFilter, null, null, null, true, true) ?? false))
+            if ((Garnodex.Helpers.IOHelper.ShowOpenFileDialog(ref filename, BaseRes.ImageOpenFileDialogFilter, null, null, null, true, true) ?? false))
             {
                 // The file is copied fully into memory so the stream closes before the bytes are
                 // stored on the item.

@@ -15,6 +15,14 @@ namespace Garnodex.Base.GUI.Layout.ConfigControls
         public TextBlockEditor()
         {
             InitializeComponent();
+            // CaretIndex is no dependency property and cannot be bound: the caret is handed to the view model here.
+            EditorBox.SelectionChanged += (s, e) =>
+            {
+                if (DataContext is TextBlockEditorVm vm)
+                {
+                    vm.CaretIndex = EditorBox.CaretIndex;
+                }
+            };
         }
 
         

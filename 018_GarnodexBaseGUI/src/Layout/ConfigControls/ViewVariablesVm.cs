@@ -3,21 +3,16 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Collections.ObjectModel;
-using Garnodex.Infrastructure.LogicProperties;
-using Garnodex.Base.GUI.Layout.LayoutControls;
-using Garnodex.Base.Reporting;
 using Garnodex.Helpers.ExpressionToolbox;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using System.Windows;
 using System.Security;
 
-using Garnodex.Infrastructure.LogicProperties;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.Base.Dialogs;
 using System.Windows.Input;
 using Garnodex.Base.GUI.Resources;
-using Garnodex.Helpers.System;
 using System.Text.RegularExpressions;
 
 namespace Garnodex.Base.GUI.Layout.ConfigControls

@@ -1,4 +1,3 @@
-using Garnodex.EmbeddableViewer.Controls;
 using Garnodex.IPC;
 using Garnodex.PDFConverter.v10;
 using SX.NET;

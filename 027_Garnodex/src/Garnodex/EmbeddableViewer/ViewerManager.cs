@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Input;
 using Garnodex.Controls.EmbeddedViewer.Messages;
 using Garnodex.Helpers;
-using Garnodex.IPC.Logger;
 using Garnodex.IPC.Messages;
 using Garnodex.IPC.NetPipe;
 
@@ -46,6 +45,7 @@ namespace Garnodex.EmbeddableViewer
             _Client.RegisterHandler<SetFixedSelection, BaseResponse>(SetFixedSelection);
             _Client.RegisterHandler<UnSetFixedSelection, BaseResponse>(UnSetFixedSelection);
             _Client.RegisterHandler<GetInformation, GetInformation>(GetInformation);
+            _Client.RegisterHandler<ShutdownViewerProcess>(m => ShutdownRequested?.Invoke());
 
             // All handlers are registered before Start, so every request type already has a
             // handler when the first message arrives.
@@ -54,6 +54,12 @@ namespace Garnodex.EmbeddableViewer
             // not awaited, so the constructor does not wait for delivery.
             _Client.SendAsync(new ViewerReady());
         }
+
+        /// <summary>
+        /// Raised (on a pipe thread) when the host sends ShutdownViewerProcess; Program ends the application.
+        /// </summary>
+        public event Action ShutdownRequested;
+
         //--------- Page Methods --------------
 
         private PageCount GetPageCount(GetPageCount getPageCount)

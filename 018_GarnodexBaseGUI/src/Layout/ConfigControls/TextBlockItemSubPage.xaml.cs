@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace Garnodex.Base.GUI.Layout.ConfigControls
+{
+    /// <summary>
+    /// Settings page of a print element in the page designer; its data context is the TextBlockItemSubPageVm.
+    /// </summary>
+    public partial class TextBlockItemSubPage : UserControl
+    {
+        public TextBlockItemSubPage()
+        {
+            InitializeComponent();
+        }
+    }
+}
