@@ -30,17 +30,6 @@ namespace Garnodex.Tests.Infrastructure
         }
     }
 
-    public class BaseObjectMapperForTests : ObjectMapper<LxObject>
-    {
-        public BaseObjectMapperForTests()
-        {
-            TableName = "LxObject";
-            ObjectTypeId = 990000;
-            Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.ObjectKey, FieldName = "Id" });
-            Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.Other, FieldName = "ObjectName" });
-        }
-    }
-
     [Collection("LxApp")]
     public class ServicesTests
     {
@@ -76,7 +65,7 @@ namespace Garnodex.Tests.Infrastructure
         {
             var model = Model.Instance;
             if (!model.HasMapper(typeof(LxObject)))
-                model.AddBaseMapper(new BaseObjectMapperForTests());
+                model.AddBaseMapper(new Garnodex.DbPersistence.Mappers.LxObjectMapper()); // the program's own, as the persistence registers it
             model.AddBaseMapper(new TestObjectMapper());
 
             var mapper = model.GetMapper(990001);
