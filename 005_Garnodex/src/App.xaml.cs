@@ -1,5 +1,4 @@
 using Garnodex.Base;
-using Garnodex.Help.Entities;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
@@ -40,7 +39,7 @@ namespace Garnodex
         {
 
             // Fallback prefix used when neither theme file exists or both are blank.
-            SharedResourceDictionary.Prefix = new String[] { "jx" };
+            SharedResourceDictionary.SharedResourceDictionary.Prefix = new String[] { "jx" };
             _NotificationExceptionTypes = new HashSet<Type>()
             {
                 typeof(ResourceReferenceKeyNotFoundException),
@@ -78,7 +77,7 @@ namespace Garnodex
                 {
                     // Line breaks are stripped before splitting, so "a_b\r\n" becomes the prefixes
                     // { "a", "b" }; an inner "__" yields an empty entry.
-                    SharedResourceDictionary.Prefix = colorprefix.Replace("\r", string.Empty).Replace("\n", string.Empty).Trim().Split('_');
+                    SharedResourceDictionary.SharedResourceDictionary.Prefix = colorprefix.Replace("\r", string.Empty).Replace("\n", string.Empty).Trim().Split('_');
                 }
             }
         }

@@ -188,6 +188,15 @@ namespace Garnodex.Infrastructure
         }
 
         /// <summary>
+        /// The named form the modules call (key:, name:, parentGroupId:, secured: ...); valueType is the enum type
+        /// of the value. hidden, globalizable and rtl carry no state here: a hidden setting sits in a hidden group.
+        /// </summary>
+        public SettingDefinition(Guid key, string name, Guid? parentGroupId, SettingsScopes scopes, T defaultValue = default(T), bool secured = false, bool hidden = false, bool globalizable = true, bool rtl = false, Type valueType = null, Type resource = null, string helpTextResKey = null, string helpUriResKey = null)
+            : base(key, name, typeof(T), defaultValue, secured, false, valueType, parentGroupId, scopes, resource, helpTextResKey, helpUriResKey, null)
+        {
+        }
+
+        /// <summary>
         /// The cast throws if the stored default does not fit T, for example null when T is a value
         /// type.
         /// </summary>

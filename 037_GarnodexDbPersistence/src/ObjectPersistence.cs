@@ -990,6 +990,10 @@ namespace Garnodex.DbPersistence
                             }
                             if (val != null && toProp.PropertyType == typeof(bool) && val is short)
                                 val = ((short)val) == 0 ? false : true;
+                            // An enum stored as its number goes into a nullable enum property (e.g.
+                            // Person.Kind) as the enum value; reflection converts only to a plain enum.
+                            if (val != null && Nullable.GetUnderlyingType(propType)?.IsEnum == true && !(val is Enum))
+                                val = Enum.ToObject(Nullable.GetUnderlyingType(propType), val);
                             toProp.SetValue(toObj, val, null);
                             break;
                     }
@@ -1961,6 +1965,10 @@ namespace Garnodex.DbPersistence
                     }
                 }
             }
+
+            // A table of the key alone (e.g. the ObjectBase or Document level) has nothing to update.
+            if (setValue.Count == 0)
+                return;
 
             var objectTable = userTable ? m.UserTableName : bom.TableName;
             var sqlKeyFieldName = translator.QuoteId(fiKey.FieldName);

@@ -13,57 +13,20 @@ using System.Windows.Threading;
 using System.Windows.Controls;
 
 using Garnodex.Base;
-using Garnodex.Base.Prints;
 using Garnodex.Base.Users;
-using Garnodex.Base.RecordSets;
 using Garnodex.Base.Settings;
-using Garnodex.Base.QueryParameters;
-using Garnodex.Card;
 using Garnodex.Composition;
-using Garnodex.Controls.Events;
-using Garnodex.Controls.Interfaces;
 using Garnodex.Controls;
-using Garnodex.Controls.Exceptions;
+using CalloutHelpHelper = Garnodex.Controls.CalloutHelpHelper;
 using Garnodex.DatabaseManagement.Utilities;
 using Garnodex.DocumentHelper;
-using Garnodex.DxProcessor.Definition;
-using Garnodex.Extensions;
-using Garnodex.Forms;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Converter;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.View.Controls;
-using Garnodex.Interns;
-using Garnodex.MessageCenter;
-using Garnodex.Modulation.Loader;
 using Garnodex.Navigation;
-using Garnodex.ObjectUI.Card.ControlDefinitions;
-using Garnodex.ObjectUI.Card.ControlDefinitions.Interfaces;
-using Garnodex.ObjectUI.Card.ControlDefinitions.ValueProviders;
-using Garnodex.ObjectUI.Card.ControlDefinitions.ValueValidator;
-using Garnodex.ObjectUI.Card.Events;
-using Garnodex.ObjectUI.Card.ViewModel;
-using Garnodex.ObjectUI.DataTypes;
-using Garnodex.ObjectUI.List;
-using Garnodex.ObjectUI.List.ViewModel;
-using Garnodex.ObjectUI.ObjectUI.Fields;
-using Garnodex.ObjectUI.UILayout;
-using Garnodex.ObjectUI.UILayout.Interfaces;
-using Garnodex.ObjectUI.UILayout.UIControls;
-using Garnodex.ObjectUI.UILayout.ViewModel;
-using Garnodex.ObjectUI.UILayout.ViewModel.UIControls;
-using Garnodex.ObjectUI.ViewModel;
-using Garnodex.ObjectUI.ViewModel.Data;
-using Garnodex.ObjectUI.ViewModel.Interfaces;
 using Garnodex.Resources;
-using Garnodex.Services.Cloud;
-using Garnodex.Telephony;
-using Garnodex.ToolBox;
-using Garnodex.WizardDef;
-using Garnodex.Xml;
 
 namespace Garnodex
 {
@@ -233,7 +196,7 @@ namespace Garnodex
                 }
                 else if (doBackup == MessageBoxResult.Yes)
                 {
-                    var backupTask = Backup.BackupDatabaseTaskAsync(null, docStore);
+                    var backupTask = Backup.BackupDatabaseTaskAsync(null, op, docStore, _SelectedDatabaseSettings.FileBasedDocStorePath);
                     // A null task means no backup was started, so the update is skipped and
                     // reported as aborted. Note that updateCanceled and connected stay as they are
                     // here, unlike the Cancel branch.

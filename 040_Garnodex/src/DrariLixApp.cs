@@ -184,16 +184,16 @@ namespace Garnodex
 
         #region Dictionaries
 
-        private Dictionary<Guid, TypeGroupInfo> _TypeGroups;
+        private Dictionary<Guid, TypeGroupInfo> _TypeGroups = new Dictionary<Guid, TypeGroupInfo>();
         public Dictionary<Guid, TypeGroupInfo> TypeGroups { get { return _TypeGroups; } }
 
-        private Dictionary<Type, TypeGroupInfo> _TypeGroupsByType;
+        private Dictionary<Type, TypeGroupInfo> _TypeGroupsByType = new Dictionary<Type, TypeGroupInfo>();
         public Dictionary<Type, TypeGroupInfo> TypeGroupsByType { get { return _TypeGroupsByType; } }
 
-        private Dictionary<Guid, Infrastructure.TypeInfo> _TypeInfosById;
+        private Dictionary<Guid, Infrastructure.TypeInfo> _TypeInfosById = new Dictionary<Guid, Infrastructure.TypeInfo>();
         public Dictionary<Guid, Infrastructure.TypeInfo> TypeInfosById { get { return _TypeInfosById; } }
 
-        private Dictionary<Type, Infrastructure.TypeInfo> _TypeInfosByType;
+        private Dictionary<Type, Infrastructure.TypeInfo> _TypeInfosByType = new Dictionary<Type, Infrastructure.TypeInfo>();
         public Dictionary<Type, Infrastructure.TypeInfo> TypeInfosByType { get { return _TypeInfosByType; } }
 
         #endregion Dictionaries
@@ -317,7 +317,7 @@ namespace Garnodex
                     {
                         // ResetDatasets is a one-shot request: it goes to the first update check
                         // after login and is then cleared.
-                        Updating.UpdateManager.CheckForUpdatesAsync(ResetDatasets);
+                        Updating.UpdateManager.CheckForUpdatesAsync(ResetDatasets, false);
                         ResetDatasets = false;
                         if (!this.RuntimeFlags.GetFlag(NoUserInfos))
                         {

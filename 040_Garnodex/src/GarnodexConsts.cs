@@ -341,5 +341,10 @@ namespace Garnodex
         public static readonly Guid CloseBehaviorSettingsId = new Guid("{61A14C43-6DFB-4AF3-80C6-699A231A1A3D}");
 
         #endregion
+
+        /// <summary>
+        /// The date of a run that never happened (the default of the last auto-delete run).
+        /// </summary>
+        public static readonly DateTime MinDateTime = DateTime.MinValue;
     }
 }

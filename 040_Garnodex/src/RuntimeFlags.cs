@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
@@ -73,5 +74,13 @@ namespace Garnodex
 		}
 
 		#endregion
+
+		/// <summary>
+		/// The names of the flags that are set, for a restart that keeps them.
+		/// </summary>
+		internal IEnumerable<string> SetFlags
+		{
+			get { return _Flags.Where(f => f.Value).Select(f => f.Key).ToList(); }
+		}
 	}
 }

@@ -250,21 +250,7 @@ namespace Garnodex.BaseEntities
         {
             var app = Garnodex.Infrastructure.LxApp.Instance;
 
-            var mappers = new System.Collections.Generic.List<Garnodex.Infrastructure.BaseObjectMapper>();
-            mappers.Add(new Garnodex.BaseEntities.Mappers.PersonMapper());
-            var folderMapper = new Garnodex.BaseEntities.Mappers.FolderMapper();
-            mappers.Add(folderMapper);
-            mappers.Add(new Garnodex.BaseEntities.Mappers.VerwaltungseinheitMapper());
-            mappers.Add(new Garnodex.BaseEntities.Mappers.BundeslandMapper());
-            mappers.Add(new Garnodex.BaseEntities.Mappers.BezirkMapper());
-            mappers.Add(new Garnodex.BaseEntities.Mappers.KatastralgemeindeMapper());
-            mappers.Add(new Garnodex.BaseEntities.Mappers.PolitischeGemeindeMapper());
-            mappers.Add(new Garnodex.BaseEntities.Mappers.JustizdienststelleMapper());
-            mappers.Add(new Garnodex.BaseEntities.Mappers.CityMapper());
-            mappers.Add(new Garnodex.BaseEntities.Mappers.OrtschaftMapper());
-            mappers.Add(new Garnodex.BaseEntities.Mappers.PostleitzahlMapper());
-            mappers.Add(new Garnodex.BaseEntities.Mappers.CountryMapper());
-            app.RegisterMappers(mappers);
+            app.RegisterMappers(CreateMappers());
 
             var typeGroups = new System.Collections.Generic.List<Garnodex.Infrastructure.TypeGroupInfo>();
             string groupName = string.Format(Garnodex.BaseEntities.Resources.BaseEntitiesRes.FoldersP1, Garnodex.BaseEntities.Logic.FolderLogic.NameInfo);
@@ -371,6 +357,30 @@ namespace Garnodex.BaseEntities
                 string.Format(Garnodex.BaseEntities.Resources.BaseEntitiesRes.FolderConsistencyCheckedSettingP1, Garnodex.BaseEntities.Logic.FolderLogic.NameInfo),
                 false, false, Garnodex.Base.GarnodexBaseConsts.GeneralSettingsGroupId, Garnodex.Infrastructure.Interfaces.SettingsScopes.Global,
                 typeof(Garnodex.BaseEntities.Resources.BaseEntitiesRes), "FolderConsistencyCheckedSettingHelp", "FolderConsistencyCheckedSettingHelpUri", default(string)));
+        }
+        /// <summary>
+        /// The mappers of this module's types; Person's mapper brings the tables of its sub-objects
+        /// (addresses, telephone numbers, registers, internet addresses) as its references.
+        /// </summary>
+        public static System.Collections.Generic.List<Garnodex.Infrastructure.BaseObjectMapper> CreateMappers()
+        {
+            var mappers = new System.Collections.Generic.List<Garnodex.Infrastructure.BaseObjectMapper>();
+            mappers.Add(new Garnodex.BaseEntities.Mappers.PersonMapper());
+            var folderMapper = new Garnodex.BaseEntities.Mappers.FolderMapper();
+            mappers.Add(folderMapper);
+            mappers.Add(new Garnodex.BaseEntities.Mappers.VerwaltungseinheitMapper());
+            mappers.Add(new Garnodex.BaseEntities.Mappers.BundeslandMapper());
+            mappers.Add(new Garnodex.BaseEntities.Mappers.BezirkMapper());
+            mappers.Add(new Garnodex.BaseEntities.Mappers.KatastralgemeindeMapper());
+            mappers.Add(new Garnodex.BaseEntities.Mappers.PolitischeGemeindeMapper());
+            mappers.Add(new Garnodex.BaseEntities.Mappers.JustizdienststelleMapper());
+            mappers.Add(new Garnodex.BaseEntities.Mappers.CityMapper());
+            mappers.Add(new Garnodex.BaseEntities.Mappers.OrtschaftMapper());
+            mappers.Add(new Garnodex.BaseEntities.Mappers.PostleitzahlMapper());
+            mappers.Add(new Garnodex.BaseEntities.Mappers.CountryMapper());
+            // Document objects need their table too.
+            mappers.Add(new Garnodex.BaseEntities.Mappers.DocumentMapper());
+            return mappers;
         }
         public void CreateDefaultData()
         {

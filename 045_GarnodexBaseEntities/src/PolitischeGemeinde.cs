@@ -1,7 +1,6 @@
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.FieldTypes;
-using Garnodex.Helpers.Types;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using Garnodex.BaseEntities.Logic;

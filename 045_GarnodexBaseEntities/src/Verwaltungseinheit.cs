@@ -2,8 +2,6 @@ using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Infrastructure.Types;
-using Garnodex.Helpers.Types;
 using System;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;

@@ -99,6 +99,12 @@ namespace Garnodex.Services.ERV.RENROTRO
 
 		public static readonly Guid RenrotroErvSoftwareIdSid = Guid.Parse( "3C710AAD-0ECE-4D6B-A4E6-54DEBC0E57B0" );
 
+		/// <summary>
+		/// The software id the ERV-Box client sends (X_SW_ID). It is issued to the software maker, so
+		/// the setting has no default; without it the box cannot be used.
+		/// </summary>
+		public static readonly Guid ErvBoxSoftwareIdSid = Guid.Parse( "61327352-F27A-48D2-9100-682E2B110B6C" );
+
 		public static readonly Guid JustizBoxPortUriSid = Guid.Parse( "A398CB19-FA64-4D82-B2DD-F56BA25F1BD8" );
 		public static readonly Guid JustizBoxPortUriTestSid = Guid.Parse( "965D9954-8293-49EC-94CF-B887E6D977B1" );
 

@@ -7,6 +7,7 @@ using System.Xml;
 
 using Garnodex.Base;
 using Garnodex.Communication;
+using MimeMessageEncoder = Garnodex.Communication.MimeMessageEncoder;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 

@@ -50,28 +50,29 @@ namespace Garnodex.Services.ERV.RENROTRO
 			LxApp.Instance.Settings.RegisterGroup( new SettingsGroupDefinition(
 				Constants.ErvRenrotroSettingsGroupId,
 				ErvRenrotroRes.ErvRenrotroSettingsGroup,
-				parentSettingsGroupId: Garnodex.ERV.Constants.ErvSettingsGroupId ) );
+				parentGroupId: Garnodex.ERV.Constants.ErvSettingsGroupId ) );
 
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.IncomingPortUriSid, ErvRenrotroRes.IncomingPortUri, Constants.IncomingPortUriSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.IncomingPortUriTestSid, ErvRenrotroRes.IncomingPortUriTest, Constants.IncomingPortUriTestSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.OutgoingPortUriSid, ErvRenrotroRes.OutgoingPortUri, Constants.OutgoingPortUriSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.OutgoingPortUriTestSid, ErvRenrotroRes.OutgoingPortUriTest, Constants.OutgoingPortUriTestSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.UserAdminPortUriSid, ErvRenrotroRes.UserAdminPortUri, Constants.UserAdminPortUriSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.UserAdminPortUriTestSid, ErvRenrotroRes.UserAdminPortUriTest, Constants.UserAdminPortUriTestSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.UserAdminCertPortUriSid, ErvRenrotroRes.UserAdminCertPortUri, Constants.UserAdminCertPortUriSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.UserAdminCertPortUriTestSid, ErvRenrotroRes.UserAdminCertPortUriTest, Constants.UserAdminCertPortUriTestSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.UserPortUriSid, ErvRenrotroRes.UserPortUri, Constants.UserPortUriSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.UserPortUriTestSid, ErvRenrotroRes.UserPortUriTest, Constants.UserPortUriTestSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.SwsPortUriSid, ErvRenrotroRes.SwsPortUri, Constants.SwsPortUriSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.SwsPortUriTestSid, ErvRenrotroRes.SwsPortUriTest, Constants.SwsPortUriTestSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.RenrotroErvSoftwareIdSid, ErvRenrotroRes.RenrotroErvSoftwareId, Constants.RenrotroErvSoftwareIdSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.ERVPortV3UriSid, ErvRenrotroRes.ERVPortV3Uri, Constants.ERVPortV3UriSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.ERVPortV3UriTestSid, ErvRenrotroRes.ERVPortV3UriTest, Constants.ERVPortV3UriTestSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.JustizBoxPortUriSid, ErvRenrotroRes.JustizBoxPortUri, Constants.JustizBoxPortUriSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
-			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.JustizBoxPortUriTestSid, ErvRenrotroRes.JustizBoxPortUriTest, Constants.JustizBoxPortUriTestSdv, settingsGroupId: Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.IncomingPortUriSid, ErvRenrotroRes.IncomingPortUri, Constants.IncomingPortUriSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.IncomingPortUriTestSid, ErvRenrotroRes.IncomingPortUriTest, Constants.IncomingPortUriTestSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.OutgoingPortUriSid, ErvRenrotroRes.OutgoingPortUri, Constants.OutgoingPortUriSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.OutgoingPortUriTestSid, ErvRenrotroRes.OutgoingPortUriTest, Constants.OutgoingPortUriTestSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.UserAdminPortUriSid, ErvRenrotroRes.UserAdminPortUri, Constants.UserAdminPortUriSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.UserAdminPortUriTestSid, ErvRenrotroRes.UserAdminPortUriTest, Constants.UserAdminPortUriTestSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.UserAdminCertPortUriSid, ErvRenrotroRes.UserAdminCertPortUri, Constants.UserAdminCertPortUriSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.UserAdminCertPortUriTestSid, ErvRenrotroRes.UserAdminCertPortUriTest, Constants.UserAdminCertPortUriTestSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.UserPortUriSid, ErvRenrotroRes.UserPortUri, Constants.UserPortUriSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.UserPortUriTestSid, ErvRenrotroRes.UserPortUriTest, Constants.UserPortUriTestSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.SwsPortUriSid, ErvRenrotroRes.SwsPortUri, Constants.SwsPortUriSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.SwsPortUriTestSid, ErvRenrotroRes.SwsPortUriTest, Constants.SwsPortUriTestSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.RenrotroErvSoftwareIdSid, ErvRenrotroRes.RenrotroErvSoftwareId, Constants.RenrotroErvSoftwareIdSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.ErvBoxSoftwareIdSid, ErvRenrotroRes.ErvBoxSoftwareId, null, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.ERVPortV3UriSid, ErvRenrotroRes.ERVPortV3Uri, Constants.ERVPortV3UriSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.ERVPortV3UriTestSid, ErvRenrotroRes.ERVPortV3UriTest, Constants.ERVPortV3UriTestSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.JustizBoxPortUriSid, ErvRenrotroRes.JustizBoxPortUri, Constants.JustizBoxPortUriSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<string>( Constants.JustizBoxPortUriTestSid, ErvRenrotroRes.JustizBoxPortUriTest, Constants.JustizBoxPortUriTestSdv, false, Constants.ErvRenrotroSettingsGroupId ) );
 			// Stored as Int32 but presented as the ERVVersion enum via valueType; the default 0 is
 			// whatever ERVVersion member has that value.
-			LxApp.Instance.Settings.Register( new SettingDefinition<Int32>( Constants.RenrotroErvVersionId, ErvRenrotroRes.RenrotroErvVersionId, 0, settingsGroupId: Constants.ErvRenrotroSettingsGroupId, valueType: typeof( ERVVersion ) ) );
+			LxApp.Instance.Settings.Register( new SettingDefinition<Int32>( Constants.RenrotroErvVersionId, ErvRenrotroRes.RenrotroErvVersionId, 0, false, false, typeof( ERVVersion ), Constants.ErvRenrotroSettingsGroupId, SettingsScopes.General ) );
 		}
 
 		/// <summary>

@@ -21,6 +21,7 @@ using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
 using Garnodex.Services.ERV.External.RENROTRO.ErvService.V1;
+using Anhang = Garnodex.Services.ERV.External.RENROTRO.ErvService.V1.Anhang;
 using Garnodex.Services.ERV.RENROTRO.Resources;
 using Garnodex.Services.External.RENROTRO.V2;
 using Garnodex.Services.External.RENROTRO.Responses.uvst.V2.CourtDocumentsContainer;
@@ -318,7 +319,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                         // The role decides whether this is the original participant: only
                         // TEILNEHMER and POSTKORB count.
                         var result = userResult.ErgebnisArt.Item as TeilnehmerInfo;
-                        var isOriginalUser = result.TeilnehmerRolle == TeilnehmerRolleTyp.TEILNEHMER || result.TeilnehmerRolle == TeilnehmerRolleTyp.POSTKORB;
+                        var isOriginalUser = result.TeilnehmerRolle == TeilnehmerRolleTyp.Teilnehmer || result.TeilnehmerRolle == TeilnehmerRolleTyp.POSTKORB;
 
                         // A different participant id from the server is added as an error, but
                         // userInfo is still returned.
@@ -440,13 +441,13 @@ namespace Garnodex.Services.ERV.RENROTRO
                 switch (action)
                 {
                     case ManageCertificateAction.Upload:
-                        certificateRequest.action = ActionTyp.UPLOAD;
+                        certificateRequest.action = ActionTyp.STORE;
                         break;
                     case ManageCertificateAction.Change:
-                        certificateRequest.action = ActionTyp.CHANGE;
+                        certificateRequest.action = ActionTyp.RENEW;
                         break;
                     case ManageCertificateAction.Remove:
-                        certificateRequest.action = ActionTyp.REMOVE;
+                        certificateRequest.action = ActionTyp.DELETE;
                         break;
                 }
 
@@ -795,7 +796,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 
         public ErvResult GetIncomingMessage(out Schriftsatz message)
         {
-            return GetIncomingMessage(null, out message);
+            return GetIncomingMessage((string)null, out message);
         }
 
         /// <summary>
@@ -822,7 +823,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 
                 // The first Eingang part is the payload; its ReferenzId, if set, names the part
                 // that holds the payload's document.
-                var anhangPayload = nachrichtendaten.Anhang.Where(anh => anh.Art == AnhangArt.Eingang).FirstOrDefault();
+                var anhangPayload = nachrichtendaten.Anhang.Where(anh => anh.Art == AnhangArt.PAYLOAD).FirstOrDefault();
                 Anhang anhangPayloadDocument = null;
 
                 if (anhangPayload != null && !string.IsNullOrEmpty(anhangPayload.ReferenzId))
@@ -834,7 +835,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                 {
                     // The payload, its document and the metadata parts are kept out of the plain
                     // attachment list, so each part appears only once.
-                    if (anhang != anhangPayload && anhang != anhangPayloadDocument && anhang.Art != AnhangArt.Informationen)
+                    if (anhang != anhangPayload && anhang != anhangPayloadDocument && anhang.Art != AnhangArt.METADATEN)
                     {
                         Anhang metaData = null;
 
@@ -860,16 +861,16 @@ namespace Garnodex.Services.ERV.RENROTRO
                             // An unknown part kind is treated as a document, the same as
                             // Schriftsatz.
                             default:
-                            case AnhangArt.Schriftsatz:
+                            case AnhangArt.DOKUMENT:
                                 kind = AttachmentKind.Document;
                                 break;
-                            case AnhangArt.Sonstiges:
+                            case AnhangArt.ZUSATZINFO:
                                 kind = AttachmentKind.Other;
                                 break;
-                            case AnhangArt.ResolutionAttachment:
+                            case AnhangArt.XMLDOKUMENT:
                                 kind = AttachmentKind.Resolution;
                                 break;
-                            case AnhangArt.Anlage:
+                            case AnhangArt.ARCHIVREFERENZ:
                                 kind = AttachmentKind.Attachment;
                                 break;
                         }
@@ -976,7 +977,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                         if (usewareCosts > 0m)
                         {
                             request.AusgangRequest.UebermittlungsstellenInfo = new UebermittlungsstellenInfo();
-                            request.AusgangRequest.UebermittlungsstellenInfo.UsewareHerstellerID = "YOUR_USEWARE_VENDOR_ID";
+                            request.AusgangRequest.UebermittlungsstellenInfo.UsewareHerstellerID = "TALRAVO";
                             request.AusgangRequest.UebermittlungsstellenInfo.UsewareKostenSpecified = true;
                             request.AusgangRequest.UebermittlungsstellenInfo.UsewareKosten = usewareCosts;
                         }
@@ -1010,9 +1011,9 @@ namespace Garnodex.Services.ERV.RENROTRO
                                     // Only payload and resolution parts are inspected, and only
                                     // their XML root element name is taken, to pick the matching
                                     // interface version and parser.
-                                    if (anhang.Art == AnhangArt.Eingang || anhang.Art == AnhangArt.ResolutionAttachment)
+                                    if (anhang.Art == AnhangArt.PAYLOAD || anhang.Art == AnhangArt.XMLDOKUMENT)
                                     {
-                                        AttachmentInfoKind kind = anhang.Art == AnhangArt.Eingang
+                                        AttachmentInfoKind kind = anhang.Art == AnhangArt.PAYLOAD
                                                                       ? AttachmentInfoKind.Document
                                                                       : AttachmentInfoKind.Resolution;
 
@@ -1041,7 +1042,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 
                                 // The version is picked from the provision time of the message, so
                                 // older messages are parsed with the version that was valid then.
-                                usedIncomingVersion = ErvAppVersionManager.Instance.GetVersionAndParserInfo(appInfo.Id, attachmentInfos, ref parserInfo, null, outgoing.Bereitstellzeitpunkt, IsTestServer);
+                                usedIncomingVersion = ErvAppVersionManager.Instance.GetVersionAndParserInfo(appInfo.Id, attachmentInfos, out parserInfo, null, outgoing.Bereitstellzeitpunkt, IsTestServer);
 
                                 var parser = parserInfo.CreateParser() as IErvIncomingParser;
 
@@ -1225,7 +1226,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 
                     // The local state change is made even when the server sent no status, as long
                     // as the call itself did not fail.
-                    SchriftsatzLogic.UpdateState(message, State.ConfirmedIncomming, DateTime.Now, historyInfoFinally: ErvRenrotroRes.HistoryInfoTimeStampFromClient);
+                    SchriftsatzLogic.UpdateState(message, State.ConfirmedIncomming, DateTime.Now, additionalInfo: ErvRenrotroRes.HistoryInfoTimeStampFromClient);
                 }
             }
             catch (FaultException<ERVException> ex)
@@ -1322,7 +1323,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                                                       Guid.NewGuid(),
                                                       ErvCodeData.Code,
                                                       usedVersionInfo.AppInfo.GetErvApplicationId(message),
-                                                      "erv-sender.example");
+                                                      Constants.ErvDomain);
 
                     	// MessageId is set through the dispatcher because the message object may
                     	// be bound to the user interface; the value is read back on the next step
@@ -1368,7 +1369,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                         if (usewareCosts.HasValue && usewareCosts > 0m)
                         {
                             request.Nachrichtendaten.UebermittlungsstellenInfo = new UebermittlungsstellenInfo();
-                            request.Nachrichtendaten.UebermittlungsstellenInfo.UsewareHerstellerID = "YOUR_USEWARE_VENDOR_ID";
+                            request.Nachrichtendaten.UebermittlungsstellenInfo.UsewareHerstellerID = "TALRAVO";
                             request.Nachrichtendaten.UebermittlungsstellenInfo.UsewareKostenSpecified = true;
                             request.Nachrichtendaten.UebermittlungsstellenInfo.UsewareKosten = usewareCosts.Value;
                         }
@@ -1392,7 +1393,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                     encodingData.Attachments.Add(attachment);
 
                     var anhangPayload = new Anhang();
-                    anhangPayload.Art = AnhangArt.Eingang;
+                    anhangPayload.Art = AnhangArt.PAYLOAD;
                     // The part id in the XML is the MIME content id with a "cid:" prefix; an
                     // incoming message is looked up by AnhangId in FindAttachmentByCid, so the
                     // same form has to be kept on both sides.
@@ -1401,7 +1402,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 
                     if (data.Attachments != null)
                     {
-                        foreach (var att in data.Attachments)
+                        foreach (Attachment att in data.Attachments)
                         {
                             MimeAttachmentOutgoing metaDataAttachment = null;
                             Anhang metaDataReference = null;
@@ -1421,19 +1422,19 @@ namespace Garnodex.Services.ERV.RENROTRO
                             switch (att.Kind)
                             {
                                 case AttachmentKind.Document:
-                                    anhang.Art = AnhangArt.Schriftsatz;
+                                    anhang.Art = AnhangArt.DOKUMENT;
                                     // Only documents get an explicit media type; the other kinds
                                     // keep whatever MimeAttachmentOutgoing sets by default.
                                     attachment.MediaType = "application/pdf";
                                     break;
                                 case AttachmentKind.Resolution:
-                                    anhang.Art = AnhangArt.ResolutionAttachment;
+                                    anhang.Art = AnhangArt.XMLDOKUMENT;
                                     break;
                                 case AttachmentKind.Other:
-                                    anhang.Art = AnhangArt.Sonstiges;
+                                    anhang.Art = AnhangArt.ZUSATZINFO;
                                     break;
                                 case AttachmentKind.Attachment:
-                                    anhang.Art = AnhangArt.Anlage;
+                                    anhang.Art = AnhangArt.ARCHIVREFERENZ;
                                     break;
                             }
 
@@ -1454,7 +1455,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                                 // relies on the metadata part referring to the document to pair
                                 // them again.
                                 metaDataReference.ReferenzId = anhang.AnhangId;
-                                metaDataReference.Art = AnhangArt.Informationen;
+                                metaDataReference.Art = AnhangArt.METADATEN;
 
                                 attachments.Add(metaDataReference);
 
@@ -1592,10 +1593,10 @@ namespace Garnodex.Services.ERV.RENROTRO
                         // status at Unknown while the time stamp is still returned.
                         switch (response.Eingangsstatus.Code)
                         {
-                            case Eingangsstatuscode.__282:
+                            case Eingangsstatuscode.ANGENOMMEN:
                                 status = ErvOutgoingMessageStatus.ReachedServer;
                                 break;
-                            case Eingangsstatuscode.__121:
+                            case Eingangsstatuscode.VALIDIERT:
                                 status = ErvOutgoingMessageStatus.ProcessedSuccessfully;
                                 break;
                         }
@@ -1702,7 +1703,7 @@ namespace Garnodex.Services.ERV.RENROTRO
                         State newState;
                         // Only this result kind counts as success; every other result kind, known
                         // or not, is treated as processed with errors.
-                        if ((response.Nachrichtendaten.Item as Ergebnis).Ergebnisart == ErgebnisErgebnisart.__15)
+                        if ((response.Nachrichtendaten.Item as Ergebnis).Ergebnisart == ErgebnisErgebnisart.OK)
                         {
                             newState = State.ProcessedOnServerSuccessfully;
                         }
@@ -1734,9 +1735,9 @@ namespace Garnodex.Services.ERV.RENROTRO
 
                                     foreach (var anhang in response.Nachrichtendaten.Anhang)
                                     {
-                                        if (anhang.Art == AnhangArt.Eingang || anhang.Art == AnhangArt.ResolutionAttachment)
+                                        if (anhang.Art == AnhangArt.PAYLOAD || anhang.Art == AnhangArt.XMLDOKUMENT)
                                         {
-                                            AttachmentInfoKind kind = anhang.Art == AnhangArt.Eingang
+                                            AttachmentInfoKind kind = anhang.Art == AnhangArt.PAYLOAD
                                                                           ? AttachmentInfoKind.Document
                                                                           : AttachmentInfoKind.Resolution;
 
@@ -1787,7 +1788,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 
                         // The state update runs through the dispatcher because the message may be
                         // bound to the user interface.
-                        InvokeOnDispatcher.Invoke(() => SchriftsatzLogic.UpdateState(message, newState, statusTimeStamp: statusTimeStamp));
+                        InvokeOnDispatcher.Invoke(() => SchriftsatzLogic.UpdateState(message, newState, timestamp: statusTimeStamp));
                     }
                 }
             }
@@ -1814,6 +1815,62 @@ namespace Garnodex.Services.ERV.RENROTRO
             }
 
             return new ErvResult(warnings: warnings, errors: errors);
+        }
+
+        /// <summary>
+        /// The sent filings of the active code that wait for their result (the background task asks
+        /// their status).
+        /// </summary>
+        public ErvResult GetOutgoingMessageIds(out IEnumerable<Infrastructure.FieldTypes.LxId> idList)
+        {
+            idList = null;
+            if (!IsConfigured)
+            {
+                return GetNotConfiguredResult();
+            }
+            return ErvRenrotroCommon.GetOutgoingMessageIds(ErvCodeData, out idList);
+        }
+
+        /// <summary>
+        /// Reads a message kept outside the service (its payload XML, e.g. a file from an archive).
+        /// </summary>
+        public ErvResult GetIncomingMessage(Stream stream, out Schriftsatz message)
+        {
+            return ErvRenrotroCommon.ReadMessage(stream, IsTestServer, out message);
+        }
+
+        public ErvResult GetDeliveryInterruptions(out IEnumerable<dynamic> dateRangeList)
+        {
+            dateRangeList = null;
+            if (!IsConfigured)
+            {
+                return GetNotConfiguredResult();
+            }
+            return ErvRenrotroCommon.GetDeliveryInterruptions(ErvCodeData, out dateRangeList);
+        }
+
+        public ErvResult SetDeliveryInterruptions(IEnumerable<dynamic> dateRangeList)
+        {
+            if (!IsConfigured)
+            {
+                return GetNotConfiguredResult();
+            }
+            return ErvRenrotroCommon.SetDeliveryInterruptions(ErvCodeData, dateRangeList);
+        }
+
+        public ErvResult GetLogs(ErvQueryScope scope, out IEnumerable<dynamic> logs)
+        {
+            logs = null;
+            if (!IsConfigured)
+            {
+                return GetNotConfiguredResult();
+            }
+            return ErvRenrotroCommon.GetLogs(ErvCodeData, scope, out logs);
+        }
+
+        public ErvResult GetCosts(ErvQueryScope scope, out IEnumerable<dynamic> costs)
+        {
+            return ErvRenrotroCommon.GetCostsNotSupported(out costs);
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 			// With no stored version the choice depends on the clock, so the same installation
 			// switches from Version2 to Version3 once the local date reaches the cutoff, without
 			// any setting change.
-			if (ervVersion == ERVVersion.Undefined)
+			if (ervVersion == ERVVersion.Auto)
 			{
 				if (DateTime.Now >= new DateTime(2019, 1, 1))
 				{
@@ -83,6 +83,11 @@ namespace Garnodex.Services.ERV.RENROTRO
 		/// Gets the value indicating whether the GetIncomingMessageIds method is available in this service.
 		/// </summary>
 		public bool IsGetIncomingMessageIdsAvailable { get { return false; } }
+
+		/// <summary>
+		/// Gets the value indicating whether the GetOutgoingMessageIds method is available in this service.
+		/// </summary>
+		public bool IsGetOutgoingMessageIdsAvailable { get { return true; } }
 
 		/// <summary>
 		/// Gets the value indicating whether the certificate can be uploaded for this service.

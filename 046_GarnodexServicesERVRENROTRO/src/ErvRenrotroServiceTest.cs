@@ -50,6 +50,11 @@ namespace Garnodex.Services.ERV.RENROTRO
 		/// </summary>
 		public const string MessageStatusDk = "MessageStatusDk";
 
+		/// <summary>
+		/// The dictionary key to access the test data.
+		/// </summary>
+		public const string OutgoingMessageIdsDk = "OutgoingMessageIds";
+
 		#endregion
 
 		private IErvServiceInfo _Info;
@@ -86,6 +91,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 			// for every result that has errors.
 			Data[CheckIfErrorOfKindReturnValueDk] = null;
 			Data[MessageStatusDk] = ErvOutgoingMessageStatus.Sent;
+			Data[OutgoingMessageIdsDk] = new List<Garnodex.Infrastructure.FieldTypes.LxId>();
 		}
 
 		/// <summary>
@@ -303,6 +309,24 @@ namespace Garnodex.Services.ERV.RENROTRO
       }
       return NextResult;
     }
+
+		/// <summary>
+		/// Gets the ids of the sent messages that wait for their result.
+		/// </summary>
+		/// <param name="idList">Gets/Sets the ids of the sent messages</param>
+		/// <returns></returns>
+		public ErvResult GetOutgoingMessageIds(out IEnumerable<Garnodex.Infrastructure.FieldTypes.LxId> idList)
+		{
+			if (!NextResult.HasErrors)
+			{
+				idList = (IEnumerable<Garnodex.Infrastructure.FieldTypes.LxId>)Data[OutgoingMessageIdsDk];
+			}
+			else
+			{
+				idList = null;
+			}
+			return NextResult;
+		}
 
 		/// <summary>
 		/// Processes the status and time stamp result of the last GetMessageStatus call.

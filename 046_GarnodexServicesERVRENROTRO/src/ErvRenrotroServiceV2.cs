@@ -1,7 +1,6 @@
 using Garnodex.Base;
 using Garnodex.Communication.MimeMessageEncoder;
 using Garnodex.ERV;
-using Garnodex.ERV.Asyncronous;
 using Garnodex.ERV.ErvAppVersions;
 using Garnodex.ERV.ErvAttachments;
 using Garnodex.ERV.Logic;
@@ -11,15 +10,16 @@ using Garnodex.ERV.Services;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Business.MasterData;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Services.ERV.External.RENROTRO.ErvService.V2;
+using ItemChoiceType = Garnodex.Services.ERV.External.RENROTRO.ErvService.V2.ItemChoiceType;
+using Zustellqualitaet = Garnodex.Services.ERV.External.RENROTRO.ErvService.V2.Zustellqualitaet;
+using State = Garnodex.ERV.Models.State;
 using Garnodex.Services.ERV.RENROTRO.Resources;
 using Garnodex.Services.ERVBox.Zensatro;
 using Garnodex.Services.External.RENROTRO;
 using Garnodex.Services.External.RENROTRO.Responses.uvst.V2;
 using Garnodex.Services.External.RENROTRO.V2;
-using Garnodex.ServicesAPI;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -38,7 +38,6 @@ using System.Text;
 using System.Threading;
 using System.Xml;
 using System.Xml.Linq;
-using xbrt;
 
 namespace Garnodex.Services.ERV.RENROTRO
 {
@@ -661,13 +660,13 @@ namespace Garnodex.Services.ERV.RENROTRO
 				switch (action)
 				{
 					case ManageCertificateAction.Upload:
-						mc.action = ActionTyp.add;
+						mc.action = ActionTyp.STORE;
 						break;
 					case ManageCertificateAction.Change:
-						mc.action = ActionTyp.change;
+						mc.action = ActionTyp.RENEW;
 						break;
 					case ManageCertificateAction.Remove:
-						mc.action = ActionTyp.remove;
+						mc.action = ActionTyp.DELETE;
 						break;
 				}
 
@@ -1019,7 +1018,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 								{
 									var attachment = boundaryItem.AsAttachment;
 
-									var cdc = new CourtDocumentsContainer.CourtDocumentsContainer_CC();
+									var cdc = new Garnodex.Services.External.RENROTRO.Responses.uvst.V2.CourtDocumentsContainer.CourtDocumentsContainer_CC();
 
 									var ids = new List<string>();
 
@@ -1100,7 +1099,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 		/// <returns>Das Ergebnis.</returns>
 		public ErvResult GetIncomingMessage(out Schriftsatz message)
 		{
-			return GetIncomingMessage(null, out message);
+			return GetIncomingMessage((string)null, out message);
 		}
 
 		/// <summary>
@@ -1123,7 +1122,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				uri = LxApp.Instance.Settings.GetValue<string>(Constants.JustizBoxPortUriSid);
 			}
 
-			return new BoxClient(Web.GetDisposeableHttpClient(handler), uri, "BOX-CLIENT-ID-PLACEHOLDER");
+			return new BoxClient(Web.GetDisposeableHttpClient(handler), uri, LxApp.Instance.Settings.GetValue<string>(Constants.ErvBoxSoftwareIdSid));
 		}
 
 		/// <summary>
@@ -1225,7 +1224,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 
 				if (nachrichtendaten != null)
 				{
-					if (nachrichtendaten.Sender?.Teilnehmer?.TeilnehmerKennung?.ItemElementName == ItemChoiceType.TeilnehmerKennung)
+					if (nachrichtendaten.Sender?.Teilnehmer?.TeilnehmerKennung?.ItemElementName == ItemChoiceType.Anschriftcode)
 					{
 						senderCode = nachrichtendaten.Sender.Teilnehmer.TeilnehmerKennung.Item;
 					}
@@ -1235,7 +1234,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				// this into errorMessage. The senderCode check above is null-safe, but this line
 				// is not.
 				var anhangPayload = nachrichtendaten.Anhang.Where(anh =>
-						anh.Art == AnhangArt.payload).FirstOrDefault();
+						anh.Art == AnhangArt.PAYLOAD).FirstOrDefault();
 
 				AnhangTyp payloadMetadataSchema = null;
 				if ((anhangPayload != null) && (!string.IsNullOrEmpty(anhangPayload.ReferenzAnhangId)))
@@ -1268,8 +1267,8 @@ namespace Garnodex.Services.ERV.RENROTRO
 							// Unknown kinds fall through to ForeignDocument together with document
 							// and payload.
 							default:
-							case AnhangArt.document:
-							case AnhangArt.payload:
+							case AnhangArt.DOKUMENT:
+							case AnhangArt.PAYLOAD:
 								kind = AttachmentKind.ForeignDocument;
 								break;
 							case AnhangArt.attachment:
@@ -1281,7 +1280,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 							case AnhangArt.zustellung:
 								kind = AttachmentKind.Zustellung;
 								break;
-							case AnhangArt.ervbox:
+							case AnhangArt.ERVBOX:
 								kind = AttachmentKind.ERVBox;
 								break;
 						}
@@ -1366,7 +1365,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 		/// <returns></returns>
 		private string GetErvApplicationId(SenderTyp st)
 		{
-			if (st.Service.ServiceArt == Service.TLDZ)
+			if (st.Service.ServiceArt == Service.JUSTIZ_AT)
 			{
 				return "TLDZ";
 			}
@@ -1463,9 +1462,9 @@ namespace Garnodex.Services.ERV.RENROTRO
 
 								foreach (var anhang in ausgang.Anhang)
 								{
-									if ((anhang.Art == AnhangArt.payload) || (anhang.Art == AnhangArt.attachment))
+									if ((anhang.Art == AnhangArt.PAYLOAD) || (anhang.Art == AnhangArt.attachment))
 									{
-										var raKind = anhang.Art == AnhangArt.payload ? AttachmentInfoKind.Payload : AttachmentInfoKind.Document;
+										var raKind = anhang.Art == AnhangArt.PAYLOAD ? AttachmentInfoKind.Payload : AttachmentInfoKind.Document;
 										var cid = Encoding.UTF8.GetString(anhang.Content);
 										var attachmentItem = mimeDecondingData.Boundary.FindAttachmentByCid(cid);
 										if (attachmentItem?.IsAttachment == true)
@@ -1553,7 +1552,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 							ungeparst.MessageId = ausgang.NachrichtId;
 							// The ReceiverCode of the unparsed message is taken from the sender's
 							// identifier, whereas the parsed path uses the recipient's.
-							if (ausgang.Sender?.Teilnehmer?.TeilnehmerKennung?.ItemElementName == ItemChoiceType.TeilnehmerKennung)
+							if (ausgang.Sender?.Teilnehmer?.TeilnehmerKennung?.ItemElementName == ItemChoiceType.Anschriftcode)
 							{
 								ungeparst.ReceiverCode = ausgang.Sender.Teilnehmer.TeilnehmerKennung.Item;
 							}
@@ -1751,7 +1750,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 						{
 							Service = new ServiceTyp
 							{
-								ServiceArt = Service.TLDZ,
+								ServiceArt = Service.JUSTIZ_AT,
 								ServiceProvider = "MAN"
 							},
 							Teilnehmer = new TeilnehmerKennungTyp
@@ -1759,7 +1758,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 								TeilnehmerKennung = new KennungTyp
 								{
 									Item = ErvCodeData.Code,
-									ItemElementName = ItemChoiceType.TeilnehmerKennung
+									ItemElementName = ItemChoiceType.Anschriftcode
 								}
 							}
 						},
@@ -1769,23 +1768,23 @@ namespace Garnodex.Services.ERV.RENROTRO
 					// RA An Gericht ist ist die TLDZ, Gericht an RA ist der Empfängercode
 					if (!string.IsNullOrEmpty(messageData.TldzReceiverCode))
 					{
-						request.ERVNachricht.Zustellqualitaet = Zustellqualitaet.qualifizierte_Zustellung;
+						request.ERVNachricht.Zustellqualitaet = Zustellqualitaet.nonERV;
 						request.ERVNachricht.Empfaenger = new EmpfaengerTyp
 						{
-							ServiceArt = Service.TLDZ,
+							ServiceArt = Service.JUSTIZ_AT,
 							Teilnehmer = new TeilnehmerKennungTyp
 							{
 								TeilnehmerKennung = new KennungTyp
 								{
 									Item = messageData.TldzReceiverCode,
-									ItemElementName = ItemChoiceType.TeilnehmerKennung
+									ItemElementName = ItemChoiceType.Anschriftcode
 								}
 							}
 						};
 					}
 					else
 					{
-						request.ERVNachricht.Zustellqualitaet = Zustellqualitaet.einfache_Zustellung;
+						request.ERVNachricht.Zustellqualitaet = Zustellqualitaet.ERV;
 						request.ERVNachricht.Empfaenger = new EmpfaengerTyp
 						{
 							ServiceArt = Service.Einbringungsstelle,
@@ -1794,7 +1793,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 								TeilnehmerKennung = new KennungTyp
 								{
 									Item = ervReceiverCode,
-									ItemElementName = ItemChoiceType.empfBehoerdeId
+									ItemElementName = ItemChoiceType.Anwendung
 								}
 							}
 						};
@@ -1843,12 +1842,12 @@ namespace Garnodex.Services.ERV.RENROTRO
 					xanhang = new AnhangTyp
 					{
 						ContentType = ContentType.text_xml,
-						Art = AnhangArt.payload,
+						Art = AnhangArt.PAYLOAD,
 						AnhangId = DecorateContentId(attachment.ContentId),
 						Content = Encoding.UTF8.GetBytes(attachment.ContentId),
 						Hash = new HashTyp
 						{
-							HashAlgorithmus = HashAlgorithmus.ioSHA256,
+							HashAlgorithmus = HashAlgorithmus.MD5,
 							HashWert = attachment.GetMD5Hash()
 						},
 						Reihung = "1"
@@ -1868,9 +1867,9 @@ namespace Garnodex.Services.ERV.RENROTRO
 									erv = GetErvBoxClient();
 								}
 
-								// A set ReceiverCode selects simple delivery for the box upload,
-								// and a null ReceiverCode selects qualified delivery.
-								var t = GenerateERVBoxAttachments(erv, message.ReceiverCode != null ? Garnodex.Services.ERVBox.Zensatro.Zustellqualitaet.einfacheZustellung : Garnodex.Services.ERVBox.Zensatro.Zustellqualitaet.qualifizierteZustellung, ac, out var metaAttachments);
+								// A set ReceiverCode selects ERV delivery for the box upload, and a
+								// null ReceiverCode selects TLDZ delivery.
+								var t = GenerateERVBoxAttachments(erv, message.ReceiverCode != null ? Garnodex.Services.ERVBox.Zensatro.Zustellqualitaet.ERV : Garnodex.Services.ERVBox.Zensatro.Zustellqualitaet.TLDZ, ac, out var metaAttachments);
 
 								attachment = t.attachment;
 								var metaAttachment = t.attachmentMetadata;
@@ -1880,10 +1879,10 @@ namespace Garnodex.Services.ERV.RENROTRO
 									ContentType = ContentType.text_xml,
 									Content = Encoding.UTF8.GetBytes(attachment.ContentId),
 									Reihung = (anhangsliste.Count + 1).ToString(),
-									Art = AnhangArt.ervbox,
+									Art = AnhangArt.ERVBOX,
 									Hash = new HashTyp
 									{
-										HashAlgorithmus = HashAlgorithmus.ioSHA256,
+										HashAlgorithmus = HashAlgorithmus.MD5,
 										HashWert = attachment.GetMD5Hash()
 									},
 									Metadaten = Encoding.UTF8.GetBytes(metaAttachment.ContentId)
@@ -1917,7 +1916,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 								switch (a.Kind)
 								{
 									case AttachmentKind.ForeignDocument:
-										xanhang.Art = AnhangArt.document;
+										xanhang.Art = AnhangArt.DOKUMENT;
 										xanhang.ContentType = ContentType.application_pdf;
 										attachment.MediaType = "application/pdf";
 										break;
@@ -1946,7 +1945,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 
 								xanhang.Hash = new HashTyp
 								{
-									HashAlgorithmus = HashAlgorithmus.ioSHA256,
+									HashAlgorithmus = HashAlgorithmus.MD5,
 									HashWert = attachment.GetMD5Hash()
 								};
 
@@ -2212,12 +2211,13 @@ namespace Garnodex.Services.ERV.RENROTRO
 						// is still taken over.
 						switch (ergebnis.Code)
 						{
-							case NachrichtStatuscode.eingeliefert:
+							case NachrichtStatuscode.EINGELANGT:
 								status = ErvOutgoingMessageStatus.Accepted;
 								break;
 							case NachrichtStatuscode.gefasst:
-							case NachrichtStatuscode.abgeholt:
-								status = ErvOutgoingMessageStatus.Received;
+							case NachrichtStatuscode.ZUGESTELLT:
+								// delivered: the result can be fetched (ProcessMessageResult)
+								status = ErvOutgoingMessageStatus.Validated;
 								break;
 						}
 
@@ -2315,9 +2315,9 @@ namespace Garnodex.Services.ERV.RENROTRO
 					{
 						State messageResultState;
 
-						// Only a parse error counts as ServerParsed. Every other kind of receipt
-						// sets TransactionError and is parsed for details.
-						if (messageResult.Nachweisart == NachweisArt.parsefehler)
+						// Only a positive receipt counts as ServerParsed. Every other kind of
+						// receipt sets TransactionError and is parsed for details.
+						if (messageResult.Nachweisart == NachweisArt.POSITIV)
 						{
 							messageResultState = State.ServerParsed;
 						}
@@ -2347,9 +2347,9 @@ namespace Garnodex.Services.ERV.RENROTRO
 
 									foreach (var anhang in messageResult.Anhang)
 									{
-										if ((anhang.Art == AnhangArt.payload) || (anhang.Art == AnhangArt.attachment))
+										if ((anhang.Art == AnhangArt.PAYLOAD) || (anhang.Art == AnhangArt.attachment))
 										{
-											var raKind = anhang.Art == AnhangArt.payload ? AttachmentInfoKind.Payload : AttachmentInfoKind.Document;
+											var raKind = anhang.Art == AnhangArt.PAYLOAD ? AttachmentInfoKind.Payload : AttachmentInfoKind.Document;
 											var cid = Encoding.UTF8.GetString(anhang.Content);
 											// No IsAttachment check here: a missing part throws,
 											// and the inner catch turns it into a warning.
@@ -2413,6 +2413,62 @@ namespace Garnodex.Services.ERV.RENROTRO
 			}
 
 			return new ErvResult(null, warnings, errors);
+		}
+
+		/// <summary>
+		/// The sent filings of the active code that wait for their result (the background task asks
+		/// their status).
+		/// </summary>
+		public ErvResult GetOutgoingMessageIds(out IEnumerable<Infrastructure.FieldTypes.LxId> idList)
+		{
+			idList = null;
+			if (!IsConfigured)
+			{
+				return GetNotConfiguredResult();
+			}
+			return ErvRenrotroCommon.GetOutgoingMessageIds(ErvCodeData, out idList);
+		}
+
+		/// <summary>
+		/// Reads a message kept outside the service (its payload XML, e.g. a file from an archive).
+		/// </summary>
+		public ErvResult GetIncomingMessage(Stream stream, out Schriftsatz message)
+		{
+			return ErvRenrotroCommon.ReadMessage(stream, IsTestServer, out message);
+		}
+
+		public ErvResult GetDeliveryInterruptions(out IEnumerable<dynamic> dateRangeList)
+		{
+			dateRangeList = null;
+			if (!IsConfigured)
+			{
+				return GetNotConfiguredResult();
+			}
+			return ErvRenrotroCommon.GetDeliveryInterruptions(ErvCodeData, out dateRangeList);
+		}
+
+		public ErvResult SetDeliveryInterruptions(IEnumerable<dynamic> dateRangeList)
+		{
+			if (!IsConfigured)
+			{
+				return GetNotConfiguredResult();
+			}
+			return ErvRenrotroCommon.SetDeliveryInterruptions(ErvCodeData, dateRangeList);
+		}
+
+		public ErvResult GetLogs(ErvQueryScope scope, out IEnumerable<dynamic> logs)
+		{
+			logs = null;
+			if (!IsConfigured)
+			{
+				return GetNotConfiguredResult();
+			}
+			return ErvRenrotroCommon.GetLogs(ErvCodeData, scope, out logs);
+		}
+
+		public ErvResult GetCosts(ErvQueryScope scope, out IEnumerable<dynamic> costs)
+		{
+			return ErvRenrotroCommon.GetCostsNotSupported(out costs);
 		}
 
 		/// <summary>

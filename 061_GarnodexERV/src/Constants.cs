@@ -79,6 +79,11 @@ namespace Garnodex.ERV
         public const string XmlNamespace = "http://vendor.example/Garnodex/ERV";
 
         /// <summary>
+        /// Data contract namespace of the ERV objects and sub-objects, the one Schriftsatz and History carry.
+        /// </summary>
+        public const string GarnodexERVNamespace = "http://garnodex.at/Garnodex/ERV";
+
+        /// <summary>
         /// The document type numbers share one numeric space; keep new ones distinct from the
         /// existing values.
         /// </summary>

@@ -12,7 +12,6 @@ using Garnodex.ObjectUI.Views;
 using Garnodex.Persons.NavBarItems;
 using Garnodex.Persons.Resources;
 using Garnodex.Persons.ViewModels;
-using Garnodex.Controls.BaseControls;
 using Garnodex.Base;
 using Garnodex.Base.ActionCommands;
 

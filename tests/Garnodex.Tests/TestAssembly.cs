@@ -17,7 +17,11 @@ namespace Garnodex.Tests
     /// </summary>
     public class WpfSignaturesFirst : ITestCollectionOrderer
     {
-        public WpfSignaturesFirst() => DbPersistence.TestHost.AllowWpfSignatures();
+        public WpfSignaturesFirst()
+        {
+            DbPersistence.TestHost.AllowWpfSignatures();
+            Runtime.RuntimeHost.AllowWpfTypes();
+        }
 
         public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections) => testCollections;
     }

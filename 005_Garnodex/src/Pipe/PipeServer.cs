@@ -1,8 +1,5 @@
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Entities;
-using Garnodex.Infrastructure.Help;
-using Garnodex.Infrastructure.SmartNotification;
 using Garnodex.Navigation;
 using Garnodex.Resources;
 using System;

@@ -1,4 +1,3 @@
-using Garnodex.ApplicationServices.Datatypes;
 using Garnodex.Base;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.InteropServices.ComTypes;
 using System.Security.Cryptography.X509Certificates;
 using Garnodex.Base.Settings;
-using Garnodex.Base.Trees;
 using Garnodex.Controls.EditSetting;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;

@@ -3,6 +3,7 @@ using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
+using Action = System.Action;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

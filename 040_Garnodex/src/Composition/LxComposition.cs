@@ -10,9 +10,7 @@ using System.Linq.Expressions;
 using System.ComponentModel.Composition.Primitives;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
-using Garnodex.Theming.Interfaces;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.Interfaces.Resources;
 using System.Windows.Threading;
 using System.IO;
 

@@ -1,6 +1,5 @@
 using Garnodex.Base;
 using Garnodex.Base.Settings;
-using Garnodex.Infrastructure.Settings;
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Input;

@@ -1,5 +1,6 @@
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
+using Garnodex.DatabaseManagement.Utilities;
 using System.Runtime.Serialization;
 using System.Threading.Tasks;
 

@@ -14,7 +14,6 @@ using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Resources;
-using Garnodex.StartMenu;
 
 namespace Garnodex.DatabaseManagement
 {	

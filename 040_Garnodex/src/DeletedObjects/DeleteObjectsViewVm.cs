@@ -1,16 +1,11 @@
 using Garnodex.Base;
-using Garnodex.Base.Behaviours;
-using Garnodex.Base.CommandPanel;
 using Garnodex.Base.Dialogs;
-using Garnodex.Base.Explorer;
-using Garnodex.Base.ObjectManagement;
 using Garnodex.Base.Settings;
 using Garnodex.Helpers;
 using Garnodex.Helpers.ExpressionToolbox;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.Settings;
 using System.Linq.Expressions;
 using System.Windows;
 using System.Windows.Controls;

@@ -148,7 +148,7 @@ namespace Garnodex.Dialog
                         LxApp.Instance.Navigation.Show(revobj, rememberedState);
                         // The dialog closes after navigating so the opened revision is not hidden
                         // behind it.
-                        DialogVm.Close();
+                        DialogVm.Close(true);
                     },
                     rev => true);
                 }

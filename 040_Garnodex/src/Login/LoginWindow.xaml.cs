@@ -14,5 +14,15 @@ namespace Garnodex.Login
     {
       InitializeComponent();
     }
+
+    /// <summary>
+    /// A PasswordBox cannot be bound; its text goes to the view model as the user types.
+    /// </summary>
+    private void PasswordBox_PasswordChanged(object sender, System.Windows.RoutedEventArgs e)
+    {
+      var viewModel = DataContext as LoginWindowVm;
+      if (viewModel != null)
+        viewModel.Password = ((PasswordBox)sender).Password;
+    }
   }
 }

@@ -3,7 +3,6 @@ using Garnodex.Base;
 using Garnodex.Resources;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.Main;
 using Garnodex.Search;
 
 namespace Garnodex.NavBarItems

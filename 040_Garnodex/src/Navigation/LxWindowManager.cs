@@ -38,6 +38,7 @@ namespace Garnodex.Navigation {
     using Garnodex.Updating;
     using Garnodex.UserInfos;
     using Garnodex.UserManagement;
+    using Action = System.Action;
 
     public class LxWindowManager : ViewModelBase, ILxNavigation {
         #region Private Fields
@@ -1817,7 +1818,7 @@ namespace Garnodex.Navigation {
 
             //Versuchen zu View zu casten
             if (anything is IEmbeddedOpenPage) {
-                IOpenPage page = new GenericOpenPageVm(new GenericOpenPageView(), anything as IEmbeddedOpenPage);
+                OpenPage page = new GenericOpenPageVm(new GenericOpenPageView(), anything as IEmbeddedOpenPage);
                 if (backToInfos != null) (page as OpenPage).BackTo.AddRange(backToInfos);
                 tab.CurrentOpenPage = page;
                 tab.CurrentOpenPage.View.Focus();
@@ -1831,7 +1832,7 @@ namespace Garnodex.Navigation {
                 if ((anything as UserControl).DataContext is OpenPage) {
                     tab.CurrentOpenPage = (anything as UserControl).DataContext as OpenPage;
                 }
-                IOpenPage page = new OpenPage(anything as UserControl, anything);
+                OpenPage page = new OpenPage(anything as UserControl, anything);
                 if ((anything as UserControl).Tag != null) {
                     page.Name = (anything as UserControl).Tag.ToString();
                 }

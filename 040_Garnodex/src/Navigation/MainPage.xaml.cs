@@ -2,7 +2,6 @@ using Garnodex.Base;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Services.Azure;
-using Garnodex.Services.Azure.Monitoring;
 using System.Windows;
 using System.Windows.Controls;
 

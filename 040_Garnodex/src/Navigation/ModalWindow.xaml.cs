@@ -9,7 +9,6 @@ using System.Windows.Interop;
 using Garnodex.Base.Pages;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.Main;
 using System.Linq;
 
 
@@ -24,7 +23,7 @@ namespace Garnodex.Navigation
     /// Shortcut table copied from the manager at construction; stays null when no manager is given,
     /// so shortcut lookup is skipped.
     /// </summary>
-    private List<Tuple<Key, ModifierKeys, Action>> _KeyActions;
+    private List<Tuple<Key, ModifierKeys, System.Action>> _KeyActions;
     private bool _Locked;
     private FrameworkElement _View;
 

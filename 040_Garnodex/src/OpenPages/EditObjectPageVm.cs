@@ -517,7 +517,7 @@ namespace Garnodex.OpenPages {
                                                                         // whose Owner is this object's Id. Items inside
                                                                         // subfolders are not reached.
                                                                         var subitems = LxApp.Instance.ObjectAccess.GetIdList<LxObject>(
-                                                                                predicate: a => a.Owner == LxObject.Id);
+                                                                                null, a => a.Owner == LxObject.Id);
                                                                         var pbar = LxApp.Instance.ProgressInformation.CreateProgressBar();
                                                                         pbar.Min = 0;
                                                                         // One progress step per child. For example, with 3
@@ -561,7 +561,7 @@ namespace Garnodex.OpenPages {
                                                 // Changing rights requires both the Administrate
                                                 // right on this object's type and write access to
                                                 // this object.
-                                                return LxObject != null && LxApp.Instance.UsersAndRights.CheckAccess(BasicRights.Administrate, LxObject.GetType(), logging: false)
+                                                return LxObject != null && LxApp.Instance.UsersAndRights.CheckAccess(BasicRights.Administrate, LxObject.GetType(), showMessage: false)
                                                         && LxApp.Instance.UsersAndRights.CheckAccessWriteRightsCurrentUser(LxObject);
                                         });
                                 }

@@ -2,6 +2,7 @@ using Garnodex.Base;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
+using Action = System.Action;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -4480,5 +4480,14 @@ namespace Garnodex.Resources {
                 return ResourceManager.GetString("WrongProviderInBackupP3", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Export.
+        /// </summary>
+        public static string Export {
+            get {
+                return ResourceManager.GetString("Export", resourceCulture);
+            }
+        }
     }
 }

@@ -5,6 +5,7 @@ using System.Windows.Controls;
 using GalaSoft.MvvmLight.Command;
 using Garnodex.Base;
 using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.Interfaces;
 using Garnodex.NavBarItems;
 
 namespace Garnodex.Search

@@ -128,6 +128,11 @@ namespace Garnodex.Telemetry
                         }
                     }
                 }
+                catch (System.Net.Http.HttpRequestException ex)
+                {
+                    // The telemetry client reports a refused request with the server's message in this exception.
+                    Console.Error.WriteLine(ex.Message);
+                }
                 catch (Exception)
                 {
                 }

@@ -4,7 +4,6 @@ using System.Windows.Threading;
 
 using Garnodex.Base.Dialogs;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Communication;
 using Garnodex.Helpers;
 
 namespace Garnodex.Updating

@@ -7,7 +7,6 @@ using GalaSoft.MvvmLight.Command;
 using Garnodex.Base;
 using Garnodex.Base.Dialogs;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Users;
 using Garnodex.Infrastructure.Interfaces;
 
 namespace Garnodex.Updating

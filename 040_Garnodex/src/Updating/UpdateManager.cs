@@ -24,6 +24,8 @@ using System.Windows.Threading;
 
 namespace Garnodex.Updating
 {
+    using Settings = Garnodex.Base.UpdaterSettings.Settings;
+
     public static class UpdateManager
     {
         
@@ -321,6 +323,7 @@ namespace Garnodex.Updating
                     break;
                 case UpdaterMode.AdminInstall:
                 case UpdaterMode.AdminCheckForUpdate:
+                case UpdaterMode.Settings:
                     set = GetFromAppSettings(SettingsScopes.Machine);
                     break;
                 default:
@@ -1202,7 +1205,7 @@ namespace Garnodex.Updating
                 throw new ArgumentException("versionInfo must be set when resetDatasets is true");
             }
             // The requirements are reset first so that lists from an earlier call do not add up.
-            LxApp.Instance.ObjectAccess.ResetDatasetRequirements();
+            LxApp.Instance.ObjectAccess.ResetDatasetRequirements(true);
             if (versionInfo != null)
             {
                 var req = DownloadDatasetRequirements(versionInfo);

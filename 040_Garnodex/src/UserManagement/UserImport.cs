@@ -13,6 +13,7 @@ using System.Linq;
 using System.Security.Principal;
 using System.Windows.Controls;
 using System.Windows.Data;
+using SelectionMode = System.Windows.Controls.SelectionMode;
 using UG = Garnodex.Base.Users.UserGroup;
 using UserG = Garnodex.Base.Users.User;
 

@@ -1,15 +1,10 @@
-using Garnodex.Base.LxClasses;
 using Garnodex.Infrastructure;
 using Garnodex.Base.Users;
 using Garnodex.Base;
 using Garnodex.Base.Dialogs;
-using Xceed.Wpf.Toolkit.PropertyGrid;
 using System.Windows.Controls;
 using System.Windows;
 using Garnodex.Helpers;
-using Garnodex.Base.EngineeringClasses;
-using Garnodex.Infrastructure.Configuration;
-using Garnodex.Infrastructure.Enums;
 
 namespace Garnodex.UserManagement
 {

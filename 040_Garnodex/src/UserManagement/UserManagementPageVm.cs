@@ -6,6 +6,7 @@ using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
+using Action = System.Action;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.Resources;
 using System;
@@ -200,7 +201,7 @@ namespace Garnodex.UserManagement
                             // Saving happens inside one transaction; transactionRunning is passed
                             // by ref so the access layer can report whether it actually opened
                             // one, and only then is a rollback attempted.
-                            LxApp.Instance.ObjectAccess.BeginTransaction(ref transactionRunning);
+                            LxApp.Instance.ObjectAccess.BeginTransaction(out transactionRunning);
 
                             // Every object collected in ChangedObjects is committed and then
                             // unlocked; the lock was taken in ObjectHasChanged when the object was

@@ -6,7 +6,6 @@ using System.Text;
 
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.Users;
 using Garnodex.Base;
 
 namespace Garnodex.UserManagement

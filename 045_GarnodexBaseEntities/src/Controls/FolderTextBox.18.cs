@@ -3,11 +3,8 @@ namespace Garnodex.BaseEntities.Controls
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Garnodex.ControlHelpers;
-	using LCH = Garnodex.Controls.Helpers;
 	using LIL = Garnodex.Infrastructure.Logic;
 	using LCtl = Garnodex.Controls;
-	using Garnodex.Helpers.Converter;
 	using Garnodex.Infrastructure;
 	using LL = Garnodex.BaseEntities.Logic;
 
@@ -78,9 +75,9 @@ namespace Garnodex.BaseEntities.Controls
 				var folderTypeName = LIL.BaseLogic.GetNiceTypeName<Folder>();
 
 				var objs = ObjectAccess.GetInfoList<Folder>(
-					 orderByCriteria         : "Name",
-					 whereCriteria           : folder => folder.ObjectState != Infrastructure.LxObjectState.Deleted && folder.Name.Contains(filterText),
-					 mappingSelectionCriteria: null)
+					 orderby                 : "Name",
+					 criteria                : folder => folder.ObjectState != Infrastructure.LxObjectState.Deleted && folder.Name.Contains(filterText),
+					 nameExpression          : null)
 						 .Select(objInfo => new ExtendedObjectInfo<string>(objInfo,$"{folderTypeName} \"{filterText}...\"", "{0}"));
 
 

@@ -1,10 +1,6 @@
 using System.Xml.Linq;
 using Garnodex.Base;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.CodeCreation;
-using Garnodex.Infrastructure.DataAccess;
-using Garnodex.Infrastructure.Models;
-using Garnodex.ObjectUI.ComponentModel;
 
 namespace Garnodex.BaseEntities.EditPages
 {

@@ -7,7 +7,6 @@ using Garnodex.Base;
 using Garnodex.BaseEntities.Logic;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.DataAccess;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Infrastructure.NotificationManagement;
 using System.Windows;

@@ -71,7 +71,7 @@ namespace Garnodex.BaseEntities.Logic
         // Matches the text in zip, name or object name, ordered by "Name", and skips objects
         // marked for deletion.
         var list = LxApp.Instance.ObjectAccess.GetInfoList<City>( "Name",
-              expression: (c => (c.ObjectState != LxObjectState.ToBeDeleted) 
+              criteria: (c => (c.ObjectState != LxObjectState.ToBeDeleted) 
                                  && (c.Zip.Contains( filterText ) || c.Name.Contains( filterText ) || c.ObjectName.Contains( filterText ))) )
           .Select( objInfo => new ExtendedObjectInfo<string>( objInfo, $"Ort \"{filterText}...\"", "{0}" ) );
         foreach ( var eoi in list )

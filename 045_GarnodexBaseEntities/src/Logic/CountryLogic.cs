@@ -58,7 +58,7 @@ namespace Garnodex.BaseEntities.Logic
         return null;
       }
 
-      return LxApp.Instance.ObjectAccess.GetIdList<Country>( "", expression: (c => c.Iso3 == iso3) ).FirstOrDefault();
+      return LxApp.Instance.ObjectAccess.GetIdList<Country>( "", criteria: (c => c.Iso3 == iso3) ).FirstOrDefault();
     }
 
     protected override IObjectPickerController GetDefaultObjectPickerController()
@@ -97,7 +97,7 @@ namespace Garnodex.BaseEntities.Logic
       if ( !string.IsNullOrWhiteSpace( filterText ) )
       {
         var list = LxApp.Instance.ObjectAccess.GetInfoList<Country>( "Name",
-              expression: (c => (c.ObjectState != LxObjectState.ToBeDeleted) 
+              criteria: (c => (c.ObjectState != LxObjectState.ToBeDeleted) 
                                  && (c.Iso3 == filterText.ToUpperInvariant() || c.Name.Contains( filterText ))) )
           .Select( objInfo => new ExtendedObjectInfo<string>( objInfo, $"Land \"{filterText}...\"", "{0}" ) );
         foreach ( var eoi in list )

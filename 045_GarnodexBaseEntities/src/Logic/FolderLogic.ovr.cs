@@ -95,7 +95,7 @@ namespace Garnodex.BaseEntities.Logic
                     parentId = Find(path.ParentPath);
                 // Returns the first match only; duplicate names under one parent are not
                 // distinguished.
-                return (LxId)LxApp.Instance.ObjectAccess.GetInfoList<Folder>(properties: "Name",selection: f => f.Name == path.FolderName && f.Owner == parentId).FirstOrDefault();
+                return (LxId)LxApp.Instance.ObjectAccess.GetInfoList<Folder>(orderby: "Name",criteria: f => f.Name == path.FolderName && f.Owner == parentId).FirstOrDefault();
             }
             return null;
         }
@@ -112,14 +112,14 @@ namespace Garnodex.BaseEntities.Logic
             if (!string.IsNullOrWhiteSpace(folderName))
             {
                 result = LxApp.Instance.ObjectAccess.GetInfoList<Folder>(
-                    selection: a => a.ObjectState != ObjectState.Deleted && a.Owner == parent && a.Name.SqlUpperLike(folderName));
+                    orderby: null, criteria: a => a.ObjectState != ObjectState.Deleted && a.Owner == parent && a.Name.SqlUpperLike(folderName));
             }
             else
             {
                 // Blank names are matched against null or empty stored names, so several unnamed
                 // folders under one parent count as duplicates.
                 result = LxApp.Instance.ObjectAccess.GetInfoList<Folder>(
-                    selection: a => a.ObjectState != ObjectState.Deleted && a.Owner == parent && (a.Name == null || a.Name == ""));
+                    orderby: null, criteria: a => a.ObjectState != ObjectState.Deleted && a.Owner == parent && (a.Name == null || a.Name == ""));
             }
             return result;
         }
@@ -131,7 +131,7 @@ namespace Garnodex.BaseEntities.Logic
             newName = newName.Trim();
             // The duplicate check below still runs and may overwrite this message.
             if (newName == ".." | newName == ".")
-                message = Resources.BaseEntitiesRes.InvalidFolderName;
+                message = string.Format(Resources.BaseEntitiesRes.InvalidFolderName, newName, NameInfo);
             IEnumerable<LxObjectInfo> folders = GetFoldersWithSameName(newName, folder.Owner);
             // The folder itself is excluded so that renaming to its current name passes.
             if (folders != null && folders.Where(i => i.Id != folder.Id).Count() > 0)
@@ -179,7 +179,7 @@ namespace Garnodex.BaseEntities.Logic
         {
             if (folder != null)
             {
-                foreach (var o in LxApp.Instance.ObjectAccess.GetInfoList<T>(properties: "", selection: o => o.Owner == folder.Id))
+                foreach (var o in LxApp.Instance.ObjectAccess.GetInfoList<T>(orderby: "", criteria: o => o.Owner == folder.Id))
                     yield return o;
             }
             yield break;

@@ -27,8 +27,8 @@ namespace Garnodex.BaseEntities.Logic
             if (!string.IsNullOrEmpty(code))
             {
                 // Only the first match is used if several offices share a code.
-                LxObjectInfo l = LxApp.Instance.ObjectAccess.GetInfoList<Justizdienststelle>(properties: "Name",
-                    selection: jd => jd.ObjectState != ObjectState.Deleted && jd.Number == code
+                LxObjectInfo l = LxApp.Instance.ObjectAccess.GetInfoList<Justizdienststelle>(orderby: "Name",
+                    criteria: jd => jd.ObjectState != ObjectState.Deleted && jd.Number == code
                     ).FirstOrDefault();
                 if (l != null)
                     result = l.Object as Justizdienststelle;

@@ -58,7 +58,7 @@ namespace Garnodex.BaseEntities.Logic
         {
             if (!string.IsNullOrWhiteSpace(filterText))
             {
-                var result = LxApp.Instance.ObjectAccess.GetInfoList<Person>(properties: "Name", selection: p => p.ObjectState != ObjectState.Deleted && p.Name.Contains(filterText)).Select(
+                var result = LxApp.Instance.ObjectAccess.GetInfoList<Person>(orderby: "Name", criteria: p => p.ObjectState != ObjectState.Deleted && p.Name.Contains(filterText)).Select(
                    objInfo => new ExtendedObjectInfo<string>(objInfo, $"Person \"{filterText}...\"", "{0}"));
 
                 foreach (var r in result)
@@ -274,7 +274,7 @@ namespace Garnodex.BaseEntities.Logic
                 // Masking keeps each value's length while hiding its characters.
                 a.FullAddressBlock = a.FullAddressBlock.ReplaceAllChars('*');
                 a.Location = a.Location.ReplaceAllChars('*');
-                a.Number = a.NiceName.ReplaceAllChars('*');
+                a.Number = a.Number.ReplaceAllChars('*');
                 a.PostalCode = a.PostalCode.ReplaceAllChars('*');
                 a.Street = a.Street.ReplaceAllChars('*');
                 a.Zip = null;

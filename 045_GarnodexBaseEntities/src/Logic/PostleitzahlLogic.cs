@@ -46,7 +46,7 @@ namespace Garnodex.BaseEntities.Logic
             if (ortschaft != null)
                 result += $" ({ortschaft.Name})";
             else
-                result += $" ({plz.PlzTyp.GetDescriptionValue()})";
+                result += $" ({BaseLogic.GetDescriptionValue(plz.PlzTyp)})";
 
             return result;
         }

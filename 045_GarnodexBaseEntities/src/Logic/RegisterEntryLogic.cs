@@ -2,7 +2,6 @@ using Garnodex.Controls;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
-using Garnodex.Infrastructure.DataAccess;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Infrastructure.Logic;

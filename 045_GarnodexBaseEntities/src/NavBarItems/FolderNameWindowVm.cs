@@ -17,7 +17,7 @@ namespace Garnodex.BaseEntities.NavBarItems
             Folder = folderObject;
             WindowTitle = string.Format(newSubFolder ? "{0:Neu,4sg} anlegen" : "{0:4sg} umbenennen", BaseEntities.Logic.FolderLogic.NameInfo);
             // A null folder leaves the name null, and OK stays disabled.
-            _FolderName = folderObject?.GetObject<string>("Name");
+            _FolderName = folderObject?.GetType().GetProperty("Name")?.GetValue(folderObject, null) as string;
             Window.DataContext = this;
             Window.ShowDialog();
         }

@@ -1,6 +1,5 @@
 using GalaSoft.MvvmLight.Command;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;

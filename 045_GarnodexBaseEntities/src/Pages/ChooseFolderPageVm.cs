@@ -7,6 +7,7 @@ using System.Windows;
 using System.Windows.Controls;
 using Garnodex.Base.Dialogs;
 using Garnodex.BaseEntities.NavBarItems;
+using Garnodex.BaseEntities.Logic;
 using Garnodex.BaseEntities.Resources;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;

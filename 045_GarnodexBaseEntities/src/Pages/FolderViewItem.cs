@@ -57,6 +57,17 @@ namespace Garnodex.BaseEntities.Pages
 
         public LxId Id { get; set; }
 
+        /// <summary>
+        /// The folder of this item, read from the cache or, with useCache false, from the database;
+        /// null for the ".." item of the top level.
+        /// </summary>
+        public LxObject GetFolder(bool useCache)
+        {
+            if (Id == null || Id.Guid == Guid.Empty)
+                return null;
+            return LxApp.Instance.ObjectAccess.GetObject(Id, useCache ? Infrastructure.Interfaces.CachingOption.UseCache : Infrastructure.Interfaces.CachingOption.IgnoreCache);
+        }
+
         private LxId _Owner;
 
         public LxId Owner

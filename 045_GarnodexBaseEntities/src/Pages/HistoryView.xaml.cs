@@ -1,7 +1,4 @@
 using Garnodex.BaseEntities.Resources;
-using Garnodex.Controls.Icons;
-using Garnodex.Helpers.Filters;
-using Garnodex.Helpers.FormulaParser.Interfaces;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Logic;

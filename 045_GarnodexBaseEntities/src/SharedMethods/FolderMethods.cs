@@ -1,9 +1,6 @@
-using Garnodex.BaseEntities.Pages.FolderDetail;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Forms;
 using Garnodex.ObjectUI;
-using MvvmDialogs;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,8 +1,6 @@
 using Garnodex.Base;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
-using Garnodex.Infrastructure.Forms;
-using MvvmDialogs;
 using System.Windows;
 
 namespace Garnodex.BaseEntities.StartGroups

@@ -9,7 +9,6 @@ using Garnodex.Infrastructure.Interfaces;
 using GalaSoft.MvvmLight.Command;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
-using Garnodex.Infrastructure.Forms;
 
 namespace Garnodex.BaseEntities.StartGroups
 {

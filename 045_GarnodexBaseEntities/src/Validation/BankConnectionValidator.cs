@@ -4,7 +4,6 @@ using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.ObjectUI.Interfaces;
 using Garnodex.ObjectUI.Validation;
-using Garnodex.ObjectUI.Validators;
 
 namespace Garnodex.BaseEntities.Validation
 {

@@ -1,4 +1,3 @@
-using Garnodex.Infrastructure.Validation;
 using Garnodex.ObjectUI.Validation;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.Helpers.Extensions;

@@ -1,4 +1,3 @@
-using Garnodex.Infrastructure.Validation;
 using Garnodex.ObjectUI.Validation;
 
 namespace Garnodex.BaseEntities.Validation

@@ -1,4 +1,3 @@
-using Garnodex.Base.Extensions;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
 using System.Text.RegularExpressions;

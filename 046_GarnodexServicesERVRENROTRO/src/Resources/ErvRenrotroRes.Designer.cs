@@ -284,5 +284,17 @@ namespace Garnodex.Services.ERV.RENROTRO.Resources
                 return ResourceManager.GetString("UserPortUriTest", resourceCulture);
             }
         }
+        
+        public static string ErvBoxSoftwareId {
+            get {
+                return ResourceManager.GetString("ErvBoxSoftwareId", resourceCulture);
+            }
+        }
+        
+        public static string GetCostsNotSupportedErrorMessage {
+            get {
+                return ResourceManager.GetString("GetCostsNotSupportedErrorMessage", resourceCulture);
+            }
+        }
     }
 }

@@ -44,7 +44,7 @@ namespace Garnodex.Helpers.Extensions
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public static SecureString CreateReadOnlyFromString(string input)
+        public static SecureString CreateReadOnlyFromString(this string input)
         {
             SecureString secureI = new SecureString();
             secureI.AppendString(input);

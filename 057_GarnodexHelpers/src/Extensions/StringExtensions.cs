@@ -434,7 +434,7 @@ namespace Garnodex.Helpers.Extensions
         /// Keeps the whitespace layout and masks everything else, e.g. "ab c\n" with '*' gives "**
         /// *\n".
         /// </summary>
-        public static string ReplaceAllChars(this string str, char replaceWith)
+        public static string ReplaceAllChars(this string str, char replaceWith = '*')
         {
             if (string.IsNullOrWhiteSpace(str))
                 return str;

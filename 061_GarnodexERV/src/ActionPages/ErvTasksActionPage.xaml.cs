@@ -3,11 +3,8 @@ using System.Windows.Controls;
 using Garnodex.Infrastructure;
 using Garnodex.ERV.Models;
 using Garnodex.ERV.Resources;
-using Garnodex.Infrastructure.Commands;
 using Garnodex.ObjectUI;
 using Garnodex.ERV.Services;
-using Garnodex.Infrastructure.Data.QueryProviders;
-using Garnodex.Infrastructure.Collections;
 using Garnodex.ERV.BackgroundTasks;
 
 namespace Garnodex.ERV.ActionPages

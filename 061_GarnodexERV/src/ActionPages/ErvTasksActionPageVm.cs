@@ -1,6 +1,5 @@
 using GalaSoft.MvvmLight.Command;
 using Garnodex.Base;
-using Garnodex.ERV.Helpers.Localization;
 using Garnodex.ERV.Models;
 using Garnodex.ERV.Resources;
 using Garnodex.ERV.Services;
@@ -74,7 +73,7 @@ namespace Garnodex.ERV.ActionPages {
 
                         // Any other grid command keeps its parameter unchanged.
                         if(id == GarnodexBaseConsts.OpenGridCommandId || id == GarnodexBaseConsts.OpenTabGridCommandId)
-                            cb.Parameter = new NavBarBackToInfo(GarnodexBaseConsts.TasksNavBarId, ErvRes.ERVTasks, info: new ErvTasksActionPageInfo());
+                            cb.Parameter = new NavBarBackToInfo(GarnodexBaseConsts.TasksNavBarId, ErvRes.ERVTasks, null, 0, new ErvTasksActionPageInfo());
                     });
                 }
                 return _GetGridCommandParameterCommand;
@@ -96,12 +95,12 @@ namespace Garnodex.ERV.ActionPages {
             }
         }
 
-        private RelayCommand<Controls.OpenObjectCallback> _OpenProtocolCallbackCommand;
-        public RelayCommand<Controls.OpenObjectCallback> OpenProtocolCallbackCommand {
+        private RelayCommand<Garnodex.Controls.OpenObjectCallback> _OpenProtocolCallbackCommand;
+        public RelayCommand<Garnodex.Controls.OpenObjectCallback> OpenProtocolCallbackCommand {
             get {
                 if(_OpenProtocolCallbackCommand == null) {
                     // Replaces the grid's default open with this page's protocol dialog.
-                    _OpenProtocolCallbackCommand = new RelayCommand<Controls.OpenObjectCallback>(e => {
+                    _OpenProtocolCallbackCommand = new RelayCommand<Garnodex.Controls.OpenObjectCallback>(e => {
                         if(OpenProtocolCommand.CanExecute(null)) {
                             OpenProtocolCommand.Execute(null);
                         }

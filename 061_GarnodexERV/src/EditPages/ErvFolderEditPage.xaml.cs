@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Linq.Expressions;
 using Expression = System.Linq.Expressions.Expression;
+using Action = System.Action;
 using System.Windows;
 using System.Windows.Controls;
 using Garnodex.Base;
@@ -11,14 +12,12 @@ using Garnodex;
 using Garnodex.Helpers;
 using Garnodex.Helpers.ExpressionToolbox;
 using Garnodex.BaseEntities;
-using Garnodex.BaseEntities.Enums;
 using Garnodex.ERV.Models;
 using GalaSoft.MvvmLight.Ioc;
 using Garnodex.Controls;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.ObjectMeta.Group;
 
 namespace Garnodex.ERV.EditPages
 {

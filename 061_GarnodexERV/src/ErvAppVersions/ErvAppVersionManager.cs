@@ -1,5 +1,4 @@
 using Garnodex.ERV.ErvAttachments;
-using Garnodex.ERV.Infos;
 using Garnodex.ERV.Parsers;
 using Garnodex.ERV.Serializers;
 using Garnodex.Infrastructure;

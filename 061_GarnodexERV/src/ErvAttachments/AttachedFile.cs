@@ -7,7 +7,23 @@ namespace Garnodex.ERV.ErvAttachments {
         XmlDocument,
         ArchiveReference,
         AdditionalInfo,
-        JustizBox
+        JustizBox,
+        // The parts of an ERV V3 message (046): the foreign (PDF) document, the message and the
+        // delivery part.
+        ForeignDocument,
+        Message,
+        Zustellung,
+
+        // The names the services and modules use for the kinds above (same values).
+        PDF = Document, Pdf = Document, Primary = Document, File = Document, Data = Document, Unprocessed = Document,
+        XML = XmlDocument, Xml = XmlDocument, Resolution = XmlDocument, StrukturierteErgaenzungsdaten = XmlDocument,
+        ElektronischeForm = XmlDocument, Downblock = XmlDocument, Processed = XmlDocument, Attributes = XmlDocument,
+        Attachment = ArchiveReference, Archive = ArchiveReference, Archiv = ArchiveReference, ARCHIV = ArchiveReference,
+        Archivreferenz = ArchiveReference, ArchivReference = ArchiveReference, ArchivRef = ArchiveReference,
+        Reference = ArchiveReference, XmlReference = ArchiveReference, ProcessedFile = ArchiveReference,
+        Meta = ArchiveReference, Sonstige = ArchiveReference,
+        Other = AdditionalInfo,
+        ERVBox = JustizBox
     }
 
     /// <summary>
@@ -15,6 +31,13 @@ namespace Garnodex.ERV.ErvAttachments {
     /// </summary>
     public enum AttachmentInfoKind {
         Payload,
-        XmlDocument
+        XmlDocument,
+
+        // The names the services and parsers use for the kinds above (same values): the payload
+        // document a parser reads, and the resolution.
+        Document = Payload, Main = Payload, MainDocument = Payload, Primary = Payload, Xml = Payload, XmlFirst = Payload,
+        Holder = Payload, AttachmentFile = Payload, XPathGeneric = Payload, EinbettenErforderlich = Payload,
+        StructuredMetadata = Payload, LogicalPayload = Payload, PayloadFile = Payload,
+        Resolution = XmlDocument
     }
 }

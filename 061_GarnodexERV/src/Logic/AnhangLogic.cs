@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Xml;
-using Garnodex.ERV.Helpers;
 using Garnodex.ERV.Models;
 using Garnodex.ERV.Resources;
 using Garnodex.ERV.ViewModels;
@@ -13,7 +12,6 @@ using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.Base;
-using Garnodex.ObjectUI.Dialogs;
 using Garnodex.PdfTools;
 using Garnodex.BaseEntities;
 
@@ -90,7 +88,7 @@ namespace Garnodex.ERV.Logic
                             out var resultMessage))
                         {
                             LxApp.Instance.UserInteraction.ShowErrorBox(ErvRes.PDFAErrorMessage, resultMessage,
-                                ErvRes.PDFAErrorCaption);
+                                ErvRes.PDFAErrorCaption, LxMessageBoxImage.Error);
                             result = false;
                         }
                     }

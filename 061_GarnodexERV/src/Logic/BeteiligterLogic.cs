@@ -4,7 +4,6 @@ using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.ObjectUI.Dialogs;
 using Garnodex.BaseEntities;
 
 namespace Garnodex.ERV.Logic

@@ -7,7 +7,6 @@ using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Infrastructure.Querying;
 using Garnodex.Infrastructure.FieldTypes;
 
 namespace Garnodex.ERV.Logic

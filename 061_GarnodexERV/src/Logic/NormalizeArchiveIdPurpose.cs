@@ -6,6 +6,7 @@ namespace Garnodex.ERV.Logic {
         None,
         CRC,
         Send,
-        NiceLook
+        NiceLook,
+        Output = Send
     }
 }

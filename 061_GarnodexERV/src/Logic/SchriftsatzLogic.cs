@@ -161,7 +161,7 @@ namespace Garnodex.ERV.Logic
 
         #region Resource retrieval
 
-        public static bool IsErvCode(string str, bool acceptExtended)
+        public static bool IsErvCode(string str, bool acceptExtended = false)
         {
             // The pattern is anchored with ^ and $, so only whole-string matches count; with
             // acceptExtended one optional trailing backslash or exclamation mark is allowed. A
@@ -264,7 +264,7 @@ namespace Garnodex.ERV.Logic
                historyEntry.ObjectReference = objectReference;
 
                schriftsatz.History.Add(historyEntry);
-               schriftsatz.CallPropertyChanged("History"); 
+               schriftsatz.NotifyPropertyChanged("History"); 
             }
         }
 
@@ -503,7 +503,7 @@ namespace Garnodex.ERV.Logic
                         UploadDate = DateTime.Now
                     };
 
-                    LxApp.Instance.ObjectAccess.CommitBaseObject(box);
+                    LxApp.Instance.ObjectAccess.CommitBaseObject(box, KindOfCommit.CommitWithoutValidation);
                 }
             }
             #endregion

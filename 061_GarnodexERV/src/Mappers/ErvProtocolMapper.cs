@@ -3,9 +3,7 @@ using Garnodex.ERV.Models;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.Querying;
 using Garnodex.BaseEntities;
-using Garnodex.Infrastructure.Utils;
 
 namespace Garnodex.ERV.Mappers
 {

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.FieldTypes;
-using Garnodex.Infrastructure.Utils;
 using Garnodex.ERV.Logic;
 using Garnodex.ObjectUI.Models;
 using Garnodex.Infrastructure.Interfaces;

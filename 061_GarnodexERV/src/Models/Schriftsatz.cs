@@ -6,7 +6,6 @@ using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.BaseEntities;
-using Garnodex.Infrastructure.Utils;
 using Garnodex.ERV.Logic;
 using Garnodex.ObjectUI.Models;
 

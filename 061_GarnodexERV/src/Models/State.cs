@@ -63,6 +63,59 @@ namespace Garnodex.ERV.Models {
         Deleted,            // Gelöscht
         [LocalizableDescription("Disposed", typeof(ErvRes))]
         [ExportValue("DS")]
-        Disposed            // Entsorgt
+        Disposed,           // Entsorgt
+
+        // States of the VIVA order workflow (056) that a filing can reach; they have no export code.
+        FinishedOk,
+        ManualInputCommitted,
+        UploadOrdered,
+        UploadComplete,
+        CanceledByCustomer,
+        OrderComplete,
+
+        // The names the services and modules use for the states above (same values, declared after
+        // them, so serialization writes the names above).
+        [LocalizableDescription("None", typeof(ErvRes))]
+        [ExportValue("")]
+        Unknown = None,
+        [LocalizableDescription("Created", typeof(ErvRes))]
+        [ExportValue("CR")]
+        Exported = Created,
+        [LocalizableDescription("Valid", typeof(ErvRes))]
+        [ExportValue("VL")]
+        Checked = Valid,
+        [LocalizableDescription("Complete", typeof(ErvRes))]
+        [ExportValue("CT")]
+        Completed = Complete,
+        [LocalizableDescription("Sent", typeof(ErvRes))]
+        [ExportValue("OF")]
+        SentToServerSuccessfully = Sent,
+        [LocalizableDescription("Sent", typeof(ErvRes))]
+        [ExportValue("OF")]
+        LocalyTransferred = Sent,
+        [LocalizableDescription("Delivered", typeof(ErvRes))]
+        [ExportValue("OK")]
+        ProcessedOnServerSuccessfully = Delivered,
+        [LocalizableDescription("Delivered", typeof(ErvRes))]
+        [ExportValue("OK")]
+        ServerParsed = Delivered,
+        [LocalizableDescription("Rejected", typeof(ErvRes))]
+        [ExportValue("ZG")]
+        ProcessedOnServerWithErrors = Rejected,
+        [LocalizableDescription("Rejected", typeof(ErvRes))]
+        [ExportValue("ZG")]
+        TransactionError = Rejected,
+        [LocalizableDescription("Collected", typeof(ErvRes))]
+        [ExportValue("AG")]
+        Incomming = Collected,
+        [LocalizableDescription("Collected", typeof(ErvRes))]
+        [ExportValue("AG")]
+        Received = Collected,
+        [LocalizableDescription("Collected", typeof(ErvRes))]
+        [ExportValue("AG")]
+        ConfirmedIncomming = Collected,
+        [LocalizableDescription("Collected", typeof(ErvRes))]
+        [ExportValue("AG")]
+        ServerReceived = Collected,
     }
 }

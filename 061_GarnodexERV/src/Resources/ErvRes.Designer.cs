@@ -1696,5 +1696,29 @@ namespace Garnodex.ERV.Resources {
                 return ResourceManager.GetString("Valid", resourceCulture);
             }
         }
+        
+        public static string Archiv {
+            get {
+                return ResourceManager.GetString("Archiv", resourceCulture);
+            }
+        }
+        
+        public static string Erstellungsdatum {
+            get {
+                return ResourceManager.GetString("Erstellungsdatum", resourceCulture);
+            }
+        }
+        
+        public static string MimeType {
+            get {
+                return ResourceManager.GetString("MimeType", resourceCulture);
+            }
+        }
+        
+        public static string Size {
+            get {
+                return ResourceManager.GetString("Size", resourceCulture);
+            }
+        }
     }
 }

@@ -7,7 +7,20 @@ namespace Garnodex.ERV.Services {
         ACertificateIsAlreadyUploaded,
         CertificateNotEntitledForCode,
         MessageIdReceivedBefore,
-        MessageIdUnknown
+        MessageIdUnknown,
+        // Fault kinds the services test by the server's fault code (046).
+        NoLoginAuthenticationData,
+        NoLoginMatchingCode,
+        NoCertificateNoMatchingCode,
+        SendNoUserAttachments,
+        DetailedXMLMissesPayload,
+
+        // The names the V3 service and the test service use for the kinds above (same fault codes).
+        AccouncementDay = NoLoginAuthenticationData, MessageNotUploadable = NoLoginAuthenticationData,
+        BulkInsert = NoLoginMatchingCode, UserNotInGroup = NoLoginMatchingCode,
+        Connection = NoCertificateNoMatchingCode, NoPdfAvailable = NoCertificateNoMatchingCode,
+        NotAvailable = SendNoUserAttachments, MessageNotCompletelyConfirmed = SendNoUserAttachments,
+        ProcessingSystem = DetailedXMLMissesPayload, TransmissionNotAllowed = DetailedXMLMissesPayload
     }
 
     /// <summary>
@@ -25,7 +38,11 @@ namespace Garnodex.ERV.Services {
     public enum ErvOutgoingMessageStatus {
         Unknown,
         Received,
-        Validated
+        Validated,
+
+        // The names the services use for the statuses above (same values).
+        ReachedServer = Received, Accepted = Received,
+        ProcessedSuccessfully = Validated, Sent = Validated
     }
 
     /// <summary>

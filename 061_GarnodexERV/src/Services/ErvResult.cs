@@ -16,7 +16,7 @@ namespace Garnodex.ERV.Services
         private List<DetailedMessage> _Warnings;
         private List<DetailedMessage> _Errors;
 
-        public ErvResult(List<DetailedMessage> informations, List<DetailedMessage> warnings, List<DetailedMessage> errors)
+        public ErvResult(List<DetailedMessage> informations = null, List<DetailedMessage> warnings = null, List<DetailedMessage> errors = null)
         {
             _Informations = informations;
             _Warnings = warnings;

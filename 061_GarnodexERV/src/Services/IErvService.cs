@@ -1,4 +1,5 @@
 using Garnodex.ERV.Models;
+using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
 using System;
 using System.Collections.Generic;
@@ -55,6 +56,12 @@ namespace Garnodex.ERV.Services {
 
         // Schriftsatz senden
         ErvResult SendMessage(Schriftsatz message);
+
+        /// <summary>
+        /// The sent filings of the active code that wait for their result; only usable when
+        /// IErvServiceInfo.IsGetOutgoingMessageIdsAvailable is true.
+        /// </summary>
+        ErvResult GetOutgoingMessageIds(out IEnumerable<LxId> idList);
 
         // Schriftsatz auf Resultat untersuchen
         ErvResult GetMessageStatus(string messageId, out ErvOutgoingMessageStatus status, out DateTime? timeStamp);

@@ -8,6 +8,11 @@ namespace Garnodex.ERV.Services {
         IErvService GetServiceInstance();
         bool IsGetUserInfoAvailable { get; }
         bool IsGetIncomingMessageIdsAvailable { get; }
+        /// <summary>
+        /// Whether IErvService.GetOutgoingMessageIds lists the sent filings the background task
+        /// asks the status of.
+        /// </summary>
+        bool IsGetOutgoingMessageIdsAvailable { get; }
         bool CanUploadCertificate { get; }
     }
 }

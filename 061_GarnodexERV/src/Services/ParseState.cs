@@ -2,7 +2,7 @@ namespace Garnodex.ERV.Services {
     /// <summary>
     /// Severity of a message raised while parsing.
     /// </summary>
-    public enum MessageType {
+    public enum ParseMessageType {
         None,
         Warning,
         Error,

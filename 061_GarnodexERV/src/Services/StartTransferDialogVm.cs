@@ -338,7 +338,7 @@ public bool IsConfirmationsExpanded
 
     #region Letzte Meldung
 
-    public MessageType LastMessageType
+    public ParseMessageType LastMessageType
     {
       get { return _LastMessageType; }
       set
@@ -348,7 +348,7 @@ public bool IsConfirmationsExpanded
         OnPropertyChanged(nameof(IsLastMessageVisible));
       }
     }
-    MessageType _LastMessageType;
+    ParseMessageType _LastMessageType;
 
     public string LastMessage
     {
@@ -367,7 +367,7 @@ public bool IsConfirmationsExpanded
     /// </summary>
     public bool IsLastMessageVisible
     {
-      get { return LastMessageType != MessageType.None && !string.IsNullOrEmpty(LastMessage); }
+      get { return LastMessageType != ParseMessageType.None && !string.IsNullOrEmpty(LastMessage); }
     }
 
     #endregion

@@ -10,7 +10,6 @@ using GalaSoft.MvvmLight.Command;
 using Garnodex.Base.Dialogs;
 using Garnodex.BaseEntities;
 using Garnodex.Controls;
-using Garnodex.ERV.Entities;
 using Garnodex.ERV.Logic;
 using Garnodex.ERV.Resources;
 using Garnodex.ERV.Services;

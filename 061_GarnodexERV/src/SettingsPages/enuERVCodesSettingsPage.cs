@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 
-using Garnodex.Helpers.MVVM;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using System.ComponentModel;
@@ -14,7 +13,6 @@ using System.Collections.ObjectModel;
 using Garnodex.Infrastructure;
 using Garnodex.ERV.Services;
 using Garnodex.ERV.Resources;
-using Garnodex.Infrastructure.Model;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Base.Dialogs;
 using System.Windows.Threading;
@@ -154,7 +152,7 @@ namespace Garnodex.ERV.SettingsPages
             ErvCodeList.Clear();
             SettingsScopes sourceScope;
             // The stored id list can be null; GenerateErvCodeVm then returns an empty result.
-            List<Guid> codeIdList = GetSetting<List<Guid>>(Constants.ErvCodeIdListSid, out sourceScope);
+            List<Guid> codeIdList = GetSetting<List<Guid>>(Constants.ErvCodeIdListSid, string.Empty, out sourceScope);
             foreach (ErvCodeVm vm in GenerateErvCodeVm(codeIdList))
                 ErvCodeList.Add(vm);
 
@@ -502,7 +500,7 @@ namespace Garnodex.ERV.SettingsPages
             SettingsScopes scope;
             // The stored list may be null when no code has been saved yet; a fresh list is then
             // created so the first id can be added.
-            List<Guid> itemIds = GetSetting<List<Guid>>(Constants.ErvCodeIdListSid, out scope);
+            List<Guid> itemIds = GetSetting<List<Guid>>(Constants.ErvCodeIdListSid, string.Empty, out scope);
             if (itemIds == null)
                 itemIds = new List<Guid>();
 
@@ -559,7 +557,7 @@ namespace Garnodex.ERV.SettingsPages
                 ErvCodeVm item = CurrentErvCode;
                 if (item != null)
                 {
-                    List<Guid> list = GetSetting<List<Guid>>(Constants.ErvCodeIdListSid, out scope);
+                    List<Guid> list = GetSetting<List<Guid>>(Constants.ErvCodeIdListSid, string.Empty, out scope);
                     if (list != null)
                     {
                         // Only the stored id list is rewritten; when it is null there is nothing

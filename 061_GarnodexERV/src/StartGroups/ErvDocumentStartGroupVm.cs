@@ -1,4 +1,3 @@
-using Garnodex.Base.StartGroups;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 

@@ -236,8 +236,33 @@ namespace Garnodex.ERV.Tray
             return dialogResult;
         }
 
+        /// <summary>
+        /// Prints the protocol as the protocol dialog shows it, on the printer the user picks (or
+        /// the default printer without asking).
+        /// </summary>
         public static void PrintProtocol(LxId protocolId, bool promptForPrinter = true)
         {
+            try
+            {
+                var protocol = LxApp.Instance.ObjectAccess.GetObject<ErvProtocol>(protocolId);
+                var printDialog = new PrintDialog();
+                if (promptForPrinter && printDialog.ShowDialog() != true)
+                {
+                    return;
+                }
+
+                var page = new ErvProtocolDialogPage { DataContext = new ErvProtocolDialogVm(protocol) };
+                var size = new Size(printDialog.PrintableAreaWidth, printDialog.PrintableAreaHeight);
+                page.Measure(size);
+                page.Arrange(new Rect(size));
+                page.UpdateLayout();
+                printDialog.PrintVisual(page, protocol.ObjectName);
+            }
+            catch (Exception ex)
+            {
+                LxApp.TraceException(ex);
+                LxApp.Instance.UserInteraction.ShowErrorBox(ex);
+            }
         }
 
         RelayCommand<MouseButtonEventArgs> _InfoMouseDownCommand;

@@ -41,25 +41,25 @@ namespace Garnodex.ERV.Validation
                         // The length counts ID plus check characters, e.g. 17 ID characters and 2
                         // check characters give 19.
                         if (pureId.Length + checksum.Length != 19)
-                            return new LxErrorInfo(ValidationState.Hint, nameof(Anhang.ArchivId), "Eine Archivium-Id muss samt Prüfzeichen 19 Zeichen lang sein.");
+                            return new LxErrorInfo(ValidationState.Info, nameof(Anhang.ArchivId), "Eine Archivium-Id muss samt Prüfzeichen 19 Zeichen lang sein.");
                         // A checksum mismatch is only a hint, so saving is not blocked.
                         if (AnhangLogic.CalcArchiveIdChecksum(pureId) != checksum)
-                            return new LxErrorInfo(ValidationState.Hint, nameof(Anhang.ArchivId), "Die Archivium-Id ist möglicherweise nicht korrekt.");
+                            return new LxErrorInfo(ValidationState.Info, nameof(Anhang.ArchivId), "Die Archivium-Id ist möglicherweise nicht korrekt.");
                         break;
                     case Archiv.MiteRa:
                         int l = pureId.Length + checksum.Length;
                         // Accepts a total length from 12 to 19 inclusive, check characters
                         // included.
                         if (!(l >= 12 && l <= 19))
-                            return new LxErrorInfo(ValidationState.Hint, nameof(Anhang.ArchivId), "Eine MiteRa-Id muss samt Prüfzeichen zwischen 12 und 19 Zeichen lang sein.");
+                            return new LxErrorInfo(ValidationState.Info, nameof(Anhang.ArchivId), "Eine MiteRa-Id muss samt Prüfzeichen zwischen 12 und 19 Zeichen lang sein.");
                         if (AnhangLogic.CalcArchiveIdChecksum(pureId) != checksum)
-                            return new LxErrorInfo(ValidationState.Hint, nameof(Anhang.ArchivId), "Die MiteRa-Id ist möglicherweise nicht korrekt.");
+                            return new LxErrorInfo(ValidationState.Info, nameof(Anhang.ArchivId), "Die MiteRa-Id ist möglicherweise nicht korrekt.");
                         break;
                     case Archiv.Beglaubigung:
                         // Only the length is checked here and no checksum test is done; the count
                         // excludes any check characters that were split off.
                         if (pureId.Length != 21)
-                            return new LxErrorInfo(ValidationState.Hint, nameof(Anhang.ArchivId), "Eine Archiv-Id des Beglaubigungsarchivs muss 21 Zeichen lang sein.");
+                            return new LxErrorInfo(ValidationState.Info, nameof(Anhang.ArchivId), "Eine Archiv-Id des Beglaubigungsarchivs muss 21 Zeichen lang sein.");
                         break;
                     // Other archive types accept any non-null ID.
                     default:

@@ -1,13 +1,10 @@
 using System.Windows;
 
 using Garnodex.ERV.Models;
-using Garnodex.BaseEntities.Models;
 using Garnodex.ERV.ViewModels;
 using Garnodex.ERV.Views;
-using Garnodex.Infrastructure.Database;
-using Garnodex.Infrastructure.MetaObjects;
-using Garnodex.ObjectUI.Command;using Garnodex.ObjectUI.Dialog;
-using Garnodex.ObjectUI.Implementation;using Garnodex.ObjectUI.Validation;
+using Garnodex.ObjectUI.Command;
+using Garnodex.ObjectUI.Validation;
 using Garnodex.ObjectUI.ViewModels;using Garnodex.ObjectUI.Views;
 using Garnodex.Infrastructure;
 using Garnodex.ObjectUI.Interfaces;

@@ -4,14 +4,10 @@ using Garnodex.ERV.Models;
 using Garnodex.ERV.ViewModels;
 using Garnodex.ERV.Views;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Database;
-using Garnodex.Infrastructure.MetaObjects;
-using Garnodex.ObjectUI.Command;using Garnodex.ObjectUI.Dialog;
-using Garnodex.ObjectUI.Implementation;
+using Garnodex.ObjectUI.Command;
 using Garnodex.ObjectUI.ViewModels;
 using Garnodex.ObjectUI.Views;
 using Garnodex.BaseEntities.Resources;
-using Garnodex.BaseEntities.Models;
 using Garnodex.BaseEntities.Logic;
 using Garnodex.Base;
 using Garnodex.ObjectUI.Validation;
@@ -69,7 +65,7 @@ namespace Garnodex.ERV.ViewModels
             {
                 // Combines the current user's write right on this folder with a check that the
                 // folder is not the main folder.
-                return LxApp.Instance.UsersAndRights.CheckAccessWriteRightsCurrentUser(LxObject, false) && !((FieldTypes.LxId) LxObject.Id == (FieldTypes.LxId) GarnodexBaseConsts.MainFolderId);
+                return LxApp.Instance.UsersAndRights.CheckAccessWriteRightsCurrentUser(LxObject, false) && !((Infrastructure.FieldTypes.LxId) LxObject.Id == (Infrastructure.FieldTypes.LxId) GarnodexBaseConsts.MainFolderId);
             }
         }
 

@@ -3,7 +3,6 @@ using System.Windows.Interop;
 using Garnodex.ERV.Models;
 using Garnodex.Infrastructure;using Garnodex.ObjectUI.ViewModels;
 using Garnodex.ObjectUI.Views;
-using Garnodex.Infrastructure.MetaObjects;
 
 namespace Garnodex.ERV.ViewModels
 {

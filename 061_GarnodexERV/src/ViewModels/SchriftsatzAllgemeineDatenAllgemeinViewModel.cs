@@ -5,8 +5,6 @@ using Garnodex.ERV.Models;
 using Garnodex.ERV.Resources;
 using Garnodex.ERV.Views;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Database;
-using Garnodex.Infrastructure.MetaObjects;
 using Garnodex.ObjectUI.Validation;
 using Garnodex.ObjectUI.ViewModels;
 using Garnodex.ObjectUI.Views;
@@ -50,7 +48,7 @@ namespace Garnodex.ERV.ViewModels
                 // owner, and getting it yields null when the owner is not a Folder.
                 return _Akt ?? (_Akt = new ExtendedProperty<Folder>(this, nameof(Akt))
                 {
-                    Getter = () => Object.Owner.Object as Folder, Setter = a => Object.Owner = (FieldTypes.LxId)a
+                    Getter = () => Object.Owner.Object as Folder, Setter = a => Object.Owner = (Infrastructure.FieldTypes.LxId)a
                 });
             }
         }

@@ -59,8 +59,8 @@ namespace Garnodex.ERV.ViewModels
                     NotifyPropertyChanged(this, "IsEditable");
                     NotifyPropertyChanged(this, "IsDeletable");
                     break;
-                case nameof(Owner):
-                case nameof(ObjectName):
+                case nameof(Schriftsatz.Owner):
+                case nameof(Schriftsatz.ObjectName):
                 case nameof(History):
                     break;
                 case nameof(Schriftsatz.SenderCode):
@@ -123,7 +123,7 @@ namespace Garnodex.ERV.ViewModels
 
             // The state follows the validation result on every accept. A valid filing is set to
             // Valid and any other result to NotValidated, before the base class commits.
-            if (ValidationResult.IsOk(ObjectUI.Validation.ValidationState.NonEmpty))
+            if (ValidationResult.IsOk(ObjectUI.Validation.ValidationState.Warning))
             {
                 SchriftsatzLogic.UpdateState(schriftsatz, State.Valid);
             }
@@ -248,7 +248,7 @@ namespace Garnodex.ERV.ViewModels
                         ErvRes.Check,
                         (o) =>
                         {
-                            if (Validate().IsOk(ObjectUI.Validation.ValidationState.NonEmpty))
+                            if (Validate().IsOk(ObjectUI.Validation.ValidationState.Warning))
                             {
                                 // Passing validation only raises the state. A filing already past
                                 // Valid (Complete, Approved, Sent and so on) keeps its state, but
@@ -305,7 +305,7 @@ namespace Garnodex.ERV.ViewModels
                             // Validation runs again when the filing is marked complete. If it
                             // passes, the filing goes straight to Approved, which skips the
                             // separate approval step; otherwise it stays at Complete.
-                            bool valid = Validate().IsOk(ObjectUI.Validation.ValidationState.NonEmpty);
+                            bool valid = Validate().IsOk(ObjectUI.Validation.ValidationState.Warning);
                             SchriftsatzLogic.UpdateState(Schriftsatz, valid ? State.Approved : State.Complete);
                             ObjectLogic.Commit(Schriftsatz, this);
                         },

@@ -4,12 +4,8 @@ using System.Windows.Controls.Primitives;
 using Garnodex.ERV.Models;
 using Garnodex.ERV.Resources;
 using Garnodex.ERV.ViewModels;
-using Garnodex.ObjectUI.Implementation.ItemsControlExtension;
 using Garnodex.ObjectUI.Interfaces;
-using Garnodex.ObjectUI.ObjectSelectors;
-using Garnodex.ObjectUI.UserControls;
 using Newtonsoft.Json;
-using Garnodex.BaseEntities.Models;
 
 namespace Garnodex.ERV.Views
 {

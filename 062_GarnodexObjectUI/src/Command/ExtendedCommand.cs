@@ -37,8 +37,10 @@ namespace Garnodex.ObjectUI.Command
         bool _IsHighlighted;
         #endregion
 
+        /// <param name="parameterIsLazy">Callers pass false: the command parameter is handed to execute and
+        /// canExecute as it is, the only way this command passes it.</param>
         public ExtendedCommand(GroupViewModel context, string name,
-            Action<object> execute, Func<object, bool> canExecute = null, bool collapsedIfDisabled=false)
+            Action<object> execute, Func<object, bool> canExecute = null, bool collapsedIfDisabled=false, bool parameterIsLazy = false)
         {
             Context = context;
             Name = name;

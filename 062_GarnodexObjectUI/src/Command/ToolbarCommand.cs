@@ -19,8 +19,10 @@ namespace Garnodex.ObjectUI.Command
         /// <param name="execute"></param>
         /// <param name="canExecute"></param>
         /// <param name="collapsedIfDisabled"></param>
+        /// <param name="isToolBar">Callers pass true: every ToolbarCommand property of a group shows in its
+        /// toolbar (GroupViewModel.ToolbarCommands).</param>
         public ToolbarCommand(GroupViewModel context, string name,
-            Action<object> execute, Func<object, bool> canExecute = null, bool collapsedIfDisabled = false)
+            Action<object> execute, Func<object, bool> canExecute = null, bool collapsedIfDisabled = false, bool isToolBar = true)
             : base(context, name, execute, canExecute, collapsedIfDisabled)
         {
             // Default position; commands that never set a Position all share 100.

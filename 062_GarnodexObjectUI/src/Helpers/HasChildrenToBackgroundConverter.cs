@@ -1,5 +1,5 @@
-using Garnodex.Base.Interfaces;
 using System;
+using Garnodex.Helpers.ValueConverters;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Media;

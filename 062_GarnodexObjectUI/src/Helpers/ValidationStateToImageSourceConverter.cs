@@ -1,4 +1,5 @@
 using System;
+using Garnodex.Helpers.ValueConverters;
 using System.Windows;
 using System.Globalization;
 using Garnodex.ObjectUI.Validation;

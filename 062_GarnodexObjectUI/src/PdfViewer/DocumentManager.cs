@@ -6,7 +6,6 @@ using System.Windows;
 
 using Garnodex.Base;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Exceptions;
 using Garnodex.Base.Dialogs;
 using Garnodex.Helpers;
 using Garnodex.ObjectUI;

@@ -440,7 +440,7 @@ namespace Garnodex.ObjectUI.PdfViewer
 			this.Printing = true;
 
 			// Every job is forced to A4 page size regardless of the file.
-			var size = Constants.Print.A4;
+			var size = Garnodex.DocumentHelper.Constants.Print.A4;
 
 			LxPrinter.PrintDocumentAsync(
 				new PrintOptions
@@ -459,7 +459,7 @@ namespace Garnodex.ObjectUI.PdfViewer
 				}
 			);
 
-			InvokeOnDispatcher.WaitUntil(() => printingDone);
+			InvokeOnDispatcher.WaitUntil(() => printingDone, 100);
             this.Printing = false;
             return result;
 		}

@@ -20,5 +20,10 @@ namespace Garnodex.ObjectUI.Validation
         CustomControl,
         NoWrapMultiLineTextBox,
         NumericTextBox,
+
+        /// <summary>
+        /// The name 067's edit groups use for a multi-line text editor.
+        /// </summary>
+        TextEditor = MultiLineTextBox,
     }
 }

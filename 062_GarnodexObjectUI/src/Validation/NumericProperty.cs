@@ -99,6 +99,14 @@ namespace Garnodex.ObjectUI.Validation
         }
 
 
+        /// <summary>
+        /// Value as text in DisplayFormat and the culture that TrySetValue parses with.
+        /// </summary>
+        private string GetFormatedString()
+        {
+            return string.Format(CultureInfo.CurrentUICulture, "{0:" + this.DisplayFormat + "}", this.Value);
+        }
+
         #endregion
 
         #region FollowUp

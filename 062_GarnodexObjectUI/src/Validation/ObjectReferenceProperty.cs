@@ -100,6 +100,14 @@ namespace Garnodex.ObjectUI.Validation
             }
         }
 
+        public bool NullIsValid
+        {
+            get
+            {
+                return (Options & ObjectReferencePropertyOptions.NullIsValid) != 0;
+            }
+        }
+
         private ExtendedCommand _EditObjectCommand;
 
         public bool EditObjectActive { get; set; }

@@ -19,6 +19,12 @@ namespace Garnodex.ObjectUI.Validation
         /// <summary>
         /// Alias for listing only; it adds no create or edit rights.
         /// </summary>
-        Searchable = CanListObject
+        Searchable = CanListObject,
+
+        /// <summary>
+        /// The reference may stay empty (ObjectReferenceProperty.NullIsValid); on its own it adds no
+        /// create, edit or list rights.
+        /// </summary>
+        NullIsValid = 0x8
     }
 }

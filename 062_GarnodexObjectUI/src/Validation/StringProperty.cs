@@ -1,3 +1,4 @@
+using Garnodex.Infrastructure.Logic;
 using System.Windows.Input;
 
 using Garnodex.ObjectUI.ViewModels;
@@ -22,7 +23,7 @@ namespace Garnodex.ObjectUI.Validation
         {
             get
             {
-                FieldConstraint fieldConstraints = this.FieldConstraints;
+                FieldConstraints fieldConstraints = this.FieldConstraints;
                 if (fieldConstraints != null)
                     return fieldConstraints.MaxLength;
                 else
@@ -34,7 +35,7 @@ namespace Garnodex.ObjectUI.Validation
         {
             get
             {
-                FieldConstraint fieldConstraints = this.FieldConstraints;
+                FieldConstraints fieldConstraints = this.FieldConstraints;
                 if (fieldConstraints != null)
                     return fieldConstraints.MaxLines;
                 else

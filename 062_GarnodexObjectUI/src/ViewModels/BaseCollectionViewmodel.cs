@@ -2,9 +2,7 @@ using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Infrastructure.Validation;
 using Garnodex.ObjectUI.Command;
-using Garnodex.ObjectUI.Converter;
 using Garnodex.ObjectUI.Helpers;
 using Garnodex.ObjectUI.Interfaces;
 using Garnodex.ObjectUI.Validation;
@@ -125,11 +123,11 @@ namespace Garnodex.ObjectUI.ViewModels
 			{
 				if(CollectionPropetyName != null)
 				{
-					result.Append(Validator.Validate(Validatable, property: CollectionPropetyName, sender: this, options: ValidationOptions.SkipBranches));
+					result.Append(Validator.Validate(Validatable, propertyName: CollectionPropetyName, tag: this, options: ValidationOptions.SkipBranches));
 				}
 				else if(!validated.Contains(Validatable))
 				{
-					result.Append(Validator.Validate(Validatable, property: _NeverMatchThisProperty, sender: this, options: ValidationOptions.SkipBranches));
+					result.Append(Validator.Validate(Validatable, propertyName: _NeverMatchThisProperty, tag: this, options: ValidationOptions.SkipBranches));
 					validated.Add(Validatable);
 				}
 			}
@@ -242,7 +240,7 @@ namespace Garnodex.ObjectUI.ViewModels
 							AddNewItem();
 						
 							// Focus is set after a short delay so the new item's view exists.
-							DelayedActionManager.ExecuteWithDelay("FocusNewItem", () => { CurrentItemVm.Focus(setFocusToStartingPoint: true); }, 1);
+							DelayedActionManager.ExecuteWithDelay("FocusNewItem", () => { CurrentItemVm.Focus(recursivelyDown: true); }, 1);
 						}
 						
 					}, (o) => IsEditable && (Children.Count < MaximumCount));
@@ -273,7 +271,7 @@ namespace Garnodex.ObjectUI.ViewModels
 						{
 							AddNewItem();
 
-							DelayedActionManager.ExecuteWithDelay("FocusNewItem", () => { CurrentItemVm.Focus(setFocusToStartingPoint: true); }, 1);
+							DelayedActionManager.ExecuteWithDelay("FocusNewItem", () => { CurrentItemVm.Focus(recursivelyDown: true); }, 1);
 						}
 
 					}, (o) => IsEditable && (Children.Count < MaximumCount), isToolBar: true);
@@ -322,7 +320,7 @@ namespace Garnodex.ObjectUI.ViewModels
 
 
 
-								DelayedActionManager.ExecuteWithDelay("FocusNewItem", () => { CurrentItemVm.Focus(setFocusToStartingPoint: true); NotifyPropertyChanged(this, nameof(CurrentItemVm)); }, 1);
+								DelayedActionManager.ExecuteWithDelay("FocusNewItem", () => { CurrentItemVm.Focus(recursivelyDown: true); NotifyPropertyChanged(this, nameof(CurrentItemVm)); }, 1);
 							}
 						}
 						
@@ -384,7 +382,7 @@ namespace Garnodex.ObjectUI.ViewModels
 								Children.Move(index, index + 1);
 								CurrentItemVm.Move(Children[index] as ICollectionItemVm);
 
-								DelayedActionManager.ExecuteWithDelay("FocusNewItem", () => { CurrentItemVm.Focus(setFocusToStartingPoint: true); ; NotifyPropertyChanged(this, nameof(CurrentItemVm)); }, 1);
+								DelayedActionManager.ExecuteWithDelay("FocusNewItem", () => { CurrentItemVm.Focus(recursivelyDown: true); ; NotifyPropertyChanged(this, nameof(CurrentItemVm)); }, 1);
 							}
 						}
 
@@ -506,7 +504,7 @@ namespace Garnodex.ObjectUI.ViewModels
 
 		protected override void OnPropertyChanged(string PropName)
 		{
-			if (PropName == nameof(Errors) || PropName == nameof(Warnings) || PropName == nameof(Informations))
+			if (PropName == nameof(LxObject.Errors) || PropName == nameof(LxObject.Warnings) || PropName == nameof(LxObject.Informations))
 			{
 				NotifyPropertyChanged(this, nameof(Text));
 				NotifyPropertyChanged(this, nameof(GroupVisibility));

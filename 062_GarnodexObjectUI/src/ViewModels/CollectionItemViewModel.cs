@@ -1,7 +1,5 @@
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.Validation;
-using Garnodex.ObjectUI.Converter;
 using Garnodex.ObjectUI.Interfaces;
 using Garnodex.ObjectUI.Validation;
 using System;

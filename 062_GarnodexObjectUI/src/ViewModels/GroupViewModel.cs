@@ -16,6 +16,7 @@ using Garnodex.ObjectUI.Helpers;
 using Garnodex.ObjectUI.Interfaces;
 using Garnodex.ObjectUI.Validation;
 using Garnodex.ObjectUI.Views;
+using Action = System.Action;
 
 namespace Garnodex.ObjectUI.ViewModels {
     public class GroupViewModel : EditPageViewModelBase, IGroupVm {
@@ -1384,7 +1385,7 @@ namespace Garnodex.ObjectUI.ViewModels {
             if(this.Validator != null && !validated.Contains(this.Validatable)) {
                 // The property name is meant to match no real property, and SkipBranches leaves
                 // nested objects to the child view models.
-                result.Append(this.Validator.Validate(this.Validatable, _NeverMatchThisProperty, context: this, options: ValidationOptions.SkipBranches));
+                result.Append(this.Validator.Validate(this.Validatable, _NeverMatchThisProperty, tag: this, options: ValidationOptions.SkipBranches));
                 validated.Add(this.Validatable);
             }
             foreach(var child in this.Children) {

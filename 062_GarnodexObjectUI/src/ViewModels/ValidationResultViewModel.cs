@@ -223,7 +223,7 @@ namespace Garnodex.ObjectUI.ViewModels
             {
                 // With a path the message uses the requested format; without one the long format
                 // "L" is used instead.
-                string path = BaseVm.GetPathTo(err.Tag, pathSep: "->");
+                string path = BaseVm.GetPathTo(err.Tag, separator: "->");
                 if (!String.IsNullOrEmpty(path))
                 {
                     return string.Format("{0}: {1}", path, err.ToString(format));

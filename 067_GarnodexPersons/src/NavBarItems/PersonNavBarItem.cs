@@ -14,29 +14,19 @@ using System.Windows.Media.Animation;
 using GalaSoft.MvvmLight.Command;
 
 using Garnodex.Base;
-using Garnodex.Base.MessagingMessages;
 using Garnodex.BaseEntities;
-using Garnodex.BaseEntities.Expressions;
 using Garnodex.BaseEntities.Logic;
-using Garnodex.Controls.ComponentModel;
-using Garnodex.Controls.UtilClasses;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Collections;
 using Garnodex.Helpers.Extensions;
-using Garnodex.Helpers.Messaging;
-using Garnodex.Helpers.Messaging.Messages;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.BackUp;
-using Garnodex.Infrastructure.BackUp.BackAndRestore;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.Infrastructure.NotificationManagement;
-using Garnodex.Infrastructure.Queries;
-using Garnodex.Infrastructure.ValueStorage;
 using Garnodex.ObjectUI.ViewModels;
 using Garnodex.Persons.ViewModels;
-using Garnodex.Persons.ViewObjects.ChangeController;
+using Action = System.Action;
 
 namespace Garnodex.Persons.NavBarItems
 {

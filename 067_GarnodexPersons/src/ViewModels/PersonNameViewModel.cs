@@ -56,7 +56,7 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                return this._TitlePrefixed ?? (this._TitlePrefixed = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "TitlePrefixed")
+                if (this._TitlePrefixed == null) (this._TitlePrefixed = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "TitlePrefixed")
                 {
                     LabelContent = (object) "Titel (vorangestellt)",
                     GetIsCollapsed = (() => !this.IsNaturalPerson),
@@ -67,6 +67,7 @@ namespace Garnodex.Persons.ViewModels
                 {
                     (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
                 });
+                return this._TitlePrefixed;
             }
         }
 
@@ -74,7 +75,7 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                return this._GivenName ?? (this._GivenName = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "GivenName")
+                if (this._GivenName == null) (this._GivenName = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "GivenName")
                 {
                     LabelContent = (object) "Vorname",
                     GetIsCollapsed = (() => !this.IsNaturalPerson),
@@ -85,6 +86,7 @@ namespace Garnodex.Persons.ViewModels
                 {
                     (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
                 });
+                return this._GivenName;
             }
         }
 
@@ -94,7 +96,7 @@ namespace Garnodex.Persons.ViewModels
             {
                 // LastName and CompanyName both bind to the same "Name" member. Only one is
                 // visible at a time, so the person keeps a single name value whichever kind it is.
-                return this._LastName ?? (this._LastName = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "Name")
+                if (this._LastName == null) (this._LastName = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "Name")
                 {
                     LabelContent = (object) "Nachname",
                     IsMandatory = true,
@@ -106,6 +108,7 @@ namespace Garnodex.Persons.ViewModels
                 {
                     (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
                 });
+                return this._LastName;
             }
         }
 
@@ -113,7 +116,7 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                return this._CompanyName ?? (this._CompanyName = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "Name")
+                if (this._CompanyName == null) (this._CompanyName = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "Name")
                 {
                     LabelContent = (object) "Bezeichnung",
                     IsMandatory = true,
@@ -125,6 +128,7 @@ namespace Garnodex.Persons.ViewModels
                 {
                     (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
                 });
+                return this._CompanyName;
             }
         }
 
@@ -132,7 +136,7 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                return this._TitlePostpositioned ?? (this._TitlePostpositioned = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "TitlePostpositioned")
+                if (this._TitlePostpositioned == null) (this._TitlePostpositioned = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "TitlePostpositioned")
                 {
                     LabelContent = (object) "Titel (nachgestellt)",
                     GetIsCollapsed = (() => !this.IsNaturalPerson),
@@ -143,6 +147,7 @@ namespace Garnodex.Persons.ViewModels
                 {
                     (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
                 });
+                return this._TitlePostpositioned;
             }
         }
 

@@ -120,7 +120,7 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                return this._OpenCommand ?? (this._OpenCommand = new RelayCommand<Garnodex.Infrastructure.LxObjectInfo>((Action<LxObjectInfo>) (info => LxApp.Instance.Navigation.Show(info)), (Predicate<LxObjectInfo>) (info => true)));
+                return this._OpenCommand ?? (this._OpenCommand = new RelayCommand<Garnodex.Infrastructure.LxObjectInfo>((Action<LxObjectInfo>) (info => LxApp.Instance.Navigation.Show(info)), (Func<LxObjectInfo, bool>) (info => true)));
             }
         }
 
@@ -140,7 +140,7 @@ namespace Garnodex.Persons.ViewModels
                     if (!(this.GetObject() is Person person) || LxApp.Instance.UserInteraction.ShowMessageBox(string.Format(PersonsRes.PersonRedactSingleMessageP2, (object) person.ObjectName, (object) info.Name), PersonsRes.PersonRedactSingleCaption, System.Windows.MessageBoxButton.YesNo, Garnodex.Infrastructure.Interfaces.LxMessageBoxImage.Question, new Guid?()) != System.Windows.MessageBoxResult.Yes)
                         return;
                     PersonReferenceHandler.Instance.RedactPersonFromObject(info.Id, person.Id);
-                }), (Predicate<LxObjectInfo>) (info => true)));
+                }), (Func<LxObjectInfo, bool>) (info => true)));
             }
         }
 

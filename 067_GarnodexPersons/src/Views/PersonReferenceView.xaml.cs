@@ -8,7 +8,7 @@ namespace Garnodex.Persons.Views
 	public partial class PersonReferenceView : UserControl
 	{
 		/// <summary>
-		/// InitializeComponent loads the XAML markup, which here holds only an empty Grid.
+		/// InitializeComponent loads the XAML markup: the list of referring objects.
 		/// </summary>
 		public PersonReferenceView()
 		{

@@ -107,7 +107,7 @@ namespace Garnodex.DatabaseManagement.Utilities
                             // bar still advances for that object.
                             try
                             {
-                                op.DeleteObjectIrrevocably(lxId);
+                                op.DeleteObjectIrrevocably(lxId, DependentObjects.DefaultValue);
                             }
                             catch(Exception)
                             {}

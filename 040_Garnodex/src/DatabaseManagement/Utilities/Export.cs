@@ -1,4 +1,5 @@
 using Garnodex.Base.Users;
+using Garnodex.DbPersistence;
 
 using System;
 using System.Collections.Generic;
@@ -21,7 +22,6 @@ using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Base.Dialogs;
 using Garnodex.Base.Resources;
-using Garnodex.Infrastructure.DataAccess;
 using Garnodex.Resources;
 using Newtonsoft.Json;
 
@@ -85,7 +85,7 @@ namespace Garnodex.DatabaseManagement.Utilities
 
                 if (task.Exception != null)
                 {
-                    var exception = task.Exception;
+                    Exception exception = task.Exception;
                     // Task exceptions arrive wrapped in an AggregateException. Only the first
                     // inner exception is shown to the user.
                     if (exception.InnerException != null)
@@ -476,7 +476,7 @@ namespace Garnodex.DatabaseManagement.Utilities
 
                 if (task.Exception != null)
                 {
-                    var exception = task.Exception;
+                    Exception exception = task.Exception;
                     if (exception.InnerException != null)
                         exception = exception.InnerException;
 
@@ -486,7 +486,7 @@ namespace Garnodex.DatabaseManagement.Utilities
                 {
                     // Show summary message
                     if (infos.ExceptionsCount > 0)
-                        LxApp.Instance.UserInteraction.ShowErrorBox(string.Format("Beim Import von {0} Objekt(en) traten Ausnahmefehler auf (siehe Exception-Files)", infos.ExceptionsCount), title: "Fehler");
+                        LxApp.Instance.UserInteraction.ShowErrorBox(string.Format("Beim Import von {0} Objekt(en) traten Ausnahmefehler auf (siehe Exception-Files)", infos.ExceptionsCount), null, "Fehler", LxMessageBoxImage.Error);
 
                     if (infos.FailedObjectsCount > 0)
                         LxApp.Instance.UserInteraction.ShowMessageBox(string.Format("Es konnte(n) {0} Objekt(e) nicht importiert werden!", infos.FailedObjectsCount), "Warnung", MessageBoxButton.OK, LxMessageBoxImage.Warning);
@@ -603,7 +603,7 @@ namespace Garnodex.DatabaseManagement.Utilities
                               GarnodexRes.FileBasedDocStorePathSetting, false,
                               defaultPath,
                               GarnodexConsts.DocStoreSettingsGroupId,
-                              SettingsScopes.Global, helpResource: typeof(GarnodexRes), helpTextResourceName: "HelpDocStorePathText", helpUriResourceName: "HelpDocStorePathUri"));
+                              SettingsScopes.Global, helpResourceType: typeof(GarnodexRes), helpResourceNameText: "HelpDocStorePathText", helpResourceNameUri: "HelpDocStorePathUri"));
 
             settings.Register(new SettingDefinition<string>(GarnodexConsts.DocStoreConnectionStringSi,
                                                             GarnodexRes.DocStoreConnectionStringSetting, true,

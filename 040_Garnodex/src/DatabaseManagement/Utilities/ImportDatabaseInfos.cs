@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Xml.Linq;
-using Garnodex.Azure.Shared;
-using Garnodex.Azure.Shared.Helpers;
 using Garnodex.Base;
-using Garnodex.Base.Extensions;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.XsdEntities;
 using Garnodex.Remoting.Interfaces;
 
 using Newtonsoft.Json;

@@ -4,6 +4,8 @@ using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
+using Action = System.Action;
+using Garnodex.Remoting.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.IO;

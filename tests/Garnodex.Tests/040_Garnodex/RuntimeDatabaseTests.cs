@@ -1,0 +1,175 @@
+extern alias runtime;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Composition.Hosting;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using FirebirdSql.Data.FirebirdClient;
+using Garnodex.Base.Users;
+using Garnodex.DbPersistence;
+using Garnodex.DbPersistence.Firebird;
+using Garnodex.DbPersistence.Firebird.Migrations;
+using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.Interfaces;
+using Garnodex.Tests.DbPersistence;
+using runtime::Garnodex;
+using runtime::Garnodex.Composition;
+using runtime::Garnodex.DatabaseManagement.Utilities;
+using Xunit;
+
+namespace Garnodex.Tests.Runtime
+{
+    /// <summary>
+    /// The program's DrariLixApp on a database of the Firebird server (037's FirebirdServer, firebird-setup.sh):
+    /// the users of its base module are registered the way the module does it, the object access is the one
+    /// setupObjectPersistence leaves (it is set directly: choosing and connecting the database shows WPF
+    /// dialogs). The database utilities get what they read from the program: a composition handing out object
+    /// accesses, a temporary folder, and gbak where the program keeps it (ProgramDir\30, here the server's gbak).
+    /// </summary>
+    public sealed class RuntimeDatabase : IDisposable
+    {
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "gx040db_" + Guid.NewGuid().ToString("N"));
+        public readonly DrariLixApp App;
+        public readonly FirebirdServer Server;
+
+        public RuntimeDatabase()
+        {
+            RuntimeHost.AllowWpfTypes();
+            Directory.CreateDirectory(Path.Combine(Dir, "30"));
+            App = RuntimeHost.NewApp(Dir);
+            App.RegisterMappers(new List<IMapperInformation> { new UserMapper(), new UserGroupMapper(), new UserGroupCompoundRefInfo() });
+            Server = new FirebirdServer();
+            typeof(DrariLixApp).GetField("_ObjectAccess", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(App, Server.Op);
+
+            // gbak where the program looks for the server's version: 30\gbak.exe, 25\bin\gbak.exe for a database that does not exist yet
+            Directory.CreateDirectory(Path.Combine(Dir, "25", "bin"));
+            foreach (var gbak in new[] { Path.Combine(Dir, "30", "gbak.exe"), Path.Combine(Dir, "25", "bin", "gbak.exe") })
+                Process.Start("ln", $"-s /usr/bin/gbak \"{gbak}\"").WaitForExit();
+            Server.Host.Values["ProgramDir"] = Dir;
+            Server.Host.Values["TempDir"] = Dir;
+            var progress = new TestHost(typeof(IProgressInformation));
+            progress.Values["CreateProgressBar"] = new TestHost(typeof(IProgressBar)).Get<IProgressBar>();
+            Server.Host.Values["ProgressInformation"] = progress.Get<IProgressInformation>();
+            Server.Host.Values["Composition"] = new RuntimeComposition(new CompositionContainer(new AggregateCatalog(
+                new AssemblyCatalog(typeof(ObjectPersistence).Assembly),
+                new TypeCatalog(typeof(FirebirdDbProviderInfo), typeof(FirebirdDatabaseInfo), typeof(FirebirdQueryTranslator), typeof(FirebirdDatabaseUpdater),
+                    typeof(FirebirdDatabaseValidator), typeof(FirebirdDocStoreSettingsCompat), typeof(MigrateFB25To30)))));
+        }
+
+        public void Dispose()
+        {
+            Server.Dispose();
+            Directory.Delete(Dir, true);
+        }
+
+        public User NewUser(string name, string password, bool loginPossible = true)
+        {
+            var user = Server.Op.NewObject<User>();
+            user.Name = name;
+            if (password != null)
+                user.Password = password;
+            user.IsLoginPossible = loginPossible;
+            user.UpdateObjectName();
+            Assert.True(Server.Op.Commit(user));
+            return user;
+        }
+    }
+
+    /// <summary>
+    /// The composition of the test host: the persistence parts, and child compositions as the program's
+    /// LxComposition makes them (its LxDisposableComposition).
+    /// </summary>
+    public sealed class RuntimeComposition : ILxComposition
+    {
+        private readonly CompositionContainer _Container;
+
+        public RuntimeComposition(CompositionContainer container)
+        {
+            _Container = container;
+        }
+
+        public ILxDisposableComposition GetDisposableComposition() => new LxDisposableComposition(_Container);
+        public void ComposeParts(object anObject) => _Container.ComposeParts(anObject);
+        public T GetExportedValue<T>(string contractName) => _Container.GetExportedValue<T>(contractName);
+        public T GetExportedValue<T>() => _Container.GetExportedValue<T>();
+        public IEnumerable<T> GetExportedValues<T>() => _Container.GetExportedValues<T>();
+        public IEnumerable<T> GetExportedValues<T>(string contractName) => _Container.GetExportedValues<T>(contractName);
+        public void ComposeExportedValue<T>(T obj) => _Container.ComposeExportedValue(obj);
+        public IEnumerable<Assembly> GetModuleAssemblies() => new Assembly[0];
+    }
+
+    [CollectionDefinition("RuntimeDatabase")]
+    public class RuntimeDatabaseCollection : ICollectionFixture<RuntimeDatabase>
+    {
+    }
+
+    [Collection("RuntimeDatabase")]
+    public class RuntimeDatabaseTests
+    {
+        private readonly RuntimeDatabase _Db;
+
+        public RuntimeDatabaseTests(RuntimeDatabase db)
+        {
+            _Db = db;
+            _Db.Server.Current = _Db.Server.Op;
+        }
+
+        [Fact]
+        public void LoginFindsTheUserByNameAndPassword()
+        {
+            var meier = _Db.NewUser("Meier", "geheim");
+            _Db.NewUser("Gast", null);
+            _Db.NewUser("Gesperrt", "geheim", loginPossible: false);
+
+            Assert.Equal(meier.Id, _Db.App.GetUserFromCredentials(false, "meier", "geheim", out var doubleSid)?.Id);
+            Assert.False(doubleSid);
+            Assert.Null(_Db.App.GetUserFromCredentials(false, "Meier", "falsch", out doubleSid));
+            Assert.Null(_Db.App.GetUserFromCredentials(false, "Meier", null, out doubleSid));     // the last user, without password
+            Assert.Equal("Gast", _Db.App.GetUserFromCredentials(false, "Gast", null, out doubleSid)?.Name);
+            Assert.Null(_Db.App.GetUserFromCredentials(false, "Gesperrt", "geheim", out doubleSid));
+            Assert.Null(_Db.App.GetUserFromCredentials(false, "Niemand", "geheim", out doubleSid));
+        }
+
+        [Fact]
+        public void BackupIsRestoredIntoAnotherDatabaseOfTheServer()
+        {
+            var kept = _Db.NewUser("Vor der Sicherung", "a");
+            var zip = Path.Combine(_Db.Dir, "sicherung.lbk");
+            Backup.BackupDatabaseTaskAsync(zip, _Db.Server.Op, null, null).Wait();
+            var later = _Db.NewUser("Nach der Sicherung", "b");
+
+            using (var archive = ZipFile.OpenRead(zip))
+                Assert.Equal(new[] { "backup.xml", "mainDB.fbk" }, archive.Entries.Select(e => e.FullName).OrderBy(n => n));
+            Assert.Equal(FirebirdServer.Provider, Backup.LoadBackupConfig(extract(zip, "backup.xml")).ProviderName);
+
+            var target = new FbConnectionStringBuilder(_Db.Server.ConnectionString);
+            target.Database = Path.Combine(Path.GetDirectoryName(target.Database), "garnodex_test_r" + Guid.NewGuid().ToString("N") + ".fdb");
+            Backup.RestoreDatabaseTaskAsync(zip, _Db.Server.Op, target.ConnectionString, FirebirdServer.Provider, null, null).Wait();
+            try
+            {
+                var restored = _Db.Server.Start(target.ConnectionString);
+                Assert.Equal("Vor der Sicherung", restored.GetObject<User>(kept.Id, CachingOption.Disabled)?.Name);
+                Assert.Null(restored.GetObject<User>(later.Id, CachingOption.Disabled));
+                restored.Dispose();
+            }
+            finally
+            {
+                _Db.Server.Current = _Db.Server.Op;
+                FbConnection.ClearAllPools();
+                FbConnection.DropDatabase(target.ConnectionString);
+            }
+        }
+
+        private string extract(string zip, string entry)
+        {
+            var path = Path.Combine(_Db.Dir, "extracted_" + entry);
+            using (var archive = ZipFile.OpenRead(zip))
+                archive.GetEntry(entry).ExtractToFile(path, true);
+            return path;
+        }
+    }
+}
