@@ -1,31 +1,19 @@
 using Garnodex.Base;
 using Garnodex.Base.SupportInfos;
-using Garnodex.Communication.Extensions;
-using Garnodex.Controls.Infos;
 using Garnodex.Excerpts;
-using Garnodex.Excerpts.Collecting;
-using Garnodex.Excerpts.Exporting;
-using Garnodex.Excerpts.Filtering;
-using Garnodex.Excerpts.Providing;
 using Garnodex.Excerpts.Services;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.ExceptionHandling;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Services.External.RENROTRO.V2;
-using Garnodex.Services.Providing;
-using Garnodex.Services.Providing.ExcerptBroker;
 using Garnodex.Services.UVSt.RENROTRO.Entities;
-using Garnodex.Services.UVSt.RENROTRO.Excerpts;
 using Garnodex.Services.UVSt.RENROTRO.Resources;
 using Garnodex.Services.UVSt.RENROTRO.Settings;
-using Garnodex.Services.UVSt.RENROTRO.Settings.Models;
 using Garnodex.Services.UVSt.RENROTRO.StartGroups;
 using Garnodex.Services.UVSt.RENROTRO.SyncTask;
 using Garnodex.Services.UVSt.RENROTRO.SystemMethods;
-using Garnodex.Services.UVSt.RENROTRO.UsePlanner;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
@@ -323,7 +311,7 @@ namespace Garnodex.Services.UVSt.RENROTRO
             #region Init Mappers
 
 		    LxApp.Instance.RegisterMappers(
-			    SimpleObjectMapper.CreateMapper<UsewareBacklogEntry>());
+			    new[] { SimpleObjectMapper.CreateMapper<UsewareBacklogEntry>() });
 
 		    #endregion Init Mappers
 
@@ -344,7 +332,7 @@ namespace Garnodex.Services.UVSt.RENROTRO
 	            RENROTRORes.SettingsGroupName,
 	            typeof(RenrotroSettingsPage),
 	            typeof(RenrotroSettingsPageVm),
-	            Constants.ExcerptsProviderBaseSettingsGroupId,
+	            Garnodex.Excerpts.Constants.ExcerptsProviderBaseSettingsGroupId,
 	            false, typeof(RENROTRORes), "HelpRenrotroSettingsGroupText", "HelpRenrotroSettingsGroupUri");
 
             LxApp.Instance.Settings.RegisterGroup(renrotroGroup);
@@ -366,7 +354,7 @@ namespace Garnodex.Services.UVSt.RENROTRO
 				RenrotroDebugSettingsGroupId,
 				$@"{RENROTRORes.SettingsGroupName} Debug",
 				null, null,
-				Constants.ExcerptsProviderBaseSettingsGroupId,
+				Garnodex.Excerpts.Constants.ExcerptsProviderBaseSettingsGroupId,
 				true, null, null, null, false);
 			LxApp.Instance.Settings.RegisterGroup(renrotroGroupDebug);
 
@@ -422,7 +410,7 @@ namespace Garnodex.Services.UVSt.RENROTRO
 			LxApp.Instance.Settings.Register(
 				new SettingDefinition<int>(RENROTROSchemaVersionSettingId, RENROTRORes.SchemaVersionSetting, (int)RENROTROVersion.V1,
 					false, false, typeof(RENROTROVersion),
-					Constants.ExcerptsSettingsSchemaVersionsGroupId, SettingsScopes.BackendDefault, typeof(RENROTRORes),
+					Garnodex.Excerpts.Constants.ExcerptsSettingsSchemaVersionsGroupId, SettingsScopes.BackendDefault, typeof(RENROTRORes),
 					"HelpRENROTROVersionText", "HelpRENROTROVersionUri"));
 
 			LxApp.Instance.Settings.Register(
@@ -513,21 +501,24 @@ namespace Garnodex.Services.UVSt.RENROTRO
 	        Guid userId = LxApp.Instance.UsersAndRights.CurrentUser.Id;
 			Task.Run(() =>
 			{
-				// Queued usage records are sent in one batch, and the stored entries are deleted
-				// only when the service reports success. On a failed call or any exception the
-				// entries stay queued and are sent again after the next login.
+				// Queued usage records are sent in one batch; each stored entry is deleted once the
+				// service reports it billed. Entries not billed, a failed call or any exception
+				// leave the entries queued; they are sent again after the next login.
 				var items = LxApp.Instance.ObjectAccess.GetBaseObjectList<UsewareBacklogEntry>(a => a.UserId == userId);
 				if (items != null)
 				{
 					if (items.Count() > 0)
 					{
 						var infos = new List<ExtraUsewareInfo>();
+						var sent = new Dictionary<ExtraUsewareInfo, LxId>();
 						foreach (var item in items)
 						{
 							// Each list item is loaded in full to get the application, request,
 							// parameters and cost for the batch.
 							var entry = LxApp.Instance.ObjectAccess.GetBaseObject<UsewareBacklogEntry>(item);
-							infos.Add(new ExtraUsewareInfo(entry.Application, entry.Request, entry.Parameters, entry.Cost));
+							var info = new ExtraUsewareInfo(entry.Application, entry.Request, entry.Parameters, entry.Cost);
+							infos.Add(info);
+							sent[info] = item;
 						}
 
 						try
@@ -539,12 +530,10 @@ namespace Garnodex.Services.UVSt.RENROTRO
 						    
 							// The delete loop walks the same items that were sent, so entries
 							// queued after the list was read are not removed.
-							if (RENROTROSystemMethodsV2.AccountExtraUseware(port, userId, infos, out var errors))
+							RENROTROSystemMethodsV2.AccountExtraUseware(port, userId, infos, out var errors);
+							foreach (var info in infos.Where(a => a.Billed))
 							{
-								foreach (var item in items)
-								{
-									LxApp.Instance.ObjectAccess.DeleteSimpleObject<UsewareBacklogEntry>(item);
-								}
+								LxApp.Instance.ObjectAccess.DeleteSimpleObject<UsewareBacklogEntry>(sent[info]);
 							}
 						}
 						catch (Exception)
@@ -593,7 +582,7 @@ namespace Garnodex.Services.UVSt.RENROTRO
 
                     // Fetches the user's service id, or requests one. Failures are swallowed so
                     // the login goes on.
-                    var fooresponse = RENROTROSystemMethods.GetOrRequestUserSysId(port, testing, userId: userId);
+                    var fooresponse = RENROTROSystemMethods.GetOrRequestUserSysId(port, testing, null, false, null, userId);
                 }
                 catch (Exception)
                 {

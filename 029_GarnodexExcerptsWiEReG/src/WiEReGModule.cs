@@ -188,7 +188,7 @@ namespace Garnodex.Excerpts.WiEReG
             LxApp.Instance.ActionManager.RegisterActionInfos(new LxActionInfo[]
                                                              {
                                                                   LxActionInfo.CreateFromGroup<Entities.WiEReGAuszug>(Constants.AuszugActionId,
-                                                                                                                      ActionCommands.DefaultActionCommands.CreateObject,
+                                                                                                                      Garnodex.Base.ActionCommands.DefaultActionCommands.CreateObject,
                                                                                                                       actionGroupInfo, null, null,
                                                                                                                       null, null, null,
                                                                                                                       GarnodexBaseConsts.TileFontSizeMoreLines)

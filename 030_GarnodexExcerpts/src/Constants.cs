@@ -9,6 +9,15 @@ namespace Garnodex.Excerpts
     public static class Constants
     {
         /// <summary>
+        /// Started in the background after login when the database needs an update and the user has
+        /// a default folder (ExcerptsModule.AfterLoginAction). Nothing in the code base shows what it
+        /// has to do there, so it does nothing.
+        /// </summary>
+        public static void TestMethod()
+        {
+        }
+
+        /// <summary>
         /// Numeric type ids. They must stay distinct from each other and from ids used elsewhere,
         /// because a clash would make two kinds of objects resolve to the same type.
         /// </summary>

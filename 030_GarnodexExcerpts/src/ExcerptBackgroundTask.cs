@@ -265,6 +265,32 @@ namespace Garnodex.Excerpts
             return false;
         }
 
+        /// <summary>
+        /// Activates the task and starts the timer that runs the queue every BackgroundTaskIntervalSid
+        /// minutes; called by the BackgroundTaskServer when the task is added.
+        /// </summary>
+        public bool Start()
+        {
+            if (_Timer != null)
+            {
+                return false;
+            }
+            _TaskState = TaskState.Active;
+            _Timer = new System.Timers.Timer(LxApp.Instance.Settings.GetValue<int>(Constants.BackgroundTaskIntervalSid) * 60000);
+            _Timer.Elapsed += _Timer_Elapsed;
+            _Timer.Start();
+            return true;
+        }
+
+        /// <summary>
+        /// On a later login: drops the previous user's queue and starts again.
+        /// </summary>
+        public void Reset()
+        {
+            Stop(true);
+            Start();
+        }
+
         public bool Stopable { get { return !_QueryPending; } }
 
         public UserControl InfoPage

@@ -5,7 +5,6 @@ using Garnodex.Excerpts.Logic;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Interfaces.ViewHandler;
 using Garnodex.ObjectUI.Interfaces;
 using Garnodex.PdfTools;
 using System;

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Input;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
-using Garnodex.Base.DataModel;
 using Garnodex.BaseEntities;
 using Garnodex.BaseEntities.Logic;
 using Garnodex.Helpers.Extensions;

@@ -421,9 +421,9 @@ namespace Garnodex.Excerpts.FirmenbuchXml
          // FirmenbuchXmlVersion without checking that it is defined. A number with no matching
          // member is not rejected here; it falls through and is returned as it is.
          var version = (FirmenbuchXmlVersion)Enum.ToObject(typeof(FirmenbuchXmlVersion), Infrastructure.LxApp.Instance.Settings.GetValue<int>(Constants.FirmenbuchXmlSchemaVersionSettingId));
-         // Only BackendSetting triggers the choice by date. Any other configured version, such as
+         // Only Automatic triggers the choice by date. Any other configured version, such as
          // V1 or V2, is returned unchanged, whatever the request date.
-         if (version == FirmenbuchXmlVersion.BackendSetting)
+         if (version == FirmenbuchXmlVersion.Automatic)
          {
             // The cutoff is midnight at the start of 13 April 2024, and the comparison is strict.
             // A request at 2024-04-12 23:59:59 gets V1, while any time on 13 April or later gets

@@ -5,7 +5,6 @@ using System.Windows.Media;
 using GalaSoft.MvvmLight.Command;
 using Garnodex.Base;
 using Garnodex.Base.ActionCommands;
-using Garnodex.BaseEntities.Entities;
 using Garnodex.Controls;
 using Garnodex.Excerpts.FirmenbuchXml.EditPages;
 using Garnodex.Excerpts.FirmenbuchXml.Entities;
@@ -163,18 +162,18 @@ namespace Garnodex.Excerpts.FirmenbuchXml
 
             // This action group's id is the parent for every action below, and it nests under the
             // shared excerpts action group.
-            LxApp.Instance.ActionManager.RegisterActionGroup(new LxActionGroupInfo(Constants.FirmenbuchXmlActionGroupId, FirmenbuchXmlRes.FirmenbuchXml, Excerpts.Constants.ExcerptsActionGroupId, FirmenbuchXmlRes.FirmenbuchXmlTile, foreground, background, iconDarkGrey, iconDarkGrey, targetType: typeof(Entities.FirmenbuchXml), helpTextsResourceType: typeof(FirmenbuchXmlRes), helpTextKeyId: "HelpActionGroupFirmenbuchXmlText", uriLinkKeyId: "HelpActionGroupFirmenbuchXmlUri", icon: iconFlat, groupBrush: groupBrush));
+            LxApp.Instance.ActionManager.RegisterActionGroup(new LxActionGroupInfo(Constants.FirmenbuchXmlActionGroupId, FirmenbuchXmlRes.FirmenbuchXml, Excerpts.Constants.ExcerptsActionGroupId, FirmenbuchXmlRes.FirmenbuchXmlTile, foreground, background, iconDarkGrey, iconDarkGrey, objectTypeForRights: typeof(Entities.FirmenbuchXml), helpResourceType: typeof(FirmenbuchXmlRes), helpResourceNameText: "HelpActionGroupFirmenbuchXmlText", helpResourceNameUri: "HelpActionGroupFirmenbuchXmlUri", titleImageSource: iconFlat, groupBrush: groupBrush));
 
             // Actions are registered for only five of the eight types. Urkunde, IWGAuszug and
             // IWGWerteTabelle get type infos, edit pages and excerpt codes but no create action
             // here.
             LxApp.Instance.ActionManager.RegisterActionInfos(new LxActionInfo[]
             {
-                new LxActionInfo(Constants.AuszugActionId, FirmenbuchXmlRes.AuszugDescription, DefaultActionCommands.CreateObject, Constants.FirmenbuchXmlActionGroupId, FirmenbuchXmlRes.AuszugDescriptionTile, foreground, background, targetType: typeof(Auszug), helpTextsResourceType: typeof(FirmenbuchXmlRes), helpTextKeyId: "HelpActionAuszugText", uriLinkKeyId: "HelpActionAuszugUri", groupBrush: groupBrush),
-                new LxActionInfo(Constants.SucheFirmaActionId, FirmenbuchXmlRes.SucheFirmaDescription, DefaultActionCommands.CreateObject, Constants.FirmenbuchXmlActionGroupId, FirmenbuchXmlRes.SucheFirmaDescriptionTile, foreground, background, targetType: typeof(SucheFirma), helpTextsResourceType: typeof(FirmenbuchXmlRes), helpTextKeyId: "HelpActionSucheFirmaText", uriLinkKeyId: "HelpActionSucheFirmaUri", groupBrush: groupBrush),
-                new LxActionInfo(Constants.SucheUrkundeActionId, FirmenbuchXmlRes.SucheUrkundeDescription, DefaultActionCommands.CreateObject, Constants.FirmenbuchXmlActionGroupId, FirmenbuchXmlRes.SucheUrkundeDescriptionTile, foreground, background, targetType: typeof(SucheUrkunde), helpTextsResourceType: typeof(FirmenbuchXmlRes), helpTextKeyId: "HelpActionSucheUrkundeText", uriLinkKeyId: "HelpActionSucheUrkundeUri", groupBrush: groupBrush),
-                new LxActionInfo(Constants.VeraenderungenFirmaActionId, FirmenbuchXmlRes.VeraenderungFirmaDescription, DefaultActionCommands.CreateObject, Constants.FirmenbuchXmlActionGroupId, FirmenbuchXmlRes.SucheUrkundeDescriptionTile, foreground, background, targetType: typeof(VeraenderungenFirma), helpTextsResourceType: typeof(FirmenbuchXmlRes), helpTextKeyId: "HelpActionVeraenderungenFirmaText", uriLinkKeyId: "HelpActionVeraenderungenFirmaUri", groupBrush: groupBrush),
-                new LxActionInfo(Constants.VeraenderungenUrkundeActionId, FirmenbuchXmlRes.VeraenderungUrkundeDescription, DefaultActionCommands.CreateObject, Constants.FirmenbuchXmlActionGroupId, FirmenbuchXmlRes.SucheUrkundeDescriptionTile, foreground, background, targetType: typeof(VeraenderungenUrkunde), helpTextsResourceType: typeof(FirmenbuchXmlRes), helpTextKeyId: "HelpActionVeraenderungenUrkundeText", uriLinkKeyId: "HelpActionVeraenderungenUrkundeUri", groupBrush: groupBrush),
+                new LxActionInfo(Constants.AuszugActionId, FirmenbuchXmlRes.AuszugDescription, DefaultActionCommands.CreateObject, Constants.FirmenbuchXmlActionGroupId, FirmenbuchXmlRes.AuszugDescriptionTile, foreground, background, objectTypeForRights: typeof(Auszug), helpResourceType: typeof(FirmenbuchXmlRes), helpResourceNameText: "HelpActionAuszugText", helpResourceNameUri: "HelpActionAuszugUri", groupBrush: groupBrush),
+                new LxActionInfo(Constants.SucheFirmaActionId, FirmenbuchXmlRes.SucheFirmaDescription, DefaultActionCommands.CreateObject, Constants.FirmenbuchXmlActionGroupId, FirmenbuchXmlRes.SucheFirmaDescriptionTile, foreground, background, objectTypeForRights: typeof(SucheFirma), helpResourceType: typeof(FirmenbuchXmlRes), helpResourceNameText: "HelpActionSucheFirmaText", helpResourceNameUri: "HelpActionSucheFirmaUri", groupBrush: groupBrush),
+                new LxActionInfo(Constants.SucheUrkundeActionId, FirmenbuchXmlRes.SucheUrkundeDescription, DefaultActionCommands.CreateObject, Constants.FirmenbuchXmlActionGroupId, FirmenbuchXmlRes.SucheUrkundeDescriptionTile, foreground, background, objectTypeForRights: typeof(SucheUrkunde), helpResourceType: typeof(FirmenbuchXmlRes), helpResourceNameText: "HelpActionSucheUrkundeText", helpResourceNameUri: "HelpActionSucheUrkundeUri", groupBrush: groupBrush),
+                new LxActionInfo(Constants.VeraenderungenFirmaActionId, FirmenbuchXmlRes.VeraenderungFirmaDescription, DefaultActionCommands.CreateObject, Constants.FirmenbuchXmlActionGroupId, FirmenbuchXmlRes.SucheUrkundeDescriptionTile, foreground, background, objectTypeForRights: typeof(VeraenderungenFirma), helpResourceType: typeof(FirmenbuchXmlRes), helpResourceNameText: "HelpActionVeraenderungenFirmaText", helpResourceNameUri: "HelpActionVeraenderungenFirmaUri", groupBrush: groupBrush),
+                new LxActionInfo(Constants.VeraenderungenUrkundeActionId, FirmenbuchXmlRes.VeraenderungUrkundeDescription, DefaultActionCommands.CreateObject, Constants.FirmenbuchXmlActionGroupId, FirmenbuchXmlRes.SucheUrkundeDescriptionTile, foreground, background, objectTypeForRights: typeof(VeraenderungenUrkunde), helpResourceType: typeof(FirmenbuchXmlRes), helpResourceNameText: "HelpActionVeraenderungenUrkundeText", helpResourceNameUri: "HelpActionVeraenderungenUrkundeUri", groupBrush: groupBrush),
             });
 
             #endregion Actions

@@ -141,6 +141,8 @@ namespace Garnodex.ERV.Firmenbuch
         public static readonly DateTime Activation_2_24 = new DateTime(2019, 01, 14, 12, 05, 00);
         public static readonly DateTime Activation_2_26 = new DateTime(2019, 06, 27, 12, 05, 00);
         public static readonly DateTime Activation_2_44 = new DateTime(2025, 03, 30, 12, 05, 00);
+        // Start of ErvApp V9 (schema V1_9): the date is not in the code base; it must be confirmed.
+        public static readonly DateTime Activation_2_49_1 = new DateTime(2025, 11, 01, 12, 05, 00);
         /// <summary>
         /// Fixed early date for use as a lower bound; it predates every activation date above.
         /// </summary>

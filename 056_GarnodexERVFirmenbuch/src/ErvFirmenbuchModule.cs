@@ -212,7 +212,7 @@ namespace Garnodex.ERV.Firmenbuch
 					typeof( FbSchriftsatz ),
 					null,
 					typeof( ErvFirmenbuchRes ),
-                    titleIcon : titleIcon, groupBrush: groupBrush, tileFont: GarnodexBaseConsts.TileFontSizeMoreLines );
+                    titleImageSource : titleIcon, groupBrush: groupBrush, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines );
 			// Must be registered before RegisterActionInfos, since both actions name this group id
 			// or object.
 			LxApp.Instance.ActionManager.RegisterActionGroup( actionGroupInfo );
@@ -235,7 +235,7 @@ namespace Garnodex.ERV.Firmenbuch
 			            null,
 			            typeof( ErvFirmenbuchRes ),
 			            "HelpActionFBAntragText",
-			            "HelpActionFBAntragUri", groupBrush: groupBrush, tileFont: GarnodexBaseConsts.TileFontSizeMoreLines ),
+			            "HelpActionFBAntragUri", groupBrush: groupBrush, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines ),
 			        LxActionInfo.CreateFromGroup<VivaFbAntrag>(
 			            Constants.VivaAntragActionId, DefaultActionCommands.CreateObject,
 			            actionGroupInfo )
@@ -320,9 +320,9 @@ namespace Garnodex.ERV.Firmenbuch
                     Constants.VivaSettingsGroupId,  // Viva-Settings gruppe
                     ErvFirmenbuchRes.VivaSettingsGroup,
                     parentGroupId: Garnodex.ERV.Constants.ErvSettingsGroupId,
-                    helpDescriptionResourceType: typeof( ErvFirmenbuchRes ),
-                    helpDescriptionResourceName: "VivaSettingsGroupHelp",
-                    helpUriResourceName: "VivaSettingsGroupHelpUri" ) );
+                    helpResourceType: typeof( ErvFirmenbuchRes ),
+                    helpResourceNameText: "VivaSettingsGroupHelp",
+                    helpResourceNameUri: "VivaSettingsGroupHelpUri" ) );
 
             // Default endpoint of the Viva service; users can override it in the ERV settings
             // group.
@@ -332,22 +332,24 @@ namespace Garnodex.ERV.Firmenbuch
                     ErvFirmenbuchRes.VivaServiceUrlSetting,
                     defaultValue: "https://viva-antrag.example/api/viva/antrag",
                     parentGroupId: Constants.VivaSettingsGroupId,
-                    helpDescriptionResourceType: typeof( ErvFirmenbuchRes ),
-                    helpDescriptionResourceName: "VivaServiceUrlHelp",
-                    helpUriResourceName: "VivaServiceUrlHelpUri" ) );
+                    scopes: SettingsScopes.General,
+                    resource: typeof( ErvFirmenbuchRes ),
+                    helpTextResKey: "VivaServiceUrlHelp",
+                    helpUriResKey: "VivaServiceUrlHelpUri" ) );
 
             // Stored as int but shown as a VivaVersion choice. The default 0 is taken to mean
-            // Unknown, which lets GetVivaVersion pick by date.
+            // Automatic, which lets GetVivaVersion pick by date.
             LxApp.Instance.Settings.Register<int>(
                 new SettingDefinition<int>(
                     Constants.VivaSchemaVersionSettingId,
                     ErvFirmenbuchRes.VivaSchemaVersionSetting,
                     defaultValue: 0,
-                    propertyType: typeof( VivaVersion ),
+                    valueType: typeof( VivaVersion ),
                     parentGroupId: Constants.VivaSettingsGroupId,
-                    helpDescriptionResourceType: typeof( ErvFirmenbuchRes ),
-                    helpDescriptionResourceName: "VivaVersionHelp",
-                    helpUriResourceName: "VivaVersionHelpUri" ) );
+                    scopes: SettingsScopes.General,
+                    resource: typeof( ErvFirmenbuchRes ),
+                    helpTextResKey: "VivaVersionHelp",
+                    helpUriResKey: "VivaVersionHelpUri" ) );
 
             // Test mode is off by default.
             LxApp.Instance.Settings.Register<bool>(
@@ -356,9 +358,10 @@ namespace Garnodex.ERV.Firmenbuch
                     ErvFirmenbuchRes.VivaServiceTestSetting,
                     defaultValue: false,
                     parentGroupId: Constants.VivaSettingsGroupId,
-                    helpDescriptionResourceType: typeof( ErvFirmenbuchRes ),
-                    helpDescriptionResourceName: "VivaServiceTestHelp",
-                    helpUriResourceName: "VivaServiceTestHelpUri" ) );
+                    scopes: SettingsScopes.General,
+                    resource: typeof( ErvFirmenbuchRes ),
+                    helpTextResKey: "VivaServiceTestHelp",
+                    helpUriResKey: "VivaServiceTestHelpUri" ) );
         }
     }
 }

@@ -12,13 +12,13 @@ using Garnodex.Excerpts.CRIF.Mapper;
 using Garnodex.Excerpts.CRIF.Parsers;
 using Garnodex.Excerpts.CRIF.Resources;
 using Garnodex.Excerpts.ResponseParser;
-using Garnodex.Excerpts.Serviceproxy;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.SyncFusion.WPF;
 using Constants = Garnodex.Excerpts.CRIF.Constants;
 using ExcerptConsts = Garnodex.Excerpts.Constants;
+using ActionCommands = Garnodex.Base.ActionCommands;
 
 namespace Garnodex.Excerpts.CRIF
 {

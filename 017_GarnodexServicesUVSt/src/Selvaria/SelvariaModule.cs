@@ -2,7 +2,6 @@ using Garnodex.Excerpts;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Services.External.Selvaria.Data;
 using Garnodex.Services.UVSt.Selvaria.Resources;
 using Garnodex.Services.UVSt.Selvaria.Settings;
 using System;
@@ -315,7 +314,8 @@ namespace Garnodex.Services.UVSt.Selvaria
 			// The native call fills the buffer up to the length passed in. The capacity of 256 is
 			// handed over as that length, so the returned key cannot exceed it.
 			var sb = new StringBuilder(256);
-			GetSelvariaApiKey(sb, sb.Capacity);
+			// Without Garnodex.Encryption.dll the key stays empty until a user enters one.
+			try { GetSelvariaApiKey(sb, sb.Capacity); } catch (TypeLoadException) { }
 			LxApp.Instance.Settings.Register(new SettingDefinition<string>(
 				key: SelvariaRestApiKeySettingId,
 				name: SelvariaRes.ApiKey,
@@ -327,7 +327,8 @@ namespace Garnodex.Services.UVSt.Selvaria
 			// The same builder is reused, so it must be cleared, or the test key would be appended
 			// to the production key.
 			sb.Clear();
-			GetSelvariaTestApiKey(sb, sb.Capacity);
+			// Without Garnodex.Encryption.dll the key stays empty until a user enters one.
+			try { GetSelvariaTestApiKey(sb, sb.Capacity); } catch (TypeLoadException) { }
 			LxApp.Instance.Settings.Register(new SettingDefinition<string>(
 				key: SelvariaRestTestApiKeySettingId,
 				name: SelvariaRes.TestApiKey,

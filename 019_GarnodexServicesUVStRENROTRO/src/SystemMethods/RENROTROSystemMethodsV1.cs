@@ -6,10 +6,8 @@ using Garnodex.Excerpts.Services;
 using Garnodex.Excerpts.SharedMethods;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
-using Garnodex.Helpers.DataConverters;
 using Garnodex.Helpers.ValueConverters;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Constants;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Services.UVSt.RENROTRO.Resources;
 using Garnodex.Services.Debugging;
@@ -351,7 +349,7 @@ namespace Garnodex.Services.UVSt.RENROTRO.SystemMethods
         /// </summary>
         /// <param name="excerpt"></param>
         /// <param name="taInfo"></param>
-        public static void SetCosts(Excerpt excerpt, TransactionInformationContainer.TransactionInformationTyp taInfo)
+        public static void SetCosts(Excerpt excerpt, Garnodex.Services.External.RENROTRO.Responses.uvst.V1.TransactionInformationContainer.TransactionInformationTyp taInfo)
         {
             // Same reset as in the other overload, so a null taInfo leaves every cost at 0.
             excerpt.Charge = 0;
@@ -463,7 +461,7 @@ namespace Garnodex.Services.UVSt.RENROTRO.SystemMethods
         /// <param name="docname"></param>
         /// <param name="document"></param>
         /// <returns>temporäre Datei, worin der Inhalt aus dem Response geschrieben wurde</returns>
-        public static string AddLxFile(Excerpt excerpt, TransactionData.UVSTDocumentType document, string docname = null)
+        public static string AddLxFile(Excerpt excerpt, Garnodex.Services.External.RENROTRO.Responses.uvst.V1.TransactionData.UVSTDocumentType document, string docname = null)
         {
             if ( string.IsNullOrWhiteSpace(docname) )
             {
@@ -479,7 +477,7 @@ namespace Garnodex.Services.UVSt.RENROTRO.SystemMethods
                 stream.Flush();
             }
             // The temporary file is deleted on commit. The path is still returned to the caller.
-            LxFileOperator.AddFile(excerpt, docname, $"{docname}.{ext}", document.MimeType, null, tempFile, deleteFileOnCommit: true, withPreview: false);
+            LxFileOperator.AddFile(excerpt, docname, $"{docname}.{ext}", document.MimeType, null, tempFile);
             return tempFile;
         }
         /// <summary>
@@ -561,7 +559,7 @@ namespace Garnodex.Services.UVSt.RENROTRO.SystemMethods
                                 }
                                 // Each entry keeps its original file name. Only the display name
                                 // may be replaced.
-                                LxFileOperator.AddFile(auszug, name, entry.Name, MimeTypesAndExtensions.GetMimeTypeFromExtension(ext, false), stream: stream, deleteFileOnCommit: true, withPreview: false);
+                                LxFileOperator.AddFile(auszug, name, entry.Name, MimeTypesAndExtensions.GetMimeTypeFromExtension(ext, false), null, stream);
                             }
                         }
                     }
@@ -612,7 +610,7 @@ namespace Garnodex.Services.UVSt.RENROTRO.SystemMethods
                         // Plausibilisierung auf PDF-Dokument
                         if ( ( contentLength == 0 || ( contentLength > 0 && dataFile.Length == contentLength ) ) && ( string.IsNullOrEmpty(contentType) || contentType.IndexOf("pdf", StringComparison.InvariantCultureIgnoreCase) >= 0 ) )
                         {
-                            LxFileOperator.AddFile(auszug, "PDF", "PDF.pdf", "application/pdf", stream: dataFile, deleteFileOnCommit: true, withPreview: false);
+                            LxFileOperator.AddFile(auszug, "PDF", "PDF.pdf", "application/pdf", null, dataFile);
                         }
                         else
                         {

@@ -340,7 +340,7 @@ namespace Garnodex.Services.UVSt.RENROTRO.SystemMethods
             }
         }
 
-        public static void SetCosts(Excerpt excerpt, TransactionInformationContainer.TransactionInformationTyp taInfo)
+        public static void SetCosts(Excerpt excerpt, Garnodex.Services.External.RENROTRO.Responses.uvst.V2.TransactionInformationContainer.TransactionInformationTyp taInfo)
         {
             excerpt.Charge = 0;
             excerpt.Surcharge = 0;

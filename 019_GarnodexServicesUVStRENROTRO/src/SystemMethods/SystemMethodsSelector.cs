@@ -1,7 +1,5 @@
 using Garnodex.Excerpts.Entities;
-using Garnodex.Excerpts.Requests;
 using Garnodex.Excerpts.Services;
-using Garnodex.Helpers.Interfaces;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using System;

@@ -30,7 +30,7 @@ namespace Garnodex.Services.UVSt.RENROTRO.Test
     /// </summary>
     public Task ExecuteAsync(TestResult testResult)
     {
-      var act = new Action(() =>
+      var act = new System.Action(() =>
       {
         var userId = LxApp.Instance.UsersAndRights.CurrentUser.Id;
         // The test server flag is read per user here, while other callers read it without a user

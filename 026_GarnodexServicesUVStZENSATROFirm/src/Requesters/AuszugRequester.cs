@@ -43,22 +43,22 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Requesters
 
                 }
                 // The suffix order is fixed: _INS comes before _GIS.
-                if (auszug.Umfang.HasFlag(AuszugUmfang.Insolvenz))
+                if (auszug.Umfang.HasFlag(AuszugUmfang.InsolvenzDaten))
                 {
                     method += "_INS";
                 }
-                if (auszug.Umfang.HasFlag(AuszugUmfang.Gisa))
+                if (auszug.Umfang.HasFlag(AuszugUmfang.GewerberegisterDaten))
                 {
                     method += "_GIS";
                 }
 
                 method += (auszug.UseLicensedApi ? "_M" : "_X");
 
-                // State changes to ContentAvailable only when FdbRequest reports success, and is
+                // State changes to FinishedOK only when FdbRequest reports success, and is
                 // set on the dispatcher thread.
                 if (FdbRequest(auszug, ms, method, Garnodex.Excerpts.FirmenbuchXml.Constants.AuszugTypeInfoId, result, cancellationToken))
                 {
-                    Helpers.InvokeOnDispatcher.Invoke(() => auszug.State = Excerpts.Entities.StateType.ContentAvailable);
+                    Helpers.InvokeOnDispatcher.Invoke(() => auszug.State = Excerpts.Entities.StateType.FinishedOK);
                 }
             }
         }

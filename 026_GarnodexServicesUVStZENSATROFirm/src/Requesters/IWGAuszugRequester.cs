@@ -42,7 +42,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Requesters
                 // State is set on the dispatcher thread, and only after a successful request.
                 if (FdbRequest(auszug, ms, method, Garnodex.Excerpts.FirmenbuchXml.Constants.IWGAuszugTypeInfoId, result, cancellationToken))
                 {
-                    Helpers.InvokeOnDispatcher.Invoke(() => auszug.State = Excerpts.Entities.StateType.ContentAvailable);
+                    Helpers.InvokeOnDispatcher.Invoke(() => auszug.State = Excerpts.Entities.StateType.FinishedOK);
                 }
             }
 

@@ -41,7 +41,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Requesters
                 // success.
                 if (FdbRequest(auszug, ms, method, Garnodex.Excerpts.FirmenbuchXml.Constants.IWGWerteTabelleTypeInfoId, result, cancellationToken))
                 {
-                    Helpers.InvokeOnDispatcher.Invoke(() => auszug.State = Excerpts.Entities.StateType.ContentAvailable);
+                    Helpers.InvokeOnDispatcher.Invoke(() => auszug.State = Excerpts.Entities.StateType.FinishedOK);
                 }
             }
         }

@@ -3,7 +3,6 @@ using Garnodex.Base;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.FirmenbuchXml;
 using Garnodex.Excerpts.FirmenbuchXml.Entities;
-using Garnodex.Excerpts.FirmenbuchXml.ResponseParser;
 using Garnodex.Excerpts.FirmenbuchXml.Serializers;
 using Garnodex.Excerpts.ResponseParser;
 using Garnodex.Excerpts.Services;
@@ -66,7 +65,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Requesters
             anfrage.AbfrageZeitpunkt = dt;
             anfrage.UvstInfo = new UvstInfo();
             RENROTROSystemMethodsV2.SetSoftwareInfo(anfrage.UvstInfo);
-            RENROTROSystemMethodsV2.SetUsewareInfo(anfrage.UvstInfo, usewareId, result.RequestingUser, auszug.Parameters, auszug.Id);
+            RENROTROSystemMethodsV2.SetUsewareInfo(anfrage.UvstInfo, usewareId, result.RequestingUser, auszug.Parameters, auszug.Id, null);
             anfrage.Kostenstelle = RENROTROSystemMethodsV2.GetKostenstelle(auszug, result.RequestingUser);
 
             UvstErgebnisDaten ergebnis = null;
@@ -339,7 +338,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Requesters
                 var produkt = auszug.UseLicensedApi ? "FB_FAS_M" : "FB_FAS_X";
                 if (FdbRequest(auszug, memoryStream, produkt, Garnodex.Excerpts.FirmenbuchXml.Constants.SucheFirmaTypeInfoId, result, cancellationToken))
                 {
-                    InvokeOnDispatcher.Invoke(() => auszug.State = StateType.Done);
+                    InvokeOnDispatcher.Invoke(() => auszug.State = StateType.FinishedOK);
                 }
             }
         }
@@ -359,7 +358,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Requesters
                 var produkt = auszug.UseLicensedApi ? "FB_URKS_M" : "FB_URKS_X";
                 if (FdbRequest(auszug, memoryStream, produkt, Garnodex.Excerpts.FirmenbuchXml.Constants.SucheUrkundeTypeInfoId, result, cancellationToken))
                 {
-                    InvokeOnDispatcher.Invoke(() => auszug.State = StateType.Done);
+                    InvokeOnDispatcher.Invoke(() => auszug.State = StateType.FinishedOK);
                 }
             }
         }
@@ -379,7 +378,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Requesters
                 var produkt = auszug.UseLicensedApi ? "FB_URK_M" : "FB_URK_X";
                 if (FdbRequest(auszug, memoryStream, produkt, Garnodex.Excerpts.FirmenbuchXml.Constants.UrkundeTypeInfoId, result, cancellationToken))
                 {
-                    InvokeOnDispatcher.Invoke(() => auszug.State = StateType.Done);
+                    InvokeOnDispatcher.Invoke(() => auszug.State = StateType.FinishedOK);
                 }
             }
         }
@@ -399,7 +398,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Requesters
                 var produkt = auszug.UseLicensedApi ? "FB_VAES_M" : "FB_VAES_X";
                 if (FdbRequest(auszug, memoryStream, produkt, Garnodex.Excerpts.FirmenbuchXml.Constants.VeraenderungFirmaTypeInfoId, result, cancellationToken))
                 {
-                    InvokeOnDispatcher.Invoke(() => auszug.State = StateType.Done);
+                    InvokeOnDispatcher.Invoke(() => auszug.State = StateType.FinishedOK);
                 }
             }
         }
@@ -419,7 +418,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Requesters
                 var produkt = auszug.UseLicensedApi ? "FB_VAEURK_M" : "FB_VAEURK_X";
                 if (FdbRequest(auszug, memoryStream, produkt, Garnodex.Excerpts.FirmenbuchXml.Constants.VeraenderungUrkundeTypeInfoId, result, cancellationToken))
                 {
-                    InvokeOnDispatcher.Invoke(() => auszug.State = StateType.Done);
+                    InvokeOnDispatcher.Invoke(() => auszug.State = StateType.FinishedOK);
                 }
             }
         }

@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 
 using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.Logic;
+using Garnodex.Excerpts.ResponseParser;
 using Garnodex.Excerpts.Services;
 using Garnodex.Excerpts.Validators;
 

@@ -12,6 +12,7 @@ using Garnodex.Helpers.Attributes;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
+using static Garnodex.Excerpts.WiEReG.Adoption.AdoptionFieldNames;
 
 namespace Garnodex.Excerpts.WiEReG.Entities
 {

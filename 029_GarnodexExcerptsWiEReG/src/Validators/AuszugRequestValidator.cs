@@ -1,4 +1,3 @@
-using Garnodex.Base.Validators;
 using Garnodex.Excerpts.WiEReG.Entities;
 using Garnodex.Excerpts.WiEReG.Logic;
 using Garnodex.Excerpts.WiEReG.Resources;

@@ -1,10 +1,8 @@
 using GalaSoft.MvvmLight.Command;
 using Garnodex.Base;
-using Garnodex.Base.BaseEntities;
 using Garnodex.BaseEntities;
 using Garnodex.Embeddable;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.PdfExport;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel.Composition;
@@ -16,9 +14,6 @@ using System.Windows.Media.Animation;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
-using Garnodex.PdfTools.Optimization;
-using Garnodex.Base.Commands;
-using Excerpts.ServiceContracts.Implementations;
 
 namespace Garnodex.Excerpts.ActionPages
 {

@@ -1,4 +1,3 @@
-using Excerpts.ServiceContracts.Implementations;
 using Garnodex.Base;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
@@ -21,8 +20,8 @@ namespace Garnodex.Excerpts.ActionPages
 			{
 				if (_InfoTextFunc == null)
 				{
-					// Gives a null Data part when the argument is not an LxId.
-					_InfoTextFunc = (o) => { return String.Format("Test {0}", (o as LxId)?.Data); };
+					// Gives an empty id part when the argument is not an LxId.
+					_InfoTextFunc = (o) => { return String.Format("Test {0}", (o as LxId)?.Guid); };
 				}
 				return _InfoTextFunc;
 			}

@@ -1,8 +1,5 @@
-using Excerpts.ServiceContracts.Implementations;
 using GalaSoft.MvvmLight.Command;
 using Garnodex.Base;
-using Garnodex.Base.BaseEntities;
-using Garnodex.Base.Commands;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using System.Collections.Generic;

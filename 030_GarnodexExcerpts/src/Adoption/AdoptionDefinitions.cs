@@ -8,10 +8,12 @@ using System.Windows.Media;
 namespace Garnodex.Excerpts.Adoption
 {
     /// <summary>
-    /// Node in the tree of groups and sources shown for adoption.
+    /// Node in the tree of groups and sources shown for adoption; Parent and Children link the
+    /// nodes in both directions.
     /// </summary>
     public interface IAdoptionItem
     {
+        string Caption { get; }
         IAdoptionItem Parent { get; set; }
         List<IAdoptionItem> Children { get; }
     }
@@ -67,7 +69,7 @@ namespace Garnodex.Excerpts.Adoption
                 val.Append(key);
                 val.Append(SourceValues[key]);
             }
-            return Helpers.HashGenerator.HashToHex(Helpers.HashGenerator.GenerateMD5(val.ToString()));
+            return Garnodex.Helpers.HashGenerator.HashToHex(Garnodex.Helpers.HashGenerator.GenerateMD5(val.ToString()));
         }
 
         /// <summary>

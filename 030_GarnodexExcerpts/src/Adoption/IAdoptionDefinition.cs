@@ -3,18 +3,13 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel.Design;
 using System.Windows.Media;
-using Garnodex.Base.Extensions;
-using Garnodex.Controls.Primitives;
 using Garnodex.Controls;
-using Garnodex.Embeddable.Shared.Controls;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Helpers.Attributes;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
-using Garnodex.Infrastructure.Helpers;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.Reflection;
 
 namespace Garnodex.Excerpts.Adoption
 {
@@ -110,16 +105,5 @@ namespace Garnodex.Excerpts.Adoption
 		void CreateAdoptionSources(Excerpt excerpt, List<IAdoptionItem> adoptionSources);
 	}
 
-	/// <summary>
-	/// Node of the adoption source tree; Parent and Children link the nodes in both directions.
-	/// </summary>
-	public interface IAdoptionItem
-	{
-
-		string Caption { get; }
-		IAdoptionItem Parent { get; }
-		List<IAdoptionItem> Children { get; }
-
-	}
 
 }

@@ -7,6 +7,7 @@ namespace Garnodex.Excerpts.Commands
     using Garnodex.Excerpts.SharedMethods;
     using Garnodex.Helpers;
     using Garnodex.Infrastructure;
+    using Constants = Garnodex.Excerpts.Constants;
     using Garnodex.Infrastructure.Interfaces;
     using System;
     using System.IO;

@@ -1,5 +1,3 @@
-using Garnodex.Base.Object.DataProviders;
-using Garnodex.Base.Object.Filters;
 using Garnodex.Controls;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;

@@ -1,7 +1,6 @@
 using System;
 using Garnodex.Base;
 using Garnodex.BaseEntities;
-using Garnodex.Excerpts.ExcerptApply;
 using Garnodex.Excerpts.Resources;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;

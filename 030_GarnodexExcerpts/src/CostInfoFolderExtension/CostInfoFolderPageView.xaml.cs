@@ -1,7 +1,6 @@
 using System.Windows.Controls;
 using Garnodex.Excerpts.Adoption;
 using Garnodex.Excerpts.Entities;
-using Garnodex.Base.Object.DataProviders;
 
 namespace Garnodex.Excerpts.CostInfoFolderExtension
 {

@@ -3,8 +3,6 @@ using Garnodex.Excerpts.EditPages;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Excerpts.MetaData;
-using Garnodex.Excerpts.Coverters;
 using Garnodex.Helpers;
 using Garnodex.BaseEntities;
 using System.Windows;

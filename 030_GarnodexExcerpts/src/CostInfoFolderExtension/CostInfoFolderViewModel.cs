@@ -1,8 +1,6 @@
 using Garnodex.Base;
-using Garnodex.Base.Themes;
 using Garnodex.Excerpts.EditPages;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Utilities;
 using Garnodex.ObjectUI.ViewModels;
 using Garnodex.BaseEntities.Logic;
 using Garnodex.BaseEntities.Resources;

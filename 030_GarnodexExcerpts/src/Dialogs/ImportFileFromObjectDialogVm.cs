@@ -19,7 +19,7 @@ namespace Garnodex.Excerpts.Dialogs
 
 		private Expression _BaseExpression;
 
-		private Helpers.ExpressionToolbox.ExpressionToolbox _ToolBox;
+		private Garnodex.Helpers.ExpressionToolbox.ExpressionToolbox _ToolBox;
 
 		private Expression _FilterExpression;
 
@@ -65,7 +65,7 @@ namespace Garnodex.Excerpts.Dialogs
 
 				// A new search type rebuilds the toolbox and resets the filter to the base filter,
 				// dropping any search text filter.
-				_ToolBox = Helpers.ExpressionToolbox.ExpressionToolbox.Create(value);
+				_ToolBox = Garnodex.Helpers.ExpressionToolbox.ExpressionToolbox.Create(value);
 				// The base filter hides objects whose ObjectState is Deleted; every search is
 				// ANDed onto it.
 				_BaseExpression = _ToolBox.MakeFilter("ObjectState", ExpressionType.NotEqual, LxObjectState.Deleted);
@@ -123,7 +123,7 @@ namespace Garnodex.Excerpts.Dialogs
 
 			// The text is upper-cased before the Contains test on ObjectName, e.g. "abc" looks for
 			// "ABC".
-			FilterExpression = _ToolBox.JoinExpressions(Helpers.ExpressionToolbox.JoinOperation.And,
+			FilterExpression = _ToolBox.JoinExpressions(Garnodex.Helpers.ExpressionToolbox.JoinOperation.And,
 				_BaseExpression,
 				_ToolBox.MakeMethodFilter("ObjectName", "Contains", searchText.ToUpperInvariant()));
 		}

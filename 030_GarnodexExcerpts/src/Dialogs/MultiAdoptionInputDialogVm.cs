@@ -1,20 +1,17 @@
+using Garnodex.Excerpts.SettingsPages;
 using System;
 using System.Linq;
 using System.ComponentModel;
 using System.Windows.Controls;
-using Garnodex.Infrastructure.Dialog;
 using Garnodex.Infrastructure;
 using Garnodex.Excerpts.EditPages;
 using Garnodex.Base;
 using Garnodex.Excerpts.Resources;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Excerpts.ObjectActions;
 using Garnodex.Excerpts.SubObjects;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Helpers;
-using Garnodex.Infrastructure.Utilities;
 using Garnodex.Excerpts.Adoption;
-using Garnodex.Base.Object.DataProviders;
 
 namespace Garnodex.Excerpts.Dialogs
 {
@@ -113,7 +110,7 @@ namespace Garnodex.Excerpts.Dialogs
                     // only one input page is open at a time.
                     inputPageVm.MultiAdoptionStartQueryCallback = value =>
                     {
-                        InvokeOnDispatcher.Invoke(new Action(() =>
+                        InvokeOnDispatcher.Invoke(new System.Action(() =>
                         {
                             LxApp.Instance.Navigation.HideModal(null);
                             switch (value)

@@ -1,17 +1,15 @@
+using Garnodex.Excerpts.SettingsPages;
 using Garnodex.Excerpts.Adoption;
 using Garnodex.Excerpts.Dialogs;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Base.Dialogs;
-using Garnodex.Controls.Collections;
 using Garnodex.Excerpts.Entities;
-using Garnodex.Excerpts.ObjectUI.Controls;
 using Garnodex.Excerpts.Resources;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using GalaSoft.MvvmLight.Command;
-using EmbTools;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -28,7 +26,6 @@ using Garnodex.Excerpts.Interfaces;
 using Garnodex.Embeddable.Shared;
 using System.Threading.Tasks;
 using Garnodex.Excerpts.SubObjects;
-using Garnodex.Infrastructure.ObjectUiCtrlData;
 
 namespace Garnodex.Excerpts.EditPages
 {
@@ -724,7 +721,7 @@ namespace Garnodex.Excerpts.EditPages
             }
 
 #if DEBUG
-            Trace.WriteLine(this.Excerpt.Caption);
+            Trace.WriteLine(this.Excerpt.ObjectName);
 #endif
             if (this.IsUpdatingSource)
             {
@@ -844,7 +841,7 @@ namespace Garnodex.Excerpts.EditPages
             }
 
 #if DEBUG
-            Trace.WriteLine(this.Excerpt.Caption);
+            Trace.WriteLine(this.Excerpt.ObjectName);
 #endif
             if (this.IsUpdatingTarget)
             {

@@ -1,4 +1,3 @@
-using Garnodex.Controls.Primitives;
 
 namespace Garnodex.Excerpts.EditPages
 {

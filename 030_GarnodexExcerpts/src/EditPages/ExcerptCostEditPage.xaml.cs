@@ -1,4 +1,3 @@
-using Garnodex.Base.Controls;
 using Garnodex.Controls;
 using Garnodex.Infrastructure;
 using System.Windows;

@@ -273,7 +273,7 @@ namespace Garnodex.Excerpts.EditPages
             var token = _NameGeneration.GetTokenFromParameters("CostInfo", parameters);
             
             // get filename
-            var name = _NameGeneration.GenerateName(LxObject, "pdf", addittionalFields: GetAddittionalFields(CurrentDocument), token: token);
+            var name = _NameGeneration.GenerateName(LxObject, "pdf", additionalFields: GetAddittionalFields(CurrentDocument), token: token);
             // Without "noneinteractive" the user picks the target in a save dialog, and cancelling
             // returns null. With it, the generated name is placed in the application temp
             // directory with no dialog.

@@ -1,6 +1,5 @@
 using Garnodex.Base;
 using Garnodex.Controls;
-using Garnodex.Dom;
 using Garnodex.Excerpts.Entities;
 
 namespace Garnodex.Excerpts.EditPages

@@ -1,3 +1,4 @@
+using Garnodex.Base.Resources;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -983,7 +984,7 @@ namespace Garnodex.Excerpts.EditPages
                             var ext = Path.GetExtension(filename);
                             // The file is attached and the state changed on the dispatcher,
                             // because the state change raises bindings and command refreshes.
-                            InvokeOnDispatcher.Invoke((Action)delegate ()
+                            InvokeOnDispatcher.Invoke((System.Action)delegate ()
                             {
                                 Base.LxFileOperator.AddFile(Excerpt, Path.GetFileNameWithoutExtension(filename), Path.GetFileName(filename),
                                     MimeTypesAndExtensions.GetMimeTypeFromExtension(ext, false), null, filename, true, false);

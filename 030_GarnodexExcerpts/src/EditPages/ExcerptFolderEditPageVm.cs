@@ -288,7 +288,7 @@ namespace Garnodex.Excerpts.EditPages
                 {
                     _OpenCommand = new RelayCommand(() =>
                     {
-                        LxApp.Instance.Navigation.OpenObjects(SelectedItems.ToList());
+                        LxApp.Instance.Navigation.OpenObjects(SelectedItems.ToList(), false);
                     },
                     () =>
                         {

@@ -13,7 +13,6 @@ using Garnodex.Infrastructure.Logic;
 using Garnodex.Infrastructure.NotificationManagement;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.SharedMethods;
-using Garnodex.Base.Blocks;
 using System.Threading.Tasks;
 using GalaSoft.MvvmLight.Command;
 using Garnodex.Excerpts.SubObjects;
@@ -437,7 +436,7 @@ namespace Garnodex.Excerpts.EditPages
             // Outside edit mode only a NEW excerpt is editable. Edit mode always unlocks the
             // fields, subject to write rights.
             if (!EditMode)
-                IsReadOnly = Excerpt != null && Excerpt.State != StateType.NEW;
+                IsReadOnly = Excerpt != null && Excerpt.State != StateType.NewRequest;
             else
                 IsReadOnly = false;
 
@@ -464,7 +463,7 @@ namespace Garnodex.Excerpts.EditPages
 
             // Deferred to the dispatcher so command states are re-evaluated on the UI thread after
             // the current property change completes.
-            InvokeOnDispatcher.BeginInvoke(new Action(() =>
+            InvokeOnDispatcher.BeginInvoke(new System.Action(() =>
             {
                 StartQueryCommand.RaiseCanExecuteChanged();
                 PutOnStackCommand.RaiseCanExecuteChanged();
@@ -638,7 +637,7 @@ namespace Garnodex.Excerpts.EditPages
 
             if (!LxApp.Instance.RunMode.HasAnyOfFlags(AppRunMode.ExcerptPluin, AppRunMode.Embedded))
             {
-                if (this.Excerpt != null && this.Excerpt.State == StateType.NEW && !IsMultiAdoption && PutOnStackCommand.CanExecute(null))
+                if (this.Excerpt != null && this.Excerpt.State == StateType.NewRequest && !IsMultiAdoption && PutOnStackCommand.CanExecute(null))
                 {
                     Commands.Add(new CommandWithName() { Name = ExcerptsRes.PutOnStackQueryMethodName, Command = PutOnStackCommand });
                 }
@@ -670,7 +669,7 @@ namespace Garnodex.Excerpts.EditPages
 
             // The edit button is only offered for excerpts that exist and are not finished or
             // awaiting or fetching a result. It replaces any secondary "next" set above.
-            if (!IsMultiAdoption && Excerpt.State != StateType.NEW && Excerpt.State != StateType.FinishedOK &&
+            if (!IsMultiAdoption && Excerpt.State != StateType.NewRequest && Excerpt.State != StateType.FinishedOK &&
                 Excerpt.State != StateType.WaitingForResult && Excerpt.State != StateType.RequestingResult)
             {
                 SecondaryCommand = new CommandWithName { Command = EditCommand, Name = ExcerptsRes.EditCommandName };
@@ -783,7 +782,7 @@ namespace Garnodex.Excerpts.EditPages
             update();
         }
 
-        protected async Task DelayIfPlugin(Action action)
+        protected async Task DelayIfPlugin(System.Action action)
         {
             // delay to avoid modal windows opening on close
             if (LxApp.Instance.RunMode.HasFlag(AppRunMode.ExcerptPluin))
@@ -1576,7 +1575,7 @@ namespace Garnodex.Excerpts.EditPages
                 // The action row only shows for new excerpts that are not based on another
                 // excerpt, outside app-server and plugin modes. Excerpt must be set.
                 return !LxApp.Instance.RunMode.HasAnyOfFlags(AppRunMode.AppServer, AppRunMode.ExcerptPluin) &&
-                    ActionRowEnabled && Excerpt.State == StateType.NEW && Excerpt.BaseExcerpt == null;
+                    ActionRowEnabled && Excerpt.State == StateType.NewRequest && Excerpt.BaseExcerpt == null;
             }
         }
 

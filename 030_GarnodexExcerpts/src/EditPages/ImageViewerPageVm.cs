@@ -21,7 +21,6 @@ using Garnodex.Excerpts.Interfaces;
 using Garnodex.Helpers;
 using Garnodex.Controls.EmbeddedViewer.Messages;
 using Garnodex.Helpers.Extensions;
-using Garnodex.Infrastructure.Workflows;
 using Garnodex.Excerpts.Logic;
 using Garnodex.Base;
 using Garnodex.Base.Resources;
@@ -411,13 +410,13 @@ namespace Garnodex.Excerpts.EditPages
             switch (CurrentPaperSize)
             {
                 case PaperSizeModes.A3Landscape:
-                    return new Size(Constants.Print.A3_LandScape.Width - _PrinterMargin.Width, Constants.Print.A3_LandScape.Height - _PrinterMargin.Height);
+                    return new Size(Garnodex.DocumentHelper.Constants.Print.A3_LandScape.Width - _PrinterMargin.Width, Garnodex.DocumentHelper.Constants.Print.A3_LandScape.Height - _PrinterMargin.Height);
                 case PaperSizeModes.A3:
-                    return new Size(Constants.Print.A3.Width - _PrinterMargin.Width, Constants.Print.A3.Height - _PrinterMargin.Height);
+                    return new Size(Garnodex.DocumentHelper.Constants.Print.A3.Width - _PrinterMargin.Width, Garnodex.DocumentHelper.Constants.Print.A3.Height - _PrinterMargin.Height);
                 case PaperSizeModes.A4Landscape:
-                    return new Size(Constants.Print.A4_LandScape.Width - _PrinterMargin.Width, Constants.Print.A4_LandScape.Height - _PrinterMargin.Height);
+                    return new Size(Garnodex.DocumentHelper.Constants.Print.A4_LandScape.Width - _PrinterMargin.Width, Garnodex.DocumentHelper.Constants.Print.A4_LandScape.Height - _PrinterMargin.Height);
                 case PaperSizeModes.A4:
-                    return new Size(Constants.Print.A4.Width - _PrinterMargin.Width, Constants.Print.A4.Height - _PrinterMargin.Height);
+                    return new Size(Garnodex.DocumentHelper.Constants.Print.A4.Width - _PrinterMargin.Width, Garnodex.DocumentHelper.Constants.Print.A4.Height - _PrinterMargin.Height);
                 default:
                     return new Size();
             }
@@ -432,13 +431,13 @@ namespace Garnodex.Excerpts.EditPages
             switch (CurrentPaperSize)
             {
                 case PaperSizeModes.A3Landscape:
-                    return Constants.Print.A3_LandScape;
+                    return Garnodex.DocumentHelper.Constants.Print.A3_LandScape;
                 case PaperSizeModes.A3:
-                    return Constants.Print.A3;
+                    return Garnodex.DocumentHelper.Constants.Print.A3;
                 case PaperSizeModes.A4Landscape:
-                    return Constants.Print.A4_LandScape;
+                    return Garnodex.DocumentHelper.Constants.Print.A4_LandScape;
                 case PaperSizeModes.A4:
-                    return Constants.Print.A4;
+                    return Garnodex.DocumentHelper.Constants.Print.A4;
                 default:
                     return new Size();
             }
@@ -509,20 +508,20 @@ namespace Garnodex.Excerpts.EditPages
                 switch (PaperSize)
                 {
                     case PaperSizeModes.A3Landscape:
-                        _PrintHeight = Constants.Print.A3_LandScape.Height;
-                        _PrintWidth = Constants.Print.A3_LandScape.Width;
+                        _PrintHeight = Garnodex.DocumentHelper.Constants.Print.A3_LandScape.Height;
+                        _PrintWidth = Garnodex.DocumentHelper.Constants.Print.A3_LandScape.Width;
                         break;
                     case PaperSizeModes.A3:
-                        _PrintHeight = Constants.Print.A3.Height;
-                        _PrintWidth = Constants.Print.A3.Width;
+                        _PrintHeight = Garnodex.DocumentHelper.Constants.Print.A3.Height;
+                        _PrintWidth = Garnodex.DocumentHelper.Constants.Print.A3.Width;
                         break;
                     case PaperSizeModes.A4Landscape:
-                        _PrintHeight = Constants.Print.A4_LandScape.Height;
-                        _PrintWidth = Constants.Print.A4_LandScape.Width;
+                        _PrintHeight = Garnodex.DocumentHelper.Constants.Print.A4_LandScape.Height;
+                        _PrintWidth = Garnodex.DocumentHelper.Constants.Print.A4_LandScape.Width;
                         break;
                     case PaperSizeModes.A4:
-                        _PrintHeight = Constants.Print.A4.Height;
-                        _PrintWidth = Constants.Print.A4.Width;
+                        _PrintHeight = Garnodex.DocumentHelper.Constants.Print.A4.Height;
+                        _PrintWidth = Garnodex.DocumentHelper.Constants.Print.A4.Width;
                         break;
                     default:
                         break;
@@ -680,16 +679,16 @@ namespace Garnodex.Excerpts.EditPages
             switch (CurrentPaperSize)
             {
                 case PaperSizeModes.A3Landscape:
-                    pageDefinition.PageSize = Constants.Print.A3_LandScape;
+                    pageDefinition.PageSize = Garnodex.DocumentHelper.Constants.Print.A3_LandScape;
                     break;
                 case PaperSizeModes.A3:
-                    pageDefinition.PageSize = Constants.Print.A3;
+                    pageDefinition.PageSize = Garnodex.DocumentHelper.Constants.Print.A3;
                     break;
                     case PaperSizeModes.A4Landscape:
-                    pageDefinition.PageSize = Constants.Print.A4_LandScape;
+                    pageDefinition.PageSize = Garnodex.DocumentHelper.Constants.Print.A4_LandScape;
                     break;
                     case PaperSizeModes.A4:
-                    pageDefinition.PageSize = Constants.Print.A4;
+                    pageDefinition.PageSize = Garnodex.DocumentHelper.Constants.Print.A4;
                     break;
                 }
 
@@ -829,7 +828,7 @@ namespace Garnodex.Excerpts.EditPages
         public RelayCommand<string> MailDocumentCommand => _MailDocumentCommand ?? (
             _MailDocumentCommand = new RelayCommand<string>(value =>
             {
-                string[] parameters = NameGeneration.GetParametersFromString(value, "mail");
+                string[] parameters = BaseVm.NameGeneration.GetParametersFromString(value, "mail");
                 IProgressBar pBar = LxApp.Instance.ProgressInformation.CreateProgressBar();
                 pBar.Text = "Erzeuge PDF...";
                 pBar.IsIndeterminate = true;
@@ -853,7 +852,7 @@ namespace Garnodex.Excerpts.EditPages
 
                             if (GetXpsDocument(false, out var location))
                             {
-                                string path = GetFilename(PDF, parameters);
+                                string path = BaseVm.GetFilename(PDF, parameters);
                                 if (ConvertExternal.ConvertDocument(ConvertMethods.MuPdf_Xps, location, path, out var action, 1.0))
                                 {
                                     ViewerBasePageVm.SendMail(path, null);
@@ -866,7 +865,7 @@ namespace Garnodex.Excerpts.EditPages
                         }
                         else
                         {
-                            string path = GetFilename("png", parameters);
+                            string path = BaseVm.GetFilename("png", parameters);
                             // Without the original flag the processed image is sent. With it, the
                             // file at ImagePath is sent.
                             if (!parameters.Contains("original"))
@@ -934,11 +933,11 @@ namespace Garnodex.Excerpts.EditPages
             {
                 case PaperSizeModes.A4Landscape:
                 case PaperSizeModes.A4:
-                    pageSize = Constants.Print.A4;
+                    pageSize = Garnodex.DocumentHelper.Constants.Print.A4;
                     break;
                 case PaperSizeModes.A3Landscape:
                 case PaperSizeModes.A3:
-                    pageSize = Constants.Print.A3;
+                    pageSize = Garnodex.DocumentHelper.Constants.Print.A3;
                     break;
                 default:
                     break;
@@ -979,14 +978,14 @@ namespace Garnodex.Excerpts.EditPages
 
         public RelayCommand<string> OpenCommand => _OpenCommand ?? (_OpenCommand = new RelayCommand<string>(value =>
         {
-            var zw = NameGeneration.GetParametersFromString(value); 
+            var zw = BaseVm.NameGeneration.GetParametersFromString(value); 
             if (zw.Contains("original"))
             {
-                OpenRawDocument(Document, LxObject);
+                BaseVm.OpenRawDocument(Document, LxObject);
             }
             else
             {
-                string path = GetFilename("png", "openonly");
+                string path = BaseVm.GetFilename("png", "openonly");
                 if (string.IsNullOrWhiteSpace(path)) return;
                 // File.Copy without overwrite throws on an existing file, so any old copy is
                 // deleted first.
@@ -1001,7 +1000,7 @@ namespace Garnodex.Excerpts.EditPages
 
         public RelayCommand<string> SaveCommand => _SaveCommand ?? (_SaveCommand = new RelayCommand<string>(value =>
         {
-            string[] parameters = NameGeneration.GetParametersFromString(value);
+            string[] parameters = BaseVm.NameGeneration.GetParametersFromString(value);
             IProgressBar pBar = LxApp.Instance.ProgressInformation.CreateProgressBar();
             pBar.Text = ExcerptsRes.CreatingImage;
             pBar.IsIndeterminate = true;
@@ -1020,7 +1019,7 @@ namespace Garnodex.Excerpts.EditPages
 
                         if (GetXpsDocument(false, out var location))
                         {
-                            string path = GetFilename(PDF, parameters);
+                            string path = BaseVm.GetFilename(PDF, parameters);
                             if (string.IsNullOrWhiteSpace(path)) return;
                             if (File.Exists(path))
                                 File.Delete(path);
@@ -1033,7 +1032,7 @@ namespace Garnodex.Excerpts.EditPages
                         // For the original, the extension follows the document's MIME type, not
                         // png.
                         string extension = MimeTypesAndExtensions.GetExtensionFromMimeType(Document.Item.MimeType);
-                        string path = GetFilename(extension, parameters);
+                        string path = BaseVm.GetFilename(extension, parameters);
                         if (string.IsNullOrWhiteSpace(path)) return;
                         if (File.Exists(path))
                             File.Delete(path);

@@ -56,7 +56,7 @@ namespace Garnodex.Excerpts.EditPages
             // Also mirrors the loading flag to the parent viewer, which shows the loading
             // animation.
             if (ParentViewModel is ViewerBasePageVm)
-                ((ParentViewModel as ViewerBasePageVm).ViewerLoading = Loading);
+                (ParentViewModel as ViewerBasePageVm).ViewerLoading = Loading;
         }
 
 

@@ -12,8 +12,6 @@ using System.Windows.Input;
 using GalaSoft.MvvmLight.Command;
 using Garnodex.Base;
 using Garnodex.Base.Dialogs;
-using Garnodex.BaseEntities.Abstract;
-using Garnodex.Controls.Helpers;
 using Garnodex.Excerpts.Adoption;
 using Garnodex.Excerpts.Dialogs;
 using Garnodex.Excerpts.Entities;
@@ -593,7 +591,7 @@ namespace Garnodex.Excerpts.EditPages
                         InvokeOnDispatcher.WaitUntil(() =>
                         {
                             return EditPage != null;
-                        });
+                        }, 100);
                         this._DocumentManager.LoadDocuments(excerpt, docMan =>
                         {
                             // Documents is locked while it is replaced, so readers never see a
@@ -1367,7 +1365,7 @@ namespace Garnodex.Excerpts.EditPages
                 OfficeVersion officeVersion = LxApp.Instance.Settings.GetValue<OfficeVersion>(Garnodex.Base.GarnodexBaseConsts.OfficeVersionSettingsId);
 
                 string errorMessage;
-                OfficeRemoteHelper.SendMail(out errorMessage, officeVersion, null, "Talravo Mail", body, filepath);
+                OfficeRemoteHelper.SendMail(out errorMessage, officeVersion, null, "Talravo Mail", body, new[] { filepath });
 
                 if (!string.IsNullOrWhiteSpace(errorMessage))
                 {

@@ -5,7 +5,6 @@ using Garnodex.Controls;
 using Garnodex.DocumentHelper;
 using Garnodex.Embeddable.Shared;
 using Garnodex.Helpers;
-using EncodingTools.Functions;
 using Xceed.Wpf.Toolkit;
 
 namespace Garnodex.Excerpts.EditPages

@@ -1,11 +1,10 @@
+using Garnodex.Infrastructure.FieldTypes;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
 using GalaSoft.MvvmLight.Threading;
 using Garnodex.Base;
 using Garnodex.Controls;
 using Garnodex.DocumentHelper;
-using Garnodex.DocumentHelper.PdfPrint;
-using Garnodex.DocumentHelper.PdfPrint.PrintTicket;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.Logic;
 using Garnodex.Excerpts.Resources;
@@ -28,7 +27,6 @@ using HtmlAgilityPack;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Threading;
-using Garnodex.PdfTools.PdfDocumentInfo;
 using System.Windows.Automation.Peers;
 
 namespace Garnodex.Excerpts.EditPages
@@ -305,7 +303,7 @@ namespace Garnodex.Excerpts.EditPages
 
             // The layout is applied off the UI thread. The resulting path is then set back on the
             // dispatcher, because CurrentDocumentPath raises property-change notifications.
-            Task.Factory.StartNew(new Action(() =>
+            Task.Factory.StartNew(new System.Action(() =>
             {
                 string xpsFile = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, "xps");
                 string origFile = Document.FilePath;
@@ -314,7 +312,7 @@ namespace Garnodex.Excerpts.EditPages
                 // instead of showing nothing.
                 bool ok = FixedDocumentLayoutHelper.AddLayoutExternal(origFile, xpsFile, PageConfiguration, LxObject, null);
 
-                InvokeOnDispatcher.BeginInvoke(new Action(() =>
+                InvokeOnDispatcher.BeginInvoke(new System.Action(() =>
                 {
                     if (ok)
                     {
@@ -585,12 +583,12 @@ namespace Garnodex.Excerpts.EditPages
                 using (FileStream stream = new FileStream(document.Item.SaveDataToDisk(), FileMode.Open, FileAccess.Read))
                 {
                     stream.Position = 0;
-                    excerpt.ConvertToText(inputStream: stream, writer: tw);
+                    excerpt.ConvertToText(stream, tw);
                 }
             }
             else
             {
-                excerpt.ConvertToText(inputObject: document.Item, writer: tw);
+                excerpt.ConvertToText(document.Item, tw);
             }
             
 
@@ -699,7 +697,7 @@ namespace Garnodex.Excerpts.EditPages
                                     using (FileStream targetStream = new FileStream(filename, FileMode.Create, FileAccess.ReadWrite))
                                     using (StreamWriter tw = new StreamWriter(targetStream, enc))
                                     {
-                                        excerpt.ConvertToText(inputObject: Document.Item, writer: tw);
+                                        excerpt.ConvertToText(Document.Item, tw);
                                         tw.Flush();
                                     }
                                 }
@@ -712,7 +710,7 @@ namespace Garnodex.Excerpts.EditPages
                                     using (FileStream targetStream = new FileStream(filename, FileMode.Create, FileAccess.ReadWrite))
                                     using (StreamWriter tw = new StreamWriter(targetStream, enc))
                                     {
-                                        excerpt.ConvertToText(inputStream: inputStream, writer: tw);
+                                        excerpt.ConvertToText(inputStream, tw);
                                         tw.Flush();
                                     }
                                 }
@@ -798,12 +796,12 @@ namespace Garnodex.Excerpts.EditPages
                                                           // background, the indicator may be switched off
                                                           // before the render finishes. CurrentDocumentPath
                                                           // switches it off again once the path is set.
-                                                          InvokeOnDispatcher.BeginInvoke(new Action(() =>
+                                                          InvokeOnDispatcher.BeginInvoke(new System.Action(() =>
                                                           {
                                                               setViewerLoading(true);
                                                           }));
                                                           UpdateDocumentWithLayout();
-                                                          InvokeOnDispatcher.BeginInvoke(new Action(() =>
+                                                          InvokeOnDispatcher.BeginInvoke(new System.Action(() =>
                                                           {
                                                               setViewerLoading(false);
                                                           }));
@@ -834,7 +832,7 @@ namespace Garnodex.Excerpts.EditPages
                                                              FileName = Document.FilePath,
                                                              LxObject = LxObject,
                                                              PageConfiguration = LxApp.Instance.Printing.EmptyPageConfiguration(PageConfiguration) ? null : PageConfiguration,
-                                                             ForcePageSize = Constants.Print.A4,
+                                                             ForcePageSize = Garnodex.DocumentHelper.Constants.Print.A4,
                                                              OriginalFile = Document.AlternativeFilePath,
                                                              Jobname = Document.Caption
                                                          },

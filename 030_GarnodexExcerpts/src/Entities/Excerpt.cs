@@ -10,7 +10,6 @@ using System.Xml;
 using System.Runtime.Serialization;
 using Garnodex.BaseEntities;
 using Garnodex.Excerpts.Adoption;
-using Garnodex.Excerpts.Enums;
 using Garnodex.Excerpts.Logic;
 using Garnodex.Excerpts.Resources;
 using Garnodex.Excerpts.Interfaces;
@@ -23,9 +22,7 @@ using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Base;
-using Garnodex.BaseEntities.Events;
 using Garnodex.Helpers.Extensions;
-using Garnodex.Helpers.TypeConverters;
 using Garnodex.Excerpts.Services;
 using System.Reflection;
 using Garnodex.Infrastructure.NotificationManagement;
@@ -1100,7 +1097,7 @@ namespace Garnodex.Excerpts.Entities
       Files = null;
       // The list is copied first because removing files changes LxFiles while it is being walked.
       foreach (LxFile lxFile in LxFiles.ToList())
-        LxFileOperator.RemoveFile(this, lxFile);
+        LxFileOperator.RemoveFile(this, lxFile, false);
 
       TransactionId = null;
       State = StateType.NewRequest;

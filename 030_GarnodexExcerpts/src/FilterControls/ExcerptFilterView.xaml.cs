@@ -4,7 +4,6 @@ using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.FilterControls;
 using Garnodex.Helpers.ExpressionToolbox;
 using Garnodex.Infrastructure;
-using Garnodex.Base.ViewModels;
 using System.Linq.Expressions;
 using Newtonsoft.Json;
 using Garnodex.Helpers.ValueConverters;

@@ -1,3 +1,4 @@
+using Garnodex.Controls.Converter;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,7 +8,6 @@ using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.FilterControls;
 using Garnodex.Helpers.ExpressionToolbox;
 using Garnodex.Infrastructure;
-using Garnodex.Base.ViewModels;
 using System.Linq.Expressions;
 using Newtonsoft.Json;
 using Garnodex.Helpers.ValueConverters;

@@ -1,4 +1,3 @@
-using Garnodex.Helpers.Misc;
 
 namespace Garnodex.Excerpts.Interfaces
 {

@@ -1,5 +1,4 @@
 using Garnodex.Controls;
-using Garnodex.Controls.Primitives;
 using Garnodex.Excerpts.Entities;
 using System.Windows;
 

@@ -1,5 +1,4 @@
 using Garnodex.Controls;
-using Garnodex.Controls.Primitives;
 using System.Windows;
 
 namespace Garnodex.Excerpts.Interfaces

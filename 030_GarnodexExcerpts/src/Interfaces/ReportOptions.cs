@@ -13,6 +13,8 @@ namespace Garnodex.Excerpts.Interfaces
 		UseReportBuiler = 1,
 		UseReportEngine = 2,
 		HasHyperLinks = 4,
-		UseCustomEngine = 8
+		UseCustomEngine = 8,
+		// the names callers use: a report-builder template, or a template the engine fills with XML data
+		ReportBuilderTemplate = UseReportBuiler, PrintDocumentTemplate = UseReportEngine, UseXmlData = UseReportEngine, FilePreview = UseReportEngine
 	}
 }

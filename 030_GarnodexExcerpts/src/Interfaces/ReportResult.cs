@@ -1,8 +1,6 @@
 using System.Xml;
 
-using HeaderAndFooter;
 
-using ReportTool;
 
 namespace Garnodex.Excerpts.Interfaces
 {

@@ -104,13 +104,13 @@ namespace Garnodex.Excerpts.JxPlugin
             foreach (var lxFile in excerpt.LxFiles)
             {
                 if (ObjectLogic.HideLxFileInExport(excerpt, lxFile)) continue;
-                if (ObjectLogic.FileRequiresConvertForExport(excerpt, lxFile, ref wantMimeType))
+                if (ObjectLogic.FileRequiresConvertForExport(excerpt, lxFile, out wantMimeType))
                 {
                     var convertDefinition = ObjectLogic.ConvertForExport(excerpt, lxFile);
-                    var tempFile = TempFileHelper.GetTempFileName(directory, MimeTypesAndExtensions.GetExtensionFromMimeType(convertDefinition.Value.mimeType, null));
+                    var tempFile = TempFileHelper.GetTempFileName(directory, MimeTypesAndExtensions.GetExtensionFromMimeType(convertDefinition.Value.Item2, null));
                     // The converted file is moved, not copied, into the export directory.
-                    File.Move(convertDefinition.Value.filename, tempFile);
-                    yield return Export(excerpt, tempFile, convertDefinition.Value.mimeType, lxFile);
+                    File.Move(convertDefinition.Value.Item1, tempFile);
+                    yield return Export(excerpt, tempFile, convertDefinition.Value.Item2, lxFile);
                     continue;
                 }
 

@@ -10,7 +10,6 @@ using Garnodex.Embeddable.Shared;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using Garnodex.Helpers.Logic;
 
 namespace Garnodex.Excerpts.JxPlugin
 {

@@ -15,7 +15,6 @@ using Garnodex.Excerpts.Resources;
 using Garnodex.Helpers;
 using System.Linq;
 using System.Windows;
-using Garnodex.Helpers.String;
 using Garnodex.Infrastructure.NotificationManagement;
 using Garnodex.Base.Dialogs;
 using Garnodex.Base.Pages;
@@ -161,7 +160,7 @@ namespace Garnodex.Excerpts.JxPlugin
 
 					if (adoptionDefinition != null)
 					{
-						target = new AdoptionTarget(adoptionDefinition, ExcerptsRes.JxAdoptionCaption, ErrorCodeDefault);
+						target = new AdoptionTarget(adoptionDefinition, ExcerptsRes.JxAdoptionCaption, ErrorCodeDefault, 0);
 						target.Parameters.AddFromString(parameters);
 					}
 				}

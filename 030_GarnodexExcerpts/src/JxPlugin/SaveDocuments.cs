@@ -9,19 +9,12 @@ using System.Windows.Controls;
 using System.Xml;
 using System.Xml.Linq;
 
-using HeaderAndFooter;
-using Garnodex.Base.ViewModels;
 using Garnodex.BaseEntities;
-using Garnodex.DefaultData;
 using Garnodex.Embeddable.Shared;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.Logic;
-using Garnodex.Excerpts.Tool;
-using Garnodex.GUI.Controls.Interfaces;
-using Garnodex.GUI.Controls.ViewModels;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using ReportTool;
 
 namespace Garnodex.Excerpts.JxPlugin
 {

@@ -61,13 +61,13 @@ namespace Garnodex.Excerpts.Migrations {
                 // are doubled so the name stays a valid quoted identifier.
                 if (row[0] is string indexName && !string.IsNullOrWhiteSpace(indexName)) {
                     indexName = indexName.Trim();
-                    if (!objRef.ExecuteNonQuery($"DROP INDEX \"{indexName.Replace("\"", "\"\"")}\"", null, ref errMsg)) {
+                    if (!objRef.ExecuteNonQuery($"DROP INDEX \"{indexName.Replace("\"", "\"\"")}\"", null, out errMsg)) {
                         return new MigrationResult(false, errMsg);
                     }
                 }
             }
             // Vorhandenes Feld löschen
-           if (!objRef.ExecuteNonQuery("ALTER TABLE \"[[ExcerptDataFingerprint]]\" DROP \"Fingerprint\";", null, ref errMsg)) {
+           if (!objRef.ExecuteNonQuery("ALTER TABLE \"[[ExcerptDataFingerprint]]\" DROP \"Fingerprint\";", null, out errMsg)) {
                 return new MigrationResult(false, errMsg);
             }
 

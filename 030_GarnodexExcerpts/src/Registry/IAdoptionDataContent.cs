@@ -2,7 +2,6 @@ using System.Windows;
 using System.Xml;
 using Garnodex.Base;
 using Garnodex.Infrastructure;
-using Garnodex.Helpers.FileSystem;
 using Garnodex.Controls;
 
 namespace Garnodex.Excerpts.Registry

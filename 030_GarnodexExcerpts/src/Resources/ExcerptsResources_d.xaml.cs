@@ -15,7 +15,7 @@ namespace Garnodex.Excerpts.Resources {
         /// </summary>
         private void popup_MouseLeave(object sender, MouseEventArgs e) {
             if (sender is FrameworkElement border && border?.Parent is FrameworkElement panel && panel.Parent is Popup popup && popup.IsOpen == true) {
-                Helpers.InvokeOnDispatcher.InvokeAfterDelay($"ExcerptActionPopupLeave:{border.GetHashCode()}", 250, () => {
+                Garnodex.Helpers.InvokeOnDispatcher.InvokeAfterDelay($"ExcerptActionPopupLeave:{border.GetHashCode()}", 250, () => {
                     if (border.IsMouseOver != true) {
                         popup.IsOpen = false;
                     }
@@ -28,7 +28,7 @@ namespace Garnodex.Excerpts.Resources {
         /// </summary>
         private void toggle_MouseEnter(object sender, MouseEventArgs e) {
             if (sender is ToggleButton tb) {
-                Helpers.InvokeOnDispatcher.InvokeAfterDelay($"ExcerptActionTBEnter", 250, () => {
+                Garnodex.Helpers.InvokeOnDispatcher.InvokeAfterDelay($"ExcerptActionTBEnter", 250, () => {
                     if (tb.IsMouseOver == true) {
                         tb.IsChecked = true;
                     }

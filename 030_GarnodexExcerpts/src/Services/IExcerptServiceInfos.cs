@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel.Design;
-using Garnodex.Base.Extensions;
-using Garnodex.Controls.Primitives;
 using Garnodex.ObjectUI;
 using System.Windows;
-using Garnodex.Helpers.Misc;
-using Garnodex.Embeddable.Shared.Controls;
 using Garnodex.Infrastructure;
 
 namespace Garnodex.Excerpts.Services

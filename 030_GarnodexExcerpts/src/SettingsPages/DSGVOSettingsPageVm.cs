@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using GalaSoft.MvvmLight.Command;
 using Garnodex.BaseEntities.SharedMethods;
-using Garnodex.BaseEntities.SharedTypes;
 using Garnodex.Controls;
 using Garnodex.Controls.EditSetting;
 using Garnodex.Excerpts.Interfaces;
@@ -185,7 +184,7 @@ namespace Garnodex.Excerpts.SettingsPages
             // The register number is optional: it is checked only when something was entered.
             if (!String.IsNullOrWhiteSpace(regnumber) && !FirmenbuchMethods.CheckFirmenBuchnummer(regnumber))
                 errors.Add(LxApp.Instance.Settings.GetSettingDefinition(Constants.DSGVOCustomerRegNumberId).Name);
-            if (industry == DSGVOIndustry.Undefined)
+            if (industry == DSGVOIndustry.Unknown)
                 errors.Add(LxApp.Instance.Settings.GetSettingDefinition(Constants.DSGVOCustomerIndustryId).Name);
             if (String.IsNullOrWhiteSpace(email)) errors.Add(LxApp.Instance.Settings.GetSettingDefinition(Constants.DSGVOCustomerEmailId).Name);
             else

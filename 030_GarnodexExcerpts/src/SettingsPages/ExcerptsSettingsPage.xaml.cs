@@ -1,4 +1,3 @@
-using Garnodex.Base.Interfaces;
 using Garnodex.Excerpts.Resources;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using Garnodex.Base.Dialogs;
 using Garnodex.Base.Settings;
-using Garnodex.Common;
 using Garnodex.Controls.EditSetting;
 using Garnodex.Excerpts.Resources;
 using Garnodex.Excerpts.Services;

@@ -1,6 +1,7 @@
 namespace Garnodex.Excerpts.SettingsPages
 {
     using Infrastructure;
+    using Constants = Garnodex.Excerpts.Constants;
 
     using Garnodex.Base.Settings;
     using Garnodex.Controls.EditSetting;

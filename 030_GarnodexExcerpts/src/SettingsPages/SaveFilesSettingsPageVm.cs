@@ -3,6 +3,7 @@ namespace Garnodex.Excerpts.SettingsPages
     using System;
 
     using Infrastructure;
+    using Constants = Garnodex.Excerpts.Constants;
     using Infrastructure.Interfaces;
 
     using GalaSoft.MvvmLight.Command;

@@ -18,10 +18,8 @@ using System.Linq;
 using System.IO.Compression;
 using System.IO;
 using System.Text.RegularExpressions;
-using Garnodex.Controls.Base;
 using Garnodex.Excerpts.Tray;
 using Garnodex.Embeddable.Shared;
-using Garnodex.Controls.Wpf.Assistents;
 
 namespace Garnodex.Excerpts.SharedMethods
 {
@@ -57,7 +55,7 @@ namespace Garnodex.Excerpts.SharedMethods
         public static bool GetSimilarExcerpt(Excerpt excerpt, out IEnumerable<LxId> excerpts)
         {
             excerpts = null;
-            List<Type> types = new List<Type> { excerpt.GetType() };
+            Type[] types = { excerpt.GetType() };
             var fingerprints = excerpt.GetInputHash();
             // With no input fingerprints there is nothing to compare, so no duplicates are
             // reported.
@@ -88,14 +86,14 @@ namespace Garnodex.Excerpts.SharedMethods
                         similarsIds.AddRange(LxApp.Instance.ObjectAccess.GetIdList<Excerpt>("Date DESC", a =>
                                                      a.ByType(types)
                                                      && a.DataFingerprints.Any(b => b.Fingerprint == fingerprint)
-                                                     && (a.ObjectState == 1 || a.State == 1)));
+                                                     && (a.ObjectState == LxObjectState.Persistent || a.State == StateType.FinishedOK)));
                     }
                     else
                     {//Prüfung über einen Zeitraum.
                         similarsIds.AddRange(LxApp.Instance.ObjectAccess.GetIdList<Excerpt>("Date DESC", a =>
                                                      a.ByType(types)
                                                      && a.DataFingerprints.Any(b => b.Fingerprint == fingerprint)
-                                                     && (a.ObjectState == 1 || a.State == 1)
+                                                     && (a.ObjectState == LxObjectState.Persistent || a.State == StateType.FinishedOK)
                                                      && a.Date >= lastRequestDate));
                     }
                 }
@@ -111,22 +109,22 @@ namespace Garnodex.Excerpts.SharedMethods
                         similarsIds.AddRange(LxApp.Instance.ObjectAccess.GetIdList<Excerpt>("Date DESC", a =>
                                                      a.ByType(types)
                                                      && a.DataFingerprints.Any(b => b.Fingerprint == fingerprint)
-                                                     && (a.ObjectState == 1
+                                                     && (a.ObjectState == LxObjectState.Persistent
                                                          || ((a.User == userid && a.Rights.HasFlag(Rights.Read))
                                                              || (a.Group.In(groups) && a.Rights.HasFlag(Rights.ReadGroup))
                                                              || a.Rights.HasFlag(Rights.ReadPublic)))
-                                                     && (a.State == 1)));
+                                                     && (a.State == StateType.FinishedOK)));
                     }
                     else
                     {//Prüfung über einen Zeitraum.
                         similarsIds.AddRange(LxApp.Instance.ObjectAccess.GetIdList<Excerpt>("Date DESC", a =>
                                                      a.ByType(types)
                                                      && a.DataFingerprints.Any(b => b.Fingerprint == fingerprint)
-                                                     && (a.ObjectState == 1
+                                                     && (a.ObjectState == LxObjectState.Persistent
                                                          || ((a.User == userid && a.Rights.HasFlag(Rights.Read))
                                                              || (a.Group.In(groups) && a.Rights.HasFlag(Rights.ReadGroup))
                                                              || a.Rights.HasFlag(Rights.ReadPublic)))
-                                                     && (a.State == 1)
+                                                     && (a.State == StateType.FinishedOK)
                                                      && a.Date >= lastRequestDate));
                     }
                 }
@@ -487,7 +485,7 @@ namespace Garnodex.Excerpts.SharedMethods
                 InvokeOnDispatcher.Invoke(() =>
                 {
                     // Fresh or failed requests start without an old order number.
-                    if (excerpt.State == StateType.FinishedError || excerpt.State == StateType.None || excerpt.State == StateType.OnStack)
+                    if (excerpt.State == StateType.FinishedError || excerpt.State == StateType.NewRequest || excerpt.State == StateType.OnStack)
                     {
                         //Keine Bestellnummer verwenden gegebenenfalls vorhandene löschen aber gegebenenfalls die Nummer ohne Buchung holen
 #pragma warning disable CS0618 // Typ oder Element ist veraltet

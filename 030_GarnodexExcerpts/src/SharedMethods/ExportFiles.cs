@@ -60,7 +60,7 @@ namespace Garnodex.Excerpts.SharedMethods
             switch (method)
             {
                 // CSV-Export
-                case ExportMethods.CommaSeparatedValueFile:
+                case ExportMethods.CSV:
                     string filename = Path.Combine(exportPath, $"{m3prefix}_{excerptType}_{numToExport}.csv");
 
                     // Die Datensätze in ein CSV-Format konvertieren

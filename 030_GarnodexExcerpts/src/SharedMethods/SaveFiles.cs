@@ -278,7 +278,7 @@ namespace Garnodex.Excerpts.SharedMethods
                                 string extension = null;
                                 // Falls back to the Windows MIME type registry when the built in
                                 // table has no extension.
-                                if (!MimeTypesAndExtensions.TryGetExtensionFromMimeType(file.MimeType, ref extension))
+                                if (!MimeTypesAndExtensions.TryGetExtensionFromMimeType(file.MimeType, out extension))
                                 {
                                     extension = MimeTypesAndExtensions.GetExtensionFromWindowsMimeTypeRegistry(file.MimeType);
                                 }

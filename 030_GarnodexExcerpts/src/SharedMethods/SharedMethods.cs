@@ -1,9 +1,7 @@
-using Garnodex.Base.Extensions;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.Resources;
 using Garnodex.Helpers.Attributes;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Linq;
 using System.IO.Compression;
 
 namespace Garnodex.Excerpts.SharedMethods

@@ -79,8 +79,8 @@ namespace Garnodex.Excerpts.StartGroups
 							ILxNavBarItem navBarItem = LxApp.Instance.Navigation.ActiveWindow.GetNavBarItem(GarnodexBaseConsts.ActionNavBarId);
 							if (navBarItem != null)
 							{
-								navBarItem.Selected(selected: false);
-								navBarItem.Activate(actionGroup, withHistory: false);
+								navBarItem.Selected(false);
+								navBarItem.Activate(actionGroup, false);
 							}
 						}
 						// The "more" tile is not an action group; it opens the action nav bar at
@@ -91,8 +91,8 @@ namespace Garnodex.Excerpts.StartGroups
 							ILxNavBarItem navBarItem2 = LxApp.Instance.Navigation.ActiveWindow.GetNavBarItem(GarnodexBaseConsts.ActionNavBarId);
 							if (navBarItem2 != null)
 							{
-								navBarItem2.Selected(selected: false);
-								navBarItem2.Activate(Groups?.FirstOrDefault()?.Parent, withHistory: false);
+								navBarItem2.Selected(false);
+								navBarItem2.Activate(Groups?.FirstOrDefault()?.Parent, false);
 							}
 						}
 					}, (ILxActionBase action) => true));

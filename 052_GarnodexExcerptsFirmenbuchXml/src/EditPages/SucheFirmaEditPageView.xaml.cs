@@ -3,7 +3,6 @@ using System.Windows;
 using Garnodex.Infrastructure;
 
 
-using Garnodex.Base.ViewModelInterface;
 using Garnodex.Excerpts.FirmenbuchXml.Entities;
 
 namespace Garnodex.Excerpts.FirmenbuchXml.EditPages

@@ -2,9 +2,7 @@ using Garnodex.Excerpts.FirmenbuchXml.EditPages;
 using System.Windows;
 using Garnodex.Infrastructure;
 
-using Garnodex.Excerpts.Excerpts.Resources;
 
-using Garnodex.Base.ViewModelInterface;
 using Garnodex.Excerpts.FirmenbuchXml.Entities;
 
 namespace Garnodex.Excerpts.FirmenbuchXml.EditPages

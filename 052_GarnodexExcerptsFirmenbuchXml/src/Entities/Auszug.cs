@@ -42,7 +42,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Entities
             {
                 // The number is normalized here for display only. The request line sends it as
                 // entered, upper-cased.
-                par = string.Format("FN: {0}", Nummer.NormalizeFnr());
+                par = string.Format("FN: {0}", Garnodex.Infrastructure.Logic.ObjectLogic.NormalizeFnr(Nummer));
             }
 
             // The "d" format uses the current culture's short date. Without a number, the text

@@ -8,7 +8,6 @@ using Garnodex.Excerpts.FirmenbuchXml.Resources;
 using Garnodex.Helpers.Attributes;
 using Garnodex.Excerpts.Attributes;
 using Garnodex.Excerpts.FirmenbuchXml.SubObjects;
-using Garnodex.Infrastructure.SubObjects;
 using System.ComponentModel.Design;
 using System.Xml.Serialization;
 

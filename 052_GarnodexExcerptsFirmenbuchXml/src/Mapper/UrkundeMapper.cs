@@ -1,9 +1,6 @@
 using System.Data;
-using Garnodex.Base.ModelBaseServices;
 using Garnodex.Excerpts.FirmenbuchXml.Entities;
-using Garnodex.Excerpts.FirmenbuchXml.Interfaces;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Enums;
 
 namespace Garnodex.Excerpts.FirmenbuchXml.Mapper
 {

@@ -85,15 +85,15 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Report
 
                 if (urkunde.Datum != null)
                 {
-                    tableRow.SetXmlElementWithValueIfNotNull("Datum", urkunde.Datum.ToShortDateString());
+                    tableRow.SetXmlElementWithValueIfNotNull("Datum", urkunde.Datum.Value.ToShortDateString());
                 }
                 if (urkunde.Eingereicht != null)
                 {
-                    tableRow.SetXmlElementWithValueIfNotNull("Eingereicht", urkunde.Eingereicht.ToShortDateString());
+                    tableRow.SetXmlElementWithValueIfNotNull("Eingereicht", urkunde.Eingereicht.Value.ToShortDateString());
                 }
                 if (urkunde.Stichtag != null)
                 {
-                    tableRow.SetXmlElementWithValueIfNotNull("Stichtag", urkunde.Stichtag.ToShortDateString());
+                    tableRow.SetXmlElementWithValueIfNotNull("Stichtag", urkunde.Stichtag.Value.ToShortDateString());
                 }
 
                 // LastRow is set to 1 when at least one of the three dates is present.

@@ -1,14 +1,8 @@
-using Garnodex.BaseEntities.Enumerations;
 using Garnodex.BaseEntities.SharedMethods;
 using Garnodex.Excerpts.Entities;
-using Garnodex.Excerpts.Enumerations;
-using Garnodex.Excerpts.FirmenbuchXml.Enumerations;
 using Garnodex.Excerpts.FirmenbuchXml.Resources;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
-using Garnodex.Infrastructure.Enumerations;
-using Garnodex.Infrastructure.ExternalReferences.Entities;
-using Garnodex.Infrastructure.Language;
 using Garnodex.Infrastructure.Logic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

@@ -1,7 +1,6 @@
 using System;
 using Garnodex.Excerpts.FirmenbuchXml.Entities;
 using Garnodex.Excerpts.FirmenbuchXml.Resources;
-using Garnodex.Infrastructure.Language;
 
 namespace Garnodex.Excerpts.FirmenbuchXml.Validators
 {

@@ -52,7 +52,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Validators
 
                 case "Nummer":
                     // The register number is checked only for searches by register number.
-                    if (Object.SucheUeber == SucheUeber.Firmenbuchnummer)
+                    if (Object.SucheUeber == SucheUeber.Nummer)
                     {
                         Check(!string.IsNullOrWhiteSpace(Object.Nummer), FirmenbuchXmlRes.ValidatorFirmenbuchnummerLocation, FirmenbuchXmlRes.ValidatorFirmenbuchnummerValidMessage);
                         if (!string.IsNullOrWhiteSpace(Object.Nummer))

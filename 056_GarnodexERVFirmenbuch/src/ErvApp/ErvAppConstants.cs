@@ -18,6 +18,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp
         public static readonly Guid FbErvAppV6Id = new Guid("{2EBBAFD9-6943-43D9-A1AF-344A437B2E32}");
         public static readonly Guid FbErvAppV7Id = new Guid("{D498E5A5-7589-4A1C-8ABD-656C69236C9B}");
         public static readonly Guid FbErvAppV8Id = new Guid("{96B39AEB-5ED9-44CD-A27D-B29B7A6BD184}");
+        public static readonly Guid FbErvAppV9Id = new Guid("{3C1F7E2A-9B64-4D0E-8F52-6A1D2B7C9E41}");
 
         #region AppInfo
         /// <summary>

@@ -12,7 +12,6 @@ using Garnodex.ERV.Models;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Infrastructure.TypeExtensions;
 
 namespace Garnodex.ERV.Firmenbuch.Logic
 {
@@ -32,8 +31,8 @@ namespace Garnodex.ERV.Firmenbuch.Logic
 			var antrag = schriftsatz as Antrag;
 			if (antrag != null)
 			{
-				name = antrag.AntragArt != AntragArt.Undefiniert ?
-					antrag.AntragArt.GetEnumDescription() : "Firmenbuchantrag";
+				name = antrag.AntragArt != AntragArt.None ?
+					BaseLogic.GetEnumDescription(antrag.AntragArt) : "Firmenbuchantrag";
 				switch (antrag.AntragArt)
 				{
 					case AntragArt.Neueintragung:
@@ -78,7 +77,7 @@ namespace Garnodex.ERV.Firmenbuch.Logic
 						if (string.IsNullOrWhiteSpace(folderExtension?.Fn))
 						{
 							folderExtension.Fn = antrag.Fn;
-							firmenbuchFolder.Commit(this);
+							ObjectLogic.Commit(firmenbuchFolder, this);
 						}
 					}
 				}
@@ -110,7 +109,7 @@ namespace Garnodex.ERV.Firmenbuch.Logic
 		/// </summary>
 		public static bool IsPursuing(AntragArt antragArt)
 		{
-			return antragArt != AntragArt.Undefiniert
+			return antragArt != AntragArt.None
 				&& !IsIntroductory(antragArt);
 		}
 
@@ -135,9 +134,9 @@ namespace Garnodex.ERV.Firmenbuch.Logic
 			var antrag = baseObj as Antrag;
 			if (antrag != null)
 			{
-				parentElement.ModifyOrAddElement("Title", "FIRMENBUCHANTRAG");
-				parentElement.ModifyOrAddElement("Subtitle", antrag.AntragArt.GetEnumDescription());
-				parentElement.AddElement("Kind", GetKind(antrag.AntragArt));
+				BaseLogic.ModifyOrAddElement(parentElement, "Title", "FIRMENBUCHANTRAG");
+				BaseLogic.ModifyOrAddElement(parentElement, "Subtitle", BaseLogic.GetEnumDescription(antrag.AntragArt));
+				BaseLogic.AddElement(parentElement, "Kind", GetKind(antrag.AntragArt));
 			}
 		}
 

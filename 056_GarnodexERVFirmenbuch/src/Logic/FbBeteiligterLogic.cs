@@ -44,42 +44,39 @@ namespace Garnodex.ERV.Firmenbuch.Logic
 		}
 
 		/// <summary>
-		/// Ehe, SonstigeFirmenbücher and Versicherungsverein all collapse to SonstigesRegister, so
-		/// this mapping cannot be reversed for them.
+		/// Every other register kind collapses to SonstigesRegister, so this mapping cannot be
+		/// reversed for them.
 		/// </summary>
 		public static Register Convert(RegisterKind registerKind)
 		{
 			switch (registerKind)
 			{
-				case RegisterKind.Firmenbuch:
+				case RegisterKind.CommercialRegister:
 					return Register.Firmenbuch;
-				case RegisterKind.Vereinsregister:
+				case RegisterKind.RegisterOfAssociations:
 					return Register.Vereinsregister;
-				case RegisterKind.Ehe:
-				case RegisterKind.SonstigeFirmenbücher:
-				case RegisterKind.Versicherungsverein:
+				case RegisterKind.Other:
 					return Register.SonstigesRegister;
-				case RegisterKind.None:
 				default:
 					return Register.None;
 			}
 		}
 		/// <summary>
 		/// Not the inverse of the overload above: None, KeinRegister, SonstigesRegister and any
-		/// unknown value all become SonstigeFirmenbücher, never None.
+		/// unknown value all become Other.
 		/// </summary>
 		public static RegisterKind Convert(Register register)
 		{
 			switch (register)
 			{
 				case Register.Firmenbuch:
-					return RegisterKind.Firmenbuch;
+					return RegisterKind.CommercialRegister;
 				case Register.Vereinsregister:
-					return RegisterKind.Vereinsregister;
+					return RegisterKind.RegisterOfAssociations;
 				case Register.None:
 				case Register.KeinRegister:
 				default:
-					return RegisterKind.SonstigeFirmenbücher;
+					return RegisterKind.Other;
 			}
 		}	
 

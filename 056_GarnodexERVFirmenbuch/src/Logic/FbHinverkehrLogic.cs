@@ -61,14 +61,14 @@ namespace Garnodex.ERV.Firmenbuch.Logic
 					Person absender = SchriftsatzLogic.GetSender(fbh);
 					if (absender != null)
 					{
-						BankConnection bc = absender.BankConnections.FirstOrDefault(c => c.Kind == BankConnectionKind.Unknown);
-						// An existing Unknown connection is never overwritten, so only the first
+						BankConnection bc = absender.BankConnections.FirstOrDefault(c => c.Kind == BankConnectionKind.Other);
+						// An existing Other connection is never overwritten, so only the first
 						// IBAN/BIC ever saved is kept.
 						if (bc == null)
 						{
 							absender.BankConnections.Add(new BankConnection()
 							{
-								Kind = BankConnectionKind.Unknown,
+								Kind = BankConnectionKind.Other,
 								Bic = fbh.Bic,
 								Iban = fbh.Iban
 							});

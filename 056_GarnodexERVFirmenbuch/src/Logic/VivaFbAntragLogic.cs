@@ -20,8 +20,6 @@ using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Infrastructure.Validation.Entities;
-using Garnodex.ObjectUI.Controls.Validation;
 using Garnodex.ObjectUI.Validation;
 using Garnodex.Services.Azure;
 
@@ -45,13 +43,12 @@ namespace Garnodex.ERV.Firmenbuch.Logic
             string schriftsatzName;
             if (schriftsatz is VivaFbAntrag antrag)
             {
-                schriftsatzName = antrag.AntragArt == VivaAntragArt.Unset ? "Firmenbuchantrag" : BaseLogic.GetEnumDescription(antrag.AntragArt);
+                schriftsatzName = antrag.AntragArt == VivaAntragArt.None ? "Firmenbuchantrag" : BaseLogic.GetEnumDescription(antrag.AntragArt);
                 // A null company name yields empty quotes.
                 schriftsatzName += " \"" + antrag?.Firmenwortlaut?.Replace(Environment.NewLine, " ") + "\"";
                 switch (antrag?.AntragArt)
                 {
-                    case VivaAntragArt.LöschungLiquidation:
-                    case VivaAntragArt.LöschungKonkursende:
+                    case VivaAntragArt.Loeschung:
                         schriftsatzName += ", FN: " + antrag.Fn;
                         break;
                 }
@@ -181,7 +178,7 @@ namespace Garnodex.ERV.Firmenbuch.Logic
                         if (string.IsNullOrWhiteSpace(ext.Fn))
                         {
                             ext.Fn = antrag.Fn;
-                            folder.Commit(this);
+                            ObjectLogic.Commit(folder, this);
                         }
                     }
                 }
@@ -383,11 +380,11 @@ namespace Garnodex.ERV.Firmenbuch.Logic
                 var auszugFile = antrag.LxFiles.FirstOrDefault(a => a.Caption == "AUSZUG");
                 if (auszugFile != null)
                 {
-                    antrag.UpdateFile(auszugFile, ausugStream, true);
+                    LxFileOperator.UpdateFile(antrag, auszugFile, ausugStream, true);
                 }
                 else
                 {
-                    antrag.AddFile("AUSZUG", "Auszug.xml", "application/xml", stream: ausugStream);
+                    antrag.AddFile("AUSZUG", "Auszug.xml", "application/xml", content: ausugStream);
                 }
 
                 // Storing the file reads the stream to its end. Rewinding is needed before the
@@ -417,7 +414,7 @@ namespace Garnodex.ERV.Firmenbuch.Logic
                 return;
             }
 
-            antrag.RemoveFile(auszugFile, true);
+            LxFileOperator.RemoveFile(antrag, auszugFile, true);
         }
 
         public static bool AuszugRequested(VivaFbAntrag antrag)

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 
+using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Models.Viva;
 using Garnodex.BaseEntities.Logic;
 using Garnodex.Infrastructure;

@@ -14,7 +14,7 @@ namespace Garnodex.ERV.Firmenbuch.LxExtensions
   /// This extension is attached to a Folder and stores the register number. It is persisted through
   /// FolderExtensionMapper.
   /// </summary>
-  [DataContract(Namespace = "http://vendor.example/Garnodex/ERV/Firmenbuch")]
+  [DataContract(Namespace = Constants.XmlNamespace)]
   public class FolderExtension : LxExtension
   {
     #region Private members

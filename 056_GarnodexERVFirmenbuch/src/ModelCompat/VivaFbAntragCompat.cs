@@ -14,7 +14,7 @@ namespace Garnodex.ERV.Firmenbuch.ModelCompat
   /// deserializes into this compatibility type. Changing the Name or Namespace would stop old
   /// stored filings from being read.
   /// </summary>
-  [DataContract(Namespace = "http://vendor.example/Garnodex/ERV/Firmenbuch", Name = "VivaFBAntrag")]
+  [DataContract(Namespace = Constants.XmlNamespace, Name = "VivaFBAntrag")]
   public class VivaFbAntragCompat : FbHinverkehr, ICompatibilityConvert
   {
     private string _Fn;

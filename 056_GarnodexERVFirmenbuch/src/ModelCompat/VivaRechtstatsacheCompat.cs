@@ -12,7 +12,7 @@ namespace Garnodex.ERV.Firmenbuch.ModelCompat
   /// The contract Name "VivaRechtstatsache" lets data written under that name deserialize into this
   /// compat class. The name and namespace must stay exactly as they are.
   /// </summary>
-  [DataContract(Namespace = FirmenbuchNamespaces.FirmenbuchNamespace, Name = "VivaRechtstatsache" )]
+  [DataContract(Namespace = Constants.XmlNamespace, Name = "VivaRechtstatsache" )]
   public class VivaRechtstatsacheCompat : SubObjectBase
   {
     #region Native Wrapper Properties

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Garnodex.ERV.Firmenbuch.Logic;
-using Garnodex.ERV.Firmenbuch.Models.Attributes;
 using Garnodex.Infrastructure.Attributes;
 
 namespace Garnodex.ERV.Firmenbuch.Models
@@ -8,7 +7,7 @@ namespace Garnodex.ERV.Firmenbuch.Models
 	/// <summary>
 	/// Aktenzeichenrueckmeldung
 	/// </summary>
-	[DataContract(Namespace = ERVFirmenbuchConstants.FirmenbuchNamespace)]
+	[DataContract(Namespace = Constants.XmlNamespace)]
 	[Logic(typeof(AktenzeichenrueckmeldungLogic))]
 	public class Aktenzeichenrueckmeldung : FbRueckverkehr
 	{

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Garnodex.ERV.Firmenbuch.Logic;
-using Garnodex.ERV.Firmenbuch.Models.Attributes;
 using Garnodex.ERV.Firmenbuch.Validation;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.FieldTypes;
@@ -13,7 +12,7 @@ namespace Garnodex.ERV.Firmenbuch.Models
 	/// <summary>
 	/// Antrag
 	/// </summary>
-	[DataContract(Namespace = ERVFirmenbuchConstants.FirmenbuchNamespace)]
+	[DataContract(Namespace = Constants.XmlNamespace)]
 	[Validator(typeof(FBAntragValidator))]
 	[Logic(typeof(AntragLogic))]
 	public class Antrag : FbHinverkehr

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Garnodex.ERV.Firmenbuch.Logic;
 using Garnodex.ERV.Firmenbuch.Models.AnhangMetadata;
-using Garnodex.ERV.Firmenbuch.Models.Attributes;
 using Garnodex.ERV.Firmenbuch.Validation;
 using Garnodex.ERV.Models;
 using Garnodex.Infrastructure;
@@ -15,7 +14,7 @@ namespace Garnodex.ERV.Firmenbuch.Models
 	/// <summary>
 	/// Anhang
 	/// </summary>
-	[DataContract(Namespace = ERVFirmenbuchConstants.FirmenbuchNamespace)]
+	[DataContract(Namespace = Constants.XmlNamespace)]
 	[Logic(typeof(FbAnhangLogic))]
 	[Validator(typeof(FbAnhangValidator))]
 	public class FbAnhang : Anhang

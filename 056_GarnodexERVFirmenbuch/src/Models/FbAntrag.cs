@@ -12,30 +12,30 @@ namespace Garnodex.ERV.Firmenbuch.Models
         /// None exports an empty string, so an unset value produces an empty field rather than a
         /// code.
         /// </summary>
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("")]
         None,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Neueintragung), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("E")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Neueintragung), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("E")]
         Neueintragung,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.NeuerAntragZuBestehenderFirma), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("N")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.NeuerAntragZuBestehenderFirma), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("N")]
         NeuerAntragZuBestehenderFirma,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Jahresabschluss), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("J")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Jahresabschluss), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("J")]
         Jahresabschluss,
         /// <summary>
         /// Folgeantrag uses "F", the same letter Register.Firmenbuch uses; codes are only unique
         /// within one enum, so a lookup must always know the target enum type.
         /// </summary>
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Folgeantrag), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("F")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Folgeantrag), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("F")]
         Folgeantrag,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Verbesserung), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("V")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Verbesserung), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("V")]
         Verbesserung,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.BerichtigterJahresabschluss), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("B")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.BerichtigterJahresabschluss), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("B")]
         BerichtigterJahresabschluss,
     }
 
@@ -45,17 +45,17 @@ namespace Garnodex.ERV.Firmenbuch.Models
     /// </summary>
     public enum ArtDerEinreichung
     {
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("")]
         None,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Erstvorlage), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("E")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Erstvorlage), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("E")]
         Erstvorlage,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Berichtigung), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("B")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Berichtigung), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("B")]
         Berichtigung,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Liquidationsschlussbilanz), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("L")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Liquidationsschlussbilanz), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("L")]
         Liquidationsschlussbilanz,
     }
 
@@ -64,14 +64,14 @@ namespace Garnodex.ERV.Firmenbuch.Models
     /// </summary>
     public enum ArtderEinreichung
     {
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.ArtderEinreichungE), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("E")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.ArtderEinreichungE), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("E")]
         E,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.ArtderEinreichungB), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("B")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.ArtderEinreichungB), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("B")]
         B,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.ArtderEinreichungL), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("L")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.ArtderEinreichungL), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("L")]
         L,
     }
 
@@ -80,30 +80,30 @@ namespace Garnodex.ERV.Firmenbuch.Models
     /// </summary>
     public enum Waehrung
     {
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("")]
         None,
     }
 
     public enum Register
     {
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("")]
         None,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Firmenbuch), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("F")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Firmenbuch), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("F")]
         Firmenbuch,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Vereinsregister), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("V")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Vereinsregister), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("V")]
         Vereinsregister,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Ergaenzungsregister), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("E")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Ergaenzungsregister), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("E")]
         Ergaenzungsregister,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.SonstigesRegister), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("S")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.SonstigesRegister), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("S")]
         SonstigesRegister,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.KeinRegister), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("K")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.KeinRegister), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("K")]
         KeinRegister,
     }
 
@@ -112,20 +112,20 @@ namespace Garnodex.ERV.Firmenbuch.Models
     /// </summary>
     public enum Groessenklasse
     {
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("")]
         None,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Gross), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("G")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Gross), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("G")]
         Gross,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Mittel), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("M")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Mittel), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("M")]
         Mittel,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Klein), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("K")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Klein), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("K")]
         Klein,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Mikro), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("W")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.Mikro), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("W")]
         Mikro,
     }
 
@@ -135,20 +135,20 @@ namespace Garnodex.ERV.Firmenbuch.Models
     /// </summary>
     public enum OeffentlichesInteresse
     {
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.OeffentlichesInteresseN), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("N")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.OeffentlichesInteresseN), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("N")]
         N,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.OeffentlichesInteresseK), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("K")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.OeffentlichesInteresseK), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("K")]
         K,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.OeffentlichesInteresseB), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("B")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.OeffentlichesInteresseB), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("B")]
         B,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.OeffentlichesInteresseV), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("V")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.OeffentlichesInteresseV), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("V")]
         V,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.OeffentlichesInteresseS), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("S")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.OeffentlichesInteresseS), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("S")]
         S,
     }
 
@@ -157,11 +157,11 @@ namespace Garnodex.ERV.Firmenbuch.Models
     /// </summary>
     public enum Antragscode
     {
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("")]
         None,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.A001), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("A001")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.A001), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("A001")]
         A001,
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Garnodex.ERV.Firmenbuch.Logic;
-using Garnodex.ERV.Firmenbuch.Models.Attributes;
 using Garnodex.ERV.Firmenbuch.Validation;
 using Garnodex.ERV.Models;
 using Garnodex.Infrastructure.Attributes;
@@ -12,19 +11,19 @@ namespace Garnodex.ERV.Firmenbuch.Models
 	/// <summary>
 	/// Beteiligter
 	/// </summary>
-	[DataContract(Namespace = ERVFirmenbuchConstants.FirmenbuchNamespace)]
+	[DataContract(Namespace = Constants.XmlNamespace)]
 	[Validator(typeof(FbBeteiligterValidator))]
 	[Logic(typeof(FbBeteiligterLogic))]
 	public class FbBeteiligter : Beteiligter
 	{
 		/// <summary>
-		/// These fields hold the personal data of a participant. The Order values skip 6 in the
-		/// members below, so numbering must be kept as is to leave the serialized element order
-		/// unchanged.
+		/// These fields hold the personal data of a participant. The numbering must be kept as is
+		/// to leave the serialized element order unchanged.
 		/// </summary>
 		private String _PersKennung;
 		private DateTime? _Geburtsdatum;
 		private String _Titel;
+		private String _TitelNach;
 		private String _Vorname;
 		private String _Nachname;
 		private String _Firmenname;
@@ -80,6 +79,22 @@ namespace Garnodex.ERV.Firmenbuch.Models
 				{
 					_Titel = value;
 					OnPropertyChanged(nameof(Titel));
+				}
+			}
+		}
+
+		/// <summary>
+		/// TitelNach
+		/// </summary>
+		[DataMember(IsRequired = false, Order = 6)]
+		public String TitelNach
+		{
+			get => _TitelNach; set
+			{
+				if (value != _TitelNach)
+				{
+					_TitelNach = value;
+					OnPropertyChanged(nameof(TitelNach));
 				}
 			}
 		}

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Garnodex.ERV.Firmenbuch.Logic;
-using Garnodex.ERV.Firmenbuch.Models.Attributes;
 using Garnodex.ERV.Firmenbuch.Validation;
 using Garnodex.Infrastructure.Attributes;
 
@@ -11,7 +10,7 @@ namespace Garnodex.ERV.Firmenbuch.Models
 	/// <summary>
 	/// Hin verkehr
 	/// </summary>
-	[DataContract(Namespace = ERVFirmenbuchConstants.FirmenbuchNamespace)]
+	[DataContract(Namespace = Constants.XmlNamespace)]
 	[Logic(typeof(FbHinverkehrLogic))]
 	public class FbHinverkehr : FbSchriftsatz
 	{

@@ -6,17 +6,17 @@ namespace Garnodex.ERV.Firmenbuch.Models
     /// </summary>
     public enum VivaAntragArt
     {
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("")]
         None,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaAntragArtNeueintragung), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("N")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaAntragArtNeueintragung), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("N")]
         Neueintragung,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaAntragArtAenderung), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("A")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaAntragArtAenderung), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("A")]
         Aenderung,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaAntragArtLoeschung), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("L")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaAntragArtLoeschung), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("L")]
         Loeschung,
     }
 
@@ -26,23 +26,23 @@ namespace Garnodex.ERV.Firmenbuch.Models
     /// </summary>
     public enum VivaFirmenArt
     {
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("")]
         None,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaFirmenArtEU), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("EU")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaFirmenArtEU), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("EU")]
         EU,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaFirmenArtGmbH), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("GmbH")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaFirmenArtGmbH), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("GmbH")]
         GmbH,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaFirmenArtKG), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("KG")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaFirmenArtKG), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("KG")]
         KG,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaFirmenArtOG), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("OG")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaFirmenArtOG), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("OG")]
         OG,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaFirmenArtFKG), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("FKG")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaFirmenArtFKG), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("FKG")]
         FKG,
     }
 }
@@ -55,20 +55,20 @@ namespace Garnodex.ERV.Firmenbuch.Models.Viva
     /// </summary>
     public enum BezugAuf
     {
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.None), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("")]
         None,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.BezugAufFirma), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("F")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.BezugAufFirma), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("F")]
         Firma,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.BezugAufPerson), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("P")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.BezugAufPerson), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("P")]
         Person,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.BezugAufFunktion), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("FN")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.BezugAufFunktion), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("FN")]
         Funktion,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.BezugAufZweigniederlassung), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("Z")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.BezugAufZweigniederlassung), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("Z")]
         Zweigniederlassung,
     }
 

@@ -14,7 +14,7 @@ namespace Garnodex.ERV.Firmenbuch.Models
     /// Filing sent to the register. Its data contract namespace and member names and orders form
     /// the wire format, so renaming or reordering members changes the serialized document.
     /// </summary>
-    [DataContract(Namespace = "http://garnodex.example/Garnodex/ERV/Firmenbuch")]
+    [DataContract(Namespace = Constants.XmlNamespace)]
     [Validator(typeof(VivaFbAntragValidator))]
     [Logic(typeof(VivaFbAntragLogic))]
     [Mapper(ObjectTypeId = 211120, TableName = "VivaFbAntrag")]

@@ -9,7 +9,7 @@ namespace Garnodex.ERV.Firmenbuch.Models
     /// Incoming payment notice from the register. Unlike VivaFbAntrag, it raises change
     /// notification by hand in each setter.
     /// </summary>
-    [DataContract(Namespace = "http://garnodex.example/Garnodex/ERV/Firmenbuch")]
+    [DataContract(Namespace = Constants.XmlNamespace)]
     [Logic(typeof(ZahlungLogic))]
     public class Zahlung : FbRueckverkehr
     {

@@ -5225,5 +5225,107 @@ namespace Garnodex.ERV.Firmenbuch.Resources {
                 return ResourceManager.GetString("StatistischeDatenHelpUri", Culture);
             }
         }
+
+        public static string MonoOrganisationsForm {
+            get {
+                return ResourceManager.GetString("MonoOrganisationsForm", Culture);
+            }
+        }
+
+        public static string DualOrganisationsForm {
+            get {
+                return ResourceManager.GetString("DualOrganisationsForm", Culture);
+            }
+        }
+
+        public static string NennbetragsAktienAktienArt {
+            get {
+                return ResourceManager.GetString("NennbetragsAktienAktienArt", Culture);
+            }
+        }
+
+        public static string StueckAktienAktienArt {
+            get {
+                return ResourceManager.GetString("StueckAktienAktienArt", Culture);
+            }
+        }
+
+        public static string FbSerializerV9 {
+            get {
+                return ResourceManager.GetString("FbSerializerV9", Culture);
+            }
+        }
+
+        public static string VivaAntragOrganisationsFormLabel {
+            get {
+                return ResourceManager.GetString("VivaAntragOrganisationsFormLabel", Culture);
+            }
+        }
+
+        public static string VivaAntragAktienArtLabel {
+            get {
+                return ResourceManager.GetString("VivaAntragAktienArtLabel", Culture);
+            }
+        }
+
+        public static string VivaAntragAktienAnzahlLabel {
+            get {
+                return ResourceManager.GetString("VivaAntragAktienAnzahlLabel", Culture);
+            }
+        }
+
+        public static string AntragOrganisationsFormHelpUri {
+            get {
+                return ResourceManager.GetString("AntragOrganisationsFormHelpUri", Culture);
+            }
+        }
+
+        public static string AntragOrganisationsFormHelp {
+            get {
+                return ResourceManager.GetString("AntragOrganisationsFormHelp", Culture);
+            }
+        }
+
+        public static string AntragBoersenNotiertpUri {
+            get {
+                return ResourceManager.GetString("AntragBoersenNotiertpUri", Culture);
+            }
+        }
+
+        public static string AntragBoersenNotiertLabel {
+            get {
+                return ResourceManager.GetString("AntragBoersenNotiertLabel", Culture);
+            }
+        }
+
+        public static string AntragBoersenNotiertHelp {
+            get {
+                return ResourceManager.GetString("AntragBoersenNotiertHelp", Culture);
+            }
+        }
+
+        public static string AntragAktienArtHelpUri {
+            get {
+                return ResourceManager.GetString("AntragAktienArtHelpUri", Culture);
+            }
+        }
+
+        public static string AntragAktienArtHelp {
+            get {
+                return ResourceManager.GetString("AntragAktienArtHelp", Culture);
+            }
+        }
+
+        public static string AntragAktienAnzahlHelpUri {
+            get {
+                return ResourceManager.GetString("AntragAktienAnzahlHelpUri", Culture);
+            }
+        }
+
+        public static string AntragAktienAnzahlHelp {
+            get {
+                return ResourceManager.GetString("AntragAktienAnzahlHelp", Culture);
+            }
+        }
     }
 }

@@ -87,8 +87,8 @@ namespace Garnodex.ERV.Firmenbuch.Validation
         {
             base.PrepareForValidation(antrag);
 
-            // Every type other than Neueintragung, including None, maps to Eintragungsantrag.
-            antrag.Antragscode = antrag.AntragArt == AntragArt.Neueintragung ? Antragscode.Neueintragung : Antragscode.Eintragungsantrag;
+            // Every type maps to the one application code A001.
+            antrag.Antragscode = Antragscode.A001;
 
             // With no type chosen nothing is cleared, so user input survives until a type is
             // picked.

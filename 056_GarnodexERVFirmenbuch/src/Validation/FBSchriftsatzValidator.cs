@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Firmenbuch.Validation
     {
         public FBSchriftsatzValidator()
         {
-            AddRules(ErrorRule(nameof(FbSchriftsatz.Unterzeichnende),
+            AddRules(ErrorRule(nameof(FbSchriftsatz.FbBeteiligte),
                     fbs =>
                         fbs.FbBeteiligte.All(btg => FbBeteiligterValidator.IsUsedInAttachment(btg)),
                     "Nicht alle angegebenen Unterzeichnenden sind einem Anhang zugeordnet."),

@@ -23,11 +23,11 @@ namespace Garnodex.ERV.Firmenbuch.Validation
                 RuleSet(
                     nameof(FbAnhang.Typ),
                     ErrorRule(
-                        a => a.Typ != AnhangTyp.Ungueltig,
+                        a => a.Typ != AnhangTyp.None,
                         "Es muss ein Anhangstyp angegeben werden.",
                         RuleSet(
                             a => FbAnhangLogic.TypesRequiringSignatory.Any(t => t == a.Typ),
-                            ErrorRule(a => a.Unterzeichnende.Count >= 1, "Bitte geben Sie mindestens einen Unterzeichnenden an!", Branch(a => a.Unterzeichnende))
+                            ErrorRule(a => a.Unterzeichnende.Count >= 1, "Bitte geben Sie mindestens einen Unterzeichnenden an!", Branch((FbAnhang a) => a.Unterzeichnende))
                         ),
                         RuleSet(
                             a => FbAnhangLogic.TypesRequiringStatisticalData.Any(t => t == a.Typ),
@@ -50,7 +50,7 @@ namespace Garnodex.ERV.Firmenbuch.Validation
                 RuleSet(
                     model => FbAnhangLogic.FinancialStatementTypes.Any(type => model.Typ == type) && model.BaseObject is VivaFbAntrag,
                     ErrorRule(nameof(FbAnhang.Bilanzstichtag), a => a.Bilanzstichtag.HasValue, Resources.ErvFirmenbuchRes.AntragBilanzstichtagRule),
-                    ErrorRule(nameof(FbAnhang.Groessenklasse), a => a.Groessenklasse != FbAnhang.GrKl.Unbekannt, Resources.ErvFirmenbuchRes.AntragGroessenklasseRule)
+                    ErrorRule(nameof(FbAnhang.Groessenklasse), a => a.Groessenklasse != Groessenklasse.None, Resources.ErvFirmenbuchRes.AntragGroessenklasseRule)
                 )
             );
         }

@@ -29,7 +29,7 @@ namespace Garnodex.ERV.Firmenbuch.Validation
         /// </summary>
         public static bool IsUsedInAttachment(FbBeteiligter btg)
         {
-            var fbs = btg.GetBaseObject<FbSchriftsatz>();
+            var fbs = SubObjectLogic.GetBaseObject<FbSchriftsatz>(btg);
             return fbs != null && fbs.FbAnhaenge.Any(a => a.Unterzeichnende.Any(u =>btg.Id.Equals(u.Beteiligter)));
         }
 
@@ -38,7 +38,7 @@ namespace Garnodex.ERV.Firmenbuch.Validation
             base.PrepareForValidation(obj);
             // Both "no register" values drop the number, so a stale value cannot trip the register
             // number warning.
-            if(obj.Register == Register.KeinRegister || obj.Register == Register.Keines)
+            if(obj.Register == Register.KeinRegister || obj.Register == Register.None)
             {
                 obj.Registernummer = null;
             }

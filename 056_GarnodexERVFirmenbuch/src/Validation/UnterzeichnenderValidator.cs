@@ -21,7 +21,7 @@ namespace Garnodex.ERV.Firmenbuch.Validation
         /// </summary>
         private bool UnterzeichnenderExists(Unterzeichnender u)
         {
-            var fbs = u.GetBaseObject<FbSchriftsatz>();
+            var fbs = SubObjectLogic.GetBaseObject<FbSchriftsatz>(u);
             return fbs != null && fbs.FbBeteiligte.Any(btg => btg.Id.Equals(u.Beteiligter));
         }
     }

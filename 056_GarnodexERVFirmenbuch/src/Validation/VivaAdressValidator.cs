@@ -106,7 +106,7 @@ namespace Garnodex.ERV.Firmenbuch.Validation
                 {
                     switch (antrag.AntragArt)
                     {
-                        case VivaAntragArt.Neueingabe:
+                        case VivaAntragArt.Neueintragung:
                         case VivaAntragArt.Aenderung:
                             // For new and changed filings the company address is only checked when
                             // an extract exists and the address differs from it; without an

@@ -1,7 +1,7 @@
 namespace Garnodex.ERV.Firmenbuch.Validation
 {
     using System.Linq;
-    using Helpers.Extensions;
+    using Garnodex.Helpers.Extensions;
     using Infrastructure.Logic;
     using Models;
     using Models.Viva;
@@ -28,7 +28,7 @@ namespace Garnodex.ERV.Firmenbuch.Validation
                     a => !string.IsNullOrEmpty(a.PruefsummeBegehren) && !a.BraleMexCompat,
                     this.ErrorRule("ValidationSuccessful", a => a.ValidationSuccessful, ErvFirmenbuchRes.VivaValidationReportetErrorsRule, this.ErrorRule("FbAnhaenge", a => HasAntragAttachment(a), ErvFirmenbuchRes.VivaAntragAttachmentRequiredRule))),
                 this.InfoRule("AntragArt", a => string.IsNullOrWhiteSpace(a.Firmenwortlaut) || !string.IsNullOrEmpty(a.PruefsummeBegehren), ErvFirmenbuchRes.DoVivaCheckInfoRule),
-                this.ErrorRule("AntragArt", a => a.AntragArt != VivaAntragArt.Unknown, ErvFirmenbuchRes.AntragChooseKindRule),
+                this.ErrorRule("AntragArt", a => a.AntragArt != VivaAntragArt.None, ErvFirmenbuchRes.AntragChooseKindRule),
                 this.RuleSet(
                     "AntragArt",
                     a => a.AntragArt == VivaAntragArt.Neueintragung,
@@ -36,7 +36,7 @@ namespace Garnodex.ERV.Firmenbuch.Validation
                     this.ErrorRule("Funktionen", a => a.Funktionen.Any(f => !f.Deleted), ErvFirmenbuchRes.AntragFunktionenRequiredRule),
                     this.ErrorRule("Personen", a => ((System.Collections.ObjectModel.Collection<VivaPerson>)a.Personen)?.Count > 0, ErvFirmenbuchRes.AntragPersonenRequiredRule),
                     this.ErrorRule("Geschaeftszweig", a => !string.IsNullOrWhiteSpace(a.Geschaeftszweig), ErvFirmenbuchRes.GeschaeftszweigeRequiredRule),
-                    this.ErrorRule("FirmenArt", a => a.FirmenArt != VivaFirmenArt.Unknown, ErvFirmenbuchRes.FirmenChooseKindRule)),
+                    this.ErrorRule("FirmenArt", a => a.FirmenArt != VivaFirmenArt.None, ErvFirmenbuchRes.FirmenChooseKindRule)),
                 this.RuleSet(
                     "FirmenArt",
                     a => a.FirmenArt == VivaFirmenArt.KG,

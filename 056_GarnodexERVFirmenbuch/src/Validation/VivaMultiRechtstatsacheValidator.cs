@@ -18,12 +18,12 @@ namespace Garnodex.ERV.Firmenbuch.Validation
             // that field as Verpflichted; otherwise a blank value is accepted. A whitespace-only
             // value counts as blank.
             AddRules(
-                RuleSet(a => VivaRechtstatsacheLogic.GetRechtstatsachenDefinitionByCode(a.BaseObject.Code).ZusatzText == VivaRechtstatsacheLogic.Benoetigt.Verpflichted,
+                RuleSet(a => VivaRechtstatsacheLogic.GetRechtstatsachenDefinitionByCode(((VivaRechtstatsache)a.BaseObject).Code).ZusatzText == VivaRechtstatsacheLogic.Benoetigt.Verpflichted,
                     ErrorRule("Zusatztext",
                     a => !string.IsNullOrWhiteSpace(a.Zusatztext),
                     ErvFirmenbuchRes.RechtstatsacheZusatzTextRequiredRule)),
 
-                RuleSet(a => VivaRechtstatsacheLogic.GetRechtstatsachenDefinitionByCode(a.BaseObject.Code).Beschreibung == VivaRechtstatsacheLogic.Benoetigt.Verpflichted,
+                RuleSet(a => VivaRechtstatsacheLogic.GetRechtstatsachenDefinitionByCode(((VivaRechtstatsache)a.BaseObject).Code).Beschreibung == VivaRechtstatsacheLogic.Benoetigt.Verpflichted,
                     ErrorRule("Beschreibung",
                     a => !string.IsNullOrWhiteSpace(a.Beschreibung),
                     ErvFirmenbuchRes.RechtstatsacheBeschreibungRequiredRule))

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Resources;
-using Garnodex.ObjectUI.Attributes;
 using Garnodex.ObjectUI.Validation;
 
 namespace Garnodex.ERV.Firmenbuch.ViewModels

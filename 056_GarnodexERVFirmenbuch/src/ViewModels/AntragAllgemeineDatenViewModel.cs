@@ -1,17 +1,14 @@
 using System.ComponentModel.Composition;
 using System.Diagnostics.CodeAnalysis;
+using JetBrains.Annotations;
 using Garnodex.BaseEntities;
 using Garnodex.Controls;
 using Garnodex.ERV.Firmenbuch.Logic;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Resources;
-using Garnodex.Infrastructure.Annotations;
-using Garnodex.Infrastructure.Export;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.ObjectUI.Attributes;
-using Garnodex.ObjectUI.Conditions;
 using Garnodex.ObjectUI.ViewModels;
 using Garnodex.ObjectUI.Validation;
 
@@ -27,7 +24,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
         /// Initializes a new instance of the <see cref="AntragAllgemeineDatenViewModel" /> class.
         /// </summary>
 		public AntragAllgemeineDatenViewModel()
-            : base("Allgemeine Antragsdaten", displayOrder: 100)
+            : base("Allgemeine Antragsdaten", position: 100)
         {
             // These resource keys point the group's help text and link at the strings in the
             // resource file.
@@ -118,8 +115,8 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                 ResourceNameText = "AntragAllgemeineDatenSitzHelp",
                 ResourceNameUri = "AntragAllgemeineDatenSitzHelpUri",
                 ResourceType = typeof(ErvFirmenbuchRes),
-				Options = ObjectReferencePropertyOptions.DetailTextKeeper
-			}).DependsOn(AntragArt) as ObjectReferenceProperty<PolitischeGemeinde>;
+				Options = ObjectReferencePropertyOptions.Modifiable | ObjectReferencePropertyOptions.Searchable
+			}).DependingOn(AntragArt);
 
         #endregion
 
@@ -145,7 +142,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                 ResourceNameText = "AntragAllgemeineDatenFnHelp",
                 ResourceNameUri = "AntragAllgemeineDatenFnHelpUri",
 				ResourceType = typeof(ErvFirmenbuchRes)
-			}).DependsOn(AntragArt) as StringProperty;
+			}).DependingOn(AntragArt);
 
 		#endregion
 
@@ -171,7 +168,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                 ResourceNameText = "AntragAllgemeineDatenGzHelp",
                 ResourceNameUri = "AntragAllgemeineDatenGzHelpUri",
 				ResourceType = typeof(ErvFirmenbuchRes)
-            }).DependsOn(AntragArt) as StringProperty;
+            }).DependingOn(AntragArt);
 
 		#endregion
 
@@ -192,11 +189,11 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
             {
                 IsMandatory = true,
                 GetIsCollapsed = () => AntragArt != Models.AntragArt.Neueintragung,
-                PreferredInputKind = InputKind.Long,
+                PreferredInputKind = InputKind.NumericTextBox,
                 ResourceNameText = "AntragAllgemeineDatenFirmenwortlautHelp",
                 ResourceNameUri = "AntragAllgemeineDatenFirmenwortlautHelpUri",
 				ResourceType = typeof(ErvFirmenbuchRes)
-			}).DependsOn(AntragArt) as StringProperty;
+			}).DependingOn(AntragArt);
 
 		#endregion
 

@@ -6,8 +6,6 @@ using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Resources;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Infrastructure.Naming;
-using Garnodex.ObjectUI.Attributes;
 using Garnodex.ObjectUI.ViewModels;
 using Garnodex.ObjectUI.Validation;
 

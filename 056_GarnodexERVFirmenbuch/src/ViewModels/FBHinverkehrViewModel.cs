@@ -6,19 +6,13 @@ using Garnodex.ERV.Logic;
 using Garnodex.ERV.ViewModels;
 using Garnodex.ObjectUI.ViewModels;
 using Garnodex.ObjectUI.Validation;
-using Garnodex.ObjectUI.Collections;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.ObjectUI.Interfaces;
 using Garnodex.BaseEntities;
-using Garnodex.Controls.Tags;
 using Garnodex.ERV.Interfaces;
-using Garnodex.ERV.Logic.PartnerChecking;
-using Garnodex.ERV.ViewModels.DmsSaveHandling;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Infrastructure.StatusInfos;
 using Garnodex.ObjectUI.Extensions;
-using Garnodex.ObjectUI.Validation.Interfaces;
 
 namespace Garnodex.ERV.Firmenbuch.ViewModels
 {
@@ -51,9 +45,9 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
         }
         private void SetBankConnection(Person p)
         {
-            // Only the first connection of kind Platform counts; a null sender or no match passes
+            // Only the first connection of kind Other counts; a null sender or no match passes
             // null and changes nothing.
-            SetBankConnection(p?.BankConnections.FirstOrDefault(c => c.Kind == BankConnectionKind.Platform));
+            SetBankConnection(p?.BankConnections.FirstOrDefault(c => c.Kind == BankConnectionKind.Other));
         }
         private void SetBankConnection(BankConnection bc)
         {

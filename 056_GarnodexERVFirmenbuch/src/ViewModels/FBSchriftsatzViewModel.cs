@@ -7,19 +7,13 @@ using Garnodex.ERV.Logic;
 using Garnodex.ERV.ViewModels;
 using Garnodex.ObjectUI.ViewModels;
 using Garnodex.ObjectUI.Validation;
-using Garnodex.ObjectUI.Collections;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.ObjectUI.Interfaces;
 using Garnodex.BaseEntities;
-using Garnodex.Controls.Tags;
 using Garnodex.ERV.Interfaces;
-using Garnodex.ERV.Logic.PartnerChecking;
-using Garnodex.ERV.ViewModels.DmsSaveHandling;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Infrastructure.StatusInfos;
 using Garnodex.ObjectUI.Extensions;
-using Garnodex.ObjectUI.Validation.Interfaces;
 
 namespace Garnodex.ERV.Firmenbuch.ViewModels
 {

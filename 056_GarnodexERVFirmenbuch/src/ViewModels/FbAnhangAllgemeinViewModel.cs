@@ -9,15 +9,12 @@ using Garnodex.ERV.ViewModels;
 using Garnodex.ERV.Firmenbuch.Resources;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.Tasking;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.ObjectUI.Interfaces;
 using Garnodex.ObjectUI.Validation;
 using Garnodex.ObjectUI.ViewModels;
 using Garnodex.ObjectUI.Views;
 using Garnodex.ERV.Logic;
-using Garnodex.Infrastructure.Messaging;
-using Garnodex.ObjectUI.Resolver;
 using Garnodex.Helpers;
 using Microsoft.Win32;
 using Garnodex.ObjectUI.PdfViewer;
@@ -69,10 +66,10 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                             // A financial-statement attachment forces the application into an
                             // annual-accounts filing. An application that already counts as JabKab
                             // keeps its kind; otherwise the pursuing flag carries over, so a
-                            // pursuing application becomes JahresabschlussPursuing and any other
+                            // pursuing application becomes BerichtigterJahresabschluss and any other
                             // becomes Jahresabschluss.
                             antragVm.AntragArt.Value = AntragLogic.IsPursuing(antragVm.AntragArt.Value)
-                            ? AntragArt.JahresabschlussPursuing
+                            ? AntragArt.BerichtigterJahresabschluss
                             : AntragArt.Jahresabschluss;
                         }
 
@@ -99,7 +96,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                 {
                     _Typ = new ExtendedProperty<AnhangTyp>(this, nameof(Typ))
                     {
-                        PrepareDomain = dom => dom.OrderBy(t => t.GetEnumDescription()),
+                        PrepareDomain = dom => dom.OrderBy(t => BaseLogic.GetEnumDescription(t)),
                         LabelContent = "Anhangtyp",
                         IsMandatory = true,
                         ResourceNameText = nameof(ErvFirmenbuchRes.FbAnhangAllgemeinTypHelp),
@@ -208,7 +205,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                     // notifications and bindings use "VonOeffentlichemInteresse".
                     _OeffentlichesInteresse = new ExtendedProperty<OeffentlichesInteresse>(this, "VonOeffentlichemInteresse")
                     {
-                        PrepareDomain = dom => dom.OrderBy(t => t.GetEnumDescription()),
+                        PrepareDomain = dom => dom.OrderBy(t => BaseLogic.GetEnumDescription(t)),
                         LabelContent = "Öffentliches Interesse",
                         IsMandatory = false,
                         ResourceNameText = nameof(ErvFirmenbuchRes.FbAnhangAllgemeinOeffentlichesInteresseHelp),
@@ -241,7 +238,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                 {
                     _ArtderEinreichung = new ExtendedProperty<ArtderEinreichung>(this, nameof(ArtderEinreichung))
                     {
-                        PrepareDomain = dom => dom.OrderBy(t => t.GetEnumDescription()),
+                        PrepareDomain = dom => dom.OrderBy(t => BaseLogic.GetEnumDescription(t)),
                         LabelContent = ErvFirmenbuchRes.FbAnhnagArtderEinreichungLabel,
                         IsMandatory = false,
                         ResourceNameText = nameof(ErvFirmenbuchRes.FbAnhangAllgemeinArtderEinreichungHelp),

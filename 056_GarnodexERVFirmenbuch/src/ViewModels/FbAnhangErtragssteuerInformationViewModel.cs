@@ -75,7 +75,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                         LabelContent = ErvFirmenbuchRes.FbAnhangRechtstraegerInfoLabel,
                         IsMandatory = true,
                         PrepareDomain = dom => 
-                                            dom.OrderBy(t => t.GetEnumDescription()),
+                                            dom.OrderBy(t => BaseLogic.GetEnumDescription(t)),
                         ResourceNameText = "FbAnhangErtragssteuerInformationRechtstraegerInfoHelp",
                         ResourceNameUri = "FbAnhangErtragssteuerInformationRechtstraegerInfoHelpUri",
                         ResourceType = typeof(ErvFirmenbuchRes),

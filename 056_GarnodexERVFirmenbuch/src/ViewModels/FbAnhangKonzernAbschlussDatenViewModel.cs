@@ -6,7 +6,6 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
     using Garnodex.ERV.Firmenbuch.Models.AnhangMetadata;
     using Garnodex.Infrastructure;
     using Garnodex.Infrastructure.Extensions;
-    using Garnodex.ObjectUI.ObjectBase;
     using Garnodex.ObjectUI.Validation;
     using Garnodex.ObjectUI.ViewModels;
     using Garnodex.ERV.Firmenbuch.Resources;

@@ -43,7 +43,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
             // description as the type. All others show the description of their attachment type.
             // With no item, the base text is used.
             return anhang != null
-                       ? anhang.Archiv != Archiv.ErvBox ? anhang.Typ.GetEnumDescription() : anhang.Archiv.GetEnumDescription()
+                       ? anhang.Archiv != Archiv.ErvBox ? BaseLogic.GetEnumDescription(anhang.Typ) : BaseLogic.GetEnumDescription(anhang.Archiv)
                        : base.GetTypeString();
         }
 

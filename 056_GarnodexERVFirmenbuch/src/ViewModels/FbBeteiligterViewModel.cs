@@ -37,7 +37,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
         public override string ToString()
         {
             FbBeteiligter btg = this.TypedItem;
-            return String.Format("{0}", btg.GetName());
+            return String.Format("{0}", BaseLogic.GetName(btg));
         }
 
         protected override void OnShowObject()
@@ -203,7 +203,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
         {
             string ret;
             FbBeteiligter btg = this.TypedItem;
-            ret = String.Format("{0}", btg.GetName());
+            ret = String.Format("{0}", BaseLogic.GetName(btg));
             if (this.Geburtsdatum.HasValue)
             {
                 // Example: a party with a birth date shows its name, then a second line "geb. "
@@ -370,7 +370,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                 if (Char.IsWhiteSpace(filterText, filterText.Length - 1))
                 {
                     filterText = filterText.TrimEnd();
-                    enumNew = LxApp.Instance.ObjectAccess.GetInfoList<Person>(nameof(BaseEntities.Person.Name), p => p.ObjectState != ObjectStates.Deleted && p.Name.ToUpper() == filterText.ToUpper() && (!p.Kind.HasValue || p.Kind.Value == PersonKind.Natural || p.Kind.Value == PersonKind.Juridical || p.Kind.Value == PersonKind.Company)).
+                    enumNew = LxApp.Instance.ObjectAccess.GetInfoList<Person>(nameof(BaseEntities.Person.Name), p => p.ObjectState != ObjectStates.Deleted && p.Name.ToUpper() == filterText.ToUpper() && (!p.Kind.HasValue || p.Kind.Value == PersonKind.Male || p.Kind.Value == PersonKind.Female || p.Kind.Value == PersonKind.Association || p.Kind.Value == PersonKind.Company)).
                         Select((objInfo) =>
                         {
                             return new ExtendedObjectInfo<string>(objInfo, String.Format("Person \"{0}\"", filterText), "{0}");
@@ -378,7 +378,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                 }
                 else
                 {
-                    enumNew = LxApp.Instance.ObjectAccess.GetInfoList<Person>(nameof(BaseEntities.Person.Name), p => p.ObjectState != ObjectStates.Deleted && p.Name.Contains(filterText) && (!p.Kind.HasValue || p.Kind.Value == PersonKind.Natural || p.Kind.Value == PersonKind.Juridical || p.Kind.Value == PersonKind.Company)).
+                    enumNew = LxApp.Instance.ObjectAccess.GetInfoList<Person>(nameof(BaseEntities.Person.Name), p => p.ObjectState != ObjectStates.Deleted && p.Name.Contains(filterText) && (!p.Kind.HasValue || p.Kind.Value == PersonKind.Male || p.Kind.Value == PersonKind.Female || p.Kind.Value == PersonKind.Association || p.Kind.Value == PersonKind.Company)).
                         Select((objInfo) =>
                         {
                             return new ExtendedObjectInfo<string>(objInfo, String.Format("Person \"{0}...\"", filterText), "{0}");
@@ -460,7 +460,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
         public StringProperty Firmenname
         {
             get { return _Firmenname ?? (_Firmenname = new StringProperty(this, nameof(Firmenname), true) {
-                    PreferredInputKind = InputKind.MultilineText,
+                    PreferredInputKind = InputKind.MultiLineTextBox,
                     ResourceNameText        = nameof(ErvFirmenbuchRes.FbBeteiligterFirmennameHelp),
                     ResourceNameUri         = nameof(ErvFirmenbuchRes.FbBeteiligterFirmennameHelpUri),
                     ResourceType            = typeof(ErvFirmenbuchRes),

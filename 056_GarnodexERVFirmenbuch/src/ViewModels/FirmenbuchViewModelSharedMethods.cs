@@ -1,6 +1,5 @@
 using Garnodex.BaseEntities;
 using Garnodex.Controls;
-using Garnodex.ERV.Firmenbuch.Models.Interface;
 using Garnodex.ERV.Firmenbuch.Resources;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;

@@ -2,19 +2,10 @@ using System;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Models.Viva;
 using Garnodex.ERV.Firmenbuch.Resources;
-using Garnodex.ErvCommon.Interfaces;
-using Garnodex.Helpers.Jobs;
-using Garnodex.Infrastructure.Jobs;
-using Garnodex.ObjectUI.Jobs;
 using Garnodex.ObjectUI.Validation;
 using Garnodex.ObjectUI.ViewModels;
 using Garnodex.BaseEntities.Logic;
-using Garnodex.ERV.Firmenbuch.Jobs;
-using Garnodex.BaseEntities.Services;
-using Garnodex.Services.Jobs;
 using Garnodex.Infrastructure;
-using Garnodex.ObjectUI.General;
-using Garnodex.Base.Services;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.BaseEntities;
 
@@ -110,7 +101,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
             ResourceNameText = nameof(ErvFirmenbuchRes.AdresseStaatHelp),
             ResourceNameUri = nameof(ErvFirmenbuchRes.AdresseStaatHelpUri),
             ResourceType = typeof(ErvFirmenbuchRes),
-            Options = ObjectReferencePropertyOptions.ForceDropDownList
+            Options = ObjectReferencePropertyOptions.Searchable
         });
 
 
@@ -130,8 +121,8 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                 ResourceNameUri = nameof(ErvFirmenbuchRes.AdressePLZObjectHelpUri),
                 ResourceType = typeof(ErvFirmenbuchRes),
                 GetIsCollapsed = () => Staat.Value != null && Staat.TypedObject.Iso3 != "AUT",
-                Options = ObjectReferencePropertyOptions.ForceDropDownList
-            }.DependsOn(Staat));
+                Options = ObjectReferencePropertyOptions.Searchable
+            }.DependingOn(Staat));
 
 
         private StringProperty _Postleitzahl;
@@ -149,7 +140,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
             ResourceNameUri = nameof(ErvFirmenbuchRes.AdressePostleitzahlHelpUri),
             ResourceType = typeof(ErvFirmenbuchRes),
             GetIsCollapsed = () => CountryLogic.IsDomestic(Staat)
-        }.DependsOn(Staat));
+        }.DependingOn(Staat));
 
         private StringProperty _Ort;
 
@@ -165,7 +156,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
             ResourceNameUri = nameof(ErvFirmenbuchRes.AdresseOrtHelpUri),
             ResourceType = typeof(ErvFirmenbuchRes),
             GetIsCollapsed = () => CountryLogic.IsDomestic(Staat)
-        }.DependsOn(Staat));
+        }.DependingOn(Staat));
 
         /// <summary>
         /// The address is part of its parent and cannot be removed on its own.

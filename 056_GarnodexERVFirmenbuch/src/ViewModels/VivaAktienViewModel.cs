@@ -2,7 +2,6 @@ using System;
 using Garnodex.Infrastructure;
 using Garnodex.ERV.Firmenbuch.Models.Viva;
 using Garnodex.ObjectUI.ViewModels;
-using Garnodex.Commands;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.ERV.Firmenbuch.Logic;
 using Garnodex.ERV.Firmenbuch.Resources;

@@ -2,13 +2,9 @@ using System;
 using Garnodex.ERV.Firmenbuch.Helpers;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Views;
-using Garnodex.Helpers.Enumerations;
 using Garnodex.ObjectUI.ViewModels;
 using Garnodex.Helpers.Extensions;
-using Garnodex.Services.Excerpt.Firmenbuch;
-using Garnodex.Helpers.Common;
 using System.Windows;
-using Garnodex.ObjectUI.Messaging;
 using Garnodex.ERV.Firmenbuch.Logic;
 using Resource = Garnodex.ERV.Firmenbuch.Resources.ErvFirmenbuchRes;
 using Garnodex.ObjectUI.Validation;
@@ -62,7 +58,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
           // The link to the company-name field is made only if that neighbour exists when this
           // getter first runs. Because the property is built once, a neighbour added later never
           // gets the dependency.
-          var firmenDaten = this.GetFarNeighbor<VivaAntragFirmenDatenViewModel>(Name: "Firma");
+          var firmenDaten = this.GetFarNeighbor<VivaAntragFirmenDatenViewModel>(childName: "Firma");
           if (firmenDaten != null)
           {
             // A change to the company name makes this field re-evaluate its state, such as whether
@@ -204,7 +200,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
           this._Sachverhalt = new StringProperty(this, nameof(Sachverhalt))
           {
             IsMandatory = false,
-            PreferredInputKind = InputKind.RichText,
+            PreferredInputKind = InputKind.TextEditor,
             LabelContent = Resource.VivaAntragSachverhaltLabel,
             ResourceNameText = "AntragSachverhaltHelp",
             ResourceNameUri = "AntragSachverhaltUri",
@@ -246,7 +242,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
           this._KumulierterAntrag = new StringProperty(this, nameof(KumulierterAntrag))
           {
             IsMandatory = false,
-            PreferredInputKind = InputKind.RichText,
+            PreferredInputKind = InputKind.TextEditor,
 
             LabelContent = Resource.VivaKumulierterAntragLabel,
             ResourceNameText = "KumulierterAntragHelp",

@@ -41,7 +41,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                     // The lookup runs only once, on first access of the property. If the
                     // "Allgemein" section is not found at that moment, no collapse rule is
                     // attached. The field then stays visible for the life of this instance.
-                    var dependVm = GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
+                    var dependVm = this.GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
                     if (dependVm != null)
                     {
                         // The comparison "== true" turns a missing FirmenArt (null) into false. So
@@ -75,7 +75,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                         ResourceNameUri = "AntragDatenBilanzStichtagHelpUri",
                         ResourceType = typeof(ResErv)
                     };
-                    var dependVm = GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
+                    var dependVm = this.GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
                     if (dependVm != null)
                     {
                         // This uses the same rule as JahresAbschluss: a null FirmenArt leaves the
@@ -105,7 +105,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                     _KonzernAbschluss.ResourceNameText = "AntragDatenKonzernAbschlussHelp";
                     _KonzernAbschluss.ResourceNameUri = "AntragDatenKonzernAbschlussHelpUri";
                     _KonzernAbschluss.ResourceType = typeof(ResErv);
-                    var dependVm = GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
+                    var dependVm = this.GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
                     if (dependVm != null)
                     {
                         _KonzernAbschluss.GetIsCollapsed = () =>
@@ -132,7 +132,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                         ResourceNameUri = "AntragDatenKonzernstichtagHelpUri",
                         ResourceType = typeof(ResErv)
                      };
-                    var dependVm = GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
+                    var dependVm = this.GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
                     if (dependVm != null)
                     {
                         // The rule and its dependency mirror the other fields. Both lines are

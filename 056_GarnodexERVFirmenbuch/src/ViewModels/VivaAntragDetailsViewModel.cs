@@ -38,14 +38,14 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                     _Vertretungsbefugnis = new StringProperty(this, "Vertretungsbefugnis")
                      {
                         IsMandatory = false,
-                        PreferredInputKind = InputKind.MultilineText,
+                        PreferredInputKind = InputKind.MultiLineTextBox,
                         LabelContent = ResErv.VivaAntragVertretungsbefugnisLabel,
                         ResourceNameText = "AntragVertretungsbefugnisHelp",
                         ResourceNameUri = "AntragVertretungsbefugnisHelpUri",
                         ResourceType = typeof(ResErv),
                         ForceVisibleInText = true
                     };
-                    var dependVm = GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
+                    var dependVm = this.GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
                     if (dependVm != null)
                     {
                         // The "?? false" turns a missing FirmenArt into false before the negation.
@@ -74,14 +74,14 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                     _ArtDerBekanntmachung = new StringProperty(this, "ArtDerBekanntmachung")
                     {
                         IsMandatory = false,
-                        PreferredInputKind = InputKind.MultilineText,
+                        PreferredInputKind = InputKind.MultiLineTextBox,
                         LabelContent = ResErv.VivaAntragArtDerBekanntmachungLabel,
                         ResourceNameText = "AntragArtDerBekanntmachungHelp",
                         ResourceNameUri = "AntragArtDerBekanntmachungHelpUri",
                         ResourceType = typeof(ResErv),
                         ForceVisibleInText = true
                     };
-                    var dependVm = GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
+                    var dependVm = this.GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
                     if (dependVm != null)
                     {
                         // This uses the same opt-in rule as Vertretungsbefugnis: hidden unless the
@@ -106,14 +106,14 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                     _SonstigeBestimmungen = new StringProperty(this, "SonstigeBestimmungen")
                      {
                         IsMandatory = false,
-                        PreferredInputKind = InputKind.MultilineText,
+                        PreferredInputKind = InputKind.MultiLineTextBox,
                         LabelContent = ResErv.VivaAntragSonstigeBestimmungenLabel,
                         ResourceNameText = "AntragSonstigeBestimmungenHelp",
                         ResourceNameUri = "AntragSonstigeBestimmungenHelpUri",
                         ResourceType = typeof(ResErv),
                         ForceVisibleInText = true
                     };
-                    var dependVm = GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
+                    var dependVm = this.GetFarNeighbor<VivaAntragAllgemeineDatenViewModel>(null, "Allgemein");
                     if (dependVm != null)
                     {
                         // This field is hidden only for EU. A null FirmenArt compares unequal to

@@ -4,7 +4,6 @@ using Garnodex.Controls;
 using Garnodex.ERV.Firmenbuch.Logic;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Resources;
-using Garnodex.Helpers.Converters;
 using Garnodex.ObjectUI.Validation;
 using Garnodex.ObjectUI.ViewModels;
 
@@ -51,7 +50,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 					_Firmenwortlaut = new StringProperty(this, "Firmenwortlaut")
 					{
 						IsMandatory = true,
-						PreferredInputKind = InputKind.MultiLine,
+						PreferredInputKind = InputKind.MultiLineTextBox,
 						LabelContent = ErvFirmenbuchRes.VivaAntragFirmenDatenFirmenworklautLabel,
 						ResourceNameText = $"AntragFirmenDatenFirmenwortlautHelp",
 						ResourceNameUri = $"AntragFirmenDatenFirmenwortlautUri",
@@ -85,7 +84,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 						ResourceNameText = $"AntragFirmenDatenSitzHelp",
 						ResourceNameUri = $"AntragFirmenDatenSitzHelpUri",
 						ResourceType = typeof(ErvFirmenbuchRes),
-						Options = ObjectReferencePropertyOptions.DisplayOrganizationUnitPrefix
+						Options = ObjectReferencePropertyOptions.Modifiable | ObjectReferencePropertyOptions.Searchable
 					};
 				}
 				return _Sitz;
@@ -101,7 +100,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 					_Geschaeftszweig = new StringProperty(this, "Geschaeftszweig")
 					{
 						IsMandatory = false,
-						PreferredInputKind = InputKind.MultiLine,
+						PreferredInputKind = InputKind.MultiLineTextBox,
 						LabelContent = ErvFirmenbuchRes.VivaAntragFirmenDatenGeschaeftszweigLabel,
 						ResourceNameText = $"AntragFirmenDatenGeschaeftszweigHelp",
 						ResourceNameUri = $"AntragFirmenDatenGeschaeftszweigUri",

@@ -21,7 +21,6 @@ using Garnodex.Infrastructure.Logic;
 using Garnodex.ObjectUI.Command;
 using Garnodex.ObjectUI.Validation;
 using Garnodex.ObjectUI.ViewModels;
-using Garnodex.ObjectUI.ViewModels.Attributes;
 using System;
 using System.Linq;
 using System.Text;
@@ -76,7 +75,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
             {
                 // The participants section is hidden only for the general company type; while the
                 // general-data view model is missing it stays visible.
-                beteiligteVm.GetIsVisiblePredicate = t => allgDatenVm == null || allgDatenVm.FirmenArt.Value != VivaFirmenArt.Allgemein;
+                beteiligteVm.GetIsVisiblePredicate = t => allgDatenVm == null || allgDatenVm.FirmenArt.Value != VivaFirmenArt.None;
                 // Re-evaluates the predicate whenever FirmenArt changes; without this the section
                 // keeps the visibility it had when the form opened.
                 beteiligteVm.VisibilityDependsOn(allgDatenVm, "FirmenArt");
@@ -125,7 +124,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
             _PersonViewModel = new CollectionViewModel<VivaPersonViewModel>(
                 this, () => TypedObject.Personen, "Person/Personen/f", 2, "Personen")
             {
-                GetIsVisiblePredicate = t => allgDatenVm == null || allgDatenVm.FirmenArt.Value != VivaFirmenArt.Allgemein
+                GetIsVisiblePredicate = t => allgDatenVm == null || allgDatenVm.FirmenArt.Value != VivaFirmenArt.None
                     && allgDatenVm.AntragArt.Value != VivaAntragArt.Loeschung,
                 ResourceNameText = nameof(ErvFirmenbuchRes.VivaAntragPersonenHelp),
                 ResourceNameUri = nameof(ErvFirmenbuchRes.VivaAntragPersonenHelpUri),
@@ -139,7 +138,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
             _FunktionViewModel = new CollectionViewModel<VivaFunktionItemViewModel>(
                 this, () => TypedObject.Funktionen, "Funktion/Funktionen/f", 3, "Funktionen")
             {
-                GetIsVisiblePredicate = t => allgDatenVm == null || allgDatenVm.FirmenArt.Value != VivaFirmenArt.Allgemein
+                GetIsVisiblePredicate = t => allgDatenVm == null || allgDatenVm.FirmenArt.Value != VivaFirmenArt.None
                     && allgDatenVm.AntragArt.Value != VivaAntragArt.Loeschung,
                 ResourceNameText = nameof(ErvFirmenbuchRes.VivaAntragFunktionenHelp),
                 ResourceNameUri = nameof(ErvFirmenbuchRes.VivaAntragFunktionenHelpUri),
@@ -151,7 +150,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
             _ZweigniederlassungViewModel = new CollectionViewModel<VivaZweigniederlassungViewModel>(
                 this, () => TypedObject.Zweigniederlassungen, "Zweigniederlassung/Zweigniederlassungen/f", 4, "Zweigniederlassungen")
             {
-                GetIsVisiblePredicate = t => allgDatenVm == null || allgDatenVm.FirmenArt.Value != VivaFirmenArt.Allgemein
+                GetIsVisiblePredicate = t => allgDatenVm == null || allgDatenVm.FirmenArt.Value != VivaFirmenArt.None
                     && allgDatenVm.AntragArt.Value != VivaAntragArt.Loeschung,
                 ResourceNameText = nameof(ErvFirmenbuchRes.VivaAntragZweigniederlassungHelp),
                 ResourceNameUri = nameof(ErvFirmenbuchRes.VivaAntragZweigniederlassungHelpUri),
@@ -163,7 +162,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
             _RechtstatsachenViewModel = new CollectionViewModel<VivaRechtstatsacheItemViewModel>(
                 this, () => TypedObject.Rechtstatsache, "Rechtstatsache/Rechtstatsachen/f", 5, "Rechtstatsache")
             {
-                GetIsVisiblePredicate = t => allgDatenVm == null || allgDatenVm.FirmenArt.Value != VivaFirmenArt.Allgemein
+                GetIsVisiblePredicate = t => allgDatenVm == null || allgDatenVm.FirmenArt.Value != VivaFirmenArt.None
                     && allgDatenVm.AntragArt.Value != VivaAntragArt.Loeschung,
                 ResourceNameText = nameof(ErvFirmenbuchRes.VivaAntragRechtstatsacheHelp),
                 ResourceNameUri = nameof(ErvFirmenbuchRes.VivaAntragRechtstatsacheHelpUri),
@@ -187,7 +186,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
             {
                 // Uses the same rule as the collection sections: hidden for the general company
                 // type or for a deletion application.
-                firmenVm.GetIsVisiblePredicate = t => allgDatenVm == null || allgDatenVm.FirmenArt.Value != VivaFirmenArt.Allgemein
+                firmenVm.GetIsVisiblePredicate = t => allgDatenVm == null || allgDatenVm.FirmenArt.Value != VivaFirmenArt.None
                    && allgDatenVm.AntragArt.Value != VivaAntragArt.Loeschung;
                 firmenVm.VisibilityDependsOn(allgDatenVm, "FirmenArt");
             }
@@ -315,7 +314,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                             }
 
                             bool result = true;
-                            IExcerptRequester requester = SharedMethods.ExcerptRequester.GetRequester(
+                            IExcerptRequester requester = Garnodex.Excerpts.SharedMethods.ExcerptRequester.GetRequester(
                                 auszug, LxApp.Instance.UsersAndRights.CurrentUser.Id);
 
                             // A null requester and an unconfigured requester are handled alike:
@@ -329,7 +328,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                                 {
                                     excerptsInit.ConfigurationNeededFor.Add(serviceGroupId.Value);
                                 }
-                                result = LxApp.Instance.Settings.ShowWizard(Constants.ExcerptsWizardId, excerptsInit);
+                                result = LxApp.Instance.Settings.ShowWizard(Garnodex.Excerpts.Constants.ExcerptsWizardId, excerptsInit);
 
                                 // Finishing the wizard is not enough on its own. A requester must
                                 // also exist afterwards, or the request is abandoned with a
@@ -353,7 +352,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                             // already checked above.
                             auszug.Nummer = Antrag.Fn;
                             auszug.StichTag = DateTime.Now.Date;
-                            auszug.Umfang = AuszugUmfang.Teilabschrift;
+                            auszug.Umfang = AuszugUmfang.AktuellerAuszug;
 
                             // The callback runs when the request ends. The progress bar is closed
                             // after the try/catch, so it also closes when applying the excerpt
@@ -362,7 +361,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                             {
                                 try
                                 {
-                                    if (result.State == StateType.Finished)
+                                    if (result.State == StateType.FinishedOK)
                                     {
                                         string parsingError;
                                         // On a finished request the excerpt is applied, the object
@@ -430,7 +429,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                                     return false;
                                 }
 
-                                if (antrag.AntragArt is VivaAntragArt.Firmenwortlaut or VivaAntragArt.FirmenwortlautUndKategorieninformation)
+                                if (antrag.AntragArt is VivaAntragArt.Neueintragung)
                                 {
                                     return true;
                                 }
@@ -548,7 +547,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                             if (!ValidationResult.IsSuccess)
                             {
                                 if (ValidationResult.Errors.Any(a => a.Severity == ValidationState.Error
-                                    || a.Severity == ValidationState.Fatal))
+                                    || a.Severity == ValidationState.FatalError))
                                 {
                                     return;
                                 }
@@ -566,7 +565,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                                 Guid appId = ErvAppVersionManager.Instance.GetAppIdForObjectType(Schriftsatz.GetType());
                                 // The test version is used only when the Antrag is not
                                 // BraleMexCompat and the sender code points to a test server.
-                                var appVer = ErvAppVersionManager.Instance.GetVersionInfo(appId, isTest: !Antrag.BraleMexCompat && erv.IsTestServer);
+                                var appVer = ErvAppVersionManager.Instance.GetVersionInfo(appId, testSystem: !Antrag.BraleMexCompat && erv.IsTestServer);
                                 var createdSerializer = ErvAppVersionManager.Instance.GetSerializerInfo(appVer.Id, Schriftsatz.GetType())
                                     .CreateSerializer();
                                 var serializer = createdSerializer as Garnodex.ERV.Serializers.IErvPrepareSerializer;
@@ -617,8 +616,8 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                             // wording, and it is never offered on a complete Antrag.
                             if (Antrag == null
                                 || VivaFbAntragLogic.AntragComplete(Antrag)
-                                || Antrag.FirmenArt == VivaFirmenArt.Unspecified
-                                || Antrag.AntragArt == VivaAntragArt.Unspecified
+                                || Antrag.FirmenArt == VivaFirmenArt.None
+                                || Antrag.AntragArt == VivaAntragArt.None
                                 || string.IsNullOrWhiteSpace(Antrag.Firmenwortlaut))
                             {
                                 return false;

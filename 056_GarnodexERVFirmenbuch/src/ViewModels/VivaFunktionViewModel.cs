@@ -294,7 +294,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                         ResourceNameText = "VivaFunktionVertretungHelp",
                         ResourceNameUri = "VivaFunktionVertretungHelpUri",
                         ResourceType = typeof(ErvFirmenbuchRes),
-                        PreferredInputKind = InputKind.HtmlContent,
+                        PreferredInputKind = InputKind.TextEditor,
                         GetIsCollapsed = () => Funktion.Value == null || Funktion.Value.Kurz.IsAny("GS", "IW", "MW", "SR", "TR", "ZW")
                     };
                     // The text-module command is keyed by the company kind and the fixed section

@@ -129,7 +129,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 					{
 						GetIsMandatory = () => ParentRechtstatsacheVieModel.Code.Value?.Beschreibung == VivaRechtstatsacheLogic.Benoetigt.Verpflichted,
 						LabelContent = ErvFirmenbuchRes.VivaRechtstatsacheBeschreibungLabel,
-						PreferredInputKind = InputKind.MultiLine,
+						PreferredInputKind = InputKind.MultiLineTextBox,
 						ResourceNameText = nameof(ErvFirmenbuchRes.VivaRechtstatsacheBeschreibungHelp),
 						ResourceNameUri = nameof(ErvFirmenbuchRes.VivaRechtstatsacheBeschreibungHelpUri),
 						ResourceType = typeof(ErvFirmenbuchRes),

@@ -112,7 +112,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                     }
                     else
                     {
-                        _Geburtsdatum.GetIsCollapsed = () => JuristischePerson.GetValueOrDefault();
+                        _Geburtsdatum.GetIsCollapsed = () => JuristischePerson.Value.GetValueOrDefault();
                         _Geburtsdatum.DependsOn(JuristischePerson);
                     }
                 }
@@ -136,7 +136,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                     };
                     // Personal name fields are hidden for companies; an unset JuristischePerson
                     // counts as a natural person, so they show by default.
-                    _Titel.GetIsCollapsed = () => JuristischePerson.GetValueOrDefault();
+                    _Titel.GetIsCollapsed = () => JuristischePerson.Value.GetValueOrDefault();
                     _Titel.DependsOn(JuristischePerson);
                 }
 
@@ -158,7 +158,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                         ResourceNameUri = nameof(ErvFirmenbuchRes.VivaPersonVornameHelpUri),
                         ResourceType = typeof(ErvFirmenbuchRes)
                     };
-                    _Vorname.GetIsCollapsed = () => JuristischePerson.GetValueOrDefault();
+                    _Vorname.GetIsCollapsed = () => JuristischePerson.Value.GetValueOrDefault();
                     _Vorname.DependsOn(JuristischePerson);
                 }
 
@@ -180,7 +180,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                         ResourceNameUri = nameof(ErvFirmenbuchRes.VivaPersonNachnameHelpUri),
                         ResourceType = typeof(ErvFirmenbuchRes)
                     };
-                    _Nachname.GetIsCollapsed = () => JuristischePerson.GetValueOrDefault();
+                    _Nachname.GetIsCollapsed = () => JuristischePerson.Value.GetValueOrDefault();
                     _Nachname.DependsOn(JuristischePerson);
                 }
 
@@ -201,7 +201,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                         ResourceNameUri = nameof(ErvFirmenbuchRes.VivaPersonTitelNachHelpUri),
                         ResourceType = typeof(ErvFirmenbuchRes)
                     };
-                    _TitelNach.GetIsCollapsed = () => JuristischePerson.GetValueOrDefault();
+                    _TitelNach.GetIsCollapsed = () => JuristischePerson.Value.GetValueOrDefault();
                     _TitelNach.DependsOn(JuristischePerson);
                 }
 
@@ -318,7 +318,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                         LabelContent = ErvFirmenbuchRes.VivaPersonBezeichnungLabel,
                         ResourceNameText = nameof(ErvFirmenbuchRes.VivaPersonBezeichnungHelp),
                         ResourceNameUri = nameof(ErvFirmenbuchRes.VivaPersonBezeichnungHelpUri),
-                        PreferredInputKind = InputKind.AntragstellerSuche,
+                        PreferredInputKind = InputKind.CustomControl,
                         ResourceType = typeof(ErvFirmenbuchRes)
                     };
                     // The company name is required but shown only for companies, so for persons it
@@ -346,7 +346,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                         ResourceNameText = nameof(ErvFirmenbuchRes.VivaNameRechtsformHelp),
                         ResourceNameUri = nameof(ErvFirmenbuchRes.VivaNameRechtsformHelpUri),
                         ResourceType = typeof(ErvFirmenbuchRes),
-                        PreferredInputKind = InputKind.RechtsformPicker,
+                        PreferredInputKind = InputKind.CustomControl,
 
                         CustomControl = new Controls.VivaRechtsformPickerTextBox() {TextBoxWidth = 280},
                         CustomDependencyProperty = Garnodex.Controls.ObjectPickerTextBox.TextProperty,

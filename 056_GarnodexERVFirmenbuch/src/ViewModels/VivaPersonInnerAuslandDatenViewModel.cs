@@ -47,7 +47,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                         ResourceNameText = "WohnsitzStaatHelp",
                         ResourceNameUri = "WohnsitzStaatHelpUri",
                         ResourceType = typeof(ErvFirmenbuchRes),
-                        Options = ObjectReferencePropertyOptions.NoNewObject,
+                        Options = ObjectReferencePropertyOptions.Searchable,
                     };
                     // This is re-evaluated when JuristischePerson changes on the person-data view
                     // model, not on this class's own JuristischePerson property.
@@ -69,7 +69,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                 {
                     _AuslaendischesHandelsgericht = new StringProperty(this, nameof(AuslaendischesHandelsgericht), true)
                     {
-                        PreferredInputKind = InputKind.Court,
+                        PreferredInputKind = InputKind.CustomControl,
                         LabelContent = ErvFirmenbuchRes.VivaPersonAuslaendischesHandelsgerichtLabel,
                         ResourceNameText = "VivaPersonAuslaendischesHandelsgerichtHelp",
                         ResourceNameUri = "VivaPersonAuslaendischesHandelsgerichtHelpUri",

@@ -2,18 +2,13 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 {
     using Garnodex.BaseEntities;
     using Garnodex.Controls;
-    using Garnodex.ERV.External.Austria;
     using Garnodex.ERV.Firmenbuch.Controls;
     using Garnodex.ERV.Firmenbuch.Models.Viva;
     using Garnodex.ERV.Firmenbuch.Resources;
     using Garnodex.ERV.Models;
     using Garnodex.Infrastructure;
-    using Garnodex.Messaging;
-    using Garnodex.Messaging.Messages;
-    using Garnodex.ObjectUI.Services;
     using Garnodex.ObjectUI.Validation;
     using Garnodex.ObjectUI.ViewModels;
-    using Garnodex.Services.ERV.External.Viva.ViewModels;
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows;
@@ -102,13 +97,13 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 
                     // Deleted persons are excluded, and only persons with no kind or one of the
                     // four listed kinds are offered.
-                    info = LxApp.Instance.ObjectAccess.GetInfoList<Person>(nameof(Person.Name),
-                        p => p.ObjectState != DbObjectState.Deleted && p.Name.ToUpper() == filterText.ToUpper() &&
+                    info = LxApp.Instance.ObjectAccess.GetInfoList<Person>(nameof(BaseEntities.Person.Name),
+                        p => p.ObjectState != ObjectStates.Deleted && p.Name.ToUpper() == filterText.ToUpper() &&
                             (p.Kind == null
-                             || p.Kind == EntitiesCodes.PersonKindNaturalPerson
-                             || p.Kind == EntitiesCodes.PersonKindLegalPerson
-                             || p.Kind == EntitiesCodes.PersonKindUnknownPerson
-                             || p.Kind == EntitiesCodes.PersonKindLegalPersonGerman))
+                             || p.Kind == PersonKind.Male || p.Kind == PersonKind.Female
+                             || p.Kind == PersonKind.Company
+                             || p.Kind == PersonKind.Unknown
+                             || p.Kind == PersonKind.Association))
                         .Select(objInfo => new ExtendedObjectInfo<string>(objInfo, $"Person \"{filterText}\"", "{0}"));
 
                 }
@@ -116,13 +111,13 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                 {
                     // Unlike the exact branch, Contains is not upper-cased here, so case
                     // sensitivity depends on how the object access evaluates the predicate.
-                    info = LxApp.Instance.ObjectAccess.GetInfoList<Person>(nameof(Person.Name),
-                         p => p.ObjectState != DbObjectState.Deleted && p.Name.Contains(filterText) &&
+                    info = LxApp.Instance.ObjectAccess.GetInfoList<Person>(nameof(BaseEntities.Person.Name),
+                         p => p.ObjectState != ObjectStates.Deleted && p.Name.Contains(filterText) &&
                              (p.Kind == null
-                              || p.Kind == EntitiesCodes.PersonKindNaturalPerson
-                              || p.Kind == EntitiesCodes.PersonKindLegalPerson
-                              || p.Kind == EntitiesCodes.PersonKindUnknownPerson
-                              || p.Kind == EntitiesCodes.PersonKindLegalPersonGerman))
+                              || p.Kind == PersonKind.Male || p.Kind == PersonKind.Female
+                              || p.Kind == PersonKind.Company
+                              || p.Kind == PersonKind.Unknown
+                              || p.Kind == PersonKind.Association))
                          .Select(objInfo => new ExtendedObjectInfo<string>(objInfo, $"Person \"{filterText}...\"", "{0}"));
                 }
 

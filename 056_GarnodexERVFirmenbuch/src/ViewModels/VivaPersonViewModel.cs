@@ -43,7 +43,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 
 		public override string ToString()
 		{
-			return $"{TypedItem.GetName()}";
+			return $"{BaseLogic.GetName(TypedItem)}";
 		}
 
 		protected override void OnShowObject()
@@ -84,7 +84,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 		{
 			string result;
 			var current = TypedItem;
-			result = $"{current.GetName()}";
+			result = $"{BaseLogic.GetName(current)}";
 
 			if (_VivaPersonDatenViewModel.Geburtsdatum.HasValue)
 				result += $"\ngeb. {_VivaPersonDatenViewModel.Geburtsdatum}";
@@ -114,7 +114,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 					// The register entry is only looked up for a juristic person with a stored
 					// contact; it is matched by number and commerce register kind, so a changed
 					// code yields null and counts as a change.
-					var entry = (storedPers != null && _VivaPersonDatenViewModel.JuristischePerson.Value == true) ? storedPers.RegisterEntries.FirstOrDefault(a => a.Number == _VivaPersonDatenViewModel.Code && a.Kind == RegisterKind.CommerceRegister) : null;
+					var entry = (storedPers != null && _VivaPersonDatenViewModel.JuristischePerson.Value == true) ? storedPers.RegisterEntries.FirstOrDefault(a => a.Number == _VivaPersonDatenViewModel.Code && a.Kind == RegisterKind.CommercialRegister) : null;
 					// A person not yet stored is always offered for saving; a stored one only when
 					// name, given name, birth date or register number differ.
 					if (storedPers == null)
@@ -144,7 +144,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 							if (entry != null)
 								entry.Number = _VivaPersonDatenViewModel.Code;
 							else
-								storedPers.RegisterEntries.Add(new RegisterEntry() { Kind = RegisterKind.CommerceRegister, Number = name.Code });
+								storedPers.RegisterEntries.Add(new RegisterEntry() { Kind = RegisterKind.CommercialRegister, Number = name.Code });
 						}
 						// The stored id is written back only after a successful commit; a failed
 						// commit aborts the accept with an exception instead of linking an unsaved
@@ -187,12 +187,11 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 					_VivaPersonDatenViewModel.Geburtsdatum.Value = pers.DateOfBirth;
 					// These kinds are treated as juristic persons: only designation and commerce
 					// register number are filled, not personal names.
-					if (pers.Kind is PersonKind.PublicBodyCorporate or PersonKind.CompanyPrivateLaw or PersonKind.PrivateBodyCorporate or
-									PersonKind.CompanyPublicLaw or PersonKind.GeneralCommercialPartnership or PersonKind.LimitedCommercialPartnership)
+					if (pers.Kind is PersonKind.PublicAuthority or PersonKind.Company or PersonKind.Association)
 					{
 						_VivaPersonDatenViewModel.JuristischePerson.Value = true;
 						_VivaPersonDatenViewModel.Bezeichnung.Value = pers.Name;
-						var reg = pers.RegisterEntries.FirstOrDefault(a => a.Kind == RegisterKind.CommerceRegister);
+						var reg = pers.RegisterEntries.FirstOrDefault(a => a.Kind == RegisterKind.CommercialRegister);
 						_VivaPersonDatenViewModel.Code.Value = reg?.Number;
 					}
 					else
@@ -204,15 +203,15 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 						_VivaPersonDatenViewModel.TitelNach.Value = pers.TitlePostpositioned;
 					}
 
-					// Address preference order is official, home, personal, then general; with
+					// Address preference order is business, business and private, private, then other; with
 					// none of them the address fields keep their values.
-					var addr = pers.Addresses.FirstOrDefault(a => a.Usage == Usage.Official);
+					var addr = pers.Addresses.FirstOrDefault(a => a.Usage == Usage.Business);
 					if (addr == null)
-						addr = pers.Addresses.FirstOrDefault(a => a.Usage == Usage.Home);
+						addr = pers.Addresses.FirstOrDefault(a => a.Usage == Usage.BusinessAndPrivate);
 					if (addr == null)
-						addr = pers.Addresses.FirstOrDefault(a => a.Usage == Usage.Personal);
+						addr = pers.Addresses.FirstOrDefault(a => a.Usage == Usage.Private);
 					if (addr == null)
-						addr = pers.Addresses.FirstOrDefault(a => a.Usage == Usage.General);
+						addr = pers.Addresses.FirstOrDefault(a => a.Usage == Usage.Other);
 					if (addr != null)
 					{
 						_VivaAddressViewModel.Strasse.Value = addr.Street;

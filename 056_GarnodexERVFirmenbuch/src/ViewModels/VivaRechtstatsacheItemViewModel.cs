@@ -149,12 +149,12 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 				{
 					var multi = TypedItem.MultiRechtstatsachen[0];
 					// A required name is always shown, an optional one only when filled.
-					if (rd == null || rd.Name == VivaRechtstatsacheLogic.Benoetigt.Ja || (rd?.Name == VivaRechtstatsacheLogic.Benoetigt.Optional && VivaNameLogic.IsNotEmpty(multi.Name.SubObject)))
+					if (rd == null || rd.Name == VivaRechtstatsacheLogic.Benoetigt.Verpflichted || (rd?.Name == VivaRechtstatsacheLogic.Benoetigt.Optional && VivaNameLogic.IsNotEmpty(multi.Name.SubObject)))
 					{
 						result.AppendLine();
 						result.Append(_NameViewModel.Text);
 					}
-					if (rd == null || rd.Adresse == VivaRechtstatsacheLogic.Benoetigt.Ja || (rd?.Adresse == VivaRechtstatsacheLogic.Benoetigt.Optional && VivaAdresseLogic.IsNotEmpty(multi.Adresse.SubObject)))
+					if (rd == null || rd.Adresse == VivaRechtstatsacheLogic.Benoetigt.Verpflichted || (rd?.Adresse == VivaRechtstatsacheLogic.Benoetigt.Optional && VivaAdresseLogic.IsNotEmpty(multi.Adresse.SubObject)))
 					{
 						result.AppendLine();
 						result.Append(_AdresseViewModel.Text);
@@ -169,7 +169,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 		{
 			// Only two new entries can swap places, so the order of existing facts is never
 			// changed.
-			return (target as VivaRechtstatsacheItemViewModel)?.TypedItem.IsListEntryNew() == true && TypedItem.IsListEntryNew();
+			return VivaRechtstatsacheLogic.IsListEntryNew((target as VivaRechtstatsacheItemViewModel)?.TypedItem) && VivaRechtstatsacheLogic.IsListEntryNew(TypedItem);
 		}
 
 		protected override void MoveItem(ICollectionItemVm target)

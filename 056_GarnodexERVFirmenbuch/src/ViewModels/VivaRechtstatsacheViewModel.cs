@@ -6,7 +6,6 @@ using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.ObjectUI.Interfaces;
-using Garnodex.ObjectUI.Logic;
 using Garnodex.ObjectUI.Validation;
 using Garnodex.ObjectUI.ViewModels;
 using System;
@@ -359,7 +358,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 					{
 						GetIsMandatory = () => Code.Value?.Beschreibung == VivaRechtstatsacheLogic.Benoetigt.Verpflichted,
 						LabelContent = ErvFirmenbuchRes.VivaRechtstatsacheBeschreibungLabel,
-						PreferredInputKind = InputKind.MultiLine,
+						PreferredInputKind = InputKind.MultiLineTextBox,
 						ResourceNameText = "VivaRechtstatsacheBeschreibungHelp",
 						ResourceNameUri = "VivaRechtstatsacheBeschreibungHelpUri",
 						ResourceType = typeof(ErvFirmenbuchRes),

@@ -29,7 +29,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
             ResourceNameText = nameof(ErvFirmenbuchRes.StaatsbuergerschaftHelp),
             ResourceNameUri = nameof(ErvFirmenbuchRes.StaatsbuergerschaftHelpUri),
             ResourceType = typeof(ErvFirmenbuchRes),
-            Options = ObjectReferencePropertyOptions.Remove
+            Options = ObjectReferencePropertyOptions.Modifiable | ObjectReferencePropertyOptions.Searchable
         });
 
         #endregion

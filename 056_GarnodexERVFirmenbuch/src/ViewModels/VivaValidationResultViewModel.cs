@@ -6,7 +6,6 @@ using Garnodex.Base;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Models.Viva;
 using Garnodex.ERV.Firmenbuch.Resources;
-using Garnodex.ERV.Firmenbuch.Viewcontrols.Util.DocViewer;
 using Garnodex.ERV.Firmenbuch.Views;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;

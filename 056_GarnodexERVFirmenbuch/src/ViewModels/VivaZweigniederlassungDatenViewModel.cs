@@ -71,7 +71,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                     this._Bezeichnung = new StringProperty(this, "Bezeichnung")
                     {
                         IsMandatory = true,
-                        PreferredInputKind = InputKind.MultiLineWrapped,
+                        PreferredInputKind = InputKind.MultiLineTextBox,
                         LabelContent = Resources.ErvFirmenbuchRes.VivaZweigniederlassungBezeichnungLabel,
                         ResourceNameText = "VivaZweigniederlassungBezeichnungHelp",
                         ResourceNameUri = "VivaZweigniederlassungBezeichnungHelpUri",
@@ -91,7 +91,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                 {
                     this._Geschaeftszweige = new StringProperty(this, "Geschaeftszweige")
                     {
-                        PreferredInputKind = InputKind.MultiLineWrapped,
+                        PreferredInputKind = InputKind.MultiLineTextBox,
                         LabelContent = Resources.ErvFirmenbuchRes.VivaZweigniederlassungGeschaeftszweigeLabel,
                         ResourceNameText = "VivaZweigniederlassungGeschaeftszweigeHelp",
                         ResourceNameUri = "VivaZweigniederlassungGeschaeftszweigeHelpUri",
@@ -154,7 +154,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                         ResourceNameText = "AntragFirmenDatenSitzHelp",
                         ResourceNameUri = "AntragFirmenDatenSitzHelpUri",
                         ResourceType = typeof(Resources.ErvFirmenbuchRes),
-                        Options = ObjectReferencePropertyOptions.SapSyncStatus,
+                        Options = ObjectReferencePropertyOptions.Modifiable | ObjectReferencePropertyOptions.Searchable,
                         GetIsCollapsed = () => AuslaendischeZweigniederlassung?.Value ?? false
                     };
                     // Re-evaluates the collapsed state whenever the foreign flag changes; without
@@ -233,7 +233,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                         ResourceNameText = "VivaZweigniederlassungAuslaendischerSitzRegistriertHelp",
                         ResourceNameUri = "VivaZweigniederlassungAuslaendischerSitzRegistriertHelpUri",
                         ResourceType = typeof(Resources.ErvFirmenbuchRes),
-                        PreferredInputKind = InputKind.MultiLineWrapped,
+                        PreferredInputKind = InputKind.MultiLineTextBox,
                         GetIsCollapsed = () => !this.AuslaendischeZweigniederlassung?.Value ?? true,
                     };
                     // The dependency is needed for the same visibility switch as the other foreign

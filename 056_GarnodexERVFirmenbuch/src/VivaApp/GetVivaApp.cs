@@ -47,9 +47,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp
                     typeof( VivaVersion ),
                     LxApp.Instance.Settings.GetValue<int>( Constants.VivaSchemaVersionSettingId ) );
 
-            // A fixed version in the settings always wins. Only Unknown chooses by date, with each
+            // A fixed version in the settings always wins. Only Automatic chooses by date, with each
             // bound exclusive: for example 2023-03-24 gives V3_2 and 2024-04-13 gives V5_0.
-            if ( result == VivaVersion.Unknown )
+            if ( result == VivaVersion.Automatic )
             {
                 if ( requestDate < new DateTime( 2023, 3, 24 ) )
                     return VivaVersion.V3_1;

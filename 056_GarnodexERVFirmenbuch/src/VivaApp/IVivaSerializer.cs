@@ -1,6 +1,5 @@
 using Garnodex.ERV.Firmenbuch.Models;
 using com.objsys.xbinder.runtime;
-using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvViva;
 
 namespace Garnodex.ERV.Firmenbuch.VivaApp
 {

@@ -7,15 +7,15 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp
     /// </summary>
     public enum VivaVersion
     {
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaVersionAutomatic), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaVersionAutomatic), typeof(Resources.ErvFirmenbuchRes))]
         Automatic,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaVersionV3_1), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaVersionV3_1), typeof(Resources.ErvFirmenbuchRes))]
         V3_1,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaVersionV3_2), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaVersionV3_2), typeof(Resources.ErvFirmenbuchRes))]
         V3_2,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaVersionV4_0), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaVersionV4_0), typeof(Resources.ErvFirmenbuchRes))]
         V4_0,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaVersionV5_0), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.VivaVersionV5_0), typeof(Resources.ErvFirmenbuchRes))]
         V5_0,
     }
 }

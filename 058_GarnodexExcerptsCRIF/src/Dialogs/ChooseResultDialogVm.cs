@@ -217,12 +217,12 @@ namespace Garnodex.Excerpts.CRIF.Dialogs
                                 searchParagraph.Inlines.Add(new LineBreak());
                             }
                             // Open means no value was chosen, so the line is left out.
-                            if (Crif.Nationality != Garnodex.Excerpts.CRIF.Entities.Nationality.Open)
+                            if (Crif.Nationality != CrifStaaten.Unbekannt)
                             {
                                 searchParagraph.Inlines.Add("    Nationalität: " + DescriptionFetcher.FetchEnum(Crif.Nationality));
                                 searchParagraph.Inlines.Add(new LineBreak());
                             }
-                            if (Crif.Gender != Garnodex.Excerpts.CRIF.Entities.Gender.Open)
+                            if (Crif.Gender != CrifGender.Unknown)
                             {
                                 searchParagraph.Inlines.Add("    Geschlecht: " + DescriptionFetcher.FetchEnum(Crif.Gender));
                                 searchParagraph.Inlines.Add(new LineBreak());
@@ -271,7 +271,7 @@ namespace Garnodex.Excerpts.CRIF.Dialogs
                     // Country uses the Nationality enum, and Open again means unset; unlike the
                     // person fields it is printed by its enum name, not through
                     // DescriptionFetcher.
-                    if (Crif.Country != Nationality.Open)
+                    if (Crif.Country != CrifStaaten.Unbekannt)
                     {
                         searchParagraph.Inlines.Add(string.Format("    Land: {0}", Crif.Country));
                         searchParagraph.Inlines.Add(new LineBreak());
@@ -404,7 +404,7 @@ namespace Garnodex.Excerpts.CRIF.Dialogs
 
                     var tempUri = new Uri(tempPath);
                     // The 50-unit margins on landscape A4 bound the width the star columns share.
-                    var pageDefinition = new PageDefinition {PageSize = Constants.Print.A4_LandScape, Margins = new Thickness(50.0)};
+                    var pageDefinition = new PageDefinition {PageSize = Garnodex.DocumentHelper.Constants.Print.A4_LandScape, Margins = new Thickness(50.0)};
                     // The document is built on this pool thread, so the dispatcher of this thread,
                     // not the UI thread, is passed for the XPS write.
                     DocumentHelper.DocumentHelper.CreateXpsDocument(Dispatcher.FromThread(System.Threading.Thread.CurrentThread), document, pageDefinition, CompressionOption.NotCompressed, tempUri, true);

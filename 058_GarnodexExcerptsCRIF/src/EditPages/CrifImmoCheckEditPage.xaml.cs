@@ -1,4 +1,3 @@
-using Garnodex.Base.ScreenParts;
 using Garnodex.Excerpts.CRIF.Entities;
 using System.Windows.Controls;
 #if WPF

@@ -1,5 +1,3 @@
-using Garnodex.Base.ScreenParts;
-using Garnodex.Base.Screens;
 using Garnodex.Excerpts.CRIF.Entities;
 using Garnodex.Infrastructure;
 

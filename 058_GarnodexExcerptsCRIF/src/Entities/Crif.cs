@@ -32,6 +32,9 @@ namespace Garnodex.Excerpts.CRIF.Entities
     [KnownType(typeof(CrifCompany))]
     public class Crif : Excerpt
     {
+        // The property names the validators switch on (CrifValidator<T> and the per-type validators).
+        public const string SearchTypePath = nameof(SearchType), CRIFIDPath = nameof(CRIFID), FirstNamePath = nameof(FirstName), LastNamePath = nameof(LastName);
+
         /// <summary>
         /// Starts at -1 (set in the constructor), so no result is selected until one is chosen.
         /// </summary>
@@ -639,7 +642,7 @@ namespace Garnodex.Excerpts.CRIF.Entities
                     {
                         newadoption.SourceValues["PersonMaidenName"] = person.MaidenName;
                     }
-                    if (person.Nationality != CrifStaaten.Leer)
+                    if (person.Nationality != CrifStaaten.Unbekannt)
                     {
                         newadoption.SourceValues["PersonNationality"] = person.Nationality.ToString();
                     }
@@ -664,7 +667,7 @@ namespace Garnodex.Excerpts.CRIF.Entities
                     }
                     // When the report gives no country for a company search, Österreich is
                     // assumed; person searches leave the country unset.
-                    if (crifAddress.Country != CrifStaaten.Leer)
+                    if (crifAddress.Country != CrifStaaten.Unbekannt)
                     {
                         newadoption.SourceValues["AddressCountry"] = crifAddress.Country.ToString();
                     }

@@ -83,14 +83,14 @@ namespace Garnodex.Excerpts.CRIF.Entities
                 }
 
                 var source = new AdoptionSource(Guid.NewGuid(), num++, infoTextBuilder.ToString());
-                source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.PersonName, beneficialOwner.Name);
-                source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.PersonGivenName, beneficialOwner.FirstName);
+                source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.PersonName, beneficialOwner.Name);
+                source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.PersonGivenName, beneficialOwner.FirstName);
 
                 if (beneficialOwner.Birthday != null)
                 {
                     // Birthday is added only when present, so the source never carries an empty
                     // date value.
-                    source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.PersonDateOfBirth, BaseAdoption.ToString(beneficialOwner.Birthday));
+                    source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.PersonDateOfBirth, BaseAdoption.ToString(beneficialOwner.Birthday));
                 }
 
                 var address = beneficialOwner.Address.SubObject;
@@ -98,28 +98,28 @@ namespace Garnodex.Excerpts.CRIF.Entities
                 // the adoption.
                 if (!string.IsNullOrWhiteSpace(address.Streetname)) // only street is imported and does not have same entries as number
                 {
-                    source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.AddressStreet, address.Streetname);
+                    source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.AddressStreet, address.Streetname);
                 }
 
                 if (!string.IsNullOrWhiteSpace(address.Number))
                 {
-                    source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.AddressNumber, address.Number);
+                    source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.AddressNumber, address.Number);
                 }
 
                 if (!string.IsNullOrWhiteSpace(address.City))
                 {
-                    source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.AddressCity, address.City);
+                    source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.AddressCity, address.City);
                 }
 
                 if (!string.IsNullOrWhiteSpace(address.Zip))
                 {
-                    source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.AddressZIP, address.Zip);
+                    source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.AddressZIP, address.Zip);
                 }
 
                 // Search ids
                 if (!string.IsNullOrWhiteSpace(beneficialOwner.CrifID))
                 {
-                    source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.CRIFID, beneficialOwner.CrifID);
+                    source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.CRIFID, beneficialOwner.CrifID);
                 }
 
                 adoptionSources.Add(source);
@@ -151,24 +151,24 @@ namespace Garnodex.Excerpts.CRIF.Entities
                     infoTextBuilder.Append(functionary.Function);
 
                     source = new AdoptionSource(Guid.NewGuid(), num++, infoTextBuilder.ToString());
-                    source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.SearchType, functionary.Type.ToString());
-                    source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.PersonName, functionary.Name);
-                    source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.PersonGivenName, functionary.FirstName);
+                    source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.SearchType, functionary.Type.ToString());
+                    source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.PersonName, functionary.Name);
+                    source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.PersonGivenName, functionary.FirstName);
                 }
                 else
                 {
                     infoTextBuilder.AppendLine(functionary.Name);
 
                     source = new AdoptionSource(Guid.NewGuid(), num++, infoTextBuilder.ToString());
-                    source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.SearchType, functionary.Type.ToString());
-                    source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.LegalPersonName, functionary.Name);
+                    source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.SearchType, functionary.Type.ToString());
+                    source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.LegalPersonName, functionary.Name);
                 }
 
                 // For companies this date is the founding date, yet it is still stored under the
                 // date-of-birth field.
                 if (functionary.BirthOrFoundingDate != null)
                 {
-                    source.SourceValues.Add(Excerpts.Crif.Lang.CrifFieldNames.PersonDateOfBirth, BaseAdoption.ToString(functionary.BirthOrFoundingDate));
+                    source.SourceValues.Add(Excerpts.CRIF.Lang.CrifFieldNames.PersonDateOfBirth, BaseAdoption.ToString(functionary.BirthOrFoundingDate));
                 }
 
                 adoptionSources.Add(source);

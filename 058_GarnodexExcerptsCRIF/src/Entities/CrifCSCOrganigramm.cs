@@ -7,7 +7,7 @@ using Garnodex.Excerpts.Adoption;
 using Garnodex.Excerpts.Attributes;
 using Garnodex.Excerpts.CRIF.Logic;
 using Garnodex.Excerpts.CRIF.SubObjects;
-using Garnodex.Excerpts.Crif.Lang;
+using Garnodex.Excerpts.CRIF.Lang;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using Newtonsoft.Json;

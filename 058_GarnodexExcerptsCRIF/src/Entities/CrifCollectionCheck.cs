@@ -16,6 +16,8 @@ namespace Garnodex.Excerpts.CRIF.Entities
     [Export("http://garnodex.at/Garnodex/Excerpts/Crif")]
     public class CrifCollectionCheck : Crif
     {
+        public const string AmountPath = nameof(Amount), AmountOpenPath = nameof(AmountOpen);
+
         //--------------------------------------------------------------------------------Fields
         private string _caseid;
         private decimal _amount;

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Garnodex.Excerpts.OperationContracts;
 
 using Garnodex.Helpers.Attributes;
 

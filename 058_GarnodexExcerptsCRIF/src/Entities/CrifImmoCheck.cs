@@ -3,7 +3,6 @@ using Garnodex.Excerpts.Attributes;
 using Garnodex.Excerpts.CRIF.SubObjects;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
-using Garnodex.SyncFusion.WPF.Extensions;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;

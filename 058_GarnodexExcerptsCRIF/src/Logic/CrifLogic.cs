@@ -61,7 +61,7 @@ namespace Garnodex.Excerpts.CRIF.Logic
             return false;
         }
 
-        protected override (string targetPath, string targetMimeType)? DoConvertForExport(LxObject lxObject, LxFile file, string targetPath = null)
+        protected override (string, string)? DoConvertForExport(LxObject lxObject, LxFile file, string targetPath = null)
         {
             // The diagram is built from WPF controls, so all of this must run on the UI thread.
             return Garnodex.Helpers.InvokeOnDispatcher.Invoke<(string targetPath, string targetMimeType)?>(() =>

@@ -17,7 +17,7 @@ namespace Garnodex.Excerpts.CRIF.Mapper
             this.TableName = tablename;
             this.ObjectTypeId = typeid;
 
-            this.Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.Data, FieldName = "Id", FieldType = System.Data.DbType.Guid, ValueScript = "Id", HideFromList = true });
+            this.Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.PrimaryKey, FieldName = "Id", FieldType = System.Data.DbType.Guid, ValueScript = "Id", HideFromList = true });
         }
     }
 }

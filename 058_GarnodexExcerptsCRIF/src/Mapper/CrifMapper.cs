@@ -3,7 +3,6 @@ using System.Data;
 
 using Garnodex.Excerpts.CRIF.Entities;
 using Garnodex.Excerpts.Entities;
-using Garnodex.Excerpts.Query.Lists;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 
@@ -20,7 +19,7 @@ namespace Garnodex.Excerpts.CRIF.Mapper
             this.TableName = "Crif";
             this.ObjectTypeId = 304000;
 
-            this.Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.Data, FieldName = "Id", FieldType = System.Data.DbType.Guid, ValueScript = "Id", HideFromList = true });
+            this.Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.PrimaryKey, FieldName = "Id", FieldType = System.Data.DbType.Guid, ValueScript = "Id", HideFromList = true });
 
             this.Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.Archive, FieldName = "ArchiveID", FieldType = System.Data.DbType.String, MaxLength = 30, HasIndex = true, ValueScript = "ArchiveID", HideFromList = true });
         }

@@ -25,7 +25,7 @@ namespace Garnodex.Excerpts.CRIF.SubObjects
         /// </summary>
         public CrifPerson()
         {
-            _gender = PersonKind.unknown;
+            _gender = PersonKind.Unknown;
         }
 
         /// <summary>

@@ -4,11 +4,9 @@ using Garnodex.Controls.EditSetting;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.Resources;
 using Garnodex.Excerpts.Services;
-using Garnodex.Excerpts.Settings;
 using Garnodex.Excerpts.SharedMethods;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Services.External.Selvaria.Resources;
 using Garnodex.Services.UVSt.Selvaria.Resources;
 
 

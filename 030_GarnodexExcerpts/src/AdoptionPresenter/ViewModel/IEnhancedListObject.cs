@@ -1,13 +1,8 @@
-using Garnodex.Base.Extensions;
-using Garnodex.Base.ExtensionMethods;
-using Garnodex.Controls.Primitives;
 using Garnodex.Excerpts.Adoption;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.Services;
-using Garnodex.Helpers.Misc;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
-using Garnodex.Infrastructure.Items.Core;
 
 namespace Garnodex.Excerpts.AdoptionPresenter.ViewModel
 {

@@ -61,7 +61,7 @@ namespace Garnodex.Excerpts.Controls.Backends
 		/// The cache key comes from the object's runtime type and not from T, so an existing entry
 		/// with the same key is overwritten.
 		/// </summary>
-		protected static void SaveToCache<T>(BaseResponseSubObject obj)
+		protected static void SaveToCache<T>(T obj) where T : BaseResponseSubObject
 		{
 			var CacheKey = GetUniqueIdFromKgvz(obj);
 			Cache[CacheKey] = obj;

@@ -1,13 +1,11 @@
+using System.Linq;
 using Garnodex.Base;
 using Garnodex.BaseEntities;
 using Garnodex.Infrastructure;
 using System;
 using System.Collections.Generic;
 using Garnodex.Helpers.Extensions;
-using Garnodex.Infrastructure.FullTextSearch;
 using System.Text.RegularExpressions;
-using Garnodex.Helpers.Constants;
-using Garnodex.Infrastructure.Enums;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Controls;
 
@@ -57,6 +55,20 @@ namespace Garnodex.Excerpts.Controls.Backends
             return "";
         }
 
+        public override IEnumerable<object> GetFilteredObjects(string filterText)
+        {
+            // Inactive courts are listed too: their name tells the date and successor (getObjectName).
+            var src = int.TryParse(filterText.Trim(), out _)
+                ? ObjectAccess.GetInfoList<Justizdienststelle>("Number", bg => bg.Number.SqlUpperLike(filterText.Trim() + "%") && bg.ObjectState == ObjectStates.Active)
+                    .Select(objInfo => new Infrastructure.ExtendedObjectInfo<string>(objInfo, string.Format("Gerichte \"{0}...\"", filterText), "{0}"))
+                : ObjectAccess.GetInfoList<Justizdienststelle>("Name", bg => bg.Name.SqlUpperLike("%" + filterText.ToUpper() + "%") && bg.ObjectState == ObjectStates.Active)
+                    .Select(objInfo => new Infrastructure.ExtendedObjectInfo<string>(objInfo, string.Format("Gerichte mit \"{0}\" im Namen", filterText), "{0}"));
+            foreach (var l in src)
+            {
+                yield return l;
+            }
+        }
+
         /// <summary>
         /// Replaces id and name with the successor's only when the court is inactive and has a
         /// successor; otherwise both stay as passed in.
@@ -64,7 +76,7 @@ namespace Garnodex.Excerpts.Controls.Backends
         private void verifyBG(ref Garnodex.Infrastructure.FieldTypes.LxId bgId, ref string bgName)
         {
             var bg = (bgId as Garnodex.Infrastructure.FieldTypes.LxId)?.GetObject<Justizdienststelle>();
-            if (bg.NotNull() && !bg.Active && bg.Successor.NotNull())
+            if (bg != null && !bg.Active && bg.Successor != null)
             {
                 var successorInfo = ObjectAccess.GetObjectInfo<Justizdienststelle>(bg.Successor);
                 bgId = successorInfo.Id;

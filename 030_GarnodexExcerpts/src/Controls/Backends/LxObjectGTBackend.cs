@@ -1,10 +1,7 @@
 using Garnodex.BaseEntities;
-using Garnodex.Helpers.Constants;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Enums;
 using Garnodex.Infrastructure.FieldTypes;
-using Garnodex.Infrastructure.FullTextSearch;
 using Garnodex.Infrastructure.Interfaces;
 using System;
 using System.Collections;

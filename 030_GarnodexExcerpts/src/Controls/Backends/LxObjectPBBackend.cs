@@ -2,7 +2,6 @@ using Garnodex.BaseEntities;
 using Garnodex.Controls;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Enums;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -4,12 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Garnodex.Base;
-using Garnodex.Base.Attributes;
 using Garnodex.BaseEntities;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Enums;
-using Garnodex.Infrastructure.FullTextSearch;
 using Garnodex.Infrastructure.Interfaces;
 
 namespace Garnodex.Excerpts.Controls.Backends

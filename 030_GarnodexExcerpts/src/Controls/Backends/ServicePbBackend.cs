@@ -1,6 +1,5 @@
 namespace Garnodex.Excerpts.Controls.Backends
 {
-    using Garnodex.Services.Azure.ClientObjects;
     using Garnodex.Services.Azure.ResponseObjects;
     using System;
     using System.Collections.Generic;
@@ -35,9 +34,8 @@ namespace Garnodex.Excerpts.Controls.Backends
             // queries "123"; a key without ':' is used whole.
             KgvzResult result = GetClient().GetPolitischerBezirkById(strKey.Split(':')[0]);
 
-            // The district is read from Katastralgemeinden, not Bezirke; a null result gives null,
-            // but an empty list also gives null and nothing is cached.
-            var bezirk = result?.Katastralgemeinden.FirstOrDefault();
+            // A null result or an empty list gives null, and nothing is cached.
+            var bezirk = result?.Bezirke.FirstOrDefault();
 
             if (bezirk != null)
             {

@@ -1,6 +1,5 @@
 namespace Garnodex.Excerpts.Controls.Backends
 {
-    using Garnodex.Services.Azure.ClientObjects;
     using Garnodex.Services.Azure.ResponseObjects;
     using System;
     using System.Collections.Generic;

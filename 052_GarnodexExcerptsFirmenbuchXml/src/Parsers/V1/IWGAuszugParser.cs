@@ -3,7 +3,6 @@ using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.ResponseParser;
 using Garnodex.Excerpts.Services;
 using Garnodex.Helpers;
-using Garnodex.Services.External.FB.V1.iwgAuszugResponse;
 using Garnodex.Excerpts.FirmenbuchXml.Entities;
 namespace Garnodex.Excerpts.FirmenbuchXml.Parsers.V1
 {

@@ -5,7 +5,7 @@ using System;
 using System.Globalization;
 namespace Garnodex.Excerpts.FirmenbuchXml.Parsers.V1
 {
-    public class SharedMethods
+    public static class SharedMethods
     {
         /// <summary>
         /// Tried in order by ParseExact, so "20240131", "2024-01-31" and "2024-01-31+01:00" are all
@@ -17,7 +17,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Parsers.V1
         /// Any other shape, or a null date, throws; callers rely on their surrounding catch to turn
         /// that into a warning.
         /// </summary>
-        public static DateTime ParseDate(string date)
+        public static DateTime ParseDate(this string date)
         {
             return DateTime.ParseExact(date, _DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None);
         }

@@ -16,7 +16,7 @@ using Garnodex.Excerpts.SubObjects;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using Garnodex.Services.External.FB.V2.auszugResponse_v2;
+using Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2;
 using Microsoft.Win32.SafeHandles;
 
 namespace Garnodex.Excerpts.FirmenbuchXml.Parsers.V2

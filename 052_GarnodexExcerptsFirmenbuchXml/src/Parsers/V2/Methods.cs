@@ -6,7 +6,6 @@ using Garnodex.Excerpts.Services;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Exceptions;
 using Garnodex.Services.External.FB.V2.sucheFirmaResponse;
 using Garnodex.Services.External.FB.V2.sucheUrkundeResponse;
 using Garnodex.Services.External.FB.V2.urkundeResponse;
@@ -15,7 +14,7 @@ using Garnodex.Services.External.FB.V2.veraenderungenUrkundenResponse;
 
 namespace Garnodex.Excerpts.FirmenbuchXml.Parsers.V2
 {
-  public class SharedMethods
+  public static class SharedMethods
   {
     /// <summary>
     /// Formats tried in order by ParseExact; "yyyy-MM-ddK" accepts a trailing zone such as
@@ -28,7 +27,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Parsers.V2
     /// Throws FormatException when the text matches none of the formats and ArgumentNullException
     /// on null, so callers inside the dispatcher try turn a bad date into a parsing warning.
     /// </summary>
-    public static DateTime ParseDate( string date )
+    public static DateTime ParseDate( this string date )
     {
       return DateTime.ParseExact( date, _DateFormats, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None );
     }
@@ -168,7 +167,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Parsers.V2
             // Only these two search kinds record a fingerprint; any other value records none.
             switch ( suche.SucheUeber )
             {
-              case Entities.SucheUeber.FirmenBuchNummero:
+              case Entities.SucheUeber.Nummer:
                 // The fingerprint text is built from the search key, upper-cased so that lower or
                 // mixed case input yields the same hash, e.g. "FN " plus the upper-cased number.
                 this.Excerpt.DataFingerprints.Add( new Excerpts.SubObjects.DataFingerprint { Fingerprint = ("FN " + suche.Nummer.ToUpperInvariant()).ComputeHash() } );

@@ -105,7 +105,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Serializers.V1
         /// </summary>
         internal static string GerichtToString(Gericht g)
         {
-            return g == Gericht.Alle ? " " : ((int)g).ToString();
+            return g == Gericht.KeineEinschraenkung ? " " : ((int)g).ToString();
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Serializers.V1
                 case FilterNach.Bezirk:
                     return suche.PolitischerBezirk;
                 case FilterNach.Bundesland:
-                    return suche.Bundesland == Bundesland.Alle ? " " : ((int)suche.Bundesland).ToString();
+                    return suche.Bundesland == Bundesland.Bundesweit ? " " : ((int)suche.Bundesland).ToString();
                 case FilterNach.Gemeinde:
                     return suche.PolitischeGemeinde;
                 default:

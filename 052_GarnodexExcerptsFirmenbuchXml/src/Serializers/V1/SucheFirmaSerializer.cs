@@ -25,7 +25,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Serializers.V1
             {
                 FIRMENWORTLAUT = suche.Firmenwortlaut,
                 SUCHBEREICH = (int)suche.SuchBereich,
-                GERICHT = (suche.Gericht == Gericht.Alle) ? " " : ((int)suche.Gericht).ToString(),
+                GERICHT = (suche.Gericht == Gericht.KeineEinschraenkung) ? " " : ((int)suche.Gericht).ToString(),
                 RECHTSFORM = SharedMethods.RechtsformToString(suche.Rechtsform),
                 RECHTSEIGENSCHAFT = SharedMethods.RechtseigenschaftToString(suche.Rechtseigenschaft),
                 ORTNR = SharedMethods.GetOrtNr(suche)

@@ -28,7 +28,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Serializers.V1
 			// request is still encoded.
 			switch (excerpt.SucheUeber)
 			{
-				case Entities.SucheUeber.Firmenbuchnummer:
+				case Entities.SucheUeber.Nummer:
 					reqMessage.SUCHEURKUNDEREQUEST.SUCHEURKUNDEREQUEST_ELEM_1.FNR = excerpt.Nummer;
 					break;
 

@@ -101,7 +101,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Serializers.V2
         /// </summary>
         internal static string GerichtToString(Gericht g)
         {
-            return g == Gericht.Alle ? " " : ((int)g).ToString();
+            return g == Gericht.KeineEinschraenkung ? " " : ((int)g).ToString();
         }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Serializers.V2
                 case FilterNach.Bezirk:
                     return suche.PolitischerBezirk;
                 case FilterNach.Bundesland:
-                    return suche.Bundesland == Bundesland.Alle ? " " : ((int)suche.Bundesland).ToString();
+                    return suche.Bundesland == Bundesland.Bundesweit ? " " : ((int)suche.Bundesland).ToString();
                 case FilterNach.Gemeinde:
                     return suche.PolitischeGemeinde;
                 default:

@@ -1,4 +1,3 @@
-using Garnodex.DateTimeExtensions;
 using Garnodex.ERV.ErvAppVersions;
 using Garnodex.ERV.Firmenbuch.Resources;
 using System;

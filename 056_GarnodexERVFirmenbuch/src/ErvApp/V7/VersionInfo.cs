@@ -41,7 +41,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V7
 		/// <summary>
 		/// Datum wann die Version deaktiviert wird
 		/// </summary>
-		public DateTime? ValidUntil => null;
+		public DateTime? ValidUntil => Constants.Activation_2_44;
 
 		/// <summary>
 		/// Datum wann die Version im testsystem aktiviert wird;
@@ -53,6 +53,6 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V7
 		/// Datum wann die Version im Testsystem deaktiviert wird;
 		/// Wird das Datum nicht gesetzt, wird im Testsystem dasselbe wie im Echtsystem verwendet.
 		/// </summary>
-		public DateTime? TestSystemValidUntil => null;
+		public DateTime? TestSystemValidUntil => Constants.Activation_2_44;
 	}
 }

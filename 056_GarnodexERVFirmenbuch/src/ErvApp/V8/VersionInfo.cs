@@ -38,12 +38,11 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8
         }
 
         /// <summary>
-        /// A null value leaves this version valid without an end date. Production and the test
-        /// system use the same start.
+        /// Ends where V9 starts. Production and the test system use the same start.
         /// </summary>
         public DateTime? ValidUntil
         {
-            get { return null; }
+            get { return Constants.Activation_2_49_1; }
         }
 
         public DateTime? TestSystemValidFrom
@@ -53,7 +52,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8
 
         public DateTime? TestSystemValidUntil
         {
-            get { return null; }
+            get { return Constants.Activation_2_49_1; }
         }
     }
 }

@@ -2,13 +2,10 @@ using System;
 using System.ComponentModel.Composition;
 using Garnodex.ERV.ErvAppVersions;
 using Garnodex.ERV.Firmenbuch.Resources;
-using Garnodex.ObjectUI.WpfInfrastructure;
 using Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers;
-using Garnodex.ERV.Firmenbuch.ErvApp.V9.Views;
 using Garnodex.ERV;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Infrastructure.Views;
 using Garnodex.ObjectUI.ViewModels;
 using Garnodex.ObjectUI.Interfaces;
 

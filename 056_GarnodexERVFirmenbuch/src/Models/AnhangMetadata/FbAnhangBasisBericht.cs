@@ -5,7 +5,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.AnhangMetadata
     /// <summary>
     /// Basisklasse für Berichte wie Nachhaltigkeitsbericht und Zahlungen an staatliche Stellen
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Namespace = FirmenbuchNamespaces.FirmenbuchNamespace)]
+    [System.Runtime.Serialization.DataContract(Namespace = Constants.XmlNamespace)]
     public class FbAnhangBasisBericht : LxSubObject
     {
         /// <summary>

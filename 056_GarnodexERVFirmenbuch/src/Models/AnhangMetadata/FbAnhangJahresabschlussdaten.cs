@@ -6,7 +6,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.AnhangMetadata
     /// <summary>
     /// Jahresabschlussdaten
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Namespace = FirmenbuchNamespaces.FirmenbuchNamespace)]
+    [System.Runtime.Serialization.DataContract(Namespace = Constants.XmlNamespace)]
     public class FbAnhangJahresabschlussdaten : LxSubObject
     {
         /// <summary>
@@ -39,6 +39,17 @@ namespace Garnodex.ERV.Firmenbuch.Models.AnhangMetadata
         {
             get { return this._CorpGovBerichtNotwendig; }
             set { this.RaiseAndSetIfChanged(ref _CorpGovBerichtNotwendig, value); }
+        }
+
+        private bool _JahresabschlussdatenSet;
+        /// <summary>
+        /// Set once the annual-accounts section was filled in; only then it is written.
+        /// </summary>
+        [DataMember(Order = 3)]
+        public bool JahresabschlussdatenSet
+        {
+            get { return this._JahresabschlussdatenSet; }
+            set { this.RaiseAndSetIfChanged(ref _JahresabschlussdatenSet, value); }
         }
 
         private LxSingleSubObject<FbAnhangBerichtZahlungStaatlicheStellen> _BerichtZahlungStaatlicheStellen;

@@ -6,7 +6,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.AnhangMetadata
     /// <summary>
     /// Konzernabschlussdaten
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Namespace = FirmenbuchNamespaces.FirmenbuchNamespace)]
+    [System.Runtime.Serialization.DataContract(Namespace = Constants.XmlNamespace)]
     public class FbAnhangKonzernabschlussdaten : LxSubObject
     {
         /// <summary>
@@ -21,6 +21,28 @@ namespace Garnodex.ERV.Firmenbuch.Models.AnhangMetadata
         {
             get { return this._Mutterunternehmen; }
             set { this.RaiseAndSetIfChanged(ref _Mutterunternehmen, value); }
+        }
+
+        private bool _MutterunternehmenBool;
+        private bool _KonzernAblschlussSet;
+        /// <summary>
+        /// Mutterunternehmen as the yes/no value of schema V1_9.
+        /// </summary>
+        [DataMember(Order = 5)]
+        public bool MutterunternehmenBool
+        {
+            get { return this._MutterunternehmenBool; }
+            set { this.RaiseAndSetIfChanged(ref _MutterunternehmenBool, value); }
+        }
+
+        /// <summary>
+        /// Set once the group-accounts section was filled in; only then it is written.
+        /// </summary>
+        [DataMember(Order = 6)]
+        public bool KonzernAblschlussSet
+        {
+            get { return this._KonzernAblschlussSet; }
+            set { this.RaiseAndSetIfChanged(ref _KonzernAblschlussSet, value); }
         }
 
         /// <summary>

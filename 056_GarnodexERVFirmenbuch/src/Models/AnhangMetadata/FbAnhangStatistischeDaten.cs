@@ -7,7 +7,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.AnhangMetadata
     /// <summary>
     /// Statistische und finanzielle Daten zum Berichtsjahr
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Namespace = FirmenbuchNamespaces.FirmenbuchNamespace)]
+    [System.Runtime.Serialization.DataContract(Namespace = Constants.XmlNamespace)]
     public class FbAnhangStatistischeDaten : LxSubObject
     {
         /// <summary>

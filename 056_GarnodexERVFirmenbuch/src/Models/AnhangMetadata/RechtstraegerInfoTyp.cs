@@ -6,27 +6,27 @@ namespace Garnodex.ERV.Firmenbuch.Models.AnhangMetadata
     /// </summary>
     public enum RechtstraegerInfoTyp
     {
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.RechtstraegerInfoTypMU), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("MU")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.RechtstraegerInfoTypMU), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("MU")]
         OberstesMutterunternehmenMitSitzInOesterreich,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.RechtstraegerInfoTypTA), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("TA")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.RechtstraegerInfoTypTA), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("TA")]
         TochterunternehmenMitEinemOberstenMUAusserhalbDerEU,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.RechtstraegerInfoTypTI), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("TI")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.RechtstraegerInfoTypTI), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("TI")]
         TochterunternehmenMitEinemOberstenMUInnerhalbDerEU,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.RechtstraegerInfoTypZA), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("ZA")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.RechtstraegerInfoTypZA), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("ZA")]
         ZweigniederlassungMitEinemOberstenMUAusserhalbDerEU,
         /// <summary>
         /// The member name reads MI where its siblings read MU; it is used as it stands, and its
         /// export code "ZI" fits the pattern of the other branch members.
         /// </summary>
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.RechtstraegerInfoTypZI), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("ZI")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.RechtstraegerInfoTypZI), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("ZI")]
         ZweigniederlassungMitEinemOberstenMIInnerhalbDerEU,
-        [Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.RechtstraegerInfoTypZT), typeof(Resources.ErvFirmenbuchRes))]
-        [Helpers.Attributes.ExportValue("ZT")]
+        [Garnodex.Helpers.Attributes.LocalizableDescription(nameof(Resources.ErvFirmenbuchRes.RechtstraegerInfoTypZT), typeof(Resources.ErvFirmenbuchRes))]
+        [Garnodex.Helpers.Attributes.ExportValue("ZT")]
         ZweigniederlassungMitBerichtspflichtigemTochterunternehmenInnerhalbDerEU,
     }
 }

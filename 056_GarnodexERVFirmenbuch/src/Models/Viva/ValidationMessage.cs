@@ -7,7 +7,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.Viva
     /// One message from the register's validation of a filing, kept in
     /// VivaFbAntrag.ValidationMessage. Kategorie, Code and Text keep the strings as received.
     /// </summary>
-    [DataContract(Namespace = "http://garnodex.example/Garnodex/ERV/Firmenbuch")]
+    [DataContract(Namespace = Constants.XmlNamespace)]
     public class ValidationMessage : SubObjectBase
     {
         private string _Kategorie;

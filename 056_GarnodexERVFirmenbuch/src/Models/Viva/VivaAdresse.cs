@@ -11,7 +11,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.Viva
     /// Postal address of a filing. NonMetaData sets it apart from types that carry metadata; rules
     /// sit in VivaAdressValidator.
     /// </summary>
-    [DataContract(Namespace = "http://garnodex.example/Garnodex/ERV/Firmenbuch")]
+    [DataContract(Namespace = Constants.XmlNamespace)]
     [NonMetaData]
     [Validator(typeof(VivaAdressValidator))]
     [Logic(typeof(VivaAdresseLogic))]

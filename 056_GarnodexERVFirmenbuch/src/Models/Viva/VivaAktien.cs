@@ -1,19 +1,11 @@
 using System.Runtime.Serialization;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
-using Garnodex.Infrastructure.Security.Permissions;
-using Garnodex.Infrastructure.Permissions;
-using Garnodex.Infrastructure.Models;
 using Garnodex.BaseEntities;
 using Garnodex.Infrastructure.Extensions;
-using Garnodex.ObjectUI.Attributes;
-using Garnodex.Services.Azure.Attributes;
-using Garnodex.Services.Azure.Enums;
-using Garnodex.Services.Azure.Map;
 using Garnodex.ERV.Firmenbuch.Logic;
 using Garnodex.ERV.Firmenbuch.Resources;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.Infrastructure.Services;
 using Garnodex.ObjectUI.Models;
 using Garnodex.Persons;
 using Microsoft.Extensions.Logging;
@@ -25,7 +17,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.Viva
     /// Data contract for a company's share details. Field names and orders form the serialized
     /// shape, so renaming or reordering them changes stored data.
     /// </summary>
-    [DataContract(Namespace = "http://garnodex.example/Garnodex/ERV/Firmenbuch")]
+    [DataContract(Namespace = Constants.XmlNamespace)]
     [Logic(typeof(VivaAktienLogic))]
     public class VivaAktien : SubObjectBase
     {

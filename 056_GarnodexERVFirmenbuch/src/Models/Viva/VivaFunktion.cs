@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.Viva
 	/// so new members go at the end with the next free number to keep existing serialized data
 	/// readable.
 	/// </summary>
-	[DataContract(Namespace = "http://garnodex.example/Garnodex/ERV/Firmenbuch")]
+	[DataContract(Namespace = Constants.XmlNamespace)]
 	[Validator(typeof(VivaFunktionValidator))]
 	[Logic(typeof(VivaFunktionLogic))]
 	public class VivaFunktion : SubObjectBase

@@ -14,7 +14,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.Viva
 	/// Viva Rechtstatsaxhe mit Text, Anschriften, Firmenbuch XBRL
 	/// (früher Multi-Rechtstatsache, MR)
 	/// </summary>
-	[DataContract(Namespace = "http://garnodex.example/Garnodex/ERV/Firmenbuch")]
+	[DataContract(Namespace = Constants.XmlNamespace)]
 	[Logic(typeof(VivaMultiRechtstatsacheLogic))]
 	[Validator(typeof(VivaMultiRechtstatsacheValidator))]
 	public class VivaMultiRechtstatsache : SubObjectBase

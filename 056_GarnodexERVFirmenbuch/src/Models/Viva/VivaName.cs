@@ -11,7 +11,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.Viva
 	/// <summary>
 	/// Viva Name mit Firmenbuchnummer oder (wenn unbekannt) mit Geburtsdatum, Titel, etc.
 	/// </summary>
-	[DataContract(Namespace = "http://garnodex.example/Garnodex/ERV/Firmenbuch")]
+	[DataContract(Namespace = Constants.XmlNamespace)]
 	[Logic(typeof(VivaNameLogic))]
 	[Validator(typeof(VivaNameValidator))]
 	public class VivaName : SubObjectBase

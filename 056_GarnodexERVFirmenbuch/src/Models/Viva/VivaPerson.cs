@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Garnodex.ERV.Firmenbuch.Logic;
 using Garnodex.ERV.Firmenbuch.Validation;
-using Garnodex.Excerpts.Person;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.FieldTypes;
@@ -14,7 +13,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.Viva
 	/// Data contract for a person in a filing. Person holds an LxId reference and is optional, so
 	/// it may be null.
 	/// </summary>
-	[DataContract(Namespace = "http://garnodex.example/Garnodex/ERV/Firmenbuch")]
+	[DataContract(Namespace = Constants.XmlNamespace)]
 	[Logic(typeof(VivaPersonLogic))]
 	[Validator(typeof(VivaPersonValidator))]
 	public class VivaPerson : SubObjectBase

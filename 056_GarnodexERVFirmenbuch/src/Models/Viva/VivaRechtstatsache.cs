@@ -14,7 +14,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.Viva
 	/// Data contract for one legal fact. Order 5 is not used, so DatumUrkunde follows Code at Order
 	/// 6; reusing 5 for a new member would change the serialized order.
 	/// </summary>
-	[DataContract(Namespace = "http://garnodex.example/Garnodex/ERV/Firmenbuch")]
+	[DataContract(Namespace = Constants.XmlNamespace)]
 	[Logic(typeof(VivaRechtstatsacheLogic))]
 	[Validator(typeof(VivaRechtstatsacheValidator))]
 	public class VivaRechtstatsache : SubObjectBase

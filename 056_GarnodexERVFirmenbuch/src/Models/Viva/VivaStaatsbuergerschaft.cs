@@ -8,7 +8,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.Viva
 	/// Wraps one citizenship reference so a person can hold several in a collection. It derives
 	/// from LxSubObject, not SubObjectBase, and has no logic or validator attribute.
 	/// </summary>
-	[DataContract(Namespace = "http://garnodex.example/Garnodex/ERV/Firmenbuch")]
+	[DataContract(Namespace = Constants.XmlNamespace)]
 	public class VivaStaatsbuergerschaft : LxSubObject
 	{
 		private LxId _Staatsbuergerschaft;

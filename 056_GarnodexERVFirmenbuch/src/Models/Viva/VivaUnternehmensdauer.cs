@@ -11,7 +11,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.Viva
 	/// <summary>
 	/// Dauer des Unternehmens
 	/// </summary>
-	[DataContract(Namespace = "http://garnodex.example/Garnodex/ERV/Firmenbuch")]
+	[DataContract(Namespace = Constants.XmlNamespace)]
 	[Logic(typeof(VivaUnternehmensdauerLogic))]
 	[Validator(typeof(VivaUnternehmensdauerValidator))]
 	public class VivaUnternehmensdauer : SubObjectBase

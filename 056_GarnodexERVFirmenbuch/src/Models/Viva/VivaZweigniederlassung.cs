@@ -14,7 +14,7 @@ namespace Garnodex.ERV.Firmenbuch.Models.Viva
 	/// </summary>
 	[Validator(typeof(VivaZweigniederlassungValidator))]
 	[Logic(typeof(VivaZweigniederlassungLogic))]
-	[DataContract(Namespace = FirmenbuchNamespaces.FirmenbuchNamespace)]
+	[DataContract(Namespace = Constants.XmlNamespace)]
 	public class VivaZweigniederlassung : SubObjectBase
 	{
 		#region Native Members

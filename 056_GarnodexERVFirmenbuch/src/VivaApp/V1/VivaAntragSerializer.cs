@@ -15,7 +15,6 @@ using Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1;
 using Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenEU;
 using Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenGmbH;
 using Garnodex.Services.ERV.External.VIVA.V1.FdbBegehrenVerarbeitungResponse;
-using Garnodex.Services.ERV.External.VIVA.V1.FdbKennungResponse;
 using Garnodex.Services.ERV.External.VIVA.V1.FdbTypen;
 using AntragEU = Garnodex.Services.ERV.External.VIVA.V1.FdbAntragEU;
 using AntragGmbH = Garnodex.Services.ERV.External.VIVA.V1.FdbAntragGmbH;
@@ -219,7 +218,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
       // block.
       foreach (var rechtstatsache in antrag.Rechtstatsache.Where(a => a.Bezug == BezugAuf.Firma))
       {
-        if (rechtstatsache.IsListEntryNew())
+        if (VivaRechtstatsacheLogic.IsListEntryNew(rechtstatsache))
         {
           firmaLoeschung.RECHTSTATSACHE.Add(rechtstatsache.ToRechtstatsacheLoeschung());
           encoder.FBBegehrenGmbHLoeschung.FBAntrag.FIRMA = firmaLoeschung;
@@ -257,7 +256,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
       // only if there is one.
       foreach (var rechtstatsache in antrag.Rechtstatsache.Where(a => a.Bezug == BezugAuf.Firma))
       {
-        if (rechtstatsache.IsListEntryNew())
+        if (VivaRechtstatsacheLogic.IsListEntryNew(rechtstatsache))
         {
           firmaLoeschung.RECHTSTATSACHE.Add(rechtstatsache.ToRechtstatsacheLoeschung());
           encoder.FBBegehrenEULoeschung.FBAntrag.FIRMA = firmaLoeschung;

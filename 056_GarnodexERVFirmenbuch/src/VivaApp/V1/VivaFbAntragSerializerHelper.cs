@@ -75,7 +75,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
         /// <param name="vivaZweigniederlassung">VivaZweigniederlassung</param>
         /// <param name="antrag"><see cref="VivaFbAntrag"/></param>
         /// <returns><see cref="ZWL_Gruendung_Typ"/></returns>
-        internal static ZWL_Gruendung_Typ ToZweigniederlassungGruendung(VivaZweigniederlassung vivaZweigniederlassung, VivaFbAntrag antrag)
+        internal static ZWL_Gruendung_Typ ToZweigniederlassungGruendung(this VivaZweigniederlassung vivaZweigniederlassung, VivaFbAntrag antrag)
         {
             var zweigNL = new ZWL_Gruendung_Typ
                               {
@@ -662,7 +662,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
         /// <param name="funktion">VivaFunktion</param>
         /// <param name="antrag"><see cref="VivaFbAntrag"/></param>
         /// <returns><see cref="FUN_GS_Gruendung_Typ"/></returns>
-        internal static T ToFunktionGruendung<T>(VivaFunktion funktion, VivaFbAntrag antrag) where T : XBComplexType
+        internal static T ToFunktionGruendung<T>(this VivaFunktion funktion, VivaFbAntrag antrag) where T : XBComplexType
         {
             // Founding variant: the key always uses PNRneu, because in a founding every person is
             // new.
@@ -925,7 +925,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
         /// <param name="vivaPerson">VivaPerson</param>
         /// <param name="vivaFbAntrag"><see cref="VivaFbAntrag"/></param>
         /// <returns><see cref="PER_Gruendung_Typ"/></returns>
-        internal static PER_Gruendung_Typ ToPersonGruendung(VivaPerson vivaPerson, VivaFbAntrag vivaFbAntrag)
+        internal static PER_Gruendung_Typ ToPersonGruendung(this VivaPerson vivaPerson, VivaFbAntrag vivaFbAntrag)
         {
             var person = new PER_Gruendung_Typ
                              {
@@ -984,7 +984,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
         /// </summary>
         /// <param name="vivaRechtstatsache">VivaRechtstatsache</param>
         /// <returns><see cref="RECHTSTATSACHE_Gruendung_Typ"/></returns>
-        internal static RECHTSTATSACHE_Gruendung_Typ ToRechtstatsacheGruendung(VivaRechtstatsache vivaRechtstatsache)
+        internal static RECHTSTATSACHE_Gruendung_Typ ToRechtstatsacheGruendung(this VivaRechtstatsache vivaRechtstatsache)
         {
             return new RECHTSTATSACHE_Gruendung_Typ
                        {
@@ -999,7 +999,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
         /// </summary>
         /// <param name="vivaRechtstatsache">VivaRechtstatsache</param>
         /// <returns><see cref="RECHTSTATSACHE_Loeschung_Typ"/></returns>
-        internal static RECHTSTATSACHE_Loeschung_Typ ToRechtstatsacheLoeschung(VivaRechtstatsache vivaRechtstatsache)
+        internal static RECHTSTATSACHE_Loeschung_Typ ToRechtstatsacheLoeschung(this VivaRechtstatsache vivaRechtstatsache)
         {
             return new RECHTSTATSACHE_Loeschung_Typ
                        {
@@ -1284,7 +1284,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
         /// <param name="dauer">VivaUnternehmensdauer</param>
         /// <param name="skipVon">Unternehmensdatum von ist nie befüllt</param>
         /// <returns><see cref="DKZ04_E_Typ"/></returns>
-        internal static DKZ04_E_Typ ToUnternehmensDauer(VivaUnternehmensdauer dauer, bool skipVon = false)
+        internal static DKZ04_E_Typ ToUnternehmensDauer(this VivaUnternehmensdauer dauer, bool skipVon = false)
         {
             // Returns null when no duration is given, so callers leave the element out.
             if (dauer.DauerAngegeben == false)
@@ -1328,7 +1328,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
         /// </summary>
         /// <param name="antrag">VivaFbAntrag</param>
         /// <returns>FI_DKZ25_E_Typ</returns>
-        internal static FI_DKZ25_E_Typ ToInternetSeite(VivaFbAntrag antrag)
+        internal static FI_DKZ25_E_Typ ToInternetSeite(this VivaFbAntrag antrag)
         {
             if (string.IsNullOrWhiteSpace(antrag.Homepage))
             {
@@ -1344,7 +1344,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
         /// </summary>
         /// <param name="antrag">VivaFbAntrag</param>
         /// <returns><see cref="FI_DKZ05_E_Typ"/></returns>
-        internal static FI_DKZ05_E_Typ ToGeschäftszweig(VivaFbAntrag antrag)
+        internal static FI_DKZ05_E_Typ ToGeschäftszweig(this VivaFbAntrag antrag)
         {
             if (string.IsNullOrWhiteSpace(antrag.Geschaeftszweig))
             {
@@ -1360,7 +1360,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
         /// </summary>
         /// <param name="sitz"><see cref="LxId"/></param>
         /// <returns><see cref="DKZ06_E_Typ"/></returns>
-        internal static DKZ06_E_Typ ToFirmenSitz(LxId sitz)
+        internal static DKZ06_E_Typ ToFirmenSitz(this LxId sitz)
         {
             var firmenSitz = LxApp.Instance.ObjectAccess.GetObject<PolitischeGemeinde>(sitz);
 
@@ -1383,7 +1383,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
         /// </summary>
         /// <param name="antrag">Der Antrag</param>
         /// <returns><see cref="FI_DKZ02_E_Typ"/></returns>
-        internal static FI_DKZ02_E_Typ ToFirmenName(VivaFbAntrag antrag)
+        internal static FI_DKZ02_E_Typ ToFirmenName(this VivaFbAntrag antrag)
         {
             return new FI_DKZ02_E_Typ
                        {
@@ -1418,7 +1418,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
         /// </summary>
         /// <param name="adresse">VivaAdresse</param>
         /// <returns><see cref="DKZ03_E_Typ"/></returns>
-        internal static DKZ03_E_Typ ToAdresse(VivaAdresse adresse)
+        internal static DKZ03_E_Typ ToAdresse(this VivaAdresse adresse)
         {
             var vivaAdr = new DKZ03_E_Typ
                               {

@@ -27,7 +27,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
 
             var res = new WerteTabelle
                        {
-                           Abfragezeitpunkt = response.ABFRAGEZEITPUNKT.ParseXmlDateTimeString()
+                           Abfragezeitpunkt = response.ABFRAGEZEITPUNKT.ParseXmlDateTimeString().GetValueOrDefault()
                        };
 
             // Functions stay null when the reply has no function block, unlike legal forms and

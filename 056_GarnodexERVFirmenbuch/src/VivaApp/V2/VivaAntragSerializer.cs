@@ -1,5 +1,4 @@
 using Garnodex.ERV.Firmenbuch.Logic;
-using Garnodex.ERV.Firmenbuch.Logic.ModelLogic;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Models.Viva;
 using Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1;
@@ -9,6 +8,9 @@ using Garnodex.Services.ERV.External.VIVA.V2.FdbBegehrenEU;
 using Garnodex.Services.ERV.External.VIVA.V2.FdbBegehrenGmbH;
 using Garnodex.Services.ERV.External.VIVA.V2.FdbBegehrenVerarbeitungResponse;
 using Garnodex.Services.ERV.External.VIVA.V2.FdbTypen;
+using RECHTSTATSACHE_Typ = Garnodex.Services.ERV.External.VIVA.V2.FdbTypen.RECHTSTATSACHE_Typ;
+using ZWL_Typ = Garnodex.Services.ERV.External.VIVA.V2.FdbTypen.ZWL_Typ;
+using PER_Typ = Garnodex.Services.ERV.External.VIVA.V2.FdbTypen.PER_Typ;
 using System;
 using System.Linq;
 using System.Xml;
@@ -65,13 +67,13 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
             response.Begehren.writeToStream(begehrenStream);
             // The stream is rewound to the start so that AddFile reads the whole written content.
             begehrenStream.Position = 0;
-            antrag.AddFile("ANTRAG", "antrag.xml", "application/xml", null, begehrenStream, true);
+            LxFileOperator.AddFile(antrag, "ANTRAG", "antrag.xml", "application/xml", null, begehrenStream, true);
           }
           using (MemoryStream auszugPdfStream = new MemoryStream())
           {
             response.AuszugPdf.writeToStream(auszugPdfStream);
             auszugPdfStream.Position = 0;
-            antrag.AddFile("ANTRAG_PDF", "antrag_pdf.pdf", "application/pdf", null, auszugPdfStream, true);
+            LxFileOperator.AddFile(antrag, "ANTRAG_PDF", "antrag_pdf.pdf", "application/pdf", null, auszugPdfStream, true);
           }
           if (response.isSetVisualisierung_Grp())
           {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using com.objsys.xbinder.runtime;
 using Garnodex.BaseEntities;
-using Garnodex.BaseEntities.FieldTypes;
 using Garnodex.BaseEntities.Logic;
 using Garnodex.ERV.Firmenbuch.Logic;
 using Garnodex.ERV.Firmenbuch.Models;

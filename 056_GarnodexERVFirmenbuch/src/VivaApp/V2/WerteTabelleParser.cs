@@ -23,7 +23,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
 
          var wt = new WerteTabelle
          {
-            Abfragezeitpunkt = xmlDoc.ABFRAGEZEITPUNKT.ParseXmlDateTimeString()
+            Abfragezeitpunkt = xmlDoc.ABFRAGEZEITPUNKT.ParseXmlDateTimeString().GetValueOrDefault()
          };
 
          // When FBFUNK is absent, Funktionen is not assigned here, unlike Rechtsformen, Waehrungen

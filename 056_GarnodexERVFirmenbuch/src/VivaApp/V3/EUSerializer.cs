@@ -83,7 +83,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 			{
 				firma.FIRMENNAME = new FI_DKZ02_E_Typ()
 				{
-					BEZEICHNUNG = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.Firmenwortlaut, forceList: true)
+					BEZEICHNUNG = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.Firmenwortlaut, true)
 				};
 				result.FBBegehrenEUAenderung.FBAntrag.FIRMA = firma;
 			}
@@ -104,7 +104,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 			{
 				firma.GESCHAEFTSZWEIG = new FI_DKZ05_E_Typ()
 				{
-					TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.Geschaeftszweig, forceList: true)
+					TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.Geschaeftszweig, true)
 				};
 				result.FBBegehrenEUAenderung.FBAntrag.FIRMA = firma;
 			}

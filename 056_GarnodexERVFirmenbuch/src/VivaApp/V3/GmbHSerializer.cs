@@ -1,16 +1,19 @@
 using com.objsys.xbinder.runtime;
 using Garnodex.Base;
-using Garnodex.Base.Entities;
 using Garnodex.ERV.Firmenbuch.Logic;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Models.Viva;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using Garnodex.Persons.Entities;
 using Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1;
 using Garnodex.Services.ERV.External.VIVA.V3.FdbAntragGmbH;
 using Garnodex.Services.ERV.External.VIVA.V3.FdbBegehrenGmbH;
 using Garnodex.Services.ERV.External.VIVA.V3.FdbTypen;
+using FUN_Typ = Garnodex.Services.ERV.External.VIVA.V3.FdbAntragGmbH.FUN_Typ;
+using FIRMA_Typ = Garnodex.Services.ERV.External.VIVA.V3.FdbAntragGmbH.FIRMA_Typ;
+using RECHTSTATSACHE_Typ = Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.RECHTSTATSACHE_Typ;
+using ZWL_Typ = Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.ZWL_Typ;
+using PER_Typ = Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.PER_Typ;
 using System.Linq;
 
 namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
@@ -76,7 +79,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             {
                 firma.FIRMENNAME = new FI_DKZ02_E_Typ
                 {
-                    BEZEICHNUNG = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.Firmenwortlaut, noEmptyText: true)
+                    BEZEICHNUNG = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.Firmenwortlaut, true)
                 };
                 fbAntrag.FIRMA = firma;
             }
@@ -85,7 +88,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             {
                 firma.ART_DER_BEKANNTMACHUNG = new FI_DKZ41_E_Typ
                 {
-                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.ArtDerBekanntmachung, noEmptyText: true)
+                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.ArtDerBekanntmachung, true)
                 };
                 fbAntrag.FIRMA = firma;
             }
@@ -109,7 +112,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             {
                 firma.GESCHAEFTSZWEIG = new FI_DKZ05_E_Typ
                 {
-                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.Geschaeftszweig, noEmptyText: true)
+                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.Geschaeftszweig, true)
                 };
                 fbAntrag.FIRMA = firma;
             }
@@ -197,7 +200,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             {
                 firma.SONSTIGE_BESTIMMUNGEN = new FI_DKZ43_E_Typ
                 {
-                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.SonstigeBestimmungen, noEmptyText: true)
+                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.SonstigeBestimmungen, true)
                 };
                 fbAntrag.FIRMA = firma;
             }
@@ -206,7 +209,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             // sub-objects are separate instances.
             if (VivaUnternehmensdauerLogic.DauerDiffers(antrag.Dauer.SubObject, original.Dauer.SubObject))
             {
-                firma.UNTERNEHMENSDAUER = VivaFbAntragSerializerHelper.ToUnternehmensDauer(antrag.Dauer.SubObject, noEmptyText: true);
+                firma.UNTERNEHMENSDAUER = VivaFbAntragSerializerHelper.ToUnternehmensDauer(antrag.Dauer.SubObject, true);
                 fbAntrag.FIRMA = firma;
             }
 
@@ -214,7 +217,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             {
                 firma.VERTRETUNGSBEFUGNIS = new FI_DKZ40_E_Typ
                 {
-                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.Vertretungsbefugnis, noEmptyText: true)
+                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.Vertretungsbefugnis, true)
                 };
                 fbAntrag.FIRMA = firma;
             }
@@ -514,7 +517,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             firma.FIRMENSITZ = VivaFbAntragSerializerHelper.ToFirmenSitz(antrag.Sitz);
             firma.GESCHAEFTSZWEIG = VivaFbAntragSerializerHelper.ToGeschäftszweig(antrag);
             firma.INTERNETSEITE = VivaFbAntragSerializerHelper.ToInternetSeite(antrag);
-            firma.UNTERNEHMENSDAUER = VivaFbAntragSerializerHelper.ToUnternehmensDauer(antrag.Dauer.SubObject, noEmptyText: true);
+            firma.UNTERNEHMENSDAUER = VivaFbAntragSerializerHelper.ToUnternehmensDauer(antrag.Dauer.SubObject, true);
             // Capital is always sent, with 0 when no amount is given, because the registration has
             // no original to compare against. The placeholder subfields match the change filing.
             firma.KAPITAL = new DKZ20_E_Typ
@@ -536,7 +539,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             {
                 fbAntrag.FIRMA.SONSTIGE_BESTIMMUNGEN = new FI_DKZ43_E_Typ
                 {
-                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.SonstigeBestimmungen, noEmptyText: true)
+                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.SonstigeBestimmungen, true)
                 };
             }
 
@@ -544,7 +547,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             {
                 fbAntrag.FIRMA.ART_DER_BEKANNTMACHUNG = new FI_DKZ41_E_Typ
                 {
-                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.ArtDerBekanntmachung, noEmptyText: true)
+                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.ArtDerBekanntmachung, true)
                 };
             }
 
@@ -552,7 +555,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             {
                 fbAntrag.FIRMA.VERTRETUNGSBEFUGNIS = new FI_DKZ40_E_Typ
                 {
-                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.Vertretungsbefugnis, noEmptyText: true)
+                    TEXT = VivaFbAntragSerializerHelper.SplitTextIntoArray(antrag.Vertretungsbefugnis, true)
                 };
             }
 

@@ -39,12 +39,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 FBBegehrenKGAenderung = new FBBegehrenKGAenderung_ELEM()
                 {
                     FBAntrag = new FBAntrag_Typ(),
-                }
-                .Tee(t =>
-                {
-                    t.SOFT = LxApp.Instance.SoftwareName;
-                    t.SOFT_VERS = LxApp.Instance.SoftwareVersion;
-                }),
+                    SOFT = LxApp.Instance.SoftwareName,
+                    SOFT_VERS = LxApp.Instance.SoftwareVersion
+                },
             };
 
             // Alias for the document element, so the extract and the register number can be set on
@@ -444,12 +441,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 FBBegehrenKGLoeschung = new FBBegehrenKGLoeschung_ELEM()
                 {
                     FBAntrag = new FBAntrag_Loeschung_Typ(),
-                }
-                .Tee(t =>
-                {
-                    t.SOFT = LxApp.Instance.SoftwareName;
-                    t.SOFT_VERS = LxApp.Instance.SoftwareVersion;
-                }),
+                    SOFT = LxApp.Instance.SoftwareName,
+                    SOFT_VERS = LxApp.Instance.SoftwareVersion
+                },
             };
             var c = btg.FBBegehrenKGLoeschung;
 
@@ -498,12 +492,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 FBBegehrenKGGruendung = new FBBegehrenKGGruendung_ELEM()
                 {
                     FBAntrag = new FBAntrag_Gruendung_Typ(),
-                }
-                .Tee(t =>
-                {
-                    t.SOFT = LxApp.Instance.SoftwareName;
-                    t.SOFT_VERS = LxApp.Instance.SoftwareVersion;
-                }),
+                    SOFT = LxApp.Instance.SoftwareName,
+                    SOFT_VERS = LxApp.Instance.SoftwareVersion
+                },
             };
             var c = btg.FBBegehrenKGGruendung;
             var fbAntrag = c.FBAntrag;

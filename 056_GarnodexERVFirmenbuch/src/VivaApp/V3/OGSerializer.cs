@@ -2,14 +2,13 @@ using System.Linq;
 using com.objsys.xbinder.runtime;
 using Garnodex.Base;
 using Garnodex.Helpers.Extensions;
-using Garnodex.ERV.Firmenbuch.Logic.FbVivaService.V3;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Models.Viva;
 using Garnodex.Services.ERV.External.VIVA.V3.FdbAntragOG;
 using Garnodex.Services.ERV.External.VIVA.V3.FdbBegehrenOG;
 using Garnodex.Services.ERV.External.VIVA.V3.FdbTypen;
 using RECHTSTATSACHE_Typ = Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.RECHTSTATSACHE_Typ;
-using Helper = Garnodex.ERV.Firmenbuch.Logic.FbVivaService.V3.VivaFbAntragSerializerHelper;
+using Helper = Garnodex.ERV.Firmenbuch.VivaApp.V3.VivaFbAntragSerializerHelper;
 
 namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 {

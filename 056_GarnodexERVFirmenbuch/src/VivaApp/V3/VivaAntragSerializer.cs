@@ -4,16 +4,11 @@ using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Models.Viva;
 using Garnodex.Infrastructure;
 using Garnodex.Services.ERV.External.Firmenbuch;
-using Garnodex.Services.ERV.External.VIVA.V3.AuszugResponse;
 using Garnodex.Services.ERV.External.VIVA.V3.FdbBegehrenVerarbeitungResponse;
-using Garnodex.Services.ERV.External.VIVA.V3.WerteTypen;
-using Garnodex.Services.ERV.External.VIVA.V3.WerteTypenAntrag;
 using System;
 using System.IO;
 using System.Xml;
-using JournalEntry = Garnodex.ERV.Firmenbuch.Models.Viva.JournalEntry;
 using ValidationMessage = Garnodex.ERV.Firmenbuch.Models.Viva.ValidationMessage;
-using VivaFirmenOrgan = Garnodex.ERV.Firmenbuch.Models.VivaFirmenOrgan;
 
 namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 {
@@ -73,14 +68,14 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                         memoryStream.Position = 0;
                         // The filing returned by the register is stored as "ANTRAG". The PDF below
                         // is stored as "ANTRAG_PDF".
-                        LxFileOperator.AddFile(antrag, "ANTRAG", $"antrag.xml", "application/xml", stream: memoryStream);
+                        LxFileOperator.AddFile(antrag, "ANTRAG", $"antrag.xml", "application/xml", cacheFilename: null, stream: memoryStream);
                     }
 
                     using (MemoryStream memoryStream = new MemoryStream())
                     {
                         verarbeitungsResponse.AuszugPdf.writeToStream(memoryStream);
                         memoryStream.Position = 0;
-                        LxFileOperator.AddFile(antrag, "ANTRAG_PDF", $"antrag_pdf.pdf", "application/pdf", stream: memoryStream);
+                        LxFileOperator.AddFile(antrag, "ANTRAG_PDF", $"antrag_pdf.pdf", "application/pdf", cacheFilename: null, stream: memoryStream);
                     }
                     // The visualisation group is optional. When it or any part of it is missing,
                     // the matching filing field keeps its previous value rather than being
@@ -136,11 +131,11 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                     switch (antrag.AntragArt)
                     {
                         case VivaAntragArt.Neueintragung:
-                            return Serializer.EUSerializer.EUNeuEintragung(antrag);
+                            return EUSerializer.EUNeuEintragung(antrag);
                         case VivaAntragArt.Aenderung:
-                            return Serializer.EUSerializer.EUAenderung(antrag);
+                            return EUSerializer.EUAenderung(antrag);
                         case VivaAntragArt.Loeschung:
-                            return Serializer.EUSerializer.EULoeschung(antrag);
+                            return EUSerializer.EULoeschung(antrag);
                         default:
                             throw new NotImplementedException($"Antragsart {antrag.AntragArt} ist nicht implementiert");
                     }
@@ -148,11 +143,11 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                     switch (antrag.AntragArt)
                     {
                         case VivaAntragArt.Neueintragung:
-                            return Serializer.GmbHSerializer.GmbHNeuEintragung(antrag);
+                            return GmbHSerializer.GmbHNeuEintragung(antrag);
                         case VivaAntragArt.Aenderung:
-                            return Serializer.GmbHSerializer.GmbHAenderung(antrag);
+                            return GmbHSerializer.GmbHAenderung(antrag);
                         case VivaAntragArt.Loeschung:
-                            return Serializer.GmbHSerializer.GmbHLoeschung(antrag);
+                            return GmbHSerializer.GmbHLoeschung(antrag);
                         default:
                             throw new NotImplementedException($"Antragsart {antrag.AntragArt} ist nicht implementiert");
                     }
@@ -160,11 +155,11 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                     switch (antrag.AntragArt)
                     {
                         case VivaAntragArt.Neueintragung:
-                            return Serializer.KGSerializer.KGNeuEintragung(antrag);
+                            return KGSerializer.KGNeuEintragung(antrag);
                         case VivaAntragArt.Aenderung:
-                            return Serializer.KGSerializer.KGAenderung(antrag);
+                            return KGSerializer.KGAenderung(antrag);
                         case VivaAntragArt.Loeschung:
-                            return Serializer.KGSerializer.KGLoeschung(antrag);
+                            return KGSerializer.KGLoeschung(antrag);
                         default:
                             throw new NotImplementedException($"Antragsart {antrag.AntragArt} ist nicht implementiert");
                     }
@@ -172,11 +167,11 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                     switch (antrag.AntragArt)
                     {
                         case VivaAntragArt.Neueintragung:
-                            return Serializer.OGSerializer.OGNeuEintragung(antrag);
+                            return OGSerializer.OGNeuEintragung(antrag);
                         case VivaAntragArt.Aenderung:
-                            return Serializer.OGSerializer.OGAenderung(antrag);
+                            return OGSerializer.OGAenderung(antrag);
                         case VivaAntragArt.Loeschung:
-                            return Serializer.OGSerializer.OGLoeschung(antrag);
+                            return OGSerializer.OGLoeschung(antrag);
                         default:
                             throw new NotImplementedException($"Antragsart {antrag.AntragArt} ist nicht implementiert");
                     }

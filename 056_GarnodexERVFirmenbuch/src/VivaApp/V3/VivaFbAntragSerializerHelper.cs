@@ -18,6 +18,9 @@ using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.Services.ERV.External.VIVA.V3;
 using Garnodex.Services.ERV.External.VIVA.V3.FdbTypen;
+using RECHTSTATSACHE_Typ = Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.RECHTSTATSACHE_Typ;
+using ZWL_Typ = Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.ZWL_Typ;
+using PER_Typ = Garnodex.Services.ERV.External.VIVA.V3.FdbTypen.PER_Typ;
 using Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1;
 
 namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
@@ -216,7 +219,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 };
                 return true;
             }
-            else if (ErvLogic.VivaZweigniederlassungLogic.ZweigniederlassungDiffers(current, original) && !current.Deleted)
+            else if (ErvLogic.VivaZweigniederlassungLogic.ZweigniederlassungDiffers(current, original, true) && !current.Deleted)
             {
                 typ.KEY.KEY_ZWL_Typ_1.ZNR = current.Niederlassungskennung;
                 typ.ZWL_Typ_2 = new ZWL_Typ_2
@@ -852,7 +855,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 
                 return true;
             }
-            else if (ErvLogic.VivaPersonLogic.PersonDiffers(current, original))
+            else if (ErvLogic.VivaPersonLogic.PersonDiffers(current, original, true))
             {
                 typ.KEY.KEY_PER_Typ_1.PNR = current.PersKennung;
 
@@ -898,7 +901,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 // PersonDiffers is called again with the register number included. The
                 // foreign-register block is sent whenever anything, including that number,
                 // differs, even if only other fields changed.
-                if (ErvLogic.VivaPersonLogic.PersonDiffers(current, original, ignoreFnr: false))
+                if (ErvLogic.VivaPersonLogic.PersonDiffers(current, original, false))
                 {
                     typ.PER_AUSLAENDISCHESREGISTER = new PE_DKZ06_E_Typ
                     {
@@ -1046,7 +1049,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 };
                 return true;
             }
-            else if (ErvLogic.VivaRechtstatsacheLogic.RechtstatsacheDiffers(current, original) && !current.Deleted)
+            else if (ErvLogic.VivaRechtstatsacheLogic.RechtstatsacheDiffers(current, original, true) && !current.Deleted)
             {
                 rechtstatsache.KEY.KEY_RTS_Typ_1.UNR = current.Kennung;
                 rechtstatsache.RECHTSTATSACHE_Typ_2 = new RECHTSTATSACHE_Typ_2
@@ -1088,7 +1091,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 
                 // The code, sender, date and texts are sent together, as a block, when any of them
                 // differs.
-                if (ErvLogic.VivaRechtstatsacheLogic.RechtstatsacheDiffers(current, original, ignoreText: false))
+                if (ErvLogic.VivaRechtstatsacheLogic.RechtstatsacheDiffers(current, original, false))
                 {
                     rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.CODE = current.Code ?? string.Empty;
                     rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.ABSCDE = pare.Name.SubObject.Code ?? string.Empty;

@@ -21,7 +21,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 
             var wert = new WerteTabelle
             {
-                Abfragezeitpunkt = response.ABFRAGEZEITPUNKT.ParseXmlDateTimeString(),
+                Abfragezeitpunkt = response.ABFRAGEZEITPUNKT.ParseXmlDateTimeString().GetValueOrDefault(),
             };
 
             // Funktionen stays unset when the reply has no FBFUNK elements, unlike the later

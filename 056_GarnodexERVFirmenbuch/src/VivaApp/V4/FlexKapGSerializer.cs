@@ -11,6 +11,11 @@ using Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2;
 using Garnodex.Services.ERV.External.VIVA.V4.FdbBegehrenFlexKapG;
 using Garnodex.Services.ERV.External.VIVA.V4.FdbAntragFlexKapG;
 using Garnodex.Services.ERV.External.VIVA.V4.FdbTypen;
+using FUN_Typ = Garnodex.Services.ERV.External.VIVA.V4.FdbAntragFlexKapG.FUN_Typ;
+using FIRMA_Typ = Garnodex.Services.ERV.External.VIVA.V4.FdbAntragFlexKapG.FIRMA_Typ;
+using RECHTSTATSACHE_Typ = Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.RECHTSTATSACHE_Typ;
+using ZWL_Typ = Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.ZWL_Typ;
+using PER_Typ = Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.PER_Typ;
 
 namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
 {

@@ -4,11 +4,15 @@ using Garnodex.Infrastructure;
 using Garnodex.ERV.Firmenbuch.Logic;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Models.Viva;
-using Garnodex.Persons.Models;
 using Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2;
 using Garnodex.Services.ERV.External.VIVA.V4.FdbAntragKG;
 using Garnodex.Services.ERV.External.VIVA.V4.FdbBegehrenKG;
 using Garnodex.Services.ERV.External.VIVA.V4.FdbTypen;
+using FUN_Typ = Garnodex.Services.ERV.External.VIVA.V4.FdbAntragKG.FUN_Typ;
+using FIRMA_Typ = Garnodex.Services.ERV.External.VIVA.V4.FdbAntragKG.FIRMA_Typ;
+using RECHTSTATSACHE_Typ = Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.RECHTSTATSACHE_Typ;
+using ZWL_Typ = Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.ZWL_Typ;
+using PER_Typ = Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.PER_Typ;
 using com.objsys.xbinder.runtime;
 
 namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
@@ -31,11 +35,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
 			{
 				FBBegehrenKGAenderung = new FBBegehrenKGAenderung_ELEM
 				{
-					FBAntrag = new FBAntrag_Typ()
-					{
-						SOFT = LxApp.Instance.SoftwareName,
-						SOFT_VERS = LxApp.Instance.SoftwareVersion
-					}
+					FBAntrag = new FBAntrag_Typ(),
+					SOFT = LxApp.Instance.SoftwareName,
+					SOFT_VERS = LxApp.Instance.SoftwareVersion
 				}
 			};
 
@@ -373,11 +375,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
 			{
 				FBBegehrenKGLoeschung = new FBBegehrenKGLoeschung_ELEM
 				{
-					FBAntrag = new FBAntrag_Loeschung_Typ()
-					{
-						SOFT = LxApp.Instance.SoftwareName,
-						SOFT_VERS = LxApp.Instance.SoftwareVersion
-					}
+					FBAntrag = new FBAntrag_Loeschung_Typ(),
+					SOFT = LxApp.Instance.SoftwareName,
+					SOFT_VERS = LxApp.Instance.SoftwareVersion
 				}
 			};
 
@@ -420,11 +420,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
 			{
 				FBBegehrenKGGruendung = new FBBegehrenKGGruendung_ELEM
 				{
-					FBAntrag = new FBAntrag_Gruendung_Typ()
-					{
-						SOFT = LxApp.Instance.SoftwareName,
-						SOFT_VERS = LxApp.Instance.SoftwareVersion
-					}
+					FBAntrag = new FBAntrag_Gruendung_Typ(),
+					SOFT = LxApp.Instance.SoftwareName,
+					SOFT_VERS = LxApp.Instance.SoftwareVersion
 				}
 			};
 

@@ -14,6 +14,9 @@ using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.Services.ERV.External.VIVA.V4.FdbTypen;
+using RECHTSTATSACHE_Typ = Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.RECHTSTATSACHE_Typ;
+using ZWL_Typ = Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.ZWL_Typ;
+using PER_Typ = Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.PER_Typ;
 using Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2;
 
 namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
@@ -334,7 +337,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
         {
             typ = Activator.CreateInstance<T>();
 
-            var keyProperty = typeof(T).GetProperty(nameof(FUN_Typ.KEY));
+            var keyProperty = typeof(T).GetProperty(nameof(FUN_AB_Typ.KEY));
             if (keyProperty?.PropertyType == typeof(KEY_FUN_Typ))
             {
                 // With no person, or for company shares, the key carries the fixed marker "==="
@@ -372,7 +375,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
             }
 
             bool anyRechtstatsetzung = false;
-            var rechtstatsachenProperty = typeof(T).GetProperty(nameof(FUN_Typ.RECHTSTATSACHE));
+            var rechtstatsachenProperty = typeof(T).GetProperty(nameof(FUN_AB_Typ.RECHTSTATSACHE));
             if (rechtstatsachenProperty?.PropertyType == typeof(IList<RECHTSTATSACHE_Typ>))
             {
                 var rechtstatsachen = rechtstatsachenProperty.GetValue(typ) as IList<RECHTSTATSACHE_Typ>;
@@ -414,7 +417,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
             {
                 // The function data sits either directly in the wrapper or one nesting level
                 // deeper inside a second similarly named property; this walks to whichever exists.
-                var funktionProperty = wrappingType.PropertyType.GetProperty(nameof(FUN_KO_Typ_1.FUN_FUNKTIONSDATEN));
+                var funktionProperty = wrappingType.PropertyType.GetProperty(nameof(FUN_KO_Typ_2.FUN_FUNKTIONSDATEN));
                 var funktionInnerType = wrappingInstance;
                 if (funktionProperty == null)
                 {
@@ -426,7 +429,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                     var funktionInnerTypeNew = Activator.CreateInstance(funktionPropertyWrapping.PropertyType);
                     funktionPropertyWrapping.SetValue(wrappingInstance, funktionInnerTypeNew);
 
-                    funktionProperty = funktionPropertyWrapping.PropertyType.GetProperty(nameof(FUN_KO_Typ_1.FUN_FUNKTIONSDATEN));
+                    funktionProperty = funktionPropertyWrapping.PropertyType.GetProperty(nameof(FUN_KO_Typ_2.FUN_FUNKTIONSDATEN));
                     if (funktionProperty == null)
                         throw new NullReferenceException("Unknown property 'FUN_FUNKTIONSDATEN'");
 
@@ -507,7 +510,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
             else if (current.Deleted && !original.Deleted)
             {
                 // Deletion is marked by setting FUN_LOESCHUNG to an empty string on the wrapper.
-                wrappingType.PropertyType.GetProperty(nameof(FUN_KO_Typ_1.FUN_LOESCHUNG))
+                wrappingType.PropertyType.GetProperty(nameof(FUN_KO_Typ_2.FUN_LOESCHUNG))
                     .SetValue(wrappingInstance, string.Empty);
                 anyRechtstatsetzung = true;
             }
@@ -590,7 +593,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                     case nameof(FU_DKZ10_GS_Typ.KAPITAL):
                     case nameof(FU_DKZ10_GS_Typ.WHR):
                         break;
-                    case nameof(FU_Typ.DATBIS):
+                    case nameof(FU_DKZ10_PR_Typ.DATBIS):
                         {
                             // Non-nillable date properties need the date to be set; a missing Bis
                             // or Von throws there.
@@ -600,10 +603,10 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                                 item.SetValue(result, funktion.Bis.Value.ToXmlDateString());
                             break;
                         }
-                    case nameof(FU_Typ.VERTRETUNGSART):
+                    case nameof(FU_DKZ10_PR_Typ.VERTRETUNGSART):
                         item.SetValue(result, funktion.Vertretungsart ?? String.Empty);
                         break;
-                    case nameof(FU_Typ.DATVON):
+                    case nameof(FU_DKZ10_AB_Typ_2.DATVON):
                         {
                             if (IsNilable(item))
                                 item.SetValue(result, ToNullableXmlDate(funktion.Von));
@@ -611,13 +614,13 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                                 item.SetValue(result, funktion.Von.Value.ToXmlDateString());
                             break;
                         }
-                    case nameof(FU_Typ.TXTVERTR):
+                    case nameof(FU_DKZ10_PR_Typ.TXTVERTR):
                         item.SetValue(result, SplitTextIntoArray(funktion.Vertretungstext));
                         break;
-                    case nameof(FU_Typ.VSBEIDE):
+                    case nameof(FU_DKZ10_GF_Typ.VSBEIDE):
                         item.SetValue(result, funktion.ZusatzVertretung ?? String.Empty);
                         break;
-                    case nameof(FU_Typ.VERTRETUNGSBEFUGTNURFUER):
+                    case nameof(FU_DKZ10_PR_Typ.VERTRETUNGSBEFUGTNURFUER):
                         {
                             // The generated list is filled in place; this relies on the type
                             // creating the list in its constructor.
@@ -662,7 +665,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                             {
                                 switch (innerType.Name)
                                 {
-                                    case nameof(FU_Typ.DATVON):
+                                    case nameof(FU_DKZ10_AB_Typ_2.DATVON):
                                         // With "upon registration" set, the start date is left out
                                         // and the MITEINTRAGUNG flag is sent in its place; exactly
                                         // one of the two is written.
@@ -674,18 +677,18 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                                         else
                                             innerType.SetValue(wrapping, funktion.Von.Value.ToXmlDateString());
                                         break;
-                                    case nameof(FU_DKZ07_E_Typ.MITEINTRAGUNG):
+                                    case nameof(FU_DKZ10_AB_Typ_2.MITEINTRAGUNG):
                                         if (!funktion.MitEintragung)
                                             continue;
                                         innerType.SetValue(wrapping, funktion.MitEintragung);
                                         break;
-                                    case nameof(FU_DKZ07_E_Typ.VSBEIDE):
+                                    case nameof(FU_DKZ10_GF_Typ.VSBEIDE):
                                         innerType.SetValue(wrapping, funktion.ZusatzVertretung ?? String.Empty);
                                         break;
-                                    case nameof(FU_DKZ07_E_Typ.TXTVERTR):
+                                    case nameof(FU_DKZ10_GF_Typ.TXTVERTR):
                                         innerType.SetValue(wrapping, SplitTextIntoArray(funktion.Vertretungstext));
                                         break;
-                                    case nameof(FunktionsTyp.BEZPNR):
+                                    case nameof(FU_DKZ10_KK_Typ_3.BEZPNR):
                                         {
                                             // BEZPNR and BEZPNRneu are exclusive: an existing
                                             // related person fills BEZPNR and a new one fills
@@ -697,7 +700,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                                             innerType.SetValue(wrapping, person.PersKennung);
                                             break;
                                         }
-                                    case nameof(FunktionsTyp.BEZPNRneu):
+                                    case nameof(FU_DKZ10_KK_Typ_3.BEZPNRneu):
                                         {
                                             var person = antrag.Personen.First(a => a.Id == funktion.BezugPerson);
                                             if (VivaPersonLogic.IsListEntryNew(person))
@@ -730,7 +733,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
         {
             var result = Activator.CreateInstance<T>();
 
-            var keyProperty = typeof(T).GetProperty(nameof(FUN_Typ.KEY));
+            var keyProperty = typeof(T).GetProperty(nameof(FUN_AB_Typ.KEY));
             if (keyProperty?.PropertyType == typeof(KEY_FUN_Gruendung_Typ))
             {
                 var key = Activator.CreateInstance<KEY_FUN_Gruendung_Typ>();
@@ -750,7 +753,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                 throw new NotSupportedException($"Unsupported KEY type '{keyProperty?.PropertyType}");
             }
 
-            var rechtstatsachenProperty = typeof(T).GetProperty(nameof(FUN_Typ.RECHTSTATSACHE));
+            var rechtstatsachenProperty = typeof(T).GetProperty(nameof(FUN_AB_Typ.RECHTSTATSACHE));
             if (rechtstatsachenProperty?.PropertyType == typeof(IList<RECHTSTATSACHE_Gruendung_Typ>))
             {
                 var rechtstatsachen = rechtstatsachenProperty.GetValue(result) as IList<RECHTSTATSACHE_Gruendung_Typ>;

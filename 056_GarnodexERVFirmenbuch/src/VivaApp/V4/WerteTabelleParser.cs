@@ -18,7 +18,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
 
             var werteTabelle = new WerteTabelle
             {
-                Abfragezeitpunkt = xml.ABFRAGEZEITPUNKT.ParseXmlDateTimeString()
+                Abfragezeitpunkt = xml.ABFRAGEZEITPUNKT.ParseXmlDateTimeString().GetValueOrDefault()
             };
 
             if (xml.isSetFBFUNK() && xml.FBFUNK.isSetFUNKElement())

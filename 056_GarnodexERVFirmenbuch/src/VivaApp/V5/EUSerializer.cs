@@ -2,7 +2,6 @@ using com.objsys.xbinder.runtime;
 using Garnodex.ERV.Firmenbuch.Logic;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Models.Viva;
-using Garnodex.ERV.Firmenbuch.Models.Viva.Codes;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Services.ERV.External.VIVA.V5.FdbAntragEU;

@@ -5,7 +5,6 @@ using Garnodex.ERV.Firmenbuch.Models.Viva;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Services;
 using Garnodex.Services.ERV.External.VIVA.V5.FdbAntragPST;
 using Garnodex.Services.ERV.External.VIVA.V5.FdbBegehrenPST;
 using Garnodex.Services.ERV.External.VIVA.V5.FdbTypen;

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang;
 using System.IO;
 using Garnodex.ERV.Firmenbuch.Models;
-using Garnodex.ERV.Firmenbuch.ErvApp.V1.Logic;
 using Garnodex.ERV.Models;
 using Garnodex.ERV.Services;
 

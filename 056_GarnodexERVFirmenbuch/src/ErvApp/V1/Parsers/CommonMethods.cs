@@ -252,7 +252,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Parsers
 					// attachment does not stop the whole message.
 					try
 					{
-						Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbArchivreferenz.FBArchivreferenz_CC archivreferenz = new Services.ERV.External.Firmenbuch.V1.ErvFdbArchivreferenz.FBArchivreferenz_CC();
+						Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbArchivreferenz.FBArchivreferenz_CC archivreferenz = new Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbArchivreferenz.FBArchivreferenz_CC();
 						using (System.IO.FileStream fs = new System.IO.FileStream(a.FilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
 						using (System.Xml.XmlTextReader xmlDoc = new System.Xml.XmlTextReader(fs))
 						{
@@ -272,7 +272,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Parsers
 				{
 					if (a.HasMetaData)
 					{
-						Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbMetadaten.FBMetadaten_CC metadaten = new Services.ERV.External.Firmenbuch.V1.ErvFdbMetadaten.FBMetadaten_CC();
+						Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbMetadaten.FBMetadaten_CC metadaten = new Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbMetadaten.FBMetadaten_CC();
 						using (System.IO.FileStream fs = new System.IO.FileStream(a.MetaData.FilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
 						using (System.Xml.XmlTextReader xmlDoc = new System.Xml.XmlTextReader(fs))
 						{

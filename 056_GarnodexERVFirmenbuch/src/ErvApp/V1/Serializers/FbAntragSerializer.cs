@@ -12,7 +12,7 @@ using Garnodex.BaseEntities;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.ERV.Services;
-using Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbPayload;
+using Garnodex.Services.ERV.External.Firmenbuch.V2.ErvFdbPayload;
 using System.IO;
 using Garnodex.Helpers;
 using com.objsys.xbinder.runtime;
@@ -172,10 +172,10 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Serializers
                 if (antrag.Bilanzstichtag.HasValue)
                     metadaten.BilanzStichtag = antrag.Bilanzstichtag.Value.ToXmlDateString(false);
 
-                if (antrag.Groessenklasse != Groessenklasse.Undefined)
+                if (antrag.Groessenklasse != Groessenklasse.None)
                     metadaten.GroessenKlasse = BaseLogic.GetExportValue(antrag.Groessenklasse);
 
-                if (antrag.ArtDerEinreichung != ArtDerEinreichung.Undefiniert)
+                if (antrag.ArtDerEinreichung != ArtDerEinreichung.None)
                     metadaten.ArtderEinreichung = BaseLogic.GetExportValue(antrag.ArtDerEinreichung);
 
                 foreach (var unterzeichnender in anhang.Unterzeichnende)
@@ -209,7 +209,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Serializers
 
                         // UKG is not written as a register; every other register code is sent by
                         // its export value.
-                        if (person.Register != RegisterCode.UKG)
+                        if (person.Register != Register.None)
                             unter.Register_ = BaseLogic.GetExportValue(person.Register);
 
                         if (!string.IsNullOrEmpty(person.Registernummer))

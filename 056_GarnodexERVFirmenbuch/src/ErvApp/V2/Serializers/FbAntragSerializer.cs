@@ -165,7 +165,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V2.Serializers
                                 unter.V_Name = beteiligter.Vorname;
                             if (!string.IsNullOrEmpty(beteiligter.Nachname))
                                 unter.Z_Name = beteiligter.Nachname;
-                            if (beteiligter.Register != RegisterTyp.None)
+                            if (beteiligter.Register != Register.None)
                                 unter.Register_ = BaseLogic.GetExportValue(beteiligter.Register);
                             if (!string.IsNullOrEmpty(beteiligter.Registernummer))
                                 unter.Registernummer = beteiligter.Registernummer;

@@ -5,7 +5,7 @@ using Garnodex.Helpers;
 using Garnodex.ERV.ErvAttachments;
 using Garnodex.ERV.Parsers;
 using Garnodex.ERV.Models;
-using Garnodex.Services.ERV.External.Firmenbuch.V3.ErvFdbErgebnis;
+using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbErgebnis;
 using Garnodex.Infrastructure;
 
 namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Parsers

@@ -148,7 +148,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Serializers
                     if (FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ))
                     {
                         // The size group Keine means none was chosen, so the element is omitted.
-                        if (antrag.Groessenklasse != Garnodex.ERV.Firmenbuch.Models.Groessenklasse.Keine)
+                        if (antrag.Groessenklasse != Garnodex.ERV.Firmenbuch.Models.Groessenklasse.None)
                         {
                             metadatenElement.GroessenKlasse = BaseLogic.GetExportValue(antrag.Groessenklasse);
                         }
@@ -186,7 +186,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Serializers
                             {
                                 xmlUnter.Z_Name = beteiligter.Nachname;
                             }
-                            if (beteiligter.Register != Register.Keines)
+                            if (beteiligter.Register != Register.None)
                             {
                                 xmlUnter.Register_ = BaseLogic.GetExportValue(beteiligter.Register);
                             }

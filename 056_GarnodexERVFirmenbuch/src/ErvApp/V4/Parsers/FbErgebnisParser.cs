@@ -9,7 +9,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V4.Parsers
     using Garnodex.ERV.Parsers;
     using Garnodex.Helpers;
     using Garnodex.Infrastructure;
-    using Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbErgebnis;
+    using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbErgebnis;
     using System.Xml;
 
     /// <summary>

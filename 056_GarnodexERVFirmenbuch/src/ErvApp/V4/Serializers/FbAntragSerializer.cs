@@ -165,7 +165,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V4.Serializers
 							{
 								objUnterz.Z_Name = objBet.Nachname;
 							}
-							if (objBet.Register != FbRegister.None)
+							if (objBet.Register != Register.None)
 							{
 								objUnterz.Register_ = BaseLogic.GetExportValue(objBet.Register);
 							}

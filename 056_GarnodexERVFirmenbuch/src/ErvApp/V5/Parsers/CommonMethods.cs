@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NameHelpers = Garnodex.Helpers.Extensions.NameHelpers;
-using DateTimeExtensions = Garnodex.Helpers.Extensions.DateTimeExtensions;
 using System.IO;
 using MimeTypesAndExtensions = Garnodex.Helpers.MimeTypesAndExtensions;
 using Garnodex.Base;

@@ -3,7 +3,7 @@ using Garnodex.ERV.Models;
 using Garnodex.ERV.Parsers;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
-using Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbErgebnis;
+using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbErgebnis;
 using System;
 using System.IO;
 using System.Xml;

@@ -145,8 +145,8 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V5.Serializers
                         meta.BilanzStichtag = antrag.Bilanzstichtag.Value.ToXmlDateString();
                     }
                     // Size group also needs the type to be in TypesRequiringSizeGroup, and it is
-                    // skipped for Groessenklasse.Ohne.
-                    if (FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ) && antrag.Groessenklasse != Groessenklasse.Ohne)
+                    // skipped for Groessenklasse.None.
+                    if (FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ) && antrag.Groessenklasse != Groessenklasse.None)
                     {
                         meta.GroessenKlasse = BaseLogic.GetExportValue(antrag.Groessenklasse);
                     }
@@ -182,7 +182,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V5.Serializers
                             {
                                 meta_unterzeichnender.Z_Name = unterzeichnenderBeteiligter.Nachname;
                             }
-                            if (unterzeichnenderBeteiligter.Register != Register.Ohne)
+                            if (unterzeichnenderBeteiligter.Register != Register.None)
                             {
                                 meta_unterzeichnender.Register_ = BaseLogic.GetExportValue(unterzeichnenderBeteiligter.Register);
                             }

@@ -13,8 +13,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using ArchivreferenzELEM = Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbArchivreferenz.FBArchivreferenz_ELEM;
-using ErgebnisELEM = Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbErgebnis.FBErgebnis_ELEM;
-using ErgebnisMeldungELEM = Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbErgebnis.FBErgebnis_ELEM_Meldung;
+using ErgebnisELEM = Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbErgebnis.FBErgebnis_ELEM;
+using ErgebnisMeldungELEM = Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbErgebnis.FBErgebnis_ELEM_Meldung;
 using MetadatenELEM = Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbMetadaten.FBMetadaten_ELEM;
 
 namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Parsers
@@ -207,7 +207,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Parsers
 
 				if ( attachmentPayload.HasDocument )
 				{
-					var file = schriftsatz.AddFile ( "Hauptdokument", "Hauptdokument." + attachmentPayload.Document.MimeType.GetExtensionFromMimeType ( ), attachmentPayload.Document.MimeType, null, attachmentPayload.Document.FilePath, false, false );
+					var file = LxFileOperator.AddFile ( schriftsatz, "Hauptdokument", "Hauptdokument." + attachmentPayload.Document.MimeType.GetExtensionFromMimeType ( ), attachmentPayload.Document.MimeType, null, attachmentPayload.Document.FilePath, false, false );
 
 					var anhang = new FbAnhang ( );
 					schriftsatz.FbAnhaenge.Add ( anhang );
@@ -229,7 +229,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Parsers
 
 				if ( attachment.Kind != AttachmentKind.ArchiveReference )
 				{
-					file = schriftsatz.AddFile ( "Anhang", "Anhang." + attachment.MimeType.GetExtensionFromMimeType ( ), attachment.MimeType, null, attachment.FilePath, false, false );
+					file = LxFileOperator.AddFile ( schriftsatz, "Anhang", "Anhang." + attachment.MimeType.GetExtensionFromMimeType ( ), attachment.MimeType, null, attachment.FilePath, false, false );
 
 					anhang.LxFileId = file.Id;
 				}

@@ -4,10 +4,10 @@ using Garnodex.ERV.Parsers;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Extensions;
-using Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbErgebnis;
+using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbErgebnis;
 using System.IO;
 using System.Xml;
-using ERV_FbErgebnis = Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbErgebnis.FBErgebnis_ELEM;
+using ERV_FbErgebnis = Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbErgebnis.FBErgebnis_ELEM;
 
 namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Parsers
 {

@@ -3,7 +3,7 @@ using Garnodex.ERV.Parsers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
-using ERV_FbErgebnis = Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbErgebnis.FBErgebnis_ELEM;
+using ERV_FbErgebnis = Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbErgebnis.FBErgebnis_ELEM;
 
 namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Parsers
 {

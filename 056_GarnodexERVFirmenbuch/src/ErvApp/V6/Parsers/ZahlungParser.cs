@@ -10,7 +10,6 @@ using System.IO;
 using System.Xml;
 using ZahlungERV = Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbAusgang.FBZahlung_CC;
 using ZahlungInnenParser = Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbAusgang.FBZahlung_CC;
-using ZahlungMessage = Garnodex.Services.ERV.External.Firmenbuch.V6.ErvFdbAusgang.FBZahlung_ELEM;
 
 namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Parsers
 {

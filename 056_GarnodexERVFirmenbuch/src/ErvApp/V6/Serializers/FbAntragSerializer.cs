@@ -143,7 +143,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Serializers
                 uint ui;
                 // DokTyp is set only when the export value parses as an unsigned number; otherwise
                 // it is omitted.
-                if (uint.TryParse(anhang.Typ.GetExportValue(), out ui))
+                if (uint.TryParse(BaseLogic.GetExportValue(anhang.Typ), out ui))
                 {
                     headerData.DokTyp = ui;
                 }
@@ -165,9 +165,9 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Serializers
                     if (FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ))
                     {
                         // Default means no size class was chosen, so the element stays absent.
-                        if (fbsatz.Groessenklasse != Groessenklasse.Default)
+                        if (fbsatz.Groessenklasse != Groessenklasse.None)
                         {
-                            headerData.GroessenKlasse = fbsatz.Groessenklasse.GetExportValue();
+                            headerData.GroessenKlasse = BaseLogic.GetExportValue(fbsatz.Groessenklasse);
                         }
                     }
 
@@ -209,9 +209,9 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Serializers
                                 unter.Z_Name = beteiligter.Nachname;
                             }
 
-                            if (beteiligter.Register != Lawregister.Unknown)
+                            if (beteiligter.Register != Register.None)
                             {
-                                unter.Register_ = beteiligter.Register.GetExportValue();
+                                unter.Register_ = BaseLogic.GetExportValue(beteiligter.Register);
                             }
 
                             if (!string.IsNullOrEmpty(beteiligter.Registernummer))

@@ -7,7 +7,7 @@ using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Models;
 using Garnodex.ERV.Parsers;
 using Garnodex.Infrastructure;
-using Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbErgebnis;
+using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbErgebnis;
 
 
 namespace Garnodex.ERV.Firmenbuch.ErvApp.V7.Parsers

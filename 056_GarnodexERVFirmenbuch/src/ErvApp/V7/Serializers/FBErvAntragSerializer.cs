@@ -181,7 +181,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V7.Serializers
                     }
                     // The size class is written only for types that require it and only when it is
                     // not Keine.
-                    if (FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ) && antragTest.Groessenklasse != Groessenklasse.Keine)
+                    if (FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ) && antragTest.Groessenklasse != Groessenklasse.None)
                     {
                         metadata.GroessenKlasse = BaseLogic.GetExportValue(antragTest.Groessenklasse);
                     }
@@ -193,7 +193,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V7.Serializers
                         metadata.BilanzStichtag = anhang.Bilanzstichtag.Value.ToXmlDateString(false);
                     }
 
-                    if (FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ) && anhang.Groessenklasse != Groessenklasse.Keine)
+                    if (FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ) && anhang.Groessenklasse != Groessenklasse.None)
                     {
                         metadata.GroessenKlasse = BaseLogic.GetExportValue(anhang.Groessenklasse);
                     }
@@ -223,7 +223,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V7.Serializers
                             unter.V_Name = beteiligter.Vorname;
                         if (!string.IsNullOrEmpty(beteiligter.Nachname))
                             unter.Z_Name = beteiligter.Nachname;
-                        if (beteiligter.Register != Register.Keine)
+                        if (beteiligter.Register != Register.None)
                             unter.Register_ = BaseLogic.GetExportValue(beteiligter.Register);
                         if (!string.IsNullOrEmpty(beteiligter.Registernummer))
                             unter.Registernummer = beteiligter.Registernummer;

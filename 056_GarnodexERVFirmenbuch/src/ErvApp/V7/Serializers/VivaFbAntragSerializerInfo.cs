@@ -2,10 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.Helpers.Extensions;
-using Garnodex.Services.ERV.External.Viva.ErvBuch;
-using Garnodex.Services.ERV.External.Viva.ErvBuch.X509CertificateImpl;
-using Garnodex.Services.ERV.External.Viva.ErvDynamisch;
-using Garnodex.Services.ERV.External.Viva.ErvHeader;
 using Garnodex.ERV.Serializers;
 
 

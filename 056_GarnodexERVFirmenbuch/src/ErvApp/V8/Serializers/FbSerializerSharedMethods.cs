@@ -2,7 +2,6 @@ using com.objsys.xbinder.runtime;
 using Garnodex.Base;
 using Garnodex.Controls;
 using Garnodex.ERV.ErvAttachments;
-using Garnodex.ERV.ERVBox;
 using Garnodex.ERV.Firmenbuch.Logic;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Models.AnhangMetadata;
@@ -11,7 +10,6 @@ using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Services.Azure.Models;
 using Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbArchivreferenz;
 using Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbMetadaten;
 using System;
@@ -92,10 +90,10 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Serializers
                     if (antragImpl.Bilanzstichtag.HasValue)
                         fBMetadaten_ELEM.BilanzStichtag = antragImpl.Bilanzstichtag.Value.ToXmlDateString(false);
 
-                    // FirmenbuchGroessenklasse.Leer means no size group was chosen, so the element
+                    // Groessenklasse.None means no size group was chosen, so the element
                     // is omitted rather than exported as empty.
                     if (FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ))
-                        if (antragImpl.Groessenklasse != FirmenbuchGroessenklasse.Leer)
+                        if (antragImpl.Groessenklasse != Groessenklasse.None)
                             fBMetadaten_ELEM.GroessenKlasse = BaseLogic.GetExportValue(antragImpl.Groessenklasse);
 
 
@@ -106,7 +104,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Serializers
                         fBMetadaten_ELEM.BilanzStichtag = anhang.Bilanzstichtag.Value.ToXmlDateString(false);
 
                     if (FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ))
-                        if (anhang.Groessenklasse != FirmenbuchGroessenklasse.Leer)
+                        if (anhang.Groessenklasse != Groessenklasse.None)
                             fBMetadaten_ELEM.GroessenKlasse = BaseLogic.GetExportValue(anhang.Groessenklasse);
                 }
 
@@ -204,7 +202,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Serializers
                         if (!String.IsNullOrEmpty(beteiligter.Nachname))
                             uNTER.Z_Name = beteiligter.Nachname;
 
-                        if (beteiligter.Register != FirmenbuchArt.Leer)
+                        if (beteiligter.Register != Register.None)
                             uNTER.Register_ = BaseLogic.GetExportValue(beteiligter.Register);
 
                         if (!String.IsNullOrEmpty(beteiligter.Registernummer))

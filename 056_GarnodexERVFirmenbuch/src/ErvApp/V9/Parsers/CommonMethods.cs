@@ -1,20 +1,20 @@
 using Garnodex.ERV.ErvAttachments;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.Helpers.Extensions;
-using Garnodex.Helpers.Logging;
 using Garnodex.Infrastructure;
-using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbArchivreferenz;
-using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbAusgang;
+using Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbArchivreferenz;
+using Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbAusgang;
 using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9;
 using Garnodex.Base;
 using Garnodex.Helpers;
+using Garnodex.Helpers.Logging;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Xml;
-using AnschriftTypExt = Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbAusgang.AnschriftTyp;
+using AnschriftTypExt = Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbAusgang.AnschriftTyp;
 
 namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Parsers
 {
@@ -235,6 +235,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Parsers
                         "Hauptdokument",
                         $"Hauptdokument.{attachmentPayload.Document.MimeType.GetExtensionFromMimeType()}",
                         attachmentPayload.Document.MimeType,
+                        null,
                         attachmentPayload.Document.FilePath);
                     var anhang = new FbAnhang();
                     schriftsatz.FbAnhaenge.Add(anhang);
@@ -256,6 +257,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Parsers
                         "Anhang",
                         $"Anhang.{attachment.MimeType.GetExtensionFromMimeType()}",
                         attachment.MimeType,
+                        null,
                         attachment.FilePath);
                     anhang.LxFileId = attachmentFile.Id;
                 }

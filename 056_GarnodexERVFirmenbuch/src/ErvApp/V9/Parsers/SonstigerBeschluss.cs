@@ -1,6 +1,6 @@
 using Garnodex.Infrastructure;
 using Garnodex.ERV.Firmenbuch.Models;
-using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbAusgang;
+using Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbAusgang;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Base;
 using Garnodex.ERV.ErvAttachments;
@@ -11,6 +11,7 @@ using System.Xml.Linq;
 using System.IO;
 using Garnodex.Helpers;
 using Garnodex.ERV.Parsers;
+using Garnodex.ERV.Models;
 using Garnodex.ERV.Firmenbuch.ErvApp.V9;
 using System.ComponentModel.Composition;
 

@@ -3,12 +3,13 @@ using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.ErvApp.V9;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
-using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbAusgang;
+using Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbAusgang;
 using System.ComponentModel.Composition;
 using System.IO;
 using System.Xml;
 using System.Xml.Linq;
 using Garnodex.ERV.Parsers;
+using Garnodex.ERV.Models;
 using System;
 
 namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Parsers

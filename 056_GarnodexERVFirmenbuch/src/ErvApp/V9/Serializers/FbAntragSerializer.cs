@@ -32,15 +32,15 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
         public ErvAttachments.MessageData Serialize(Schriftsatz schriftsatz)
 		{
 			var antrag = schriftsatz as Antrag;
-			var faktenblatt = new Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbPayload.FBAntrag_ELEM();
+			var faktenblatt = new Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload.FBAntrag_ELEM();
 
-			faktenblatt.Antragsdaten = new Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbPayload.AntragsdatenTyp();
+			faktenblatt.Antragsdaten = new Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload.AntragsdatenTyp();
 			// Only A001 is mapped. Every other code is sent as an empty string.
 			faktenblatt.Antragsdaten.Antragscode = antrag.Antragscode == Antragscode.A001 ? "A001" : "";
 
 			if (!string.IsNullOrEmpty(antrag.Firmenwortlaut))
 			{
-				faktenblatt.Antragsdaten.Firmenwortlaut = new Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbPayload.AntragsdatenTyp_Firmenwortlaut();
+				faktenblatt.Antragsdaten.Firmenwortlaut = new Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload.AntragsdatenTyp_Firmenwortlaut();
 
 				// Each non-empty line of the company name becomes one Zeile, trimmed of
 				// surrounding spaces.
@@ -67,11 +67,11 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
 				}
 			}
 
-			faktenblatt.Einschreiter = new Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbPayload.EinschreiterTyp();
+			faktenblatt.Einschreiter = new Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload.EinschreiterTyp();
 
 			var erv = Services.ErvCodeData.GetErvCodeDataFromCode(antrag.SenderCode);
 
-			faktenblatt.Einschreiter.EinschreiterTyp_1 = new Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbPayload.EinschreiterTyp_1
+			faktenblatt.Einschreiter.EinschreiterTyp_1 = new Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload.EinschreiterTyp_1
 			{
 				Code = erv.Code,
 			};
@@ -86,7 +86,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
 			// The payload is written to a temp file whose path the attachment payload takes over.
 			string path = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
 
-			var messageBody = new Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbPayload.FBAntrag_CC();
+			var messageBody = new Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload.FBAntrag_CC();
 			messageBody.FBAntrag = faktenblatt;
 			// The encoder is disposed before the file is closed, so all XML is flushed before the
 			// path is used.

@@ -13,7 +13,7 @@ using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbArchivreferenz;
+using Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbArchivreferenz;
 using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9;
 
 namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
@@ -95,7 +95,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
                         anhangMetadaten.BilanzStichtag = antragForm.Bilanzstichtag.Value.ToXmlDateString();
                     }
                     // Size class NULL means none chosen, and the element is then left out.
-                    if(FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ) && antragForm.Groessenklasse!= FbGroessenklasse.NULL)
+                    if(FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ) && antragForm.Groessenklasse!= Groessenklasse.None)
                     {
                         anhangMetadaten.GroessenKlasse = BaseLogic.GetExportValue(antragForm.Groessenklasse);
                     }
@@ -106,7 +106,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
                     {
                         anhangMetadaten.BilanzStichtag = anhang.Bilanzstichtag.Value.ToXmlDateString();
                     }
-                    if (FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ) && anhang.Groessenklasse != FbGroessenklasse.NULL)
+                    if (FbAnhangLogic.TypesRequiringSizeGroup.Any(t => t == anhang.Typ) && anhang.Groessenklasse != Groessenklasse.None)
                     {
                         anhangMetadaten.GroessenKlasse = BaseLogic.GetExportValue(anhang.Groessenklasse);
                     }
@@ -222,7 +222,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
                         {
                             aufstellender.Nachname = beteiligter.Nachname;
                         }
-                        if (beteiligter.Register != FbBeteiligterRegister.NULL)
+                        if (beteiligter.Register != Register.None)
                         {
                             aufstellender.Register_ = BaseLogic.GetExportValue(beteiligter.Register);
                         }

@@ -132,84 +132,82 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG
       // Each value here can be set per machine or per user.
       LxApp.Instance.Settings.Register(new SettingDefinition<string>(WiEReGUserNameSettingId,
                                                                                  ZENSATROWiEReGRes.UserName,
-                                                                                 exportToExternalSettingsServices: false,
-                                                                                 settingsGroupId: sgD.Id,
-                                                                                 allowedScopes: SettingsScopes.LocalMachine | SettingsScopes.User,
-                                                                                 res: typeof(ZENSATROWiEReGRes),
-                                                                                 helpTextKey: "HelpUserNameText",
-                                                                                 helpLinkKey: "HelpUserNameUri"));
+                                                                                 false, null,
+                                                                                 sgD.Id,
+                                                                                 SettingsScopes.LocalMachine | SettingsScopes.User,
+                                                                                 typeof(ZENSATROWiEReGRes),
+                                                                                 "HelpUserNameText",
+                                                                                 "HelpUserNameUri"));
 
       LxApp.Instance.Settings.Register(new SettingDefinition<string>(WiEReGPasswordSettingId,
                                                                                  ZENSATROWiEReGRes.Password,
-                                                                                 true,
-                                                                                 settingsGroupId: sgD.Id,
-                                                                                 allowedScopes: SettingsScopes.LocalMachine | SettingsScopes.User,
-                                                                                 res: typeof(ZENSATROWiEReGRes),
-                                                                                 helpTextKey: "HelpPasswordText",
-                                                                                 helpLinkKey: "HelpPasswordUri"));
+                                                                                 true, null,
+                                                                                 sgD.Id,
+                                                                                 SettingsScopes.LocalMachine | SettingsScopes.User,
+                                                                                 typeof(ZENSATROWiEReGRes),
+                                                                                 "HelpPasswordText",
+                                                                                 "HelpPasswordUri"));
 
       LxApp.Instance.Settings.Register(new SettingDefinition<string>(WiEReGUserIdSettingId,
                                                                                  ZENSATROWiEReGRes.UserId,
-                                                                                 exportToExternalSettingsServices: false,
-                                                                                 settingsGroupId: sgD.Id,
-                                                                                 allowedScopes: SettingsScopes.LocalMachine | SettingsScopes.User,
-                                                                                 res: typeof(ZENSATROWiEReGRes),
-                                                                                 helpTextKey: "HelpUserIdText",
-                                                                                 helpLinkKey: "HelpUserIdUri"));
+                                                                                 false, null,
+                                                                                 sgD.Id,
+                                                                                 SettingsScopes.LocalMachine | SettingsScopes.User,
+                                                                                 typeof(ZENSATROWiEReGRes),
+                                                                                 "HelpUserIdText",
+                                                                                 "HelpUserIdUri"));
 
       LxApp.Instance.Settings.Register(new SettingDefinition<string>(WiEReGGivenNameSettingId,
                                                                                  ZENSATROWiEReGRes.GivenName,
-                                                                                 false,
-                                                                                 settingsGroupId: sgD.Id,
-                                                                                 allowedScopes: SettingsScopes.LocalMachine | SettingsScopes.User,
-                                                                                 res: typeof(ZENSATROWiEReGRes),
-                                                                                 helpTextKey: "HelpGivenNameText",
-                                                                                 helpLinkKey: "HelpGivenNameUri"));
+                                                                                 false, null,
+                                                                                 sgD.Id,
+                                                                                 SettingsScopes.LocalMachine | SettingsScopes.User,
+                                                                                 typeof(ZENSATROWiEReGRes),
+                                                                                 "HelpGivenNameText",
+                                                                                 "HelpGivenNameUri"));
 
       LxApp.Instance.Settings.Register(new SettingDefinition<string>(WiEReGFamilyNameSettingId,
                                                                                  ZENSATROWiEReGRes.FamilyName,
-                                                                                 exportToExternalSettingsServices: false,
-                                                                                 settingsGroupId: sgD.Id,
-                                                                                 allowedScopes: SettingsScopes.LocalMachine | SettingsScopes.User,
-                                                                                 res: typeof(ZENSATROWiEReGRes),
-                                                                                 helpTextKey: "HelpFamilyNameText",
-                                                                                 helpLinkKey: "HelpFamilyNameUri"));
+                                                                                 false, null,
+                                                                                 sgD.Id,
+                                                                                 SettingsScopes.LocalMachine | SettingsScopes.User,
+                                                                                 typeof(ZENSATROWiEReGRes),
+                                                                                 "HelpFamilyNameText",
+                                                                                 "HelpFamilyNameUri"));
 
       // Nullable, so an unset birth date reads as null, and the login check treats null as
       // missing.
       LxApp.Instance.Settings.Register(new SettingDefinition<DateTime?>(WiEReGBirthDateSettingId,
                                                                                  ZENSATROWiEReGRes.Birthdate,
-                                                                                 false,
-                                                                                 settingsGroupId: sgD.Id,
-                                                                                 allowedScopes: SettingsScopes.LocalMachine | SettingsScopes.User,
-                                                                                 res: typeof(ZENSATROWiEReGRes),
-                                                                                 helpTextKey: "HelpBirthdateText",
-                                                                                 helpLinkKey: "HelpBirthdateUri"));
+                                                                                 false, null,
+                                                                                 sgD.Id,
+                                                                                 SettingsScopes.LocalMachine | SettingsScopes.User,
+                                                                                 typeof(ZENSATROWiEReGRes),
+                                                                                 "HelpBirthdateText",
+                                                                                 "HelpBirthdateUri"));
 
       // The debug group hangs under the excerpts settings group rather than the provider base
       // group.
       SettingsGroupDefinition dbgSGD = new SettingsGroupDefinition(ZensatroWiEReGDebugSettingsGroupId,
                                                                        ZENSATROWiEReGRes.DebugSettingsGroupName,
-                                                                       parentId: Garnodex.Excerpts.Constants.ExcerptsSettingsGroupId,
-                                                                       hasSpecialFunction: true);
+                                                                       parentGroupId: Garnodex.Excerpts.Constants.ExcerptsSettingsGroupId,
+                                                                       systemOnly: true);
       LxApp.Instance.Settings.RegisterGroup(dbgSGD);
 
       // Both addresses are LocalMachine only. The login check picks one of them through the RENROTRO
       // test-server setting.
       LxApp.Instance.Settings.Register(new SettingDefinition<string>(WiEReGPortAddressId,
                                                                                  ZENSATROWiEReGRes.WiEReGPortAddress,
-                                                                                 defaultValue: "https://txm.portal.at/at.gv.bmf.wieregmgmt-ws-p/ws",
-                                                                                 exportToExternalSettingsServices: false,
-                                                                                 settingsGroupId: dbgSGD.Id,
-                                                                                 allowedScopes: SettingsScopes.LocalMachine));
+                                                                                 false, "https://txm.portal.at/at.gv.bmf.wieregmgmt-ws-p/ws",
+                                                                                 dbgSGD.Id,
+                                                                                 SettingsScopes.LocalMachine));
 
       // The default differs from the production address only in the path segment.
       LxApp.Instance.Settings.Register(new SettingDefinition<string>(WiEReGTestPortAddressId,
                                                                                  ZENSATROWiEReGRes.WiEReGTestPortAddress,
-                                                                                 defaultValue: "https://txm.portal.at/at.gv.bmf.wieregmgmt-ws-q/ws",
-                                                                                 exportToExternalSettingsServices: false,
-                                                                                 settingsGroupId: dbgSGD.Id,
-                                                                                 allowedScopes: SettingsScopes.LocalMachine));
+                                                                                 false, "https://txm.portal.at/at.gv.bmf.wieregmgmt-ws-q/ws",
+                                                                                 dbgSGD.Id,
+                                                                                 SettingsScopes.LocalMachine));
     }
     #endregion IGarnodexModule
 
@@ -227,9 +225,9 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG
         if (_Groups == null)
         {
           _Groups = new List<ExcerptServiceGroupInfo>();
-          var group = new ExcerptServiceGroupInfo(groupId: Garnodex.Excerpts.WiEReG.Constants.WiEReGServicesGroupId,
+          var group = new ExcerptServiceGroupInfo(id: Garnodex.Excerpts.WiEReG.Constants.WiEReGServicesGroupId,
                                                           name: WiEReGRes.ServiceGroupName,
-                                                          strict: true);
+                                                          excludeFromProfiles: true);
           _Groups.Add(group);
         }
         return _Groups;
@@ -248,7 +246,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG
                          {
                            new ExcerptServiceProviderInfo(id: WiEReGServiceProviderId,
                                               name: ZENSATROWiEReGRes.ServiceProviderName,
-                                              settingsGroupId: ZensatroWiEReGSettingsGroupId,
+                                              userCredentialsSettingsGroup: ZensatroWiEReGSettingsGroupId,
                                               loginAction: LoginAction),
                          };
         }
@@ -266,7 +264,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG
           _Services = new List<ExcerptServiceInfo>();
           // This serviceId parses the same string that WiEReGService is exported under, so the two
           // have to stay equal.
-          var service = new ExcerptServiceInfo(serviceId: Guid.Parse(WiEReGServiceRenrotroId),
+          var service = new ExcerptServiceInfo(id: Guid.Parse(WiEReGServiceRenrotroId),
                                                        name: ZENSATROWiEReGRes.WiEReGServiceZENSATRO,
                                                        groupId: Garnodex.Excerpts.WiEReG.Constants.WiEReGServicesGroupId,
                                                        providerId: WiEReGServiceProviderId);

@@ -9,7 +9,6 @@ using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.ResponseParser;
 using Garnodex.Excerpts.Services;
 using Garnodex.Excerpts.WiEReG.Entities;
-using Garnodex.Excerpts.WiEReG.Extensions;
 using Garnodex.Excerpts.WiEReG.Logic;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
@@ -216,7 +215,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG.Requester
 
                 InvokeOnDispatcher.Invoke(() =>
                 {
-                    auszug.State = StateType.EX2003;
+                    auszug.State = StateType.FinishedOK;
                     auszug.Date = DateTime.Now;
                     auszug.UsewareCosts = cost;
                     auszug.TotalCostsExcludingVAT = cost;

@@ -48,7 +48,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG.Settings
 			{
 				if (_UsernameSetting == null && Dialog != null)
 				{
-					_UsernameSetting = new EditSettingVm<string>(Dialog, LxApp.Instance.Settings.GetSettingDefinition(WiEReGModule.WiEReGUserNameSettingId));
+					_UsernameSetting = new EditSettingVm<string>(Dialog, (SettingDefinition<string>)LxApp.Instance.Settings.GetSettingDefinition(WiEReGModule.WiEReGUserNameSettingId));
 					// Only user name and password feed the command's CanExecute, so only these two
 					// editors re-raise it when their Value changes.
 					_UsernameSetting.PropertyChanged += (o, e) =>
@@ -69,7 +69,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG.Settings
 			{
 				if (_PasswordSetting == null && Dialog != null)
 				{
-					_PasswordSetting = new EditSettingVm<string>(Dialog, LxApp.Instance.Settings.GetSettingDefinition(WiEReGModule.WiEReGPasswordSettingId));
+					_PasswordSetting = new EditSettingVm<string>(Dialog, (SettingDefinition<string>)LxApp.Instance.Settings.GetSettingDefinition(WiEReGModule.WiEReGPasswordSettingId));
 					_PasswordSetting.PropertyChanged += (o, e) =>
 					{
 						if (e.PropertyName == nameof(EditSettingVm<string>.Value))
@@ -88,7 +88,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG.Settings
 			{
 				if (_GivenNameSetting == null && Dialog != null)
 				{
-					_GivenNameSetting = new EditSettingVm<string>(Dialog, LxApp.Instance.Settings.GetSettingDefinition(WiEReGModule.WiEReGGivenNameSettingId));
+					_GivenNameSetting = new EditSettingVm<string>(Dialog, (SettingDefinition<string>)LxApp.Instance.Settings.GetSettingDefinition(WiEReGModule.WiEReGGivenNameSettingId));
 				}
 
 				return _GivenNameSetting;
@@ -101,7 +101,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG.Settings
 			{
 				if (_FamilyNameSetting == null && Dialog != null)
 				{
-					_FamilyNameSetting = new EditSettingVm<string>(Dialog, LxApp.Instance.Settings.GetSettingDefinition(WiEReGModule.WiEReGFamilyNameSettingId));
+					_FamilyNameSetting = new EditSettingVm<string>(Dialog, (SettingDefinition<string>)LxApp.Instance.Settings.GetSettingDefinition(WiEReGModule.WiEReGFamilyNameSettingId));
 				}
 
 				return _FamilyNameSetting;
@@ -114,7 +114,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG.Settings
 			{
 				if (_BirthDateSetting == null && Dialog != null)
 				{
-					_BirthDateSetting = new EditSettingVm<DateTime?>(Dialog, LxApp.Instance.Settings.GetSettingDefinition(WiEReGModule.WiEReGBirthDateSettingId));
+					_BirthDateSetting = new EditSettingVm<DateTime?>(Dialog, (SettingDefinition<DateTime?>)LxApp.Instance.Settings.GetSettingDefinition(WiEReGModule.WiEReGBirthDateSettingId));
 				}
 
 				return _BirthDateSetting;
@@ -127,7 +127,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG.Settings
 			{
 				if (_UserIdSetting == null && Dialog != null)
 				{
-					_UserIdSetting = new EditSettingVm<string>(Dialog, LxApp.Instance.Settings.GetSettingDefinition(WiEReGModule.WiEReGUserIdSettingId));
+					_UserIdSetting = new EditSettingVm<string>(Dialog, (SettingDefinition<string>)LxApp.Instance.Settings.GetSettingDefinition(WiEReGModule.WiEReGUserIdSettingId));
 				}
 
 				return _UserIdSetting;

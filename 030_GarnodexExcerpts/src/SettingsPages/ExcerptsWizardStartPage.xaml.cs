@@ -1,0 +1,16 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Garnodex.Excerpts.SettingsPages
+{
+    /// <summary>
+    /// View of ExcerptsWizardStartPage; its logic is in the view model that sets the DataContext.
+    /// </summary>
+    public partial class ExcerptsWizardStartPage : UserControl
+    {
+        public ExcerptsWizardStartPage()
+        {
+            InitializeComponent();
+        }
+    }
+}
