@@ -9,10 +9,9 @@ using Garnodex.ERV.Gerichtshoefe.Models;
 using Garnodex.ERV.Gerichtshoefe.Resources;
 using Garnodex.ERV.Gerichtshoefe.ViewModels;
 using Garnodex.Base;
-using Garnodex.ERV.Gerichtshoefe.ViewModels.CorrespondenceSpecific;
+using ActionCommands = Garnodex.Base.ActionCommands;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
-using Garnodex.ObjectUI.ObjectControls;
 using Garnodex.ObjectUI.Views;
 
 namespace Garnodex.ERV.Gerichtshoefe
@@ -242,70 +241,70 @@ namespace Garnodex.ERV.Gerichtshoefe
 				new TypeInfo(Constants.VfghAntragTypeInfoId, ErvGerichtshoefeRes.VfghAntragDescription,
 					ErvGerichtshoefeRes.VfghAntragDescriptionTile, typeof(VfghAntrag), Constants.ErvGhAntragTypeGroupId,
 					gerichtshoefeFg, gerichtshoefeBg, null,
-					ViewCategories.OutgoingMail, iconResource: null, tileIconResource: null, isSystemTypeInfo: true,
-					titleIconResource: null,
-					labelFontBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
+					ViewCategories.OutgoingMail, imageSource: null, tileImageSource: null,
+					titleImageSource: null,
+					groupBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
 				new TypeInfo(Constants.VwghAntragTypeInfoId, ErvGerichtshoefeRes.VwghAntragDescription,
 					ErvGerichtshoefeRes.VwghAntragDescriptionTile, typeof(VwghAntrag), Constants.ErvGhAntragTypeGroupId,
 					gerichtshoefeFg, gerichtshoefeBg, null,
-					ViewCategories.OutgoingMail, iconResource: null, tileIconResource: null, isSystemTypeInfo: true,
-					titleIconResource: null,
-					labelFontBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
+					ViewCategories.OutgoingMail, imageSource: null, tileImageSource: null,
+					titleImageSource: null,
+					groupBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
 				new TypeInfo(Constants.BvwgAntragTypeInfoId, ErvGerichtshoefeRes.BvwgAntragDescription,
 					ErvGerichtshoefeRes.BvwgAntragDescriptionTile, typeof(BvwgAntrag), Constants.ErvGhAntragTypeGroupId,
 					gerichtshoefeFg, gerichtshoefeBg, null,
-					ViewCategories.OutgoingMail, iconResource: null, tileIconResource: null, isSystemTypeInfo: true,
-					titleIconResource: null,
-					labelFontBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
+					ViewCategories.OutgoingMail, imageSource: null, tileImageSource: null,
+					titleImageSource: null,
+					groupBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
 
 				new TypeInfo(Constants.GhFolgeeingabeTypeInfoId, ErvGerichtshoefeRes.GhFolgeeingabeDescription,
 					ErvGerichtshoefeRes.GhFolgeeingabeDescriptionTile, typeof(GhFolgeeingabe), Constants.ErvGerichtshoefeHinverkehrTypeGroupId,
 					gerichtshoefeFg, gerichtshoefeBg, null,
-					ViewCategories.OutgoingMail, iconResource: null, tileIconResource: null, isSystemTypeInfo: true,
-					titleIconResource: null,
-					labelFontBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
+					ViewCategories.OutgoingMail, imageSource: null, tileImageSource: null,
+					titleImageSource: null,
+					groupBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
 
 				new TypeInfo(Constants.VfghAktenzeichenrueckmeldungTypeInfoId, ErvGerichtshoefeRes.VfghAktenzeichenrueckmeldungDescription,
 					ErvGerichtshoefeRes.VfghAktenzeichenrueckmeldungDescriptionTile, typeof(VfghAktenzeichenrueckmeldung), Constants.ErvGhAktenzeichenrueckmeldungTypeGroupId,
 					gerichtshoefeFg, gerichtshoefeBg, null,
-					ViewCategories.OutgoingMail, iconResource: null, tileIconResource: null, isSystemTypeInfo: true,
-					titleIconResource: null,
-					labelFontBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
+					ViewCategories.OutgoingMail, imageSource: null, tileImageSource: null,
+					titleImageSource: null,
+					groupBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
 
 				new TypeInfo(Constants.VwghAktenzeichenrueckmeldungTypeInfoId, ErvGerichtshoefeRes.VwghAktenzeichenrueckmeldungDescription,
 					ErvGerichtshoefeRes.VwghAktenzeichenrueckmeldungDescriptionTile, typeof(VwghAktenzeichenrueckmeldung), Constants.ErvGhAktenzeichenrueckmeldungTypeGroupId,
 					gerichtshoefeFg, gerichtshoefeBg, null,
-					ViewCategories.OutgoingMail, iconResource: null, tileIconResource: null, isSystemTypeInfo: true,
-					titleIconResource: null,
-					labelFontBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
+					ViewCategories.OutgoingMail, imageSource: null, tileImageSource: null,
+					titleImageSource: null,
+					groupBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
 
 				new TypeInfo(Constants.BvwgAktenzeichenrueckmeldungTypeInfoId, ErvGerichtshoefeRes.BvwgAktenzeichenrueckmeldungDescription,
 					ErvGerichtshoefeRes.BvwgAktenzeichenrueckmeldungDescriptionTile, typeof(BvwgAktenzeichenrueckmeldung), Constants.ErvGhAktenzeichenrueckmeldungTypeGroupId,
 					gerichtshoefeFg, gerichtshoefeBg, null,
-					ViewCategories.OutgoingMail, iconResource: null, tileIconResource: null, isSystemTypeInfo: true,
-					titleIconResource: null,
-					labelFontBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
+					ViewCategories.OutgoingMail, imageSource: null, tileImageSource: null,
+					titleImageSource: null,
+					groupBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
 
 				new TypeInfo(Constants.VfghZustellstueckdatenTypeInfoId, ErvGerichtshoefeRes.VfghZustellstueckdatenDescription,
 					ErvGerichtshoefeRes.VfghZustellstueckdatenDescriptionTile, typeof(VfghZustellstueckdaten), Constants.ErvGhZustellstueckdatenTypeGroupId,
 					gerichtshoefeFg, gerichtshoefeBg, null,
-					ViewCategories.OutgoingMail, iconResource: null, tileIconResource: null, isSystemTypeInfo: true,
-					titleIconResource: null,
-					labelFontBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
+					ViewCategories.OutgoingMail, imageSource: null, tileImageSource: null,
+					titleImageSource: null,
+					groupBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
 
 				new TypeInfo(Constants.VwghZustellstueckdatenTypeInfoId, ErvGerichtshoefeRes.VwghZustellstueckdatenDescription,
 					ErvGerichtshoefeRes.VwghZustellstueckdatenDescriptionTile, typeof(VwghZustellstueckdaten), Constants.ErvGhZustellstueckdatenTypeGroupId,
 					gerichtshoefeFg, gerichtshoefeBg, null,
-					ViewCategories.OutgoingMail, iconResource: null, tileIconResource: null, isSystemTypeInfo: true,
-					titleIconResource: null,
-					labelFontBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
+					ViewCategories.OutgoingMail, imageSource: null, tileImageSource: null,
+					titleImageSource: null,
+					groupBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
 
 				new TypeInfo(Constants.BvwgZustellstueckdatenTypeInfoId, ErvGerichtshoefeRes.BvwgZustellstueckdatenDescription,
 					ErvGerichtshoefeRes.BvwgZustellstueckdatenDescriptionTile, typeof(BvwgZustellstueckdaten), Constants.ErvGhZustellstueckdatenTypeGroupId,
 					gerichtshoefeFg, gerichtshoefeBg, null,
-					ViewCategories.OutgoingMail, iconResource: null, tileIconResource: null, isSystemTypeInfo: true,
-					titleIconResource: null,
-					labelFontBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines)
+					ViewCategories.OutgoingMail, imageSource: null, tileImageSource: null,
+					titleImageSource: null,
+					groupBrush: gerichtshoefeGr, tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines)
 			};
 			// Each type info is attached to one of the group ids registered just above. An info
 			// whose group id is missing from that list has no parent to attach to. None of these
@@ -319,8 +318,8 @@ namespace Garnodex.ERV.Gerichtshoefe
 				ErvGerichtshoefeRes.ErvGerichtshoefeTile,
 				gerichtshoefeFg, gerichtshoefeBg,
 				gerichtshoefeIconRes, gerichtshoefeTileIconRes, null, null, typeof(GhSchriftsatz), null,
-				titleIconResource: gerichtshoefeTitleIconRes,
-				labelFontBrush: gerichtshoefeGr,
+				titleImageSource: gerichtshoefeTitleIconRes,
+				groupBrush: gerichtshoefeGr,
 				tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines));
 
 			//ActionInfos
@@ -333,7 +332,7 @@ namespace Garnodex.ERV.Gerichtshoefe
 					vfghIconRes, vfghTileIconRes, typeof(VfghAntrag),null,  typeof(ErvGerichtshoefeRes),
 					"HelpActionVfghAntragText",
 					"HelpActionVfghAntragUri",
-					labelFontBrush: gerichtshoefeGr,
+					groupBrush: gerichtshoefeGr,
 					tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
 				new LxActionInfo(Constants.VwghAntragActionId, ErvGerichtshoefeRes.VwghAntragDescription,
 					ActionCommands.DefaultActionCommands.CreateObject, Constants.ErvGerichtshoefeActionGroupId,
@@ -342,7 +341,7 @@ namespace Garnodex.ERV.Gerichtshoefe
 					vwghIconRes, vwghTileIconRes, typeof(VwghAntrag),null,  typeof(ErvGerichtshoefeRes),
 					"HelpActionVwghAntragText",
 					"HelpActionVwghAntragUri",
-					labelFontBrush: gerichtshoefeGr,
+					groupBrush: gerichtshoefeGr,
 					tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
 				new LxActionInfo(Constants.BvwgAntragActionId, ErvGerichtshoefeRes.BvwgAntragDescription,
 					ActionCommands.DefaultActionCommands.CreateObject, Constants.ErvGerichtshoefeActionGroupId,
@@ -351,7 +350,7 @@ namespace Garnodex.ERV.Gerichtshoefe
 					bvwgIconRes, bvwgTileIconRes, typeof(BvwgAntrag),null,  typeof(ErvGerichtshoefeRes),
 					"HelpActionBvwgAntragText",
 					"HelpActionBvwgAntragUri",
-					labelFontBrush: gerichtshoefeGr,
+					groupBrush: gerichtshoefeGr,
 					tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines),
 				new LxActionInfo(Constants.GhFolgeeingabeActionId, ErvGerichtshoefeRes.GhFolgeeingabeDescription,
 					ActionCommands.DefaultActionCommands.CreateObject, Constants.ErvGerichtshoefeActionGroupId,
@@ -360,7 +359,7 @@ namespace Garnodex.ERV.Gerichtshoefe
 					gerichtshoefeIconRes, gerichtshoefeTileIconRes, typeof(GhFolgeeingabe),null,  typeof(ErvGerichtshoefeRes),
 					"HelpActionGhFolgeeingabeText",
 					"HelpActionGhFolgeeingabeUri",
-					labelFontBrush: gerichtshoefeGr,
+					groupBrush: gerichtshoefeGr,
 					tileFontSize: GarnodexBaseConsts.TileFontSizeMoreLines)
 			};
 			// Create actions exist only for the three court-specific Antrag types and for

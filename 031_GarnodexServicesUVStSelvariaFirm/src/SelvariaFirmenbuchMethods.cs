@@ -14,39 +14,39 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml
         {
             switch (gericht)
             {
-                case Gericht.None:
+                case Gericht.KeineEinschraenkung:
                     return null;
-                case Gericht.LGWien309:
+                case Gericht.EisenstadtLandesgericht:
                     return "309";
-                case Gericht.LGSalzburg929:
+                case Gericht.FeldkirchLandesgericht:
                     return "929";
-                case Gericht.LGInnsbruck638:
+                case Gericht.GrazLandesgerichtFuerZRS:
                     return "638";
-                case Gericht.LGGraz818:
+                case Gericht.InnsbruckLandesgericht:
                     return "818";
-                case Gericht.LGLinz729:
+                case Gericht.KlagenfurtLandesgericht:
                     return "729";
-                case Gericht.LGFeldkirch119:
+                case Gericht.KorneuburgLandesgericht:
                     return "119";
-                case Gericht.LGKlagenfurt129:
+                case Gericht.KremsLandesgericht:
                     return "129";
-                case Gericht.LGEisenstadt609:
+                case Gericht.LeobenLandesgericht:
                     return "609";
-                case Gericht.AGKorneuburg007:
+                case Gericht.WienHandelsgericht:
                     return "007";
-                case Gericht.BGiPOberwart458:
+                case Gericht.LinzLandesgericht:
                     return "458";
-                case Gericht.BGiPRied469:
+                case Gericht.RiedImInnkreisLandesgericht:
                     return "469";
-                case Gericht.BGiPVoecklabruck569:
+                case Gericht.SalzburgLandesgericht:
                     return "569";
-                case Gericht.BGiPBregenz199:
+                case Gericht.SanktPoeltenLandesgericht:
                     return "199";
-                case Gericht.BGiPMistelbach499:
+                case Gericht.SteyrLandesgericht:
                     return "499";
-                case Gericht.BGiPMurtal519:
+                case Gericht.WelsLandesgericht:
                     return "519";
-                case Gericht.BGiPStPoelten239:
+                case Gericht.WienerNeustadtLandesgericht:
                     return "239";
                 default:
                     throw new InvalidCastException(string.Format("Unknown Enum{0} in Gericht", gericht.ToString()));
@@ -71,32 +71,32 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml
         }
 
         /// <summary>
-        /// NotSet gives null. Every other value must have a case, or the call throws
+        /// KeineEinschraenkung gives null. Every other value must have a case, or the call throws
         /// InvalidCastException.
         /// </summary>
         public static string ConvertRechtsfrom(Rechtsform recht)
         {
             switch (recht)
             {
-                case Rechtsform.AG: return "AG";
-                case Rechtsform.EKM: return "EKM";
-                case Rechtsform.EU: return "EU";
-                case Rechtsform.EWI: return "EWI";
-                case Rechtsform.GEN: return "GEN";
-                case Rechtsform.GES: return "GES";
-                case Rechtsform.NotSet: return null;
-                case Rechtsform.KEG: return "KEG";
-                case Rechtsform.KG: return "KG";
-                case Rechtsform.OEG: return "OEG";
-                case Rechtsform.OG: return "OG";
-                case Rechtsform.OHG: return "OHG";
-                case Rechtsform.PST: return "PST";
-                case Rechtsform.SCE: return "SCE";
-                case Rechtsform.SE: return "SE";
-                case Rechtsform.SON: return "SON";
-                case Rechtsform.SPA: return "SPA";
-                case Rechtsform.VER: return "VER";
-                case Rechtsform.FKG: return "FKG";
+                case Rechtsform.Aktiengesellschaft: return "AG";
+                case Rechtsform.Einzelkaufmann: return "EKM";
+                case Rechtsform.Einzelunternehmer: return "EU";
+                case Rechtsform.EuropaeischeWirtschaftlicheInteressenvereinigung: return "EWI";
+                case Rechtsform.ErwerbsUndWirtschaftsgenossenschaft: return "GEN";
+                case Rechtsform.GesellschaftMitBeschraenkterHaftung: return "GES";
+                case Rechtsform.KeineEinschraenkung: return null;
+                case Rechtsform.KommanditErwerbsgesellschaft: return "KEG";
+                case Rechtsform.Kommanditgesellschaft: return "KG";
+                case Rechtsform.OffeneErwerbsgesellschaft: return "OEG";
+                case Rechtsform.OffeneGesellschaft: return "OG";
+                case Rechtsform.OffeneHandelsgesellschaft: return "OHG";
+                case Rechtsform.Privatstiftung: return "PST";
+                case Rechtsform.EuropaeischeGenossenschaft: return "SCE";
+                case Rechtsform.EuropaeischeGesellschaft: return "SE";
+                case Rechtsform.SonstigerRechtstraeger: return "SON";
+                case Rechtsform.Sparkasse: return "SPA";
+                case Rechtsform.VersicherungsvereinAufGegenseitigkeit: return "VER";
+                case Rechtsform.FlexibleKapitalgesellschaft: return "FKG";
                 default:
                     throw new InvalidCastException(string.Format("Unknown Enum{0} in Rechtsform", recht.ToString()));
             }
@@ -114,7 +114,7 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml
                 case FilterNach.Bezirk:
                     return suche.PolitischerBezirk;
                 case FilterNach.Bundesland:
-                    return suche.Bundesland == Bundesland.None ? " " : ((int)suche.Bundesland).ToString();
+                    return suche.Bundesland == Bundesland.Bundesweit ? " " : ((int)suche.Bundesland).ToString();
                 case FilterNach.Gemeinde:
                     return suche.PolitischeGemeinde;
                 default:
@@ -123,19 +123,19 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml
         }
 
         /// <summary>
-        /// Translates the search area into the service's numeric code, for example AktivIFirma
+        /// Translates the search area into the service's numeric code, for example KeineEinschränkung
         /// gives 3. Unlisted areas throw NotSupportedException.
         /// </summary>
         public static int ConvertSuchbereich(SuchBereich suchbereich)
         {
             switch (suchbereich)
             {
-                case SuchBereich.AktivIFirma: return 3;
-                case SuchBereich.EingeschraenktIFirma: return 4;
-                case SuchBereich.KonkursIFirma: return 2;
-                case SuchBereich.LoeschungIFirma: return 1;
-                case SuchBereich.NurDafuerIFirma: return 6;
-                case SuchBereich.PersonenindexAktiv: return 5;
+                case SuchBereich.KeineEinschränkung: return 3;
+                case SuchBereich.EingetrageneFirmenwortlaute: return 4;
+                case SuchBereich.HistorischeFirmenwortlaute: return 2;
+                case SuchBereich.EingetrageneUndGelöschteFirmen: return 1;
+                case SuchBereich.AbgewieseneNeueintragungen: return 6;
+                case SuchBereich.FirmenInArbeitsversion: return 5;
                 default:
                     throw new NotSupportedException(string.Format("{0} not supported", suchbereich));
             }

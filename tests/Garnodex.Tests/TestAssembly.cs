@@ -21,6 +21,7 @@ namespace Garnodex.Tests
         {
             DbPersistence.TestHost.AllowWpfSignatures();
             Runtime.RuntimeHost.AllowWpfTypes();
+            Excerpts.ExcerptsTestHost.AllowWpfSignatures();
         }
 
         public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections) => testCollections;

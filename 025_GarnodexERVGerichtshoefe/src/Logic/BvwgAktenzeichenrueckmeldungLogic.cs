@@ -7,7 +7,6 @@ using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.ObjectUI;
-using Garnodex.Persons.Logic;
 
 namespace Garnodex.ERV.Gerichtshoefe.Logic
 {

@@ -3,8 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using Garnodex.ERV.Gerichtshoefe.Models;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.ObjectUI.Models.Message;
-using Garnodex.ObjectUI.Models.Message.MessageAction;
 
 namespace Garnodex.ERV.Gerichtshoefe.Logic
 {

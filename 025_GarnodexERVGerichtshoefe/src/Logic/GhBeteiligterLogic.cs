@@ -7,7 +7,6 @@ using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Infrastructure.Utilities;
 
 namespace Garnodex.ERV.Gerichtshoefe.Logic
 {
@@ -139,7 +138,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Logic
                 foreach (TelephoneNumber telNr in p.TelephoneNumbers)
                 {
                     var kontakt = new GhKontakt();
-                    kontakt.Art = telNr.Kind == TelephoneKind.FaxNumber ? KontaktArt.Faxnummer : KontaktArt.Telefonnummer;
+                    kontakt.Art = telNr.Kind == TelephoneKind.Fax ? KontaktArt.Faxnummer : KontaktArt.Telefonnummer;
                     // Spaces are removed from the number, so "01 234 5678" becomes "012345678".
                     kontakt.Wert = telNr.Number.Replace(" ", string.Empty);
                     btg.Kontaktdaten.Add(kontakt);
@@ -153,20 +152,20 @@ namespace Garnodex.ERV.Gerichtshoefe.Logic
                     var kontakt = new GhKontakt();
                     // Every internet address that is not e-mail is stored as another communication
                     // medium.
-                    kontakt.Art = mailAddr.Kind == InternetAddressKind.Email ? KontaktArt.Email : KontaktArt.Weiteres_Kommunikationsmedium;
+                    kontakt.Art = mailAddr.Kind == InternetAddressKind.EMail ? KontaktArt.Email : KontaktArt.Weiteres_Kommunikationsmedium;
                     kontakt.Wert = mailAddr.Address;
                     btg.Kontaktdaten.Add(kontakt);
                 }
             }
 
-            // Bank data is copied only for lawyers; a personal account wins over a business
+            // Bank data is copied only for lawyers; a collection account wins over a deposit
             // account, and with neither the bank fields stay as they are.
             if (isRa && (p.BankConnections != null))
             {
-                BankConnection bc = p.BankConnections.FirstOrDefault(c => c.Kind == BankConnectionKind.Personal) ?? p.BankConnections.FirstOrDefault(c => c.Kind == BankConnectionKind.Business);
+                BankConnection bc = p.BankConnections.FirstOrDefault(c => c.Kind == BankConnectionKind.CollectionAccount) ?? p.BankConnections.FirstOrDefault(c => c.Kind == BankConnectionKind.DepositAccount);
                 if (bc != null)
                 {
-                    btg.KontoTyp = (bc.Kind == BankConnectionKind.Personal) ? GhKontoTyp.Privat : GhKontoTyp.Geschaeftlich;
+                    btg.KontoTyp = (bc.Kind == BankConnectionKind.CollectionAccount) ? GhKontoTyp.Privat : GhKontoTyp.Geschaeftlich;
                     btg.Bic = bc.Bic;
                     btg.Iban = bc.Iban;
                 }
@@ -199,7 +198,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Logic
             return SubObjectLogic.GetBaseObject<T>(btg);
         }
 
-        protected override void DoRedact(Beteiligter beteiligter)
+        protected override void DoRedact(ERV.Models.Beteiligter beteiligter)
         {
             // Runs the base redaction first, then masks every GH-specific text field and clears
             // country, zip and birth date entirely.

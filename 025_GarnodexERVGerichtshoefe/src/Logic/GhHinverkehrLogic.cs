@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Garnodex.Controls.Policies;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.Logic;
@@ -44,11 +43,11 @@ namespace Garnodex.ERV.Gerichtshoefe.Logic
             return "VfGH-/VwGH-/BVwG-Eingabe";
         }
 
-        protected virtual Anwendung GetAnwendung(Models.GhHinverkehr hv)
+        protected virtual Models.Anwendung GetAnwendung(Models.GhHinverkehr hv)
         {
             // The base has no court, so GetErvApp throws for any class that does not override
             // this.
-            return Anwendung.None;
+            return Models.Anwendung.None;
         }
 
         /// <summary>
@@ -64,11 +63,11 @@ namespace Garnodex.ERV.Gerichtshoefe.Logic
             var logic = BaseLogic.GetInstance(ghv) as GhHinverkehrLogic;
             switch (logic.GetAnwendung(ghv))
             {
-                case Anwendung.Vfgh:
+                case Models.Anwendung.Vfgh:
                     return "VF";
-                case Anwendung.Vwgh:
+                case Models.Anwendung.Vwgh:
                     return "VW";
-                case Anwendung.Bvwg:
+                case Models.Anwendung.Bvwg:
                     return "BW";
                 default:
                     // Reached for Anwendung.None and any other value without a court code.

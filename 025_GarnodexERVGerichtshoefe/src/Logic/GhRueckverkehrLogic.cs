@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Garnodex.Controls.Policies;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.Logic;

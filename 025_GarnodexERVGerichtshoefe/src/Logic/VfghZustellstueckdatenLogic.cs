@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Xml;
-using Garnodex.Controls.Policies;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.Infrastructure.Logic;

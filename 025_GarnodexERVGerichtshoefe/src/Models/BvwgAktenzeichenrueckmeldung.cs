@@ -1,9 +1,7 @@
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using System.Runtime.Serialization;
-using Garnodex.Infrastructure.Validations;
 using System.ComponentModel.DataAnnotations;
-using Garnodex.Base.Models;
 using Garnodex.BaseEntities;
 using Garnodex.ERV.Gerichtshoefe.Logic;
 

@@ -1,7 +1,6 @@
 using lx = Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using System.Runtime.Serialization;
-using Garnodex.Infrastructure.Validations;
 using System.ComponentModel.DataAnnotations;
 using Garnodex.ERV.Gerichtshoefe.Logic;
 

@@ -1,9 +1,7 @@
 using lx = Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Attributes;
 using System.Runtime.Serialization;
-using Garnodex.Infrastructure.Validations;
 using System.ComponentModel.DataAnnotations;
-using Garnodex.Infrastructure.FieldDefinitions;
 using Garnodex.ObjectUI.Models;
 using Garnodex.ERV.Gerichtshoefe.Logic;
 using Garnodex.ERV.Gerichtshoefe.Validation;

@@ -7,8 +7,6 @@ using Garnodex.ERV.Models;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.ERV.Gerichtshoefe.Logic;
 using Garnodex.ERV.Gerichtshoefe.Validation;
-using Garnodex.Infrastructure.FieldDefinitions;
-using Garnodex.Base.Models;
 
 namespace Garnodex.ERV.Gerichtshoefe.Models
 {

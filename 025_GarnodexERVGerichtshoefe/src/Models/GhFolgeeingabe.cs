@@ -4,7 +4,6 @@ using lx = Garnodex.Infrastructure;
 using Garnodex.ERV.Models;
 using Garnodex.Infrastructure.Attributes;
 using Garnodex.ObjectUI.Models;
-using Garnodex.Base.Models;
 using Garnodex.ERV.Gerichtshoefe.Logic;
 using Garnodex.ERV.Gerichtshoefe.Validation;
 

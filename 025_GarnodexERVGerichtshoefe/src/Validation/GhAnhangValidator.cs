@@ -2,7 +2,6 @@ using Garnodex.ERV.Gerichtshoefe.Models;
 using Garnodex.ERV.Gerichtshoefe.Resources;
 using Garnodex.ERV.Validation;
 using Garnodex.ObjectUI.Interfaces;
-using Garnodex.Persons.Validation;
 
 namespace Garnodex.ERV.Gerichtshoefe.Validation
 {

@@ -13,7 +13,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Validation
             AddRules(ErrorRule(nameof(GhHinverkehr.Verfahrensparteien),
                 ghh => ghh.Verfahrensparteien.Any(),
                 "Es muss mindestens eine Verfahrenspartei angegeben werden.",
-                Branch(ghh => ghh.Verfahrensparteien, null)));
+                Branch((T ghh) => ghh.Verfahrensparteien, null)));
         }
     }
 }

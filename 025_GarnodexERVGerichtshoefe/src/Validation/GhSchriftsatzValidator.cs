@@ -18,7 +18,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Validation
                 ErrorRule("Anhänge",
                     ghs => ghs.GhAnhaenge.Any(),
                     "Es muss mindestens ein Anhang angegeben werden.",
-                    Branch(ghh => ghh.GhAnhaenge, null)));
+                    Branch((T ghh) => ghh.GhAnhaenge, null)));
         }
     }
 }

@@ -23,13 +23,13 @@ namespace Garnodex.ERV.Gerichtshoefe.Validation
 							(ghh) => ghh.Verfahrensparteien.Any((btg) => btg.Verfahrensbeteiligung == GhVerfahrensbeteiligung.Vertreter),
 							$"VF-0004: Es muss mindestens ein Vertrerer angegeben werden."),
 					ErrorRule(nameof(VfghAntrag.Sachgebiet),
-							(ghh) => ghh.Sachgebiet != Bsag.Item0,
+							(ghh) => ghh.Sachgebiet != VfghSachgebiet.None,
 							$"VF-0011: Bitte geben Sie ein Sachgebiet an!"),
 					ErrorRule(nameof(VfghAntrag.Verfahrensart),
-							(ghh) => ghh.Verfahrensart != GhVfghVerfahrensart.Item0,
+							(ghh) => ghh.Verfahrensart != VfghVerfahrensart.None,
 							$"VF-0012: Bitte geben Sie eine Verfahrensart an!"),
 					ErrorRule(nameof(VfghAntrag.Eingabengebuehr),
-							(ghh) => ghh.Eingabengebuehr != GhEingabengebuehr.Item0,
+							(ghh) => ghh.Eingabengebuehr != Eingabengebuehr.None,
 							$"VF-0013: Bitte geben Sie die Eingabegebühr an!")
 					);
 		}

@@ -1,10 +1,7 @@
 using Garnodex.ObjectUI.ViewModels;
-using Garnodex.Services.ERV.External.Gerichtshoefe.Messages;
-using Garnodex.ErvAws.Models;
 using Garnodex.Infrastructure;
 using Garnodex.ERV.Gerichtshoefe.Models;
 using Garnodex.ERV.Gerichtshoefe.Resources;
-using Garnodex.ERV.Authorization;
 using Garnodex.ERV.Gerichtshoefe.Logic;
 
 namespace Garnodex.ERV.Gerichtshoefe.ViewModels

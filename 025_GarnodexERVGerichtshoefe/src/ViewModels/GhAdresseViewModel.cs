@@ -1,7 +1,5 @@
-using Garnodex.Base.Algorithms;
 using Garnodex.BaseEntities.Logic;
 using Garnodex.BaseEntities.Resources;
-using Garnodex.ERV.Gerichtshoefe.Authorization;
 using Garnodex.ERV.Gerichtshoefe.Logic;
 using Garnodex.ERV.Gerichtshoefe.Models;
 using Garnodex.ERV.Logic;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 
 using Garnodex.Base;
-using Garnodex.ERV.Gerichtshoefe.Authorization;
 using Garnodex.ERV.Gerichtshoefe.Models;
 using Garnodex.ERV.Gerichtshoefe.Resources;
 using Garnodex.ERV.ViewModels;

@@ -20,7 +20,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ViewModels
 	public class GhBeteiligterArtViewModel : GroupViewModel
 	{
 		#region Ctor
-		public GhBeteiligterArtViewModel() : base("Art", order: 90) { }
+		public GhBeteiligterArtViewModel() : base("Art", position: 90) { }
 
 		protected override bool GetIsDeletable()
 		{

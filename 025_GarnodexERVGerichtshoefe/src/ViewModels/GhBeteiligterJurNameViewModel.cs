@@ -16,7 +16,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ViewModels
 	{
 		#region Ctor
 
-		public GhBeteiligterJurNameViewModel() : base("Juristische Person - Name", order: 100) { }
+		public GhBeteiligterJurNameViewModel() : base("Juristische Person - Name", position: 100) { }
 
 		protected override bool GetIsDeletable()
 		{

@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ViewModels
 	public class GhBeteiligterNameViewModel : GroupViewModel
 	{
 		#region Ctor
-		public GhBeteiligterNameViewModel() : base("Natürliche Person - Name", order: 100) { }
+		public GhBeteiligterNameViewModel() : base("Natürliche Person - Name", position: 100) { }
 
 		protected override bool GetIsDeletable()
 		{

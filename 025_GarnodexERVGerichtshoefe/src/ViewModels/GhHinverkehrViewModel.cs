@@ -60,7 +60,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ViewModels
                         var folder = TypedObject.Owner.GetObject<Folder>();
                         if (folder != null)
                         {
-	                        GhSchriftsatz.EinbringerZeichen = folder.Name;
+	                        TypedObject.EinbringerZeichen = folder.Name;
 
                             NotifyPropertyChanged(this, "Text");
                         }

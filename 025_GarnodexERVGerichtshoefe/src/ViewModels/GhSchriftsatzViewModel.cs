@@ -22,7 +22,7 @@ public class GhSchriftsatzViewModel<T> : SchriftsatzViewModel<T> where T : GhSch
         // The attachment list is reached through a lambda, so the collection reads GhAnhaenge each
         // time it is accessed.
         this.AddChildren(
-            new CollectionViewModel<GhAnhangViewModel>(this, () => this.TypedObject.GhAnhaenge, "Anhang/Anhänge/m", nextLine: 800)
+            new CollectionViewModel<GhAnhangViewModel>(this, () => this.TypedObject.GhAnhaenge, "Anhang/Anhänge/m", position: 800)
             {
                 ResourceNameText = nameof(ErvGerichtshoefeRes.GhAnhaengeHelp),
                 ResourceNameUri = nameof(ErvGerichtshoefeRes.GhAnhaengeHelpUri),

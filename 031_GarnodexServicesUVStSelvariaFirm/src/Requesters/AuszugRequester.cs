@@ -27,7 +27,7 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml.Requesters
             }
 
             // A Stichtag value is required, because .Value throws if it is null. The date is
-            // formatted as yyyy-MM-dd. Only a Vollauszug asks for historical data, and the output
+            // formatted as yyyy-MM-dd. Only a HistorischerAuszug asks for historical data, and the output
             // is always unsigned German XML without links.
             var request = new FBAuszugRequest()
             {
@@ -38,7 +38,7 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml.Requesters
                     Format = "XML",
                     AktuellerAuszug = new AktuellerAuszug()
                     {
-                        Historisch = auszug.Umfang == AuszugUmfang.Vollauszug,
+                        Historisch = auszug.Umfang.HasFlag(AuszugUmfang.HistorischerAuszug),
                         Linked = false,
                         Signiert = false
                     },

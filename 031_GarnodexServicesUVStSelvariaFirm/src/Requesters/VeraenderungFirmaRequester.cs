@@ -41,11 +41,11 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml.Requesters
                 {
                     case Veraenderungsart.Alle:
                         return null;
-                    case Veraenderungsart.Neueintragungen:
+                    case Veraenderungsart.Neueintragung:
                         return null;
-                    case Veraenderungsart.NichtRechtsgueltig:
+                    case Veraenderungsart.Veraenderung:
                         return null;
-                    case Veraenderungsart.Urkundeneinreichung:
+                    case Veraenderungsart.Loeschung:
                         return null;
                 }
 

@@ -39,6 +39,13 @@ namespace Garnodex.Excerpts.CRIF.Parsers
                     return new CrifCollectionCheckParser(cb);
                 }
             }
+            {
+                CrifImmoCheck ic = excerpt as CrifImmoCheck;
+                if (ic != null)
+                {
+                    return new CrifImmoCheckParser(ic);
+                }
+            }
             // Other excerpt types, and null, get no parser.
             return null;
         }

@@ -25,6 +25,12 @@ namespace Garnodex.ObjectUI.Validation
         /// The reference may stay empty (ObjectReferenceProperty.NullIsValid); on its own it adds no
         /// create, edit or list rights.
         /// </summary>
-        NullIsValid = 0x8
+        NullIsValid = 0x8,
+
+        /// <summary>
+        /// The reference may hold a value that is not from the lookup list; on its own it adds no
+        /// create, edit or list rights.
+        /// </summary>
+        allowDummy = 0x10
     }
 }

@@ -6,11 +6,8 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Threading;
 
-using Garnodex.Infrastructure.Repositories;
 
-using Garnodex.ValueLists;
 
-using Garnodex.Base.Models;
 using Garnodex.Base;
 
 using Garnodex.Infrastructure;

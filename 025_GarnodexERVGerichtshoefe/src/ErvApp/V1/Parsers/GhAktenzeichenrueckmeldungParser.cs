@@ -3,11 +3,8 @@ using System.ComponentModel.Composition;
 using System.Windows;
 using System.Windows.Threading;
 
-using Garnodex.Infrastructure.Repositories;
 
-using Garnodex.ValueLists;
 
-using Garnodex.Base.Models;
 using Garnodex.Base;
 
 using Garnodex.Infrastructure;
@@ -16,10 +13,7 @@ using Garnodex.ERV.Gerichtshoefe.Models;
 
 using Garnodex.ERV.Parsers;
 
-using Garnodex.Services.Persons.Schemas.Person;
 
-using xbrt.InternetDataElements._3._2;
-using xbrt.Schema.AllgemeineTypen._3._2;
 
 using Garnodex.Services.ERV.External.Gerichtshoefe.V1;
 using Garnodex.Services.ERV.External.Gerichtshoefe.V1.Ausgang_GH_V1_2;

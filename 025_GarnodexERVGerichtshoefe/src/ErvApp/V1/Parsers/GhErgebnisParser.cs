@@ -9,11 +9,8 @@ using System.Windows.Threading;
 
 using Garnodex.Helpers;
 
-using Garnodex.Infrastructure.Repositories;
 
-using Garnodex.ValueLists;
 
-using Garnodex.Base.Models;
 using Garnodex.Base;
 
 using Garnodex.Infrastructure;

@@ -135,12 +135,11 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V1.Parsers
           part = vpSg.NichtNatuerlichePerson;
           SetJurPerson(result, vpSg.NichtNatuerlichePerson);
           break;
-        // SetNatPerson sets Art to NatuerlichePerson, so Art must be set again after it. Here the
-        // assignment comes first and is overwritten. The same happens for the company case below
-        // through SetJurPerson.
+        // SetNatPerson sets Art to NatuerlichePerson, so Art is set again after it. The same holds
+        // for the company case below through SetJurPerson.
         case TypenTypen._VerfahrensparteiSG.RECHTSANWALT:
-          result.Art = ArtGh.Rechtsanwalt;
           SetNatPerson(result, vpSg.Rechtsanwalt);
+          result.Art = ArtGh.Rechtsanwalt;
           if (vpSg.Rechtsanwalt.isSetBankverbindung())
           {
             AddBankverbindung(result, vpSg.Rechtsanwalt.Bankverbindung);
@@ -156,8 +155,8 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V1.Parsers
           part = vpSg.Rechtsanwalt;
           break;
         case TypenTypen._VerfahrensparteiSG.RECHTSANWALTGESELLSCHAFT:
-          result.Art = ArtGh.Rechtsanwaltsgesellschaft;
           SetJurPerson(result, vpSg.RechtsanwaltGesellschaft);
+          result.Art = ArtGh.Rechtsanwaltsgesellschaft;
           if (vpSg.RechtsanwaltGesellschaft.isSetBankverbindung())
           {
             AddBankverbindung(result, vpSg.RechtsanwaltGesellschaft.Bankverbindung);
@@ -200,7 +199,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V1.Parsers
     private void AddBankverbindung(BeteiligterGh btg, TypenTypen.BankverbindungTyp bv)
     {
       if(bv.isSetTyp())
-        btg.KontoTyp = string.Equals(bv.Typ.ToString(), TypenTypen.KontoTyp.Einzahlungskonto.ToString()) ? KontotypGh.Einzahlungskonto : KontotypGh.Ueberweisungsauftrag;
+        btg.KontoTyp = string.Equals(bv.Typ.ToString(), TypenTypen.KontoTyp.Einzahlungskonto.ToString()) ? KontotypGh.Einzahlungskonto : KontotypGh.Rueckzahlungskonto;
 
       btg.Bic = bv.InternationaleBankverbindung.BIC;
       btg.Iban = bv.InternationaleBankverbindung.IBAN;
@@ -387,7 +386,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V1.Parsers
         {
           // Only the F value counts as fax. Any other value counts as a phone line. When the type
           // is unset, Art keeps its default.
-          result.Art = tf.Typ == TypenTypen.Telfax.F ? KontaktArtGh.Fax : KontaktArtGh.Tel;
+          result.Art = tf.Typ == TypenTypen.Telfax.F ? KontaktArtGh.Fax : KontaktArtGh.Telefon;
         }
         if (tf.isSetNummer())
         {

@@ -3,7 +3,6 @@ using System;
 using Garnodex.ERV.Serializers;
 using Garnodex.ERV.Gerichtshoefe.Models;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Infrastructure.Types;
 
 using Ghtypen = Garnodex.Services.ERV.External.Gerichtshoefe.V1.Typen_GH_V1_2;
 using Gheingang = Garnodex.Services.ERV.External.Gerichtshoefe.V1.Eingang_GH_V1_2;
@@ -60,7 +59,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V1.Serializers
 
                 // The Frei fee value writes no fee element at all. Every other value is mapped to
                 // its export value and must pass the schema's enum validation.
-                if (bvwg_at.Eingabengebuehr != Eingabengebuehr.Frei)
+                if (bvwg_at.Eingabengebuehr != Eingabengebuehr.None)
                 {
                     antrag_data.setEingabengebuehr(Ghtypen.Eingabengebuehr_ELEM.validate(BaseLogic.GetExportValue(bvwg_at.Eingabengebuehr)));
                 }

@@ -1,7 +1,6 @@
 using Garnodex.ERV.Serializers;
 using Garnodex.ERV.Gerichtshoefe.Models;
 using Garnodex.Infrastructure.Logic;
-using Garnodex.Infrastructure.Types;
 
 using Ghtypen = Garnodex.Services.ERV.External.Gerichtshoefe.V1.Typen_GH_V1_2;
 using Gheingang = Garnodex.Services.ERV.External.Gerichtshoefe.V1.Eingang_GH_V1_2;

@@ -343,7 +343,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V1.Serializers
                 // NichtZugeordnet means no value was chosen, so the element is left out. Other
                 // values are converted to their export string and must pass
                 // Geschlecht_ELEM.validate.
-                if (pt.Geschlecht != Geschlecht.NichtZugeordnet)
+                if (pt.Geschlecht != Models.GhGeschlecht.None)
                     partei.setGeschlecht(Geschlecht_ELEM.validate(Garnodex.Infrastructure.Logic.BaseLogic.GetExportValue(pt.Geschlecht)));
                 if (pt.Geburtsdatum.HasValue)
                     partei.setGeburtsdatum(GhDateString(pt.Geburtsdatum.Value));
@@ -387,7 +387,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V1.Serializers
                     partei.setBeruf(pt.Beruf);
 
                 // The same rule applies as for Geschlecht: NichtZugeordnet suppresses the element.
-                if (pt.Familienstand != Familienstand.NichtZugeordnet)
+                if (pt.Familienstand != Models.GhFamilienstand.None)
                     partei.setFamilienstand(Familienstand_ELEM.validate(Garnodex.Infrastructure.Logic.BaseLogic.GetExportValue(pt.Familienstand)));
 
                 if (pt.AliasNamen != null) foreach (string s in pt.AliasNamen) partei.AliasName.Add(s);

@@ -3,16 +3,13 @@ using System.ComponentModel.Composition;
 using System.Windows.Threading;
 using System.Windows;
 
-using Garnodex.Infrastructure.Repositories;
 
-using Garnodex.ValueLists;
 
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Logic;
 
 using Garnodex.ERV.Serializers;
 using Garnodex.ERV.Gerichtshoefe.Models;
-using Garnodex.Base.Models;
 using Garnodex.Base;
 
 using Garnodex.Services.ERV.External.Gerichtshoefe.V1;
@@ -72,12 +69,12 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V1.Serializers
 
                 // Undefined stands for "not chosen" and leaves the element out; any other value
                 // goes through the export value and is checked by the schema type's validate.
-                if (vfgh_at.Sachgebiet != Enums.VfghEnums.Sachgebiet.Undefined)
+                if (vfgh_at.Sachgebiet != Models.VfghSachgebiet.None)
                 {
                     at.setSachgebiet(Sachgebiet_ELEM.validate(BaseLogic.GetExportValue(vfgh_at.Sachgebiet)));
                 }
 
-                if (vfgh_at.Eingabengebuehr != Enums.VfghEnums.Eingabengebuehr.Undefined)
+                if (vfgh_at.Eingabengebuehr != Models.Eingabengebuehr.None)
                 {
                     at.setEingabengebuehr(Eingabengebuehr_ELEM.validate(BaseLogic.GetExportValue(vfgh_at.Eingabengebuehr)));
                 }
@@ -87,12 +84,12 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V1.Serializers
                     at.setAnmerkung(vfgh_at.Anmerkung);
                 }
 
-                if (vfgh_at.Verfahrenshilfe != Enums.VfghEnums.Verfahrenshilfe.Undefined)
+                if (vfgh_at.Verfahrenshilfe != Models.VfghVerfahrenshilfe.None)
                 {
                     at.setVerfahrenshilfe(AntragVfghTyp_2_Verfahrenshilfe.validate(BaseLogic.GetExportValue(vfgh_at.Verfahrenshilfe)));
                 }
 
-                if (vfgh_at.Verfahrensart != Enums.VfghEnums.Verfahrensart.Undefined)
+                if (vfgh_at.Verfahrensart != Models.VfghVerfahrensart.None)
                 {
                     at.setVerfahrensart(Verfahrensart_ELEM.validate(BaseLogic.GetExportValue(vfgh_at.Verfahrensart)));
                 }

@@ -3,9 +3,7 @@ using System.ComponentModel.Composition;
 using System.Windows.Threading;
 using System.Windows;
 
-using Garnodex.Infrastructure.Repositories;
 
-using Garnodex.ValueLists;
 
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Logic;
@@ -13,7 +11,6 @@ using Garnodex.Infrastructure.Logic;
 using Garnodex.ERV.Serializers;
 
 using Garnodex.ERV.Gerichtshoefe.Models;
-using Garnodex.Base.Models;
 using Garnodex.Base;
 
 using Garnodex.Services.ERV.External.Gerichtshoefe.V1;
@@ -64,7 +61,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V1.Serializers
 
                 // Undefined leaves the fee element out; other values are exported and validated
                 // against the schema type.
-                if (vwgh_at.Eingabengebuehr != Enums.VwghEnums.Eingabengebuehr.Undefined)
+                if (vwgh_at.Eingabengebuehr != Models.Eingabengebuehr.None)
                 {
                     at.setEingabengebuehr(Eingabengebuehr_ELEM.validate(BaseLogic.GetExportValue(vwgh_at.Eingabengebuehr)));
                 }

@@ -3,8 +3,6 @@ using Garnodex.ERV.Gerichtshoefe.Models;
 using Garnodex.ERV.Models;
 using Garnodex.ERV.Parsers;
 using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.BaseEntities.Account;
-using Garnodex.Infrastructure.Repository;
 using Garnodex.Services.ERV.External.Gerichtshoefe.V2.Ausgang_GH_V1_22;
 using System;
 

@@ -1,5 +1,4 @@
 using Garnodex.ERV.ErvAttachments;
-using Garnodex.ERV.Helpers;
 using Garnodex.ERV.Models;
 using Garnodex.ERV.Parsers;
 using Garnodex.Helpers;

@@ -11,9 +11,9 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Parsers
     using Logic;
     using Models;
     using ERV.Parsers;
-    using Services.ERV.External.Gerichtshoefe.V2.AnhangInfo_GH_V1_22;
-    using Services.ERV.External.Gerichtshoefe.V2.Ausgang_GH_V1_22;
-    using Services.ERV.External.Gerichtshoefe.V2.Typen_GH_V1_22;
+    using Garnodex.Services.ERV.External.Gerichtshoefe.V2.AnhangInfo_GH_V1_22;
+    using Garnodex.Services.ERV.External.Gerichtshoefe.V2.Ausgang_GH_V1_22;
+    using Garnodex.Services.ERV.External.Gerichtshoefe.V2.Typen_GH_V1_22;
     using System.Xml;
 
     /// <summary>
@@ -50,7 +50,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Parsers
         public ERV.Models.Schriftsatz Parse(MessageData data)
         {
             GhRueckverkehr rv = null;
-            Services.ERV.External.Gerichtshoefe.V2.Ausgang_GH_V1_22.Ausgang_CC cc = new Services.ERV.External.Gerichtshoefe.V2.Ausgang_GH_V1_22.Ausgang_CC();
+            Garnodex.Services.ERV.External.Gerichtshoefe.V2.Ausgang_GH_V1_22.Ausgang_CC cc = new Garnodex.Services.ERV.External.Gerichtshoefe.V2.Ausgang_GH_V1_22.Ausgang_CC();
 
             using (var stream = new System.IO.FileStream(data.Payload.FilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
             {
@@ -139,10 +139,10 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Parsers
                     SetJurPerson(btg, vpSg.NichtNatuerlichePerson);
                     break;
                 case _VerfahrensparteiSG.Choice.Rechtsanwalt:
-                    btg.Art = GhArt.Rechtsanwalt;
                     // SetNatPerson also writes Art as NatuerlichePerson, so it must run before Art
                     // is set to Rechtsanwalt, or the lawyer would be stored as a natural person.
                     SetNatPerson(btg, vpSg.Rechtsanwalt);
+                    btg.Art = GhArt.Rechtsanwalt;
                     if (vpSg.Rechtsanwalt.isSetBankverbindung())
                     {
                         AddBankverbindung(btg, vpSg.Rechtsanwalt.Bankverbindung);
@@ -158,11 +158,10 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Parsers
                     apt = vpSg.Rechtsanwalt;
                     break;
                 case _VerfahrensparteiSG.Choice.RechtsanwaltGesellschaft:
-                    btg.Art = GhArt.Rechtsanwaltsgesellschaft;
-                    // SetJurPerson overwrites Art with JuristischePerson, so the
-                    // Rechtsanwaltsgesellschaft value set above is lost; changing the order
-                    // changes the stored kind.
+                    // SetJurPerson writes Art as JuristischePerson, so it runs before Art is set
+                    // to Rechtsanwaltsgesellschaft.
                     SetJurPerson(btg, vpSg.RechtsanwaltGesellschaft);
+                    btg.Art = GhArt.Rechtsanwaltsgesellschaft;
                     if (vpSg.RechtsanwaltGesellschaft.isSetBankverbindung())
                     {
                         AddBankverbindung(btg, vpSg.RechtsanwaltGesellschaft.Bankverbindung);
@@ -411,7 +410,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Parsers
         public static void ParseMetadaten(GhAnhang anhang, AnhangInfo metadaten)
         {
             // Datum is parsed without a set check, unlike Bemerkung and Zeichen.
-            anhang.Datum = Helpers.Extensions.DateTimeExtensions.ParseXmlDateTimeString(metadaten.Datum);
+            anhang.Datum = Helpers.Extensions.XmlDateExtensions.ParseXmlDateTimeString(metadaten.Datum);
             if (metadaten.isSetBemerkung())
             {
                 anhang.Bemerkung = metadaten.Bemerkung;

@@ -4,7 +4,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Parsers
 {
     using Gerichtshoefe.Models;
     using Infrastructure;
-    using Services.ERV.External.Gerichtshoefe.V2.Ausgang_GH_V1_22;
+    using Garnodex.Services.ERV.External.Gerichtshoefe.V2.Ausgang_GH_V1_22;
 
     /// <summary>
     /// Basis-Klasse aller Zustellstückparser

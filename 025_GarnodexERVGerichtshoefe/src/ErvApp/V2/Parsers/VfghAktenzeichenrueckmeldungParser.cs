@@ -3,7 +3,7 @@ using System;
 namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Parsers
 {
     using Gerichtshoefe.Models;
-    using Services.ERV.External.Gerichtshoefe.V2.Ausgang_GH_V1_22;
+    using Garnodex.Services.ERV.External.Gerichtshoefe.V2.Ausgang_GH_V1_22;
 
     /// <summary>
     /// Hier wird das konkrete Datenelement der Aktenzeichenrückmeldung (Rücklauf) instanziiert.

@@ -10,7 +10,7 @@ using System.Xml.Linq;
 
 namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Parsers
 {
-    public class VwghAktenzeichenrueckmeldungParser : GhAktenzeichenrueckmeldungParser<VwghAktenzeichenrueckmeldung>
+    public class VwghAktenzeichenrueckmeldungParser : GhAktenzeichenrueckmeldungParser<VwghAktenzeichenrueckmeldung>, IErvIncomingParser
     {
         public VwghAktenzeichenrueckmeldungParser(IErvParserInfo info) : base(info) { }
 

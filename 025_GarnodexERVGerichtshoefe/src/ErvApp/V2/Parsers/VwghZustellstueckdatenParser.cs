@@ -11,7 +11,7 @@ using System.Xml.Linq;
 
 namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Parsers
 {
-    public class VwghZustellstueckdatenParser : GhZustellstueckdatenParser<VwghZustellstueckdaten>
+    public class VwghZustellstueckdatenParser : GhZustellstueckdatenParser<VwghZustellstueckdaten>, IErvIncomingParser
     {
         public VwghZustellstueckdatenParser(IErvParserInfo info) : base(info) { }
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using Garnodex.ERV.Gerichtshoefe.Models;
 using Garnodex.ERV.Serializers;
-using Garnodex.Infrastructure.Utils;
 using Garnodex.Services.ERV.External.Gerichtshoefe.V2.Eingang_GH_V1_22;
 using Garnodex.Services.ERV.External.Gerichtshoefe.V2.Typen_GH_V1_22;
 

@@ -60,11 +60,11 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Serializers
                 }
                 // An enum value of None means "not chosen" and is left out; any other value goes
                 // through its export value and is checked by the schema type's validate.
-                if (vfgh_at.Sachgebiet != VfGHSachgebiet.None)
+                if (vfgh_at.Sachgebiet != VfghSachgebiet.None)
                 {
                     ergebnis.setSachgebiet(Sachgebiet_ELEM.validate(BaseLogic.GetExportValue(vfgh_at.Sachgebiet)));
                 }
-                if (vfgh_at.Eingabengebuehr != SpecificAntragBase<VfGHVerfahrenshilfe>.Eingabengebueren.none)
+                if (vfgh_at.Eingabengebuehr != Eingabengebuehr.None)
                 {
                     ergebnis.setEingabengebuehr(Eingabengebuehr_ELEM.validate(BaseLogic.GetExportValue(vfgh_at.Eingabengebuehr)));
                 }
@@ -72,11 +72,11 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Serializers
                 {
                     ergebnis.setAnmerkung(vfgh_at.Anmerkung);
                 }
-                if (vfgh_at.Verfahrenshilfe != VfGHVerfahrenshilfe.None)
+                if (vfgh_at.Verfahrenshilfe != VfghVerfahrenshilfe.None)
                 {
                     ergebnis.setVerfahrenshilfe(AntragVfghTyp_2_Verfahrenshilfe.validate(BaseLogic.GetExportValue(vfgh_at.Verfahrenshilfe)));
                 }
-                if (vfgh_at.Verfahrensart != VfGHVerfahrensart.None)
+                if (vfgh_at.Verfahrensart != VfghVerfahrensart.None)
                 {
                     ergebnis.setVerfahrensart(Verfahrensart_ELEM.validate(BaseLogic.GetExportValue(vfgh_at.Verfahrensart)));
                 }

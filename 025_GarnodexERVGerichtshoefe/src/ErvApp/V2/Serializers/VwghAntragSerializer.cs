@@ -55,7 +55,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Serializers
                     ergebnis.setAngefochtenerRechtsakt(vwgh_at.AngefochtenerRechtsakt);
                 }
                 // The none fee value means "not chosen" and is left out.
-                if (vwgh_at.Eingabengebuehr != SpecificAntragBase<VwGHVerfahrenshilfe>.Eingabengebueren.none)
+                if (vwgh_at.Eingabengebuehr != Eingabengebuehr.None)
                 {
                     ergebnis.setEingabengebuehr(Eingabengebuehr_ELEM.validate(BaseLogic.GetExportValue(vwgh_at.Eingabengebuehr)));
                 }
