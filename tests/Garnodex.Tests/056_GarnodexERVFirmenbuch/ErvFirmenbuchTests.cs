@@ -2,14 +2,29 @@ using System;
 using System.ComponentModel.Composition.Hosting;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Xml;
+using System.Xml.Linq;
+using com.objsys.xbinder.runtime;
+using Garnodex.Base;
+using Garnodex.BaseEntities;
 using Garnodex.ERV.ErvAppVersions;
+using Garnodex.ERV.ErvAttachments;
 using Garnodex.ERV.Firmenbuch.Models;
+using Garnodex.ERV.Firmenbuch.Models.Viva;
 using Garnodex.ERV.Firmenbuch.Validation;
+using Garnodex.ERV.Models;
+using Garnodex.ERV.Parsers;
+using Garnodex.Helpers.Extensions;
+using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Tests.DbPersistence;
 using Garnodex.ObjectUI.Validation;
 using Garnodex.Tests.ERV;
+using Garnodex.Tests.Infrastructure;
 using Xunit;
+using Begehren = Garnodex.Services.ERV.External.VIVA.V4.FdbBegehrenGmbH;
+using Metadaten = Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9;
 using Payload = Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload;
 using V = Garnodex.ERV.Firmenbuch.ErvApp;
 
@@ -25,12 +40,18 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
         };
 
         /// <summary>
-        /// A host whose composition holds the nine ErvApp versions and the V9 serializer, as the module's exports.
+        /// A host whose composition holds the nine ErvApp versions, the V9 serializers and the V9 and V8
+        /// parsers of incoming documents, as the module's exports.
         /// </summary>
         private static ErvTestHost CreateHost()
         {
             var host = new ErvTestHost();
-            host.Host.Values["Composition"] = new TestComposition(new TypeCatalog(Versions.Concat(new[] { typeof(V.V9.Serializers.FbAntragSerializerInfo) })));
+            host.Host.Values["Composition"] = new TestComposition(new TypeCatalog(Versions.Concat(new[]
+            {
+                typeof(V.V9.Serializers.FbAntragSerializerInfo), typeof(V.V9.Serializers.VivaFbAntragSerializerInfo),
+                typeof(V.V9.Parsers.ZahlungParserInfo), typeof(V.V9.Parsers.SonstigerBeschlussParserInfo), typeof(V.V9.Parsers.FbErgebnisParserInfo),
+                typeof(V.V8.Parsers.AktenzeichenrueckmeldungParserInfo),
+            })));
             ErvAppVersionManager.Instance.Update();
             return host;
         }
@@ -98,6 +119,169 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
             Assert.Equal("Akt 1", decoded.FBAntrag.Einschreiter.Bezug);
             Assert.Equal("BKAUATWW", decoded.FBAntrag.Einschreiter.BIC);
             File.Delete(message.Payload.FilePath);
+        }
+
+        private static T Decode<T>(string path) where T : XBDocumentCodec, new()
+        {
+            var cc = new T();
+            using (var reader = new XmlTextReader(path))
+            {
+                cc.decodeDocument(reader);
+            }
+            return cc;
+        }
+
+        [Fact]
+        public void TheNewestErvAppSerialisesAVivaApplicationIntoTheFilingMessageWithTheVivaDocument()
+        {
+            var host = CreateHost();
+            host.AddCode("R123456");
+            host.Host.Values["SoftwareName"] = "Garnodex";
+            host.Host.Values["SoftwareVersion"] = "1.0";
+            var wien = new PolitischeGemeinde { Number = "90001", Name = "Wien" };
+            var plz = new Postleitzahl { Plz = "1010", Bestimmungsort = "Wien" };
+            var oesterreich = new Country { Iso3 = "AUT", Name = "Österreich" };
+            host.Host.Values["ObjectAccess"] = new Fake<IObjectAccess>().On("GetObject", a => new LxObject[] { wien, plz, oesterreich }.FirstOrDefault(o => o.Id.Equals(a[0]))).Object;
+
+            // as the VIVA edit page fills the founding of a GmbH
+            var antrag = new VivaFbAntrag
+            {
+                FirmenArt = VivaFirmenArt.GmbH,
+                AntragArt = VivaAntragArt.Neueintragung,
+                Firmenwortlaut = "Muster" + Environment.NewLine + " Handels GmbH ",
+                Sitz = wien.Id,
+                Kapital = 35000m,
+                Waehrung = "EUR",
+                SenderCode = "R123456",
+                Bezug = "Akt 2",
+                Iban = "AT611904300234573201",
+                Bic = "BKAUATWW",
+            };
+            antrag.Adresse.SubObject.Strasse = "Ring";
+            antrag.Adresse.SubObject.Hausnummer = "1";
+            antrag.Adresse.SubObject.PLZOrt = plz.Id;
+            antrag.Adresse.SubObject.Staat = oesterreich.Id;
+            var person = new VivaPerson { PersKennung = Garnodex.ERV.Firmenbuch.Logic.VivaPersonLogic.GetNextPersonenKennung(antrag) };
+            person.Name.SubObject.Vorname = "Eva";
+            person.Name.SubObject.Nachname = "Muster";
+            person.Name.SubObject.Geburtsdatum = new DateTime(1980, 2, 3);
+            person.Adresse.SubObject.Strasse = "Gasse";
+            person.Adresse.SubObject.PLZOrt = plz.Id;
+            person.Adresse.SubObject.Staat = oesterreich.Id;
+            antrag.Personen.Add(person);
+
+            // the VIVA check sends 036's application document and keeps the checked one as the file ANTRAG
+            var vivaApp = Garnodex.ERV.Firmenbuch.VivaApp.GetVivaApp.GetApp(DateTime.Now.Date);
+            byte[] checkedApplication;
+            using (var stream = new MemoryStream())
+            {
+                var encoder = vivaApp.GetEncoder(stream, antrag);
+                vivaApp.SerizalizeAntrag(antrag).encodeDocument(encoder);
+                encoder.Flush();
+                checkedApplication = stream.ToArray();
+            }
+            antrag.LxFiles.Add(new LxFile("ANTRAG", "application/xml", "antrag.xml"));
+            var fileHandler = typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static);
+            var previousHandler = fileHandler.GetValue(null);
+            fileHandler.SetValue(null, new Fake<ILxFileHandler>().On("SaveDataToDisk", a => { File.WriteAllBytes((string)a[1], checkedApplication); return a[1]; }).Object);
+            MessageData message;
+            try
+            {
+                var version = ErvAppVersionManager.Instance.GetVersionInfo(V.ErvAppConstants.AppInfo.Id, timeStamp: DateTime.Now);
+                message = ErvAppVersionManager.Instance.GetSerializerInfo(version.Id, typeof(VivaFbAntrag)).CreateSerializer().Serialize(antrag);
+            }
+            finally
+            {
+                fileHandler.SetValue(null, previousHandler);
+            }
+
+            var payload = Decode<Payload.FBAntrag_CC>(message.Payload.FilePath).FBAntrag;
+            Assert.Equal("A001", payload.Antragsdaten.Antragscode);
+            Assert.Equal(new[] { "Muster", "Handels GmbH" }, payload.Antragsdaten.Firmenwortlaut.Zeile);
+            Assert.Equal(90001, payload.Antragsdaten.Sitz);
+            Assert.Equal("R123456", payload.Einschreiter.EinschreiterTyp_1.Code);
+            // the checked application goes as the primary attachment with the metadata of the newest schema
+            var primary = Assert.IsType<Attachment>(Assert.Single(message.Attachments));
+            Assert.Equal(AttachmentKind.Primary, primary.Kind);
+            Assert.Equal(150u, Decode<Metadaten.FBMetadaten_CC>(primary.MetaData.FilePath).FBMetadaten.DokTyp);
+            var gruendung = Decode<Begehren.FBBegehrenGmbHGruendung_CC>(primary.FilePath).FBBegehrenGmbHGruendung.FBAntrag;
+            var firma = gruendung.FIRMA;
+            Assert.Equal(new[] { "Muster", "Handels GmbH" }, firma.FIRMENNAME.BEZEICHNUNG);
+            Assert.False(firma.FIRMENNAME.AUSLAND);
+            Assert.Equal("90001", firma.FIRMENSITZ.ORTNR.elemValue);
+            Assert.Equal("Wien", firma.FIRMENSITZ.SITZ);
+            Assert.Equal("Ring", firma.FIRMENADRESSE.STRASSE);
+            Assert.Equal("1010", firma.FIRMENADRESSE.PLZ);
+            Assert.Equal("AUT", firma.FIRMENADRESSE.STAAT);
+            Assert.Equal(35000m, firma.KAPITAL.KAPITAL);
+            var gesellschafterin = Assert.Single(gruendung.PERSON);
+            Assert.Equal(person.PersKennung, gesellschafterin.KEY.PNRneu);
+            Assert.Equal("Muster", gesellschafterin.PER_NAME.PE_NAME_E_Typ_1.NACHNAME);
+            Assert.Equal(new DateTime(1980, 2, 3), gesellschafterin.PER_NAME.PE_NAME_E_Typ_1.GEBURTSDATUM.ParseXmlDateTimeString());
+        }
+
+        /// <summary>
+        /// An incoming document parsed as the ERV service does it: the parser chosen by the root
+        /// element of the payload, from today's ErvApp version or, where that has none, an older one.
+        /// </summary>
+        private static Schriftsatz ParseIncoming(string xml)
+        {
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, xml);
+            try
+            {
+                var infos = new[] { new AttachmentInfo(AttachmentInfoKind.Document, XDocument.Load(path).Root.Name) };
+                ErvAppVersionManager.Instance.GetVersionAndParserInfo(V.ErvAppConstants.AppInfo.Id, infos, out var parserInfo);
+                return ((IErvIncomingParser)parserInfo.CreateParser()).Parse(new MessageData(new AttachmentPayload(path)));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void IncomingCaseNumberAndPaymentDocumentsAreParsedIntoTheirObjects()
+        {
+            CreateHost();
+            const string Ns = "xmlns=\"ns://erv.justiz.gv.at/Fdb/Ausgang/V1_7\"";
+            const string Register = "<Firmenbuchnummer><FNR>123456</FNR><Pruefzeichen>a</Pruefzeichen></Firmenbuchnummer>" +
+                "<Aktenzeichen><Dienststelle>068</Dienststelle><Geschaeftsabteilung>074</Geschaeftsabteilung><Gattung>Fr</Gattung><Aktenzahl>1234</Aktenzahl><Jahr>25</Jahr><Pruefzeichen>x</Pruefzeichen></Aktenzeichen>";
+            const string Gericht = "<Bezeichnung><Zeile>Handelsgericht</Zeile><Zeile>Wien</Zeile></Bezeichnung>" +
+                "<Anschrift><Strasse>Marxergasse</Strasse><Hausnummer>1a</Hausnummer><Postleitzahl>1030</Postleitzahl><Ort>Wien</Ort><Staat>AUT</Staat></Anschrift><Code>068</Code>";
+
+            var rueckmeldung = Assert.IsType<Aktenzeichenrueckmeldung>(ParseIncoming(
+                $"<FBAktenzeichenRueckmeldung {Ns}><Bezug>Akt 1</Bezug><EingabeMessageId>M-1</EingabeMessageId><EingabeMessageId>M-2</EingabeMessageId>{Register}" +
+                $"<Dienststellendaten>{Gericht}<Bankverbindung><IBAN>AT020100000005660001</IBAN><BIC>BUNDATWW</BIC></Bankverbindung></Dienststellendaten></FBAktenzeichenRueckmeldung>"));
+            Assert.Equal("068 074 Fr 1234/25 x", rueckmeldung.Aktenzeichen);
+            Assert.Equal("123456a", rueckmeldung.FbNummer);
+            Assert.Equal("Akt 1", rueckmeldung.AntragBezug);
+            Assert.Equal(new[] { "M-1", "M-2" }, rueckmeldung.EingabeMessageIds.Select(m => m.MsgId));
+            Assert.Equal("Handelsgericht" + Environment.NewLine + "Wien", rueckmeldung.GerichtBezeichnung);
+            Assert.Equal("Marxergasse 1a", rueckmeldung.GerichtStrasseNummer);
+            Assert.Equal("1030", rueckmeldung.GerichtPlz);
+            Assert.Equal("AT020100000005660001", rueckmeldung.GerichtIban);
+
+            var zahlung = Assert.IsType<Zahlung>(ParseIncoming(
+                $"<FBZahlung {Ns}><DokId>D-77</DokId><EingabeMessageId>M-1</EingabeMessageId>{Register}<Dienststellendaten>{Gericht}</Dienststellendaten>" +
+                "<Empfaenger><Bezeichnung><Zeile>Kanzlei Muster</Zeile></Bezeichnung><Anschrift><Strasse>Ring</Strasse><Postleitzahl>1010</Postleitzahl><Ort>Wien</Ort><Staat>AUT</Staat></Anschrift><Code>R123456</Code></Empfaenger>" +
+                "<Fertigung><Unterfertigender>Mag. Richter</Unterfertigender><UnterfertigenderRolle>Rechtspfleger</UnterfertigenderRolle><Verfuegungsdatum>2025-12-01</Verfuegungsdatum><Vollzugsdatum>2025-12-02</Vollzugsdatum></Fertigung>" +
+                "<Antragsdaten><Antragscode>A001</Antragscode><Geschaeftsfallbezeichnung>Neueintragung</Geschaeftsfallbezeichnung></Antragsdaten>" +
+                "<Firmenbuchsache><Firmenwortlaut><Zeile>Muster GmbH</Zeile></Firmenwortlaut></Firmenbuchsache><Verfahrensschritt><VSCode>ZA</VSCode><VSBezeichnung>Zahlung</VSBezeichnung></Verfahrensschritt>" +
+                "<Einziehung><EinschreiterCode>R123456</EinschreiterCode><Waehrung>EUR</Waehrung><Betrag>55.50</Betrag><Bankverbindung><IBAN>AT611904300234573201</IBAN><BIC>BKAUATWW</BIC></Bankverbindung></Einziehung>" +
+                "<Kosten><Gebuehrentext>Eintragungsgebuehr</Gebuehrentext><Waehrung>EUR</Waehrung><Betrag>40.00</Betrag></Kosten><Kosten><Waehrung>EUR</Waehrung><Betrag>15.50</Betrag></Kosten></FBZahlung>"));
+            Assert.Equal("D-77", zahlung.DocId);
+            Assert.Equal("068 074 Fr 1234/25 x", zahlung.Aktenzeichen);
+            Assert.Equal("Kanzlei Muster", zahlung.EmpfaengerName);
+            Assert.Equal("Ring", zahlung.EmpfaengerStrasseNummer);
+            Assert.Equal(new DateTime(2025, 12, 1), zahlung.Verfuegungsdatum);
+            Assert.Equal("A001", zahlung.AntragCode);
+            Assert.Equal("Muster GmbH", zahlung.Firmenwortlaut);
+            Assert.Equal("R123456", zahlung.EinziehungEinschreitercode);
+            Assert.Equal(55.50m, zahlung.EinziehungBetrag);
+            Assert.Equal("EUR", zahlung.EinziehungWaehrung);
+            Assert.Equal("AT611904300234573201", zahlung.EinziehungIban);
+            Assert.Equal(new[] { ("Eintragungsgebuehr", (decimal?)40.00m, "EUR"), (null, 15.50m, "EUR") }, zahlung.Kosten.Select(k => (k.Gebuehrentext, k.Betrag, k.Waehrung)));
         }
 
         [Fact]
