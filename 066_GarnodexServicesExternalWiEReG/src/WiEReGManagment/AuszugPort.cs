@@ -6,23 +6,24 @@ namespace Garnodex.Services.External.WiEReG.WiEReGManagment
 {
     // The register's extract port (document/literal, SOAP 1.1, XmlSerializer). Each operation sends one
     // element <Op>Request and receives one element <Op>Response of the namespace below; the ...1 classes
-    // are the message contracts that carry them (the client in AuszugPortClient.cs unwraps them).
+    // are the message contracts that carry them (the client in AuszugPortClient.cs unwraps them). The operations
+    // that the program calls name the XmlSerializer themselves as well (Mono's WCF reads it only there), and
+    // GetAuszug has no Task twin: its name would clash with the register's own GetAuszugAsync operation there.
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [ServiceContract(Namespace = "http://brz.gv.at/namespace/wiereg", ConfigurationName = "WiEReGManagment.AuszugPort")]
     [XmlSerializerFormat(SupportFaults = true)]
     public interface AuszugPort
     {
         [OperationContract(Action = "", ReplyAction = "*")]
+        [XmlSerializerFormat(SupportFaults = true)]
         GetQueuedAuszugResponse1 GetQueuedAuszug(GetQueuedAuszugRequest1 request);
 
         [OperationContract(Action = "", ReplyAction = "*")]
         Task<GetQueuedAuszugResponse1> GetQueuedAuszugAsync(GetQueuedAuszugRequest1 request);
 
         [OperationContract(Action = "", ReplyAction = "*")]
+        [XmlSerializerFormat(SupportFaults = true)]
         GetAuszugResponse1 GetAuszug(GetAuszugRequest1 request);
-
-        [OperationContract(Action = "", ReplyAction = "*")]
-        Task<GetAuszugResponse1> GetAuszugAsync(GetAuszugRequest1 request);
 
         [OperationContract(Action = "", ReplyAction = "*")]
         GetAuszugAsyncResponse1 GetAuszugAsync(GetAuszugAsyncRequest1 request);

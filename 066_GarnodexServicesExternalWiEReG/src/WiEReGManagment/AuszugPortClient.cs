@@ -74,19 +74,6 @@ namespace Garnodex.Services.External.WiEReG.WiEReGManagment
         }
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        Task<GetAuszugResponse1> AuszugPort.GetAuszugAsync(GetAuszugRequest1 request)
-        {
-            return this.Channel.GetAuszugAsync(request);
-        }
-
-        public Task<GetAuszugResponse1> GetAuszugAsync(GetAuszugRequest GetAuszugRequest)
-        {
-            GetAuszugRequest1 request = new GetAuszugRequest1();
-            request.GetAuszugRequest = GetAuszugRequest;
-            return ((AuszugPort)this).GetAuszugAsync(request);
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Advanced)]
         GetAuszugAsyncResponse1 AuszugPort.GetAuszugAsync(GetAuszugAsyncRequest1 request)
         {
             return this.Channel.GetAuszugAsync(request);

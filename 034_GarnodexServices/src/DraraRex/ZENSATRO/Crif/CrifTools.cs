@@ -1,12 +1,12 @@
-using Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers;
+using Garnodex.Services.UVSt.ZENSATRO.Crif.Helpers;
 using System.ComponentModel.Composition;
 using System.Threading.Tasks;
 using Crif23 = Garnodex.Excerpts.CRIF.Entities.Crif;
 using Garnodex.Excerpts.CRIF.Interfaces;
 using Garnodex.Infrastructure;
-using Garnodex.Services.DraraRex.RENROTRO;
+using Garnodex.Services.UVSt.RENROTRO;
 
-namespace Garnodex.Services.DraraRex.ZENSATRO.Crif {
+namespace Garnodex.Services.UVSt.ZENSATRO.Crif {
 
     [Export(typeof(ICrifTools))]
     public class CrifTools : ICrifTools {

@@ -1,3 +1,4 @@
+using Constants = Garnodex.Excerpts.CRIF.Constants;
 using Garnodex.Excerpts.CRIF;
 using Garnodex.Excerpts.CRIF.Resources;
 using Garnodex.Excerpts.Services;

@@ -1,3 +1,4 @@
+using Constants = Garnodex.Excerpts.CRIF.Constants;
 using System;
 using System.ComponentModel.Composition;
 using System.Linq;
@@ -59,7 +60,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
         /// </summary>
         public bool IsConfigured()
         {
-            return LoginFactoryV2.IsConfigured();
+            return LoginFactoryV2.IsConfigured(null);
         }
         public bool IsConfigured(System.Guid userId)
         {
@@ -184,11 +185,11 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
                                 System.Guid extrausewareid = typeInfo.Id;
                                 // Business searches for credit and property checks are priced
                                 // under their own type ids, not the excerpt's type id.
-                                if (excerpt is CrifCreditCheck && (excerpt as CrifCreditCheck).SearchType == CrifType.Business)
+                                if (excerpt is CrifCreditCheck && (excerpt as CrifCreditCheck).SearchType == CrifType.Company)
                                 {
                                     extrausewareid = Constants.CrifCreditCheckBusinessTypeInfoId;
                                 }
-                                else if (excerpt is CrifImmoCheck && (excerpt as CrifImmoCheck).SearchType == CrifType.Business)
+                                else if (excerpt is CrifImmoCheck && (excerpt as CrifImmoCheck).SearchType == CrifType.Company)
                                 {
                                     extrausewareid = Constants.CrifImmoCheckBusinessTypeInfoId;
                                 }
@@ -227,11 +228,11 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
                 {
                     HandleException(ex, result);
                 }
-                // The state moves to StateSent only from Created and only without errors. Because
+                // The state moves to Requesting only from NewRequest and only without errors. Because
                 // this runs after the catch, a failed request keeps its state.
-                if (!result.HasErrors && excerpt.State == StateType.Created)
+                if (!result.HasErrors && excerpt.State == StateType.NewRequest)
                 {
-                    InvokeOnDispatcher.Invoke(() => excerpt.State = StateType.StateSent);
+                    InvokeOnDispatcher.Invoke(() => excerpt.State = StateType.Requesting);
                 }
                 return result;
             }, cancellationToken);
@@ -278,7 +279,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
                                 // Only V2 has a fault type. For other versions the serializer
                                 // stays null, the deserialize call throws into the empty catch,
                                 // and the raw-response branch below reports the error instead.
-                                if (CurrentVersion.Get() == RENROTROVersion.V2)
+                                if (CurrentVersion.Get(DateTime.Now) == RENROTROVersion.V2)
                                 {
                                     serializer = new XmlSerializer(typeof(UvstFault));
                                 }
@@ -305,7 +306,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
                                 }
                                 else
                                 {
-                                    if (CurrentVersion.Get() == RENROTROVersion.V2)
+                                    if (CurrentVersion.Get(DateTime.Now) == RENROTROVersion.V2)
                                     {
                                         if (result != null)
                                         {
@@ -394,7 +395,8 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
         /// <param name="usedscope">Settings scope of the user</param>
         public bool SetCredentials(System.Guid userId, string username, string password, out SettingsScopes usedscope)
         {
-            return RENROTROSystemMethods.SetCredentials(userId, username, password, out usedscope);
+            RENROTROSystemMethods.SetCredentials(userId, username, password, out usedscope);
+            return true;
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG
 
     public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
     {
-      clientRuntime.ClientMessageInspectors.Add(this);
+      clientRuntime.MessageInspectors.Add(this);
     }
 
     public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }

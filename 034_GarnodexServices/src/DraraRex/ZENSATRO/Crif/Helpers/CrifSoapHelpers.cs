@@ -17,15 +17,15 @@ using Garnodex.Services.External.CRIF.CRIF36;
 
 
 
-namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers
+namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Helpers
 {
-    public class CrifSoapHelpers
+    public static class CrifSoapHelpers
     {
         private static bool CustomerRegistered=false;
         private static OrderCheckServicePortClient _CrifClient;
         private static bool CrifClientIsTest = false;
 
-        public static string GetPDFReportURL(Garnodex.Excerpts.CRIF.Entities.Crif cbase, bool testsystem)
+        public static string GetPDFReportURL(this Garnodex.Excerpts.CRIF.Entities.Crif cbase, bool testsystem)
         {
             return GetPDFReportURL(cbase.ArchiveID, testsystem);
         }
@@ -90,13 +90,13 @@ namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers
             return ArchiveUri + "?" + urls;
         }
 
-        protected static void AddAddress(LegalEntity p, Garnodex.Excerpts.CRIF.Entities.Crif source)
+        internal static void AddAddress(LegalEntity p, Garnodex.Excerpts.CRIF.Entities.Crif source)
         {
             p.street = source.Streetname;
             p.houseNumber = source.Number;
             p.zip = source.PostalCode;
             p.city = source.City;
-            if (source.Country != CrifStaaten.__notassigned)
+            if (source.Country != CrifStaaten.Unbekannt)
             {
                 p.country = GetCodeFromState(source.Country);
             }
@@ -127,7 +127,7 @@ namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers
             };
 
             if (!string.IsNullOrEmpty(person.MaidenName)) { crifPerson.maidenName = person.MaidenName; }
-            if(person.Nationality != CrifStaaten.__notassigned)
+            if(person.Nationality != CrifStaaten.Unbekannt)
             {
                 var nation = GetCodeFromState(person.Nationality);
                 if(!string.IsNullOrEmpty(nation))
@@ -144,16 +144,16 @@ namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers
             {
                 crifPerson.birthdateSpecified = false;
             }
-            if (person.Gender != CrifGender.__notassigned)
+            if (person.Gender != CrifGender.Unknown)
             {
                 crifPerson.sexSpecified = true;
                 switch (person.Gender)
                 {
-                    case CrifGender.male:
-                        crifPerson.sex = Sex.male;
+                    case CrifGender.Male:
+                        crifPerson.sex = Sex.M;
                         break;
-                    case CrifGender.female:
-                        crifPerson.sex = Sex.female;
+                    case CrifGender.Female:
+                        crifPerson.sex = Sex.F;
                         break;
                     default:
                         crifPerson.sexSpecified = false;
@@ -170,7 +170,7 @@ namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers
         }
         private static string GetCodeFromState(CrifStaaten nationality)
         {
-            if (nationality == CrifStaaten.__notassigned)
+            if (nationality == CrifStaaten.Unbekannt)
             {
                 return string.Empty;
             }
@@ -395,7 +395,7 @@ namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers
             {
                 return (CrifStaaten)result;
             }
-            return CrifStaaten.__notassigned;
+            return CrifStaaten.Unbekannt;
         }
         internal static DateTime? ParseCrifBirthDate(int? date)
         {
@@ -415,7 +415,7 @@ namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers
             return null;
         }
 
-        internal static void StoreCrifPersonData(Garnodex.Excerpts.CRIF.Entities.Crif personsearch, IndividualOrderCheckReply checkResponse)
+        internal static void StoreCrifPersonData(this Garnodex.Excerpts.CRIF.Entities.Crif personsearch, IndividualOrderCheckReply checkResponse)
         {
             var personData = checkResponse.bestHit?.@private as Individual;
             if (personData != null)
@@ -426,7 +426,7 @@ namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers
                     FirstName = personData.firstName,
                     MaidenName = personData.maidenName,
                     Nationality = GetStateFromString(personData.nationality),
-                    Gender = (personData.sex == Sex.male) ? PersonKind.Male : PersonKind.Female
+                    Gender = (personData.sex == Sex.M) ? PersonKind.Male : PersonKind.Female
                 };
                 if (personData.birthdateSpecified)
                 {
@@ -446,10 +446,10 @@ namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers
                 };
                 switch (personsearch.Gender)
                 {
-                    case CrifGender.male:
+                    case CrifGender.Male:
                         cperson.Gender = PersonKind.Male;
                         break;
-                    case CrifGender.female:
+                    case CrifGender.Female:
                         cperson.Gender = PersonKind.Female;
                         break;
                     default:
@@ -470,7 +470,7 @@ namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers
             }
             StoreCrifBaseData(personsearch, checkResponse);
         }
-        internal static void StoreCrifCompanyData(Garnodex.Excerpts.CRIF.Entities.Crif companydata, CompanyOrderCheckReply checkResponse)
+        internal static void StoreCrifCompanyData(this Garnodex.Excerpts.CRIF.Entities.Crif companydata, CompanyOrderCheckReply checkResponse)
         {
             var companyData = new CrifCompany();
 
@@ -546,10 +546,10 @@ namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers
             }
             else
             {
-                cbase.Result = Garnodex.Excerpts.CRIF.Entities.Crif.CheckResult.__notassigned;
+                cbase.Result = Garnodex.Excerpts.CRIF.Entities.Crif.CheckResult.unbekannt;
             }
         }
-        public static void StoreCrifResponseXML(Garnodex.Excerpts.CRIF.Entities.Crif person, object checkResponse, string name = "response")
+        public static void StoreCrifResponseXML(this Garnodex.Excerpts.CRIF.Entities.Crif person, object checkResponse, string name = "response")
         {
             using (MemoryStream ms = new MemoryStream())
             {

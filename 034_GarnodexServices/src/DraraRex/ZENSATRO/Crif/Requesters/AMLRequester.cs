@@ -7,7 +7,7 @@ using Garnodex.Excerpts.Services;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
 using Garnodex.Services.External.CRIF.CRIF36;
-using Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers;
+using Garnodex.Services.UVSt.ZENSATRO.Crif.Helpers;
 using System;
 using System.Globalization;
 using System.IO;
@@ -16,7 +16,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using Garnodex.Helpers;
 
-namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Requesters
+namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 {
 	public class AMLRequester : Requester
 	{
@@ -110,8 +110,8 @@ namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Requesters
 					// The birth date must be exactly "yyyy-MM-dd"; any other format throws here.
 					person.Birthday = DateTime.ParseExact(checkedAddress.birthDate, "yyyy-MM-dd", CultureInfo.InvariantCulture);
 				}
-				// Any value other than Sex.Mr maps to Female.
-				person.Gender = checkedAddress.sex == Sex.Mr ? PersonKind.Male : PersonKind.Female;
+				// Any value other than Sex.M maps to Female.
+				person.Gender = checkedAddress.sex == Sex.M ? PersonKind.Male : PersonKind.Female;
 				entityData.Entity.SubObject = person;
 			}
 			else

@@ -4,7 +4,7 @@ using Garnodex.Infrastructure;
 using System.Threading;
 using Garnodex.Helpers;
 
-namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Requesters
+namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 {
 	public class BeneficialOwnerCheckRequester : Requester
 	{

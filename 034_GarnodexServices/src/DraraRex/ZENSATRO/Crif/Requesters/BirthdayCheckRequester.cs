@@ -5,7 +5,7 @@ using Garnodex.Infrastructure;
 using System.Threading;
 using Garnodex.Excerpts.CRIF.SubObjects;
 
-namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Requesters
+namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 {
 	public class BirthdayCheckRequester : Requester
 	{
@@ -33,7 +33,7 @@ namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Requesters
 			var birthdayResult = crifsearch.Entity.SubObject as CrifPerson;
 			// Uses the current culture's short date format, so the JSON text varies with the
 			// machine's locale.
-			string fileContent = "{\"birthday\":\"" + birthdayResult.Birthday.ToShortDateString() + "\"}";
+			string fileContent = "{\"birthday\":\"" + birthdayResult.Birthday?.ToShortDateString() + "\"}";
 			AddJSON(crifsearch, fileContent, "Geburtstag JSON", "data.json");
 		}
 

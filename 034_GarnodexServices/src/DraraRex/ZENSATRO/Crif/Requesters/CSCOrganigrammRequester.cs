@@ -1,9 +1,10 @@
-namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Requesters
+namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 {
 	/// <summary>
-	/// Has no members, so it uses only the behaviour inherited from Requester.
+	/// Has no members: an organigram is a company-structure check (CrifCSCOrganigramm derives from
+	/// CrifCompanyStructureCheck), so it is requested as one.
 	/// </summary>
-	public class CSCOrganigrammRequester : Requester
+	public class CSCOrganigrammRequester : CompanyStructureCheckRequester
 	{
 	}
 }

@@ -5,9 +5,9 @@ using Garnodex.Services.External.CRIF.CRIF36;
 using Garnodex.Helpers;
 using System;
 using System.Threading;
-using Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers;
+using Garnodex.Services.UVSt.ZENSATRO.Crif.Helpers;
 
-namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Requesters
+namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 {
 	public class CollectionCheckRequester : Requester
 	{

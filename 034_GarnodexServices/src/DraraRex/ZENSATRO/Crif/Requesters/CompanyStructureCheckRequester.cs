@@ -7,8 +7,8 @@ using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using Garnodex.Infrastructure;
 using Garnodex.Services.External.CRIF.CRIF36;
-using Garnodex.Services.DraraRex.ZENSATRO.Crif.Helpers;
-using Garnodex.Services.DraraRex.ZENSATRO.Crif.Resources;
+using Garnodex.Services.UVSt.ZENSATRO.Crif.Helpers;
+using Garnodex.Services.UVSt.ZENSATRO.Crif.Resources;
 using Garnodex.SyncFusion;
 using System;
 using System.Collections.Generic;
@@ -17,7 +17,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Threading;
 
-namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Requesters
+namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 {
 	public class CompanyStructureCheckRequester : Requester
 	{

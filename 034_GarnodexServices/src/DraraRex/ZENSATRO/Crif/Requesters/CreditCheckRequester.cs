@@ -4,7 +4,7 @@ using Garnodex.Infrastructure;
 using System.Threading;
 using Garnodex.Helpers;
 
-namespace Garnodex.Services.DraraRex.ZENSATRO.Crif.Requesters
+namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 {
 	/// <summary>
 	/// Runs either a company or a person check depending on the search type, then stores the

@@ -1,8 +1,6 @@
 using Garnodex.Base;
-using Garnodex.BaseEntities.Entities;
-using Garnodex.BaseEntities.SubObjects;
 using Garnodex.Excerpts;
-using Garnodex.Excerpts.CRIF.Constants;
+using static Garnodex.Excerpts.CRIF.Constants;
 using Garnodex.Excerpts.CRIF.Entities;
 using Garnodex.Excerpts.CRIF.Interfaces;
 using Garnodex.Excerpts.CRIF.SubObjects;
@@ -16,11 +14,10 @@ using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Services.External.CRIF.CRIF36;
 using Garnodex.Services.External.RENROTRO;
 using Garnodex.Services.External.RENROTRO.V2;
-using Garnodex.Services.UVSt.RENROTRO.Helpers;
+using Garnodex.Json.ContractResolvers;
 using Garnodex.Services.UVSt.ZENSATRO.Crif.Helpers;
 using Garnodex.Services.UVSt.ZENSATRO.Crif.Resources;
 using Garnodex.SyncFusion;
-using Garnodex.SyncFusion.TableMapping;
 using Newtonsoft.Json;
 using System;
 using System.Collections;
@@ -30,7 +27,6 @@ using System.Net.Http;
 using System.ServiceModel;
 using System.Threading;
 using System.Threading.Tasks;
-using static Garnodex.Excerpts.Helpers.Enums;
 
 namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 {
@@ -384,16 +380,16 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
                 return;
             }
 
-            var rn = new PropertyRenameAndIgnore();
+            var rn = new List<Skip>();
             // remove properties that only serve bookkeeping purposes as-is
 
             // these objects just have an Id that is also visible on the LxBaseObject.Id
-            rn.IgnoreProperty(typeof(LxSubObject), nameof(LxSubObject.ObjectId), nameof(LxSubObject.Standard), nameof(LxSubObject.Position));
-            rn.IgnoreProperty(typeof(LxBaseObject), nameof(LxBaseObject.Id));
+            rn.Add(new Skip(typeof(LxSubObject), nameof(LxSubObject.ObjectId), nameof(LxSubObject.Standard), nameof(LxSubObject.Position)));
+            rn.Add(new Skip(typeof(LxBaseObject), nameof(LxBaseObject.Id)));
 
             var settings = new JsonSerializerSettings
             {
-                ContractResolver = rn
+                ContractResolver = new LxContractResolver(rn)
             };
             WriteToLxFile(JsonConvert.SerializeObject(data, settings));
         }

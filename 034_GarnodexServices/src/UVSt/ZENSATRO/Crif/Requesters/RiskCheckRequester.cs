@@ -3,7 +3,6 @@ using Garnodex.Excerpts.CRIF.Interfaces;
 using Garnodex.Excerpts.Services;
 using Garnodex.Helpers;
 using Garnodex.Infrastructure;
-using Garnodex.Services.UVSt.RENROTRO.Helpers;
 using System;
 using System.Threading;
 
