@@ -131,6 +131,7 @@ namespace Garnodex.Services.UVSt.RENROTRO.SystemMethods
         private static string _LastUserName = null;
         private static string _LastZensatroSystemId = null;
         private static bool _LastTestServer = false;
+        private static string _LastUserKey = null;
 
         public static string LastUserName { get { return _LastUserName; } }
 
@@ -204,6 +205,7 @@ namespace Garnodex.Services.UVSt.RENROTRO.SystemMethods
                     _LastZensatroSystemId = userSysId;
                     _LastTestServer = testServer;
                     _LastUserName = login.Username;
+                    _LastUserKey = locstr;
                 }
                 catch (Exception ex)
                 {
@@ -230,9 +232,8 @@ namespace Garnodex.Services.UVSt.RENROTRO.SystemMethods
             // settings.
             if (_LastTestServer) settingId = RENROTROModule.TestZensatroSysUserIDSettingId;
 
-            // This writes null under the username as key, while GetOrRequestUserSysId stores under
-            // the credential hash, so the two keys differ.
-            LxApp.Instance.Settings.SetValue<string>(overrideUserId.Value, settingId, _LastUserName, SettingsScopes.SoftwareMRU, null);
+            // The stored id is dropped under the credential hash that GetOrRequestUserSysId stores it under.
+            LxApp.Instance.Settings.SetValue<string>(overrideUserId.Value, settingId, _LastUserKey, SettingsScopes.SoftwareMRU, null);
             _LastZensatroSystemId = null;
             _LastUserId = Guid.Empty;
             _LastUserName = null;
