@@ -22,6 +22,7 @@ namespace Garnodex.Tests
             DbPersistence.TestHost.AllowWpfSignatures();
             Runtime.RuntimeHost.AllowWpfTypes();
             Excerpts.ExcerptsTestHost.AllowWpfSignatures();
+            BraleMex.BraleMexTests.AllowNavigationSignatures();
         }
 
         public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections) => testCollections;
