@@ -21,7 +21,7 @@ namespace Garnodex.IPC.NetPipe
 			_Handlers = new Dictionary<Type, (Type, Delegate)>();
 			_AsyncHandlers = new Dictionary<Type, (Type, Delegate)>();
 			_VoidHandlers = new Dictionary<Type, Delegate>();
-			_Received = new Dictionary<Guid, IMessage>();
+			_Received = new ConcurrentDictionary<Guid, IMessage>();
 			_SendErrors = new ConcurrentDictionary<Guid, Exception>();
 
 			_Serializer = new JsonSerializer()
@@ -255,7 +255,7 @@ namespace Garnodex.IPC.NetPipe
 							}
 							else
 							{
-								_Received.Add(message.Id, message);
+								_Received.TryAdd(message.Id, message);
 							}
 						}
 					}
@@ -271,7 +271,7 @@ namespace Garnodex.IPC.NetPipe
 			});
 		}
 
-		private Dictionary<Guid, IMessage> _Received;
+		private ConcurrentDictionary<Guid, IMessage> _Received;
 
 		public bool IsConnected
 		{
@@ -326,8 +326,9 @@ namespace Garnodex.IPC.NetPipe
 			{
 				await Task.Delay(1);
 			}
-			var result = _Received[input.Id] as TOut;
-			_Received.Remove(input.Id);
+			IMessage received;
+			_Received.TryRemove(input.Id, out received);
+			var result = received as TOut;
 			return result;
 		}
 		public async Task SendAsync<TIn>(TIn input)
