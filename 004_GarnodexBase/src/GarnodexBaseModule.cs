@@ -61,9 +61,9 @@ namespace Garnodex.Base
             LxApp.Instance.UsersAndRights.RegisterCommands(new List<CommandInformation>
             {
                 new CommandInformation(GarnodexBaseConsts.ReadObjectCommandId, BaseRes.ReadObject,
-                    UserGroupKind.Guest, GarnodexBaseConsts.ObjectAccessCommandGroupId),
+                    UserGroupKind.All, GarnodexBaseConsts.ObjectAccessCommandGroupId),
                 new CommandInformation(GarnodexBaseConsts.WriteObjectCommandId, BaseRes.WriteObject,
-                    UserGroupKind.Guest, GarnodexBaseConsts.ObjectAccessCommandGroupId)
+                    UserGroupKind.All, GarnodexBaseConsts.ObjectAccessCommandGroupId)
             });
 
             #endregion

@@ -393,11 +393,11 @@ namespace Garnodex
                     var mode = argument.Substring(14).Trim();
                     if (string.Equals(mode, "DB", StringComparison.InvariantCultureIgnoreCase))
                     {
-                        _ParamDocStoreMode = DocStoreMode.DBBased;
+                        _ParamDocStoreMode = DocStoreMode.Database;
                     }
                     if (string.Equals(mode, "FILE", StringComparison.InvariantCultureIgnoreCase))
                     {
-                        _ParamDocStoreMode = DocStoreMode.FileBased;
+                        _ParamDocStoreMode = DocStoreMode.SharedFolder;
                     }
 
                     // An unrecognized mode leaves the field as it was. This option is recorded in

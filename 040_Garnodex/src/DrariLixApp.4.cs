@@ -61,7 +61,7 @@ namespace Garnodex
             switch (docStoreMode)
             {
 
-                case DocStoreMode.DBBased:
+                case DocStoreMode.DatabaseBased:
                     // In database mode, clearing these fields makes sure no external or file
                     // settings from an earlier selection remain.
                     _SelectedDatabaseSettings.FileBasedDocStorePath = null;
@@ -100,13 +100,13 @@ namespace Garnodex
                     docStore = docStoreDb;
                     break;
 
-                case DocStoreMode.FileBased:
+                case DocStoreMode.File:
                     string docStorePath=null;
                     if(!String.IsNullOrEmpty(ParamDocStoreDatabase)){
                         docStorePath = ParamDocStoreDatabase;
                         // commandline option replaces persisted configuration
                         Settings.SetValue(GarnodexBaseConsts.FileBasedDocStorePathSi, ParamDocStoreDatabase); 
-                        Settings.SetValue(GarnodexBaseConsts.DocStoreModeSi, DocStoreMode.FileBased);
+                        Settings.SetValue(GarnodexBaseConsts.DocStoreModeSi, DocStoreMode.File);
                     }
                     else {
                         docStorePath = Settings.GetValue<string>(GarnodexBaseConsts.FileBasedDocStorePathSi);

@@ -677,7 +677,7 @@ namespace Garnodex
 				Settings.SetObjectAccess(op);
 				setupDefaultData();
 
-				var docStoreMode = DocStoreMode.DBBased;
+				var docStoreMode = DocStoreMode.DatabaseBased;
 				bool updateOk = true, docStoreConnected = false, updateCanceled = false, connected = true;
 				string lastMessage = null;
 				Exception lastException = null;

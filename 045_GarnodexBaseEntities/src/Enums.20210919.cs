@@ -23,7 +23,10 @@ namespace Garnodex.BaseEntities
 		CellPhone,
 		[EnumMember]
 		[HA.LocalizableDescription("Other", typeof(Resources.BaseEntitiesRes))]
-		Other
+		Other,
+
+		// the name the court parties (025) use
+		FaxNumber = Fax
 	}
 
 	// InternetAddressKind
@@ -42,7 +45,10 @@ namespace Garnodex.BaseEntities
 		WebPage,
 		[EnumMember]
 		[HA.LocalizableDescription("Other", typeof(Resources.BaseEntitiesRes))]
-		Other
+		Other,
+
+		// the name the court parties (025) use
+		Email = EMail
 	}
 
 	// BankConnectionKind

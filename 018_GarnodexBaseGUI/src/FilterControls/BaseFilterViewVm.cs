@@ -28,7 +28,7 @@ namespace Garnodex.Base.GUI.FilterControls
             EndDateTime = DateTime.Now + new TimeSpan(30, 0, 0, 0);
             Datum = DateTime.Now;
             // Setup starts with the last month, while DoSetNoFilter below uses SinceBeginOfUsage.
-            SelectedTimeSpan = TimeSpans.LastMonth;
+            SelectedTimeSpan = TimeSpans.Month;
             TimeSpanSet = true;
             Or = true;
         }
@@ -73,7 +73,7 @@ namespace Garnodex.Base.GUI.FilterControls
             Datum = DateTime.Now;
             Comment = null;
             ObjectName = null;
-            SelectedTimeSpan = TimeSpans.All;
+            SelectedTimeSpan = TimeSpans.SinceBeginOfUsage;
             TimeSpanSet = true;
             Or = true;
         }

@@ -13,6 +13,9 @@ namespace Garnodex.Telemetry {
     Allowed = 1,
 
     [LocalizableDescription("TelemetryPermissionsForbidden", typeof(GarnodexRes))]
-    Forbidden = 2
+    Forbidden = 2,
+
+    // the names callers use for NotSet: the user has not decided yet and is asked
+    Asked = NotSet, Undefined = NotSet
   }
 }

@@ -57,5 +57,8 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Entities
         [EnumMember]
         [LocalizableDescription("BLWien", typeof(FirmenbuchXmlRes))]
         Wien = 9,
+
+        // the name 031 (Selvaria) uses
+        None = Bundesweit,
     }
 }

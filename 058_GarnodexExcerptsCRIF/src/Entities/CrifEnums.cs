@@ -24,7 +24,10 @@ public enum CrifType
     /// </summary>
     [LocalizableDescription("SuchtypUnternehmen", typeof(Resources.CrifResUI))]
     [EnumMember]
-    Company = 2
+    Company = 2,
+
+    // the name the braleMex integration (050) uses
+    NatuerlichePerson = Person
 }
 
 #region INKASSO INTEGRATION

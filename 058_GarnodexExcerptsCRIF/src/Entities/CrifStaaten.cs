@@ -800,5 +800,8 @@ namespace Garnodex.Excerpts.CRIF.Entities
         [EnumMember]
         [LocalizableDescription("StaatZypern", typeof(CrifResUI))]
         Zypern = 255,
+
+        // the name the braleMex integration (050) uses
+        Oe = Österreich,
     }
 }
