@@ -37,11 +37,7 @@ namespace Garnodex.Base
         [EnumMember]
         External,
 
-        // the names the program uses for the modes above: documents in the main database ...
-        DatabaseBased = DBBased, Database = DBBased, ReuseDocStore = DBBased,
-        // ... in a folder of the file system ...
-        File = FileBased, SharedFolder = FileBased, LocalFileSystem = FileBased, Combined = FileBased,
-        // ... or in a database of their own
-        DataBaseAccess = External, OwnDb = External
+        // the name the setting's default uses (kept: no member above is named for a combined store)
+        Combined = FileBased
     }
 }

@@ -61,9 +61,9 @@ namespace Garnodex.Base
             LxApp.Instance.UsersAndRights.RegisterCommands(new List<CommandInformation>
             {
                 new CommandInformation(GarnodexBaseConsts.ReadObjectCommandId, BaseRes.ReadObject,
-                    UserGroupKind.All, GarnodexBaseConsts.ObjectAccessCommandGroupId),
+                    UserGroupKind.Guest, GarnodexBaseConsts.ObjectAccessCommandGroupId),
                 new CommandInformation(GarnodexBaseConsts.WriteObjectCommandId, BaseRes.WriteObject,
-                    UserGroupKind.All, GarnodexBaseConsts.ObjectAccessCommandGroupId)
+                    UserGroupKind.Guest, GarnodexBaseConsts.ObjectAccessCommandGroupId)
             });
 
             #endregion

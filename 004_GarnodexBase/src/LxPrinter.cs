@@ -82,10 +82,10 @@ namespace Garnodex.Base
 
                     printTask = printer.PrintDirectAsync(options.FileName, options.LxObject, options.PageConfiguration, options.AdditionalInfo, options.PrinterConfig, options.ForcePageSize, options.OriginalFile, options.Jobname,options.PrinterName);
                     break;
-                case PrintMethod.AcrobatReader:
+                case PrintMethod.Adobe:
                     printTask = printer.PrintAdobeAsync(options.FileName, options.LxObject, options.PageConfiguration, options.AdditionalInfo, options.ForcePageSize, options.Jobname);
                     break;
-                case PrintMethod.ThirdParty:
+                case PrintMethod.Costum:
                     var printer3rdPath = LxApp.Instance.Settings.GetValue<string>(GarnodexBaseConsts.PrintCostumPathId, SettingsScopes.MachineAndUser);
                     var printer3rdArguments = LxApp.Instance.Settings.GetValue<string>(GarnodexBaseConsts.PrintCostumArgumentId, SettingsScopes.MachineAndUser);
                     printTask = printer.PrintThirdPartyAsync(options.FileName, options.LxObject, options.PageConfiguration, options.AdditionalInfo, printer3rdPath, printer3rdArguments, options.ForcePageSize, options.Jobname);

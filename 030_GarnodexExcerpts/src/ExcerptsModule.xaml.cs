@@ -379,9 +379,9 @@ namespace Garnodex.Excerpts
             commands.Add(new CommandInformation(Constants.RequestExcerptCommandId, ExcerptsRes.CommandRequestExcerpt, ExcerptsCommandFactory.GetRequestExcerptCommand(),
                 UserGroupKind.User, GarnodexBaseConsts.ObjectAccessCommandGroupId, null, null));
             commands.Add(new CommandInformation(Constants.SaveFilesCommandId, ExcerptsRes.CommandSaveFiles, ExcerptsCommandFactory.GetSaveFilesCommand(),
-                UserGroupKind.Administrator, GarnodexBaseConsts.ObjectAccessCommandGroupId, null, null));
+                UserGroupKind.Admin, GarnodexBaseConsts.ObjectAccessCommandGroupId, null, null));
             commands.Add(new CommandInformation(Constants.SaveObjectXmlCommandId, ExcerptsRes.CommandSaveObjectXml, ExcerptsCommandFactory.GetSaveObjectXML(),
-                UserGroupKind.Administrator, GarnodexBaseConsts.ObjectAccessCommandGroupId, null, null));
+                UserGroupKind.Admin, GarnodexBaseConsts.ObjectAccessCommandGroupId, null, null));
             LxApp.Instance.UsersAndRights.RegisterCommands(commands);
 
             LxApp.Instance.GridManager.RegisterFilter(typeof(ExcerptFilterView), typeof(ExcerptFilterViewVm), Constants.ExcerptsTypeGroupId);

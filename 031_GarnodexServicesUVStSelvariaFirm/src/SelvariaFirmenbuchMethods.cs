@@ -71,32 +71,32 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml
         }
 
         /// <summary>
-        /// NotSet gives null. Every other value must have a case, or the call throws
+        /// KeineEinschraenkung gives null. Every other value must have a case, or the call throws
         /// InvalidCastException.
         /// </summary>
         public static string ConvertRechtsfrom(Rechtsform recht)
         {
             switch (recht)
             {
-                case Rechtsform.AG: return "AG";
-                case Rechtsform.EKM: return "EKM";
-                case Rechtsform.EU: return "EU";
-                case Rechtsform.EWI: return "EWI";
-                case Rechtsform.GEN: return "GEN";
-                case Rechtsform.GES: return "GES";
-                case Rechtsform.NotSet: return null;
-                case Rechtsform.KEG: return "KEG";
-                case Rechtsform.KG: return "KG";
-                case Rechtsform.OEG: return "OEG";
-                case Rechtsform.OG: return "OG";
-                case Rechtsform.OHG: return "OHG";
-                case Rechtsform.PST: return "PST";
-                case Rechtsform.SCE: return "SCE";
-                case Rechtsform.SE: return "SE";
-                case Rechtsform.SON: return "SON";
-                case Rechtsform.SPA: return "SPA";
-                case Rechtsform.VER: return "VER";
-                case Rechtsform.FKG: return "FKG";
+                case Rechtsform.Aktiengesellschaft: return "AG";
+                case Rechtsform.Einzelkaufmann: return "EKM";
+                case Rechtsform.Einzelunternehmer: return "EU";
+                case Rechtsform.EuropaeischeWirtschaftlicheInteressenvereinigung: return "EWI";
+                case Rechtsform.ErwerbsUndWirtschaftsgenossenschaft: return "GEN";
+                case Rechtsform.GesellschaftMitBeschraenkterHaftung: return "GES";
+                case Rechtsform.KeineEinschraenkung: return null;
+                case Rechtsform.KommanditErwerbsgesellschaft: return "KEG";
+                case Rechtsform.Kommanditgesellschaft: return "KG";
+                case Rechtsform.OffeneErwerbsgesellschaft: return "OEG";
+                case Rechtsform.OffeneGesellschaft: return "OG";
+                case Rechtsform.OffeneHandelsgesellschaft: return "OHG";
+                case Rechtsform.Privatstiftung: return "PST";
+                case Rechtsform.EuropaeischeGenossenschaft: return "SCE";
+                case Rechtsform.EuropaeischeGesellschaft: return "SE";
+                case Rechtsform.SonstigerRechtstraeger: return "SON";
+                case Rechtsform.Sparkasse: return "SPA";
+                case Rechtsform.VersicherungsvereinAufGegenseitigkeit: return "VER";
+                case Rechtsform.FlexibleKapitalgesellschaft: return "FKG";
                 default:
                     throw new InvalidCastException(string.Format("Unknown Enum{0} in Rechtsform", recht.ToString()));
             }
@@ -114,7 +114,7 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml
                 case FilterNach.Bezirk:
                     return suche.PolitischerBezirk;
                 case FilterNach.Bundesland:
-                    return suche.Bundesland == Bundesland.None ? " " : ((int)suche.Bundesland).ToString();
+                    return suche.Bundesland == Bundesland.Bundesweit ? " " : ((int)suche.Bundesland).ToString();
                 case FilterNach.Gemeinde:
                     return suche.PolitischeGemeinde;
                 default:

@@ -55,7 +55,6 @@ namespace Garnodex.PdfTools
         Pdf_A1B_PDF15_Bitmap = XPStoPDFA,
         // PDF to PDF/A
         PDF_TO_PDF_A = PDFtoPDFA,
-        Pdfa2Pdf = PDFtoPDFA,
         ToPdfA1b = PDFtoPDFA,
         // PDF to XPS
         Pdf2Xps = PDFToXPS,

@@ -13,14 +13,6 @@ namespace Garnodex.Infrastructure
         /// The member and its resource key share the spelling "Costum", so rename them together.
         /// </summary>
         [LocalizableDescription( "PrintMethodCostum", typeof( InfrastructureRes ) )]
-        Costum = 2,
-
-        // The names callers use for the methods above (same descriptions).
-        [LocalizableDescription( "PrintMethodDirect", typeof( InfrastructureRes ) )]
-        ShellExecute = Direct,
-        [LocalizableDescription( "PrintMethodAdobe", typeof( InfrastructureRes ) )]
-        AcrobatReader = Adobe,
-        [LocalizableDescription( "PrintMethodCostum", typeof( InfrastructureRes ) )]
-        ThirdParty = Costum
+        Costum = 2
     }
 }

@@ -30,33 +30,13 @@ namespace Garnodex.Infrastructure
         // (LegalAdvice | EditOtherUsers | EditUserRolesPermissions | ConfigureDatabaseSettings) give
         // user and group reading and writing.
         [LocalizableDescription( "RightsUserRead", typeof( InfrastructureRes ) )]
-        Read = UserRead,
-        [LocalizableDescription( "RightsUserRead", typeof( InfrastructureRes ) )]
-        RightUserCanRead = UserRead,
-        [LocalizableDescription( "RightsUserRead", typeof( InfrastructureRes ) )]
         EditOtherUsers = UserRead,
-        [LocalizableDescription( "RightsUserWrite", typeof( InfrastructureRes ) )]
-        RightUserCanWrite = UserWrite,
         [LocalizableDescription( "RightsUserWrite", typeof( InfrastructureRes ) )]
         LegalAdvice = UserWrite,
         [LocalizableDescription( "RightsGroupRead", typeof( InfrastructureRes ) )]
-        ReadGroup = GroupRead,
-        [LocalizableDescription( "RightsGroupRead", typeof( InfrastructureRes ) )]
-        RightGroupCanRead = GroupRead,
-        [LocalizableDescription( "RightsGroupRead", typeof( InfrastructureRes ) )]
         ConfigureDatabaseSettings = GroupRead,
         [LocalizableDescription( "RightsGroupWrite", typeof( InfrastructureRes ) )]
-        RightGroupCanWrite = GroupWrite,
-        [LocalizableDescription( "RightsGroupWrite", typeof( InfrastructureRes ) )]
         EditUserRolesPermissions = GroupWrite,
-        [LocalizableDescription( "RightsOthersRead", typeof( InfrastructureRes ) )]
-        ReadOther = OthersRead,
-        [LocalizableDescription( "RightsOthersRead", typeof( InfrastructureRes ) )]
-        ReadPublic = OthersRead,
-        [LocalizableDescription( "RightsOthersRead", typeof( InfrastructureRes ) )]
-        RightAllCanRead = OthersRead,
-        [LocalizableDescription( "RightsOthersWrite", typeof( InfrastructureRes ) )]
-        RightAllCanWrite = OthersWrite,
     }
 
 }

@@ -393,11 +393,11 @@ namespace Garnodex
                     var mode = argument.Substring(14).Trim();
                     if (string.Equals(mode, "DB", StringComparison.InvariantCultureIgnoreCase))
                     {
-                        _ParamDocStoreMode = DocStoreMode.Database;
+                        _ParamDocStoreMode = DocStoreMode.DBBased;
                     }
                     if (string.Equals(mode, "FILE", StringComparison.InvariantCultureIgnoreCase))
                     {
-                        _ParamDocStoreMode = DocStoreMode.SharedFolder;
+                        _ParamDocStoreMode = DocStoreMode.FileBased;
                     }
 
                     // An unrecognized mode leaves the field as it was. This option is recorded in

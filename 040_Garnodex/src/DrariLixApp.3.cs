@@ -239,11 +239,11 @@ namespace Garnodex
 
 			Settings.Register(new SettingDefinition<int>(GarnodexConsts.CloseBehaviorSettingsId, GarnodexRes.CloseBehaviorSettingsName, (int)TrayBehavior.AlwaysInTray, false, false, typeof(TrayBehavior)
 				, GarnodexBaseConsts.GeneralSettingsGroupId, SettingsScopes.User, typeof(GarnodexRes), "CloseBehaviorHelpText", "CloseBehaviorHelpUri"));
-			Settings.Register(new SettingDefinition<int>(GarnodexConsts.AutostartSettingsId, GarnodexRes.AutoStartSettingsName, (int)AutoStartBehavior.Disabled, false, false, typeof(AutoStartBehavior)
+			Settings.Register(new SettingDefinition<int>(GarnodexConsts.AutostartSettingsId, GarnodexRes.AutoStartSettingsName, (int)AutoStartBehavior.None, false, false, typeof(AutoStartBehavior)
 				, GarnodexBaseConsts.GeneralSettingsGroupId, SettingsScopes.User, typeof(GarnodexRes), "AutoStartHelpText", "AutoStartHelpUri"));
-			Settings.Register(new SettingDefinition<int>(GarnodexBaseConsts.SoftwareRendererSettingsId, GarnodexRes.SoftwareRendereSettingsName, (int)RenderModes.StrongerHardware, false, false, typeof(RenderModes)
+			Settings.Register(new SettingDefinition<int>(GarnodexBaseConsts.SoftwareRendererSettingsId, GarnodexRes.SoftwareRendereSettingsName, (int)RenderModes.Automatic, false, false, typeof(RenderModes)
 				, GarnodexBaseConsts.GeneralSettingsGroupId, SettingsScopes.User, typeof(GarnodexRes), "SoftwareRenderHelpText", "SoftwareRenderHelpUri"));
-			Settings.Register(new SettingDefinition<int>(GarnodexConsts.TelemetryDataAllowedSettingsId, GarnodexRes.TelemetryDataAllowedSettingsName, (int)TelemetryPermissions.Asked, false, false, typeof(TelemetryPermissions)
+			Settings.Register(new SettingDefinition<int>(GarnodexConsts.TelemetryDataAllowedSettingsId, GarnodexRes.TelemetryDataAllowedSettingsName, (int)TelemetryPermissions.NotSet, false, false, typeof(TelemetryPermissions)
 				, GarnodexBaseConsts.GeneralSettingsGroupId, SettingsScopes.Application, typeof(GarnodexRes), "TelemetryDataAllowedHelpText", "TelemetryDataAllowedHelpUri"));
 			Settings.Register(new SettingDefinition<double>(GarnodexConsts.WindowTopSettingId, "Window Top", 10));
 			Settings.Register(new SettingDefinition<double>(GarnodexConsts.WindowHeightSettingId, "Window Height", 600));
@@ -256,7 +256,7 @@ namespace Garnodex
 
 			Settings.Register(new SettingDefinition<byte[]>(GarnodexConsts.PrintLayoutSettingsId, "PrintLayout", false, null, null, SettingsScopes.Application));
 			Settings.Register(new SettingDefinition<DateTime>(GarnodexConsts.LastUpdaterSettingsTimeStampSid, "Last Updater Settings TimeStamp", false, DateTime.MinValue, null, SettingsScopes.Computer));
-			Settings.Register(new SettingDefinition<int>(GarnodexConsts.LastUserLayoutSettingsId, "LastUsedLayout", (int)LayoutLevel.Medium, false, false, typeof(LayoutLevel)
+			Settings.Register(new SettingDefinition<int>(GarnodexConsts.LastUserLayoutSettingsId, "LastUsedLayout", (int)LayoutLevel.Global, false, false, typeof(LayoutLevel)
 				, null, SettingsScopes.User));
 
 			var settingsGroup = new SettingsGroupDefinition(GarnodexBaseConsts.GeneralSettingsGroupId, GarnodexRes.GeneralSettingsGroup, typeof(GeneralSettingsPage), typeof(GeneralSettingsPageVm)
@@ -269,7 +269,7 @@ namespace Garnodex
 			var printSettingsGroup = new SettingsGroupDefinition(GarnodexBaseConsts.PrintSettingsGroupId, GarnodexRes.PrintSettingsGroup, null, null
 				, null, false, typeof(GarnodexRes), "HelpPrintSettingsGroupText", "HelpPrintSettingsGroupUri");
 			Settings.RegisterGroup(printSettingsGroup);
-			Settings.Register(new SettingDefinition<int>(GarnodexBaseConsts.PrintMethodSettingsId, GarnodexRes.PrintMethod, (int)PrintMethod.ShellExecute, false, false, typeof(PrintMethod)
+			Settings.Register(new SettingDefinition<int>(GarnodexBaseConsts.PrintMethodSettingsId, GarnodexRes.PrintMethod, (int)PrintMethod.Direct, false, false, typeof(PrintMethod)
 				, GarnodexBaseConsts.PrintSettingsGroupId, SettingsScopes.Application, typeof(GarnodexRes), "HelpPrintMethodText", "HelpPrintMethodUri"));
 			Settings.Register(new SettingDefinition<string>(GarnodexBaseConsts.PrintCostumPathId, GarnodexRes.PrintPath, false, null, GarnodexBaseConsts.PrintSettingsGroupId, SettingsScopes.Application
 			, typeof(GarnodexRes), "HelpPrintCostumPathText", "HelpPrintCostumPathUri", "EditSettingFilePathTemplate"));
@@ -419,9 +419,9 @@ namespace Garnodex
 
 			try
 			{
-				if (reuseDocStore && Settings.GetValue<DocStoreMode>(GarnodexBaseConsts.DocStoreModeSi) != DocStoreMode.ReuseDocStore)
+				if (reuseDocStore && Settings.GetValue<DocStoreMode>(GarnodexBaseConsts.DocStoreModeSi) != DocStoreMode.DBBased)
 				{
-					Settings.SetValue(GarnodexBaseConsts.DocStoreModeSi, DocStoreMode.ReuseDocStore);
+					Settings.SetValue(GarnodexBaseConsts.DocStoreModeSi, DocStoreMode.DBBased);
 					Settings.CommitAll();
 				}
 			}
@@ -436,14 +436,14 @@ namespace Garnodex
 			{
 				try
 				{
-					if (Settings.GetValue<RenderModes>(GarnodexBaseConsts.SoftwareRendererSettingsId) == RenderModes.Software)
+					if (Settings.GetValue<RenderModes>(GarnodexBaseConsts.SoftwareRendererSettingsId) == RenderModes.EntireApplication)
 					{
 						RenderOptions.ProcessRenderMode = RenderMode.SoftwareOnly;
 					}
 				}
 				catch (Exception)
 				{
-					Settings.SetValue(GarnodexBaseConsts.SoftwareRendererSettingsId, (int)RenderModes.StrongerHardware);
+					Settings.SetValue(GarnodexBaseConsts.SoftwareRendererSettingsId, (int)RenderModes.Automatic);
 				}
 				if (!RuntimeFlags.GetFlag(SilentStart))
 				{

@@ -61,7 +61,7 @@ namespace Garnodex
             switch (docStoreMode)
             {
 
-                case DocStoreMode.DatabaseBased:
+                case DocStoreMode.DBBased:
                     // In database mode, clearing these fields makes sure no external or file
                     // settings from an earlier selection remain.
                     _SelectedDatabaseSettings.FileBasedDocStorePath = null;
@@ -100,13 +100,13 @@ namespace Garnodex
                     docStore = docStoreDb;
                     break;
 
-                case DocStoreMode.File:
+                case DocStoreMode.FileBased:
                     string docStorePath=null;
                     if(!String.IsNullOrEmpty(ParamDocStoreDatabase)){
                         docStorePath = ParamDocStoreDatabase;
                         // commandline option replaces persisted configuration
                         Settings.SetValue(GarnodexBaseConsts.FileBasedDocStorePathSi, ParamDocStoreDatabase); 
-                        Settings.SetValue(GarnodexBaseConsts.DocStoreModeSi, DocStoreMode.File);
+                        Settings.SetValue(GarnodexBaseConsts.DocStoreModeSi, DocStoreMode.FileBased);
                     }
                     else {
                         docStorePath = Settings.GetValue<string>(GarnodexBaseConsts.FileBasedDocStorePathSi);

@@ -677,7 +677,7 @@ namespace Garnodex
 				Settings.SetObjectAccess(op);
 				setupDefaultData();
 
-				var docStoreMode = DocStoreMode.DatabaseBased;
+				var docStoreMode = DocStoreMode.DBBased;
 				bool updateOk = true, docStoreConnected = false, updateCanceled = false, connected = true;
 				string lastMessage = null;
 				Exception lastException = null;

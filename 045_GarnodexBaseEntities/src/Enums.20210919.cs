@@ -23,10 +23,7 @@ namespace Garnodex.BaseEntities
 		CellPhone,
 		[EnumMember]
 		[HA.LocalizableDescription("Other", typeof(Resources.BaseEntitiesRes))]
-		Other,
-
-		// the name the court parties (025) use
-		FaxNumber = Fax
+		Other
 	}
 
 	// InternetAddressKind
@@ -45,10 +42,7 @@ namespace Garnodex.BaseEntities
 		WebPage,
 		[EnumMember]
 		[HA.LocalizableDescription("Other", typeof(Resources.BaseEntitiesRes))]
-		Other,
-
-		// the name the court parties (025) use
-		Email = EMail
+		Other
 	}
 
 	// BankConnectionKind

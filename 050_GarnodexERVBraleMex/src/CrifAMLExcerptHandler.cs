@@ -80,7 +80,7 @@ namespace Garnodex.ERV.BraleMex
             }
 
             var aml = LxApp.Instance.ObjectAccess.NewObject<CrifAML>();
-            aml.SearchType = CrifType.NatuerlichePerson;
+            aml.SearchType = CrifType.Person;
             string strParameter;
             // Keys are the property names taken from nameof, so renaming a property silently
             // changes the key the input file must use.
@@ -104,14 +104,14 @@ namespace Garnodex.ERV.BraleMex
             }
             CrifStaaten country;
             // Enum names are matched without regard to case; a missing or unparseable country
-            // falls back to Oe, the same as nationality below.
+            // falls back to Österreich, the same as nationality below.
             if (requestparameters.TryGetValue(nameof(aml.Country), out strParameter) && Enum.TryParse(strParameter, true, out country))
             {
                 aml.Country = country;
             }
             else
             {
-                aml.Country = CrifStaaten.Oe;
+                aml.Country = CrifStaaten.Österreich;
             }
             if (requestparameters.TryGetValue(nameof(aml.FirstName), out strParameter))
             {
@@ -140,7 +140,7 @@ namespace Garnodex.ERV.BraleMex
             }
             else
             {
-                aml.Nationality = CrifStaaten.Oe;
+                aml.Nationality = CrifStaaten.Österreich;
             }
             if (requestparameters.TryGetValue(nameof(aml.Number), out strParameter))
             {
@@ -160,9 +160,9 @@ namespace Garnodex.ERV.BraleMex
 
             ((LxBaseObject)aml).PropertyChanged += (sender, args) =>
             {
-                // The export runs only on the change to Completed, and only when the module got a
+                // The export runs only on the change to FinishedOK, and only when the module got a
                 // -mdxppath= argument.
-                if (args.PropertyName == nameof(aml.State) && aml.State == Excerpts.Entities.StateType.Completed && parameters.ContainsKey(ERVBraleMexModule.TargetPath))
+                if (args.PropertyName == nameof(aml.State) && aml.State == Excerpts.Entities.StateType.FinishedOK && parameters.ContainsKey(ERVBraleMexModule.TargetPath))
                 {
                     var path = parameters[ERVBraleMexModule.TargetPath];
                     SharedMethods.ExportAllFiles(aml, path);

@@ -80,9 +80,9 @@ namespace Garnodex.ERV.BraleMex
 
             object_.PropertyChanged += (sender, args) =>
             {
-                // The export fires on the change to Completed, and only when a target path was
+                // The export fires on the change to FinishedOK, and only when a target path was
                 // given.
-                if (args.PropertyName == nameof(object_.State) && object_.State == Excerpts.Entities.StateType.Completed && parameters.ContainsKey(ERVBraleMexModule.TargetPath))
+                if (args.PropertyName == nameof(object_.State) && object_.State == Excerpts.Entities.StateType.FinishedOK && parameters.ContainsKey(ERVBraleMexModule.TargetPath))
                 {
                     var path = parameters[ERVBraleMexModule.TargetPath];
                     SharedMethods.ExportAllFiles(object_, path);

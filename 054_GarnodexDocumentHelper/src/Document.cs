@@ -88,11 +88,7 @@ namespace Garnodex.DocumentHelper
 		/// then None.
 		/// </summary>
 		[LocalizableDescription("LayoutUserThanGlobalThanNone", typeof(InfrastructureRes))]
-		UserThanGlobalThanNone = 3,
-
-		// The name the program's "last used layout" setting gives the middle level as its default.
-		[LocalizableDescription("LayoutGlobal", typeof(InfrastructureRes))]
-		Medium = Global
+		UserThanGlobalThanNone = 3
 	}
 
 	/// <summary>

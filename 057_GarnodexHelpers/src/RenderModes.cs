@@ -23,11 +23,5 @@ namespace Garnodex.Helpers
 		/// <summary>Animations at 24 frames per second (040 RenderManager).</summary>
 		[LocalizableDescription(nameof(HelpersRes.RenderModeFPS24), typeof(HelpersRes))]
 		FPS24,
-
-		// names used by 040 (same values; same texts, since Enum.GetName may pick either name)
-		[LocalizableDescription(nameof(HelpersRes.RenderModeEntireApplication), typeof(HelpersRes))]
-		Software = EntireApplication,
-		[LocalizableDescription(nameof(HelpersRes.RenderModeAuto), typeof(HelpersRes))]
-		StrongerHardware = Automatic,
 	}
 }

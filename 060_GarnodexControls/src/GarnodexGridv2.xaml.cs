@@ -833,7 +833,7 @@ namespace Garnodex.Controls
             {
                 var tempuser = LxId.GetInstance(LxApp.Instance.UsersAndRights.CurrentUser.Id);
                 ownerExpression = etb.AddExpression(etb.MakeFilter("User",ExpressionType.Equal,tempuser),
-                                                    etb.MakeMethodFilter("Rights","HasFlag",Rights.Read));
+                                                    etb.MakeMethodFilter("Rights","HasFlag",Rights.UserRead));
             }
 
             if (RightsMode.HasFlag(RightsMode.AllGroups))
@@ -856,7 +856,7 @@ namespace Garnodex.Controls
             
             if (RightsMode.HasFlag(RightsMode.Other))
             {
-                otherExpression = etb.MakeMethodFilter("Rights","HasFlag",Rights.ReadOther);
+                otherExpression = etb.MakeMethodFilter("Rights","HasFlag",Rights.OthersRead);
             }
             
             // Parts are joined in order: owner, then group, then other. Each present part is ORed

@@ -146,12 +146,12 @@ namespace Garnodex.Controls
                 // read set.
                 if (rights)
                 {
-                    UserRead = LxObject.Rights.HasFlag(Rights.RightUserCanRead);
-                    UserWrite = LxObject.Rights.HasFlag(Rights.RightUserCanWrite);
-                    GroupRead = LxObject.Rights.HasFlag(Rights.RightGroupCanRead);
-                    GroupWrite = LxObject.Rights.HasFlag(Rights.RightGroupCanWrite);
-                    OthersRead = LxObject.Rights.HasFlag(Rights.RightAllCanRead);
-                    OthersWrite = LxObject.Rights.HasFlag(Rights.RightAllCanWrite);
+                    UserRead = LxObject.Rights.HasFlag(Rights.UserRead);
+                    UserWrite = LxObject.Rights.HasFlag(Rights.UserWrite);
+                    GroupRead = LxObject.Rights.HasFlag(Rights.GroupRead);
+                    GroupWrite = LxObject.Rights.HasFlag(Rights.GroupWrite);
+                    OthersRead = LxObject.Rights.HasFlag(Rights.OthersRead);
+                    OthersWrite = LxObject.Rights.HasFlag(Rights.OthersWrite);
                 }
 
                 if (user)
@@ -196,18 +196,18 @@ namespace Garnodex.Controls
                 LxObject.Group = Group.Id;
             }
 
-            if (UserRead) LxObject.Rights |= Rights.RightUserCanRead;
-            else LxObject.Rights &= ~Rights.RightUserCanRead;
-            if (UserWrite) LxObject.Rights |= Rights.RightUserCanWrite;
-            else LxObject.Rights &= ~Rights.RightUserCanWrite;
-            if (GroupRead) LxObject.Rights |= Rights.RightGroupCanRead;
-            else LxObject.Rights &= ~Rights.RightGroupCanRead;
-            if (GroupWrite) LxObject.Rights |= Rights.RightGroupCanWrite;
-            else LxObject.Rights &= ~Rights.RightGroupCanWrite;
-            if (OthersRead) LxObject.Rights |= Rights.RightAllCanRead;
-            else LxObject.Rights &= ~Rights.RightAllCanRead;
-            if (OthersWrite) LxObject.Rights |= Rights.RightAllCanWrite;
-            else LxObject.Rights &= ~Rights.RightAllCanWrite;
+            if (UserRead) LxObject.Rights |= Rights.UserRead;
+            else LxObject.Rights &= ~Rights.UserRead;
+            if (UserWrite) LxObject.Rights |= Rights.UserWrite;
+            else LxObject.Rights &= ~Rights.UserWrite;
+            if (GroupRead) LxObject.Rights |= Rights.GroupRead;
+            else LxObject.Rights &= ~Rights.GroupRead;
+            if (GroupWrite) LxObject.Rights |= Rights.GroupWrite;
+            else LxObject.Rights &= ~Rights.GroupWrite;
+            if (OthersRead) LxObject.Rights |= Rights.OthersRead;
+            else LxObject.Rights &= ~Rights.OthersRead;
+            if (OthersWrite) LxObject.Rights |= Rights.OthersWrite;
+            else LxObject.Rights &= ~Rights.OthersWrite;
         }
 
 

@@ -163,11 +163,11 @@ namespace Garnodex.ERV
             // All five rights share one rights view and view model and apply to general user
             // groups.
             var commands = new List<CommandInformation>();
-            CommandInformation sendCmd = new CommandInformation(Constants.SendErvCorrespondenceCid, Resources.ErvRes.SendErvCorrespondence, UserGroupKind.General, null, typeof (ErvRightsView), typeof (ErvRightsVm));
-            CommandInformation receiveCmd = new CommandInformation(Constants.ReceiveErvCorrespondenceCid, Resources.ErvRes.ReceiveErvCorrespondence, UserGroupKind.General, null, typeof (ErvRightsView), typeof (ErvRightsVm));
-            CommandInformation modifyCmd = new CommandInformation(Constants.ModifyErvCorrespondenceCid, Resources.ErvRes.ModifyErvCorrespondence, UserGroupKind.General, null, typeof(ErvRightsView), typeof(ErvRightsVm));
-            CommandInformation readCmd = new CommandInformation(Constants.ReadErvCorrespondenceCid, Resources.ErvRes.ReadErvCorrespondence, UserGroupKind.General, null, typeof(ErvRightsView), typeof(ErvRightsVm));
-            CommandInformation confirmCmd = new CommandInformation(Constants.ApproveErvCorrespondenceCid, Resources.ErvRes.ApproveErvCorrespondence, UserGroupKind.General, null, typeof(ErvRightsView), typeof(ErvRightsVm));
+            CommandInformation sendCmd = new CommandInformation(Constants.SendErvCorrespondenceCid, Resources.ErvRes.SendErvCorrespondence, UserGroupKind.User, null, typeof (ErvRightsView), typeof (ErvRightsVm));
+            CommandInformation receiveCmd = new CommandInformation(Constants.ReceiveErvCorrespondenceCid, Resources.ErvRes.ReceiveErvCorrespondence, UserGroupKind.User, null, typeof (ErvRightsView), typeof (ErvRightsVm));
+            CommandInformation modifyCmd = new CommandInformation(Constants.ModifyErvCorrespondenceCid, Resources.ErvRes.ModifyErvCorrespondence, UserGroupKind.User, null, typeof(ErvRightsView), typeof(ErvRightsVm));
+            CommandInformation readCmd = new CommandInformation(Constants.ReadErvCorrespondenceCid, Resources.ErvRes.ReadErvCorrespondence, UserGroupKind.User, null, typeof(ErvRightsView), typeof(ErvRightsVm));
+            CommandInformation confirmCmd = new CommandInformation(Constants.ApproveErvCorrespondenceCid, Resources.ErvRes.ApproveErvCorrespondence, UserGroupKind.User, null, typeof(ErvRightsView), typeof(ErvRightsVm));
 
             commands.Add(sendCmd);
             commands.Add(receiveCmd);

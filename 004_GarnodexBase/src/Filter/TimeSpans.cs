@@ -47,7 +47,5 @@ namespace Garnodex.Base.Filter
         /// </summary>
         [LocalizableDescription("TimeSpansLastMonth", typeof(BaseRes))]
         LastMonth = 0x20,
-        // the names the filter pages use for the spans above
-        all = All, None = All, SinceBeginOfUsage = All, Days = Today, Month = LastMonth,
     }
 }

@@ -115,7 +115,7 @@ namespace Garnodex.Base.Users
                 {
                     ret = true;
                 }
-                else if (ci.Kind <= UserGroupKind.Edit && ci.Kind < this.Kind)
+                else if (ci.Kind <= UserGroupKind.Manager && ci.Kind < this.Kind)
                 {
                     ret = true;
                 }

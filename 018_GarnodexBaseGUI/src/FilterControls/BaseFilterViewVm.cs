@@ -28,7 +28,7 @@ namespace Garnodex.Base.GUI.FilterControls
             EndDateTime = DateTime.Now + new TimeSpan(30, 0, 0, 0);
             Datum = DateTime.Now;
             // Setup starts with the last month, while DoSetNoFilter below uses SinceBeginOfUsage.
-            SelectedTimeSpan = TimeSpans.Month;
+            SelectedTimeSpan = TimeSpans.LastMonth;
             TimeSpanSet = true;
             Or = true;
         }
@@ -73,7 +73,7 @@ namespace Garnodex.Base.GUI.FilterControls
             Datum = DateTime.Now;
             Comment = null;
             ObjectName = null;
-            SelectedTimeSpan = TimeSpans.SinceBeginOfUsage;
+            SelectedTimeSpan = TimeSpans.All;
             TimeSpanSet = true;
             Or = true;
         }

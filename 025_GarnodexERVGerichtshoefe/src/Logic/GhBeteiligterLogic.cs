@@ -76,7 +76,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Logic
             // and whether birth data, sex and occupation are copied.
             bool isNatPerson = PersonLogic.IsNaturalPerson(p.Kind);
 
-            btg.Art = isNatPerson ? (isRa ? GhArt.Rechtsanwalt : GhArt.Natuerliche_Person) : (isRa ? GhArt.Rechtsanwalt_Kanzlei : GhArt.Juristische_Person);
+            btg.Art = isNatPerson ? (isRa ? GhArt.Rechtsanwalt : GhArt.NatuerlichePerson) : (isRa ? GhArt.Rechtsanwaltsgesellschaft : GhArt.JuristischePerson);
             btg.Affix = PersonLogic.GetAffix(p);
             btg.Name1 = p.Name;
             btg.Name2 = p.GivenName;
@@ -138,7 +138,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Logic
                 foreach (TelephoneNumber telNr in p.TelephoneNumbers)
                 {
                     var kontakt = new GhKontakt();
-                    kontakt.Art = telNr.Kind == TelephoneKind.FaxNumber ? KontaktArt.Faxnummer : KontaktArt.Telefonnummer;
+                    kontakt.Art = telNr.Kind == TelephoneKind.Fax ? KontaktArt.Fax : KontaktArt.Telefon;
                     // Spaces are removed from the number, so "01 234 5678" becomes "012345678".
                     kontakt.Wert = telNr.Number.Replace(" ", string.Empty);
                     btg.Kontaktdaten.Add(kontakt);
@@ -152,7 +152,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Logic
                     var kontakt = new GhKontakt();
                     // Every internet address that is not e-mail is stored as another communication
                     // medium.
-                    kontakt.Art = mailAddr.Kind == InternetAddressKind.Email ? KontaktArt.Email : KontaktArt.Weiteres_Kommunikationsmedium;
+                    kontakt.Art = mailAddr.Kind == InternetAddressKind.EMail ? KontaktArt.Mail : KontaktArt.Web;
                     kontakt.Wert = mailAddr.Address;
                     btg.Kontaktdaten.Add(kontakt);
                 }
@@ -165,7 +165,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Logic
                 BankConnection bc = p.BankConnections.FirstOrDefault(c => c.Kind == BankConnectionKind.CollectionAccount) ?? p.BankConnections.FirstOrDefault(c => c.Kind == BankConnectionKind.DepositAccount);
                 if (bc != null)
                 {
-                    btg.KontoTyp = (bc.Kind == BankConnectionKind.CollectionAccount) ? GhKontoTyp.Privat : GhKontoTyp.Geschaeftlich;
+                    btg.KontoTyp = (bc.Kind == BankConnectionKind.CollectionAccount) ? GhKontoTyp.Einziehung : GhKontoTyp.Einzahlung;
                     btg.Bic = bc.Bic;
                     btg.Iban = bc.Iban;
                 }

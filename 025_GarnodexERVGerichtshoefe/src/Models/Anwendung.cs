@@ -32,8 +32,5 @@ namespace Garnodex.ERV.Gerichtshoefe.Models
         [LocalizableDescription("AnwendungBvwg", typeof(ErvGerichtshoefeRes))]
         [ExportValue("BW")]
         Bvwg,
-
-        // Other spellings the callers use for the same members.
-        NOTSET = None,
     }
 }

@@ -36,10 +36,5 @@ namespace Garnodex.ERV.Gerichtshoefe.Models
         [LocalizableDescription("GhArtRechtsanwaltsgesellschaft", typeof(ErvGerichtshoefeRes))]
         [ExportValue("G")]
         Rechtsanwaltsgesellschaft,
-
-        // Other spellings the callers use for the same members.
-        Natuerliche_Person = NatuerlichePerson,
-        Juristische_Person = JuristischePerson,
-        Rechtsanwalt_Kanzlei = Rechtsanwaltsgesellschaft,
     }
 }

@@ -52,8 +52,5 @@ namespace Garnodex.ERV.Gerichtshoefe.Models
         [LocalizableDescription("GhFamilienstandLebensgemeinschaft", typeof(ErvGerichtshoefeRes))]
         [ExportValue("LG")]
         Lebensgemeinschaft,
-
-        // Other spellings the callers use for the same members.
-        Unbekannt = None,
     }
 }

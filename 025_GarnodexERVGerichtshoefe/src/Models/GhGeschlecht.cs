@@ -27,8 +27,5 @@ namespace Garnodex.ERV.Gerichtshoefe.Models
         [LocalizableDescription("GhGeschlechtWeiblich", typeof(ErvGerichtshoefeRes))]
         [ExportValue("W")]
         Weiblich,
-
-        // Other spellings the callers use for the same members.
-        Unbekannt = None,
     }
 }

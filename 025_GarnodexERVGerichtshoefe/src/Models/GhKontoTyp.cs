@@ -28,11 +28,5 @@ namespace Garnodex.ERV.Gerichtshoefe.Models
         [LocalizableDescription("GhKontoTypEinzahlung", typeof(ErvGerichtshoefeRes))]
         [ExportValue("Einzahlung")]
         Einzahlung,
-
-        // Other spellings the callers use for the same members.
-        Einzahlungskonto = Einzahlung,
-        Rueckzahlungskonto = Einziehung,
-        Privat = Einziehung,
-        Geschaeftlich = Einzahlung,
     }
 }

@@ -44,8 +44,5 @@ namespace Garnodex.ERV.Gerichtshoefe.Models
         [LocalizableDescription("GhVerfahrensbeteiligungAllenfallsVertretenDurch", typeof(ErvGerichtshoefeRes))]
         [ExportValue("AllenfallsVertretenDurch")]
         AllenfallsVertretenDurch,
-
-        // Other spellings the callers use for the same members.
-        Unset = None,
     }
 }

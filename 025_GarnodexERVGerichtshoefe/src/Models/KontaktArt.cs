@@ -36,12 +36,5 @@ namespace Garnodex.ERV.Gerichtshoefe.Models
         [LocalizableDescription("KontaktArtWeb", typeof(ErvGerichtshoefeRes))]
         [ExportValue("W")]
         Web,
-
-        // Other spellings the callers use for the same members.
-        Unset = None,
-        Telefonnummer = Telefon,
-        Faxnummer = Fax,
-        Email = Mail,
-        Weiteres_Kommunikationsmedium = Web,
     }
 }

@@ -21,7 +21,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Validation
             // error.
             AddRules(
                 ErrorRule(nameof(GhBeteiligter.Name1), btg => !string.IsNullOrEmpty(btg.Name1), "Bitte geben Sie einen Namen an!"),
-                ErrorRule(nameof(GhBeteiligter.Verfahrensbeteiligung), btg => btg.Verfahrensbeteiligung != GhVerfahrensbeteiligung.Unset, "Es muss eine Art der Verfahrensbeteiligung gewählt werden."),
+                ErrorRule(nameof(GhBeteiligter.Verfahrensbeteiligung), btg => btg.Verfahrensbeteiligung != GhVerfahrensbeteiligung.None, "Es muss eine Art der Verfahrensbeteiligung gewählt werden."),
                 ErrorRule(nameof(GhBeteiligter.Adressen), btg => btg.Adressen.Any(), "Es muss mindestens eine Adresse angegeben werden.", Branch((GhBeteiligter btg) => btg.Adressen, null)),
                 Branch((GhBeteiligter btg) => btg.Kontaktdaten, null),
                 RuleSet(nameof(GhBeteiligter.Sozialversicherungsnummer), btg => !string.IsNullOrEmpty(btg.Sozialversicherungsnummer),

@@ -25,7 +25,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Validation
         public GhKontaktValidator()
         {
             AddRules(
-                 ErrorRule(nameof(GhKontakt.Art), ktk => ktk.Art != KontaktArt.Unset, "Bitte wählen Sie eine Kontaktart!",
+                 ErrorRule(nameof(GhKontakt.Art), ktk => ktk.Art != KontaktArt.None, "Bitte wählen Sie eine Kontaktart!",
                     ErrorRule(nameof(GhKontakt.Wert), ktk => !string.IsNullOrEmpty(ktk.Wert), "Bitte geben Sie eine Nummer/Adresse an!",
                         Check(CheckValue, nameof(GhKontakt.Wert)))));
         }

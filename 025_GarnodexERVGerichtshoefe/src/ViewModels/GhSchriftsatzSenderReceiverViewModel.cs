@@ -301,7 +301,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ViewModels
                     if (HasReceiver)
                     {
                         if (GhSchriftsatz is GhFolgeeingabe folgeeingabe
-                            && folgeeingabe.Anwendung != Models.Anwendung.NOTSET)
+                            && folgeeingabe.Anwendung != Models.Anwendung.None)
                         {
                             lines.Add($"Empfänger: {BaseLogic.GetEnumDescription(folgeeingabe.Anwendung)}");
                         }

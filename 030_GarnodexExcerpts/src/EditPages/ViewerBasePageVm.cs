@@ -1246,7 +1246,7 @@ namespace Garnodex.Excerpts.EditPages
                         {
                             string rawDocumentSource = LxFileOperator.SaveDataToDisk(info.Item);
                             string errorMessage;
-                            if (!ConvertExternal.ConvertDocument(ConvertMethods.Pdfa2Pdf, rawDocumentSource, name, out errorMessage))
+                            if (!ConvertExternal.ConvertDocument(ConvertMethods.PDFtoPDFA, rawDocumentSource, name, out errorMessage))
                             {
                                 // A failed PDF/A conversion is retried only when the message
                                 // contains "ErrorAuthFailed": the PDF is converted to XPS in a

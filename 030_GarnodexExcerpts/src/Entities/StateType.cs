@@ -29,11 +29,5 @@ namespace Garnodex.Excerpts.Entities
 		RequestingResult = 12,
 		[EnumMember(Value = "OS"), LocalizableDescription("StatusOnStack", typeof(ExcerptsRes))]
 		OnStack = 13,
-
-		// the names the service parts (031, 034, 050) use for the states above
-		Created = NewRequest,
-		StateSent = Requesting,
-		Complete = FinishedOK,
-		Completed = FinishedOK,
 	}
 }

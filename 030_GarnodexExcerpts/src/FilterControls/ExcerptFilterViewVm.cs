@@ -438,7 +438,7 @@ namespace Garnodex.Excerpts.FilterControls
             StartDateTime = DateTime.Now - new TimeSpan(30, 0, 0, 0);
             EndDateTime = DateTime.Now + new TimeSpan(30, 0, 0, 0);
             Datum = DateTime.Now;
-            SelectedTimeSpan = TimeSpans.Days;
+            SelectedTimeSpan = TimeSpans.Today;
             Comment = null;
             ObjectName = null;
             QueryDateChecked = true;
@@ -518,7 +518,7 @@ namespace Garnodex.Excerpts.FilterControls
             StartDateTime = DateTime.Now - new TimeSpan(30, 0, 0, 0);
             EndDateTime = DateTime.Now + new TimeSpan(30, 0, 0, 0);
             Datum = DateTime.Now;
-            SelectedTimeSpan = TimeSpans.None;
+            SelectedTimeSpan = TimeSpans.All;
             ObjectName = null;
             Comment = null;
             QueryDateChecked = true;

@@ -110,9 +110,9 @@ namespace Garnodex.Excerpts.SharedMethods
                                                      a.ByType(types)
                                                      && a.DataFingerprints.Any(b => b.Fingerprint == fingerprint)
                                                      && (a.ObjectState == LxObjectState.Persistent
-                                                         || ((a.User == userid && a.Rights.HasFlag(Rights.Read))
-                                                             || (a.Group.In(groups) && a.Rights.HasFlag(Rights.ReadGroup))
-                                                             || a.Rights.HasFlag(Rights.ReadPublic)))
+                                                         || ((a.User == userid && a.Rights.HasFlag(Rights.UserRead))
+                                                             || (a.Group.In(groups) && a.Rights.HasFlag(Rights.GroupRead))
+                                                             || a.Rights.HasFlag(Rights.OthersRead)))
                                                      && (a.State == StateType.FinishedOK)));
                     }
                     else
@@ -121,9 +121,9 @@ namespace Garnodex.Excerpts.SharedMethods
                                                      a.ByType(types)
                                                      && a.DataFingerprints.Any(b => b.Fingerprint == fingerprint)
                                                      && (a.ObjectState == LxObjectState.Persistent
-                                                         || ((a.User == userid && a.Rights.HasFlag(Rights.Read))
-                                                             || (a.Group.In(groups) && a.Rights.HasFlag(Rights.ReadGroup))
-                                                             || a.Rights.HasFlag(Rights.ReadPublic)))
+                                                         || ((a.User == userid && a.Rights.HasFlag(Rights.UserRead))
+                                                             || (a.Group.In(groups) && a.Rights.HasFlag(Rights.GroupRead))
+                                                             || a.Rights.HasFlag(Rights.OthersRead)))
                                                      && (a.State == StateType.FinishedOK)
                                                      && a.Date >= lastRequestDate));
                     }

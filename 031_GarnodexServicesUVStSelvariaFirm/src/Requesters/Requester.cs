@@ -205,7 +205,7 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml.Requesters
                 }
             }
 
-            // The object's properties are changed on the dispatcher thread. It is marked Complete
+            // The object's properties are changed on the dispatcher thread. It is marked FinishedOK
             // regardless of whether Parse returned true, as long as the request and download did
             // not throw.
             await InvokeOnDispatcher.InvokeAsync(
@@ -216,7 +216,7 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml.Requesters
                         auszug.RequestCredentials = Client.Username;
                         // Fixed identifier recorded as the requester used for this object.
                         auszug.UsedRequesterId = Guid.Parse("392c4f10-2b5b-4cd2-ae40-d88c3ae6b6f1");
-                        auszug.State = Excerpts.Entities.StateType.Complete;
+                        auszug.State = Excerpts.Entities.StateType.FinishedOK;
                     });
 
             // Costs are reported only after the object has been updated, and Produkt identifies

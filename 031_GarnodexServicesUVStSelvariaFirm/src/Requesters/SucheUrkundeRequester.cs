@@ -34,14 +34,14 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml.Requesters
             
             var request1 = new FBUrkundesuche();
 
-            // Exactly one key is filled in: the register number for Fn, or the file reference for
-            // Az. Any other SucheUeber value sends an empty search without error.
+            // Exactly one key is filled in: the register number for Nummer, or the file reference for
+            // Aktenzeichen. Any other SucheUeber value sends an empty search without error.
             switch (suche.SucheUeber)
             {
-                case SucheUeber.Fn:
+                case SucheUeber.Nummer:
                     request1.Firmenbuchnummer = suche.Nummer;
                     break;
-                case SucheUeber.Az:
+                case SucheUeber.Aktenzeichen:
                     request1.Aktenzeichen = suche.Aktenzeichen;
                     break;
             }

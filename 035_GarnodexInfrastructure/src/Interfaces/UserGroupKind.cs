@@ -43,10 +43,6 @@ namespace Garnodex.Infrastructure.Interfaces
         /// A group taken over from the Windows domain
         /// </summary>
         [EnumMember]
-        Domain = 16,
-
-        // The names callers use: commands for all users are guest commands, editing commands
-        // reach up to managers.
-        All = Guest, General = User, Edit = Manager, Administrator = Admin
+        Domain = 16
     }
 }

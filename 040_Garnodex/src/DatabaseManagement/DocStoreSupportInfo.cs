@@ -40,7 +40,7 @@ namespace Garnodex.DatabaseManagement
 			var mode = LxApp.Instance.Settings.GetValue<DocStoreMode>(GarnodexBaseConsts.DocStoreModeSi);
 			switch (mode)
 			{
-				case DocStoreMode.DatabaseBased:
+				case DocStoreMode.DBBased:
 					var connectionString = LxApp.Instance.Settings.GetValue<string>(GarnodexConsts.DocStoreConnectionStringSi);
 					// The database-based store is always queried through the Firebird provider; a
 					// null provider would throw here because this method has no catch.

@@ -24,8 +24,5 @@ namespace Garnodex.Navigation {
     /// </summary>
     [LocalizableDescription("AutoStartBehaviorSilent", typeof(GarnodexRes))]
     Silent = 2,
-
-    // the name the setting's default uses for None
-    Disabled = None,
   }
 }

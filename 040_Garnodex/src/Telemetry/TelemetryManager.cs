@@ -177,7 +177,7 @@ namespace Garnodex.Telemetry
                     return false;
                 // An undefined setting shows the consent popup and returns false for now. Each
                 // call made while the setting stays undefined shows the popup again.
-                case TelemetryPermissions.Undefined:
+                case TelemetryPermissions.NotSet:
                     LxApp.Instance.TrayServer.ShowPopup(GarnodexRes.AllowTelemetryPopupMessage,
                         new TrayCommand(GarnodexRes.TelemetryPermissionsAllowed,
                             (tray) =>

@@ -13,9 +13,6 @@ namespace Garnodex.Telemetry {
     Allowed = 1,
 
     [LocalizableDescription("TelemetryPermissionsForbidden", typeof(GarnodexRes))]
-    Forbidden = 2,
-
-    // the names callers use for NotSet: the user has not decided yet and is asked
-    Asked = NotSet, Undefined = NotSet
+    Forbidden = 2
   }
 }

@@ -57,8 +57,5 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Entities
         [EnumMember]
         [LocalizableDescription("BLWien", typeof(FirmenbuchXmlRes))]
         Wien = 9,
-
-        // the name 031 (Selvaria) uses
-        None = Bundesweit,
     }
 }

@@ -94,26 +94,5 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Entities
         [EnumMember]
         [LocalizableDescription("RFOffeneHandelsgesellschaft", typeof(FirmenbuchXmlRes))]
         OffeneHandelsgesellschaft = 18,
-
-        // the register's abbreviations, which 031 (Selvaria) names the legal forms by
-        NotSet = KeineEinschraenkung,
-        AG = Aktiengesellschaft,
-        EKM = Einzelkaufmann,
-        EU = Einzelunternehmer,
-        EWI = EuropaeischeWirtschaftlicheInteressenvereinigung,
-        GEN = ErwerbsUndWirtschaftsgenossenschaft,
-        GES = GesellschaftMitBeschraenkterHaftung,
-        KEG = KommanditErwerbsgesellschaft,
-        KG = Kommanditgesellschaft,
-        OEG = OffeneErwerbsgesellschaft,
-        OG = OffeneGesellschaft,
-        OHG = OffeneHandelsgesellschaft,
-        PST = Privatstiftung,
-        SCE = EuropaeischeGenossenschaft,
-        SE = EuropaeischeGesellschaft,
-        SON = SonstigerRechtstraeger,
-        SPA = Sparkasse,
-        VER = VersicherungsvereinAufGegenseitigkeit,
-        FKG = FlexibleKapitalgesellschaft,
     }
 }

@@ -16,10 +16,6 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Entities
         [EnumMember]
         Aktenzeichen = 1,
 
-        // the names 031 (Selvaria) uses
-        Fn = Nummer,
-        Az = Aktenzeichen,
-
 
     }
 }

@@ -31,7 +31,7 @@ namespace Garnodex.ERV.Firmenbuch.Validation
         private bool CheckAttachmentSize(FbSchriftsatz schriftsatz)
         {
             long totalSize = 0L;
-            var appendiceWithAttachement = schriftsatz.FbAnhaenge.Where(a => a.Archiv == Archiv.AbsoluterEigenbeleg && a.LxFileId != null);
+            var appendiceWithAttachement = schriftsatz.FbAnhaenge.Where(a => a.Archiv == Archiv.None && a.LxFileId != null);
 
             foreach (var anhang in appendiceWithAttachement)
             {

@@ -343,7 +343,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                             // Setting the source to Datei clears Archiv to its default value, and
                             // setting it to Archiv always picks Firmenbuch. The Getter reads the
                             // same field back, so Datei and a default Archiv mean the same thing.
-                            Anhang.Archiv = q == QuellTyp.Datei ? default(Archiv) : ERV.Models.Archiv.Firmenbuch;
+                            Anhang.Archiv = q == QuellTyp.Datei ? default(Archiv) : ERV.Models.Archiv.Archivium;
                             // The setter raises the change itself because the value is stored in
                             // Anhang and not in the property, so File, Archiv and ArchivId need
                             // this to re-evaluate their collapsed state.

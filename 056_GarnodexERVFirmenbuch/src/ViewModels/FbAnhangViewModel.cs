@@ -39,11 +39,11 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
         {
             var anhang = this.TypedItem;
 
-            // Attachments from the electronic inbox (Archiv.ErvBox) show their archive's
+            // Attachments from the electronic inbox (Archiv.ERVBox) show their archive's
             // description as the type. All others show the description of their attachment type.
             // With no item, the base text is used.
             return anhang != null
-                       ? anhang.Archiv != Archiv.ErvBox ? BaseLogic.GetEnumDescription(anhang.Typ) : BaseLogic.GetEnumDescription(anhang.Archiv)
+                       ? anhang.Archiv != Archiv.ERVBox ? BaseLogic.GetEnumDescription(anhang.Typ) : BaseLogic.GetEnumDescription(anhang.Archiv)
                        : base.GetTypeString();
         }
 
@@ -229,7 +229,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
         /// </summary>
         private bool IsERVBoxAnhaengeVisible(IGroupVm vm)
         {
-            return this.TypedItem.Archiv == Archiv.ErvBox;
+            return this.TypedItem.Archiv == Archiv.ERVBox;
         }
     }
 }

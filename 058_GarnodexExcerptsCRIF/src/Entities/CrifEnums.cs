@@ -24,10 +24,7 @@ public enum CrifType
     /// </summary>
     [LocalizableDescription("SuchtypUnternehmen", typeof(Resources.CrifResUI))]
     [EnumMember]
-    Company = 2,
-
-    // the name the braleMex integration (050) uses
-    NatuerlichePerson = Person
+    Company = 2
 }
 
 #region INKASSO INTEGRATION

@@ -800,8 +800,5 @@ namespace Garnodex.Excerpts.CRIF.Entities
         [EnumMember]
         [LocalizableDescription("StaatZypern", typeof(CrifResUI))]
         Zypern = 255,
-
-        // the name the braleMex integration (050) uses
-        Oe = Österreich,
     }
 }

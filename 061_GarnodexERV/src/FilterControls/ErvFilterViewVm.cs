@@ -250,7 +250,7 @@ namespace Garnodex.ERV.FilterControls
 			this.Datum = DateTime.Now;
 			// Every setter calls Refresh, so Setup triggers one refresh for each property it
 			// assigns.
-			this.SelectedTimeSpan = TimeSpans.all;
+			this.SelectedTimeSpan = TimeSpans.All;
 
 			// Only TimeSpanSet is set to true here; DatumSet and TimeRoomSet keep their earlier
 			// values, and getDateExpression gives them precedence.
@@ -321,7 +321,7 @@ namespace Garnodex.ERV.FilterControls
 			this.StartDateTime = (DateTime.Now - (new System.TimeSpan(30, 0, 0, 0)));
 			this.EndDateTime = (DateTime.Now + (new System.TimeSpan(30, 0, 0, 0)));
 			this.Datum = DateTime.Now;
-			this.SelectedTimeSpan = TimeSpans.all;
+			this.SelectedTimeSpan = TimeSpans.All;
 
             this.TimeSpanSet = true;
 			this.Or = true;

@@ -83,10 +83,10 @@ namespace Garnodex.ERV.ViewModels
 
                 // Archive name and id are shown only for archives other than Zfa and ERVBox; those
                 // two show file details instead.
-                if (anh.Archiv != Archiv.Zfa && anh.Archiv != Archiv.ERVBox)
+                if (anh.Archiv != Archiv.None && anh.Archiv != Archiv.ERVBox)
                     s.Append($"\n{ErvRes.Archiv}: {anh.Archiv} - {anh.ArchivId}");
 
-                if (anh.Archiv == Archiv.Zfa)
+                if (anh.Archiv == Archiv.None)
                 {
                     var file = LxFile;
                     if (!string.IsNullOrWhiteSpace(file?.MimeType))

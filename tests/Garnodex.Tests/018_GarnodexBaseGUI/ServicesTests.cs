@@ -76,8 +76,8 @@ namespace Garnodex.Tests.BaseGUI
             IUsersAndRights service = rights;
             rights.RegisterCommands(new[]
             {
-                new CommandInformation(GarnodexBaseConsts.ReadObjectCommandId, "read", UserGroupKind.All, null),
-                new CommandInformation(GarnodexBaseConsts.WriteObjectCommandId, "write", UserGroupKind.All, null)
+                new CommandInformation(GarnodexBaseConsts.ReadObjectCommandId, "read", UserGroupKind.Guest, null),
+                new CommandInformation(GarnodexBaseConsts.WriteObjectCommandId, "write", UserGroupKind.Guest, null)
             });
             Assert.True(service.CheckAccess(BasicRights.Read, typeof(Document)));
             Assert.False(service.CheckAccess(BasicRights.ReadWrite, typeof(Document)));

@@ -64,7 +64,7 @@ static class FakeConverter {
                 ("XPSToPDF", "xpstopdf"), ("Pdf", "xpstopdf"), ("XPSToPdf", "xpstopdf"), ("XpsToPdf", "xpstopdf"), ("MS_PDF", "xpstopdf"),
                 ("MSOXPS2PDF", "xpstopdf"), ("MuPdf_Xps", "xpstopdf"), ("WithKeepAll", "xpstopdf"), ("AspOs", "xpstopdf"), ("Xps_PDFBitmap", "xpstopdf"),
                 ("XPStoPDFA", "xpstopdfa"), ("PdfA", "xpstopdfa"), ("MS_PDF_A", "xpstopdfa"), ("ConvertToPdfA", "xpstopdfa"), ("Pdf_A1B_PDF15_Bitmap", "xpstopdfa"),
-                ("PDFtoPDFA", "pdftopdfa"), ("PDF_TO_PDF_A", "pdftopdfa"), ("Pdfa2Pdf", "pdftopdfa"), ("ToPdfA1b", "pdftopdfa"),
+                ("PDFtoPDFA", "pdftopdfa"), ("PDF_TO_PDF_A", "pdftopdfa"), ("ToPdfA1b", "pdftopdfa"),
                 ("PDFToText", "pdftotext"), ("PDF2TXT", "pdftotext"), ("XPSToText", "xpstotext") };
             Assert.Equal(Enum.GetNames(typeof(ConvertMethods)).OrderBy(n => n), expected.Select(e => e.Item1).OrderBy(n => n));
 

@@ -73,7 +73,7 @@ namespace Garnodex.Tests.Helpers
         public void Enum_texts_come_from_the_embedded_resources()
         {
             Assert.Equal("Embedded Viewers Only", DescriptionFetcher.FetchEnum(RenderModes.EmbeddedViewers));
-            Assert.Equal("Entire Application", DescriptionFetcher.FetchEnum(RenderModes.Software));
+            Assert.Equal("Entire Application", DescriptionFetcher.FetchEnum(RenderModes.EntireApplication));
             Assert.Equal("Default MAPI", DescriptionFetcher.FetchEnum(OfficeVersion.Mapi));
         }
 

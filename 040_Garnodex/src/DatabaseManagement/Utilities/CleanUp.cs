@@ -74,18 +74,18 @@ namespace Garnodex.DatabaseManagement.Utilities
             var storeConnectionString = settings.GetValue<string>(GarnodexConsts.DocStoreConnectionStringSi);
             var fileBasedDocStorePath = settings.GetValue<string>(GarnodexBaseConsts.FileBasedDocStorePathSi);
 
-            // Only the DataBaseAccess mode uses its own store connection string; every other mode
+            // Only the External mode uses its own store connection string; every other mode
             // keeps doc store data in the main database.
-            if (docStoreMode == DocStoreMode.DataBaseAccess)
+            if (docStoreMode == DocStoreMode.External)
                 dsp.Initialize(storeConnectionString, providerName);
             else
                 // transaction intern
                 dsp.Initialize(connectionString, providerName);
 
             ILxFileHandler fileHandler;
-            // Only LocalFileSystem keeps file contents on disk, so only that handler has a path
+            // Only FileBased keeps file contents on disk, so only that handler has a path
             // whose files must be removed too.
-            if (docStoreMode != DocStoreMode.LocalFileSystem)
+            if (docStoreMode != DocStoreMode.FileBased)
                 fileHandler = new LxDatabaseFileHandler(dsp, LxApp.Instance.TempDir);
             else
                 fileHandler = new LxLocalFileHandler(dsp, fileBasedDocStorePath,  LxApp.Instance.TempDir);

@@ -148,7 +148,7 @@ namespace Garnodex.DatabaseManagement.Utilities
             DocStoreMode docStoreMode = settings.GetValue<DocStoreMode>(GarnodexBaseConsts.DocStoreModeSi);
 
             ILxFileHandler fileHandler;
-            if (docStoreMode == DocStoreMode.OwnDb)
+            if (docStoreMode == DocStoreMode.External)
             {
                 string conStr = settings.GetValue<string>(GarnodexConsts.DocStoreConnectionStringSi);
                 docStoreAccess.Initialize(conStr, providerName);
@@ -591,7 +591,7 @@ namespace Garnodex.DatabaseManagement.Utilities
             settings.Register(new SettingDefinition<int>(
                 GarnodexBaseConsts.DocStoreModeSi,
                 GarnodexRes.DocStoreMode,
-                (int) DocStoreMode.Database,
+                (int) DocStoreMode.DBBased,
                 false, false,
                 typeof(DocStoreMode),
                 GarnodexConsts.DocStoreSettingsGroupId,
@@ -640,7 +640,7 @@ namespace Garnodex.DatabaseManagement.Utilities
             var conStr = settings.GetValue<string>(GarnodexConsts.DocStoreConnectionStringSi);
             DocStoreMode docStoreMode = settings.GetValue<DocStoreMode>(GarnodexBaseConsts.DocStoreModeSi);
             string dstPath = settings.GetValue<string>(GarnodexBaseConsts.FileBasedDocStorePathSi);
-            if (docStoreMode == DocStoreMode.OwnDb)
+            if (docStoreMode == DocStoreMode.External)
             {
                 docStoreAccess.Initialize(conStr, providerName);
             }

@@ -199,7 +199,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V1.Parsers
     private void AddBankverbindung(BeteiligterGh btg, TypenTypen.BankverbindungTyp bv)
     {
       if(bv.isSetTyp())
-        btg.KontoTyp = string.Equals(bv.Typ.ToString(), TypenTypen.KontoTyp.Einzahlungskonto.ToString()) ? KontotypGh.Einzahlungskonto : KontotypGh.Rueckzahlungskonto;
+        btg.KontoTyp = string.Equals(bv.Typ.ToString(), TypenTypen.KontoTyp.Einzahlungskonto.ToString()) ? KontotypGh.Einzahlung : KontotypGh.Einziehung;
 
       btg.Bic = bv.InternationaleBankverbindung.BIC;
       btg.Iban = bv.InternationaleBankverbindung.IBAN;

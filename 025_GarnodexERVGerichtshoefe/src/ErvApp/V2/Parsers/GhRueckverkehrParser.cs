@@ -199,7 +199,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Parsers
             {
                 // Every type other than Einzahlungskonto is stored as Rueckzahlungskonto. If Typ
                 // is missing, KontoTyp keeps its default.
-                btg.KontoTyp = (bv.Typ.ToString() == KontoTyp.Einzahlungskonto.ToString()) ? GhKontoTyp.Einzahlungskonto : GhKontoTyp.Rueckzahlungskonto;
+                btg.KontoTyp = (bv.Typ.ToString() == KontoTyp.Einzahlungskonto.ToString()) ? GhKontoTyp.Einzahlung : GhKontoTyp.Einziehung;
             }
             btg.Bic = bv.InternationaleBankverbindung.BIC;
             btg.Iban = bv.InternationaleBankverbindung.IBAN;

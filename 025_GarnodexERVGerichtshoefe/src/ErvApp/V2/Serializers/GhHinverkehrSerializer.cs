@@ -70,7 +70,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Serializers
                 // Entries archived as VB are containers: each inner attachment gets its own
                 // metadata file, and the group keeps the outer Id and Bemerkung. All other entries
                 // become single attachments.
-                if (anhang.Archiv == Archiv.VB)
+                if (anhang.Archiv == Archiv.ERVBox)
                 {
                     var attachment = new AttachmentContainer(anhang.Id, anhang.Bemerkung);
                     foreach (GhAnhang innerAnhang in anhang.ERVBoxAnhaenge)
@@ -244,7 +244,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Serializers
 
                 if (pt.Anrede != null) partei.setAnrede(pt.Anrede);
                 // Unbekannt means no value, so the element is left out instead of being sent.
-                if (pt.Geschlecht != GhGeschlecht.Unbekannt)
+                if (pt.Geschlecht != GhGeschlecht.None)
                     partei.setGeschlecht(LxERVTypen.Geschlecht_ELEM.validate(pt.Geschlecht.GetExportValue()));
 
                 if (pt.Geburtsdatum != null) partei.setGeburtsdatum(GhDateString(pt.Geburtsdatum.Value));
@@ -295,7 +295,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Serializers
                 }
 
                 if (pt.Beruf != null) partei.setBeruf(pt.Beruf);
-                if (pt.Familienstand != GhFamilienstand.Unbekannt)
+                if (pt.Familienstand != GhFamilienstand.None)
                     partei.setFamilienstand(LxERVTypen.Familienstand_ELEM.validate(pt.Familienstand.GetExportValue()));
 
                 if (pt.AliasNamen != null)

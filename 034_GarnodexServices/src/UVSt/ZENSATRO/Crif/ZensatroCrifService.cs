@@ -228,11 +228,11 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
                 {
                     HandleException(ex, result);
                 }
-                // The state moves to StateSent only from Created and only without errors. Because
+                // The state moves to Requesting only from NewRequest and only without errors. Because
                 // this runs after the catch, a failed request keeps its state.
-                if (!result.HasErrors && excerpt.State == StateType.Created)
+                if (!result.HasErrors && excerpt.State == StateType.NewRequest)
                 {
-                    InvokeOnDispatcher.Invoke(() => excerpt.State = StateType.StateSent);
+                    InvokeOnDispatcher.Invoke(() => excerpt.State = StateType.Requesting);
                 }
                 return result;
             }, cancellationToken);

@@ -295,7 +295,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Serializers
                                 archivreferenz.Archiv = "ARCHIVIUM";
                                 break;
                             }
-                        case Archiv.Mitera:
+                        case Archiv.MiteRa:
                             {
                                 archivreferenz.Archiv = "MITERA";
                                 break;

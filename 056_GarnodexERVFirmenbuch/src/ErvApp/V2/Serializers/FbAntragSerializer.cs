@@ -203,7 +203,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V2.Serializers
                 // Own-archive attachments are sent as file content; PDF becomes the primary
                 // document and XML an XML attachment, and any other MIME type aborts the whole
                 // serialization.
-                if (anhang.Archiv == Archiv.GarnodexOwn && anhang.LxFileId != null)
+                if (anhang.Archiv == Archiv.None && anhang.LxFileId != null)
                 {
                     // If no file with this id exists, lxFile is null and the following calls fail.
                     var lxFile = schriftsatz.LxFiles.FirstOrDefault(lx => anhang.LxFileId.Equals(lx.Id));
@@ -225,7 +225,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V2.Serializers
                         throw new Exception(string.Format("Unbekannter Mime-Type {0}", lxFile.MimeType));
                     }
                 }
-                else if (anhang.Archiv > Archiv.GarnodexOwn)
+                else if (anhang.Archiv > Archiv.None)
                 {
                     string archivreferenzPath = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
                     Garnodex.Services.ERV.External.Firmenbuch.V2.ErvFdbArchivreferenz.FBArchivreferenz_ELEM archivreferenz = new Garnodex.Services.ERV.External.Firmenbuch.V2.ErvFdbArchivreferenz.FBArchivreferenz_ELEM();
@@ -238,7 +238,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V2.Serializers
                         case Archiv.MiteRa:
                             archivreferenz.Archiv = "MITERA";
                             break;
-                        case Archiv.BeIdApp:
+                        case Archiv.Beglaubigung:
                             archivreferenz.Archiv = "BEGLAUBIGUNG";
                             break;
                         default:

@@ -227,7 +227,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Serializers
 
                 // A document stored in the application is sent as a file; any Archiv value above
                 // Keine is sent as a reference instead; Keine without a file id fails.
-                if (anhang.Archiv == Archiv.Keine && anhang.LxFileId != null)
+                if (anhang.Archiv == Archiv.None && anhang.LxFileId != null)
                 {
                     // The file id must match one of the Schriftsatz files, since f is dereferenced
                     // without a check.
@@ -249,7 +249,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Serializers
                         throw new Exception($"Unbekannter Mime-Type {f.MimeType}");
                     }
                 }
-                else if (anhang.Archiv > Archiv.Keine)
+                else if (anhang.Archiv > Archiv.None)
                 {
                     var archivrferenzFilepath = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
                     var A2 = new FBArchivreferenz_ELEM();
@@ -258,7 +258,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Serializers
                         case Archiv.Archivium:
                             A2.Archiv = "ARCHIVIUM";
                             break;
-                        case Archiv.Mitera:
+                        case Archiv.MiteRa:
                             A2.Archiv = "MITERA";
                             break;
                         case Archiv.Beglaubigung:
@@ -274,7 +274,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Serializers
                     // make Substring throw. Beglaubigung IDs are sent whole.
                     var twoDigits = anhang.ArchivId.Replace(" ", "");
                     string oneDigit = null;
-                    if (anhang.Archiv == Archiv.Archivium || anhang.Archiv == Archiv.Mitera)
+                    if (anhang.Archiv == Archiv.Archivium || anhang.Archiv == Archiv.MiteRa)
                     {
                         oneDigit = twoDigits.Substring(twoDigits.Length - 2);
                         twoDigits = twoDigits.Substring(0, twoDigits.Length - 2);

@@ -200,7 +200,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V4.Serializers
 				Attachment objAtt = null;
 				// An attachment either carries its own file, when there is no archive, or only an
 				// archive reference; anything else throws below.
-				if (anhang.Archiv == Garnodex.ERV.Models.Archiv.Keine && anhang.LxFileId != null)
+				if (anhang.Archiv == Garnodex.ERV.Models.Archiv.None && anhang.LxFileId != null)
 				{
 					var objLxFile = schriftsatz.LxFiles.FirstOrDefault(lx => anhang.LxFileId.Equals(lx.Id));
 					var strFile = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".tmp", "ervfb");
@@ -220,7 +220,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V4.Serializers
 						throw new Exception($"Unbekannter Mime-Type {objLxFile.MimeType}");
 					}
 				}
-				else if (anhang.Archiv != Garnodex.ERV.Models.Archiv.Keine)
+				else if (anhang.Archiv != Garnodex.ERV.Models.Archiv.None)
 				{
 					var strPayload2Path = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
 					var objErvArchivreferenz = new FBArchivreferenz_ELEM();
@@ -232,7 +232,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V4.Serializers
 						case Garnodex.ERV.Models.Archiv.MiteRa:
 							objErvArchivreferenz.Archiv = "MITERA";
 							break;
-						case Garnodex.ERV.Models.Archiv.RozAt:
+						case Garnodex.ERV.Models.Archiv.Beglaubigung:
 							objErvArchivreferenz.Archiv = "BEGLAUBIGUNG";
 							break;
 						default:

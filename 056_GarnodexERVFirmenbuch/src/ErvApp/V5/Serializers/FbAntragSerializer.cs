@@ -222,7 +222,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V5.Serializers
                 Attachment attachment = null;
                 // Only an attachment with no archive that refers to an LxFile is sent as a file.
                 // That file must be PDF or XML, and any other MIME type throws.
-                if (anhang.Archiv == Archiv.Keiner && anhang.LxFileId != null)
+                if (anhang.Archiv == Archiv.None && anhang.LxFileId != null)
                 {
                     // FirstOrDefault returns null when no LxFile matches, and the MimeType access
                     // further down then throws.
@@ -244,21 +244,21 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V5.Serializers
                         throw new Exception($"Unbekannter Mime-Type {lxAnhangFile.MimeType}");
                     }
                 }
-                else if (anhang.Archiv > Archiv.Keiner)
+                else if (anhang.Archiv > Archiv.None)
                 {
                     var archivRefXmlFile = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
                     var archivRef = new FBArchivreferenz_ELEM();
                     switch (anhang.Archiv)
                     {
-                        case Archiv.ARCHIVIUM: archivRef.Archiv = "ARCHIVIUM"; break;
-                        case Archiv.MITERA: archivRef.Archiv = "MITERA"; break;
-                        case Archiv.BEGLAUBIGUNG: archivRef.Archiv = "BEGLAUBIGUNG"; break;
+                        case Archiv.Archivium: archivRef.Archiv = "ARCHIVIUM"; break;
+                        case Archiv.MiteRa: archivRef.Archiv = "MITERA"; break;
+                        case Archiv.Beglaubigung: archivRef.Archiv = "BEGLAUBIGUNG"; break;
                         default: throw new Exception($"Unbekannter Archivtyp {anhang.Archiv}");
                     }
                     // Spaces are removed before the check characters are split off.
                     var xa = anhang.ArchivId.Replace(" ", "");
                     string pruefzeichen = null;
-                    if (anhang.Archiv == Archiv.ARCHIVIUM || anhang.Archiv == Archiv.MITERA)
+                    if (anhang.Archiv == Archiv.Archivium || anhang.Archiv == Archiv.MiteRa)
                     {
                         // For ARCHIVIUM and MITERA the last two characters are the check
                         // characters. For example "AB12 34XY" becomes ArchivId "AB1234" and

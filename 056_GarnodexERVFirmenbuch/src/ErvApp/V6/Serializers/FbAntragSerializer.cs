@@ -250,7 +250,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Serializers
 
                 // Default archive with a file id means the document itself is sent; only PDF and
                 // XML mime types are accepted, anything else aborts the whole filing.
-                if (anhang.Archiv == Archiv.Default && anhang.LxFileId != null)
+                if (anhang.Archiv == Archiv.None && anhang.LxFileId != null)
                 {
                     var d = schriftsatz.LxFiles.FirstOrDefault(lx => anhang.LxFileId.Equals(lx.Id));
                     var file = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".tmp", "ervfb");
@@ -275,7 +275,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Serializers
                         throw new Exception(string.Format("Unbekannter Mime-Type {0}", d.MimeType));
                     }
                 }
-                else if (anhang.Archiv > Archiv.Default)
+                else if (anhang.Archiv > Archiv.None)
                 {
                     var tf = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
 
@@ -287,7 +287,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Serializers
                             arc.Archiv = "ARCHIVIUM";
                             break;
 
-                        case Archiv.Mitera:
+                        case Archiv.MiteRa:
                             arc.Archiv = "MITERA";
                             break;
 
@@ -305,7 +305,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Serializers
                     // For these two archives the last two characters form the check code, e.g.
                     // "1234 5678 AB" becomes id "12345678" and check "AB"; an id shorter than two
                     // characters makes Substring throw.
-                    if (anhang.Archiv == Archiv.Archivium || anhang.Archiv == Archiv.Mitera)
+                    if (anhang.Archiv == Archiv.Archivium || anhang.Archiv == Archiv.MiteRa)
                     {
                         pruefzeichen = ag.Substring(ag.Length - 2);
                         archivId = ag.Substring(0, ag.Length - 2);

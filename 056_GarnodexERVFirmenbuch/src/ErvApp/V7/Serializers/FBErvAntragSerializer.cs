@@ -256,7 +256,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V7.Serializers
             Attachment attachment = null;
             // An attachment without an archive needs a stored file; if the file id matches no
             // entry in LxFiles, file is null and the mime-type check throws.
-            if (anhang.Archiv == Archiv.Keine && anhang.LxFileId != null)
+            if (anhang.Archiv == Archiv.None && anhang.LxFileId != null)
             {
                 var file = antrag.LxFiles.FirstOrDefault(lx => anhang.LxFileId.Equals(lx.Id));
                 var path = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".tmp", "ervfb");
@@ -277,7 +277,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V7.Serializers
                     throw new Exception(string.Format("Unbekannter Mime-Type {0}", file.MimeType));
                 }
             }
-            else if (anhang.Archiv > Archiv.Keine)
+            else if (anhang.Archiv > Archiv.None)
             {
                 var archivPath = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
                 var fBArchivreferenz_ELEM = new FBArchivreferenz_ELEM();

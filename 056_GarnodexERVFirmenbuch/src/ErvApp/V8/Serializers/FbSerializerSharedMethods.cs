@@ -384,7 +384,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Serializers
             Attachment attachment = null;
             // A GarnodexAzure attachment without an LxFileId, and any Archiv value at or below
             // GarnodexAzure other than this case, falls through to the final throw.
-            if (anhang.Archiv == Archiv.GarnodexAzure && anhang.LxFileId is not null)
+            if (anhang.Archiv == Archiv.None && anhang.LxFileId is not null)
             {
 
                 // If no LxFile matches the id, lxFile is null and the calls below throw. The file
@@ -409,7 +409,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Serializers
                     throw new Exception($"Unbekannter Mime-Type {lxFile.MimeType}");
                 }
             }
-            else if (anhang.Archiv > Archiv.GarnodexAzure)
+            else if (anhang.Archiv > Archiv.None)
             {
                 var filePath = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
                 FBArchivreferenz_ELEM archivXml = new FBArchivreferenz_ELEM();
@@ -418,7 +418,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Serializers
                     case Archiv.Archivium:
                         archivXml.Archiv = "ARCHIVIUM";
                         break;
-                    case Archiv.Mitera:
+                    case Archiv.MiteRa:
                         archivXml.Archiv = "MITERA";
                         break;
 
@@ -435,7 +435,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Serializers
                 var archivId = anhang.ArchivId.Replace(" ", "");
                 
                 string signatur = null;
-                if (anhang.Archiv == Archiv.Archivium || anhang.Archiv == Archiv.Mitera)
+                if (anhang.Archiv == Archiv.Archivium || anhang.Archiv == Archiv.MiteRa)
                 {
                     // Archivium and Mitera IDs carry a two-character check code at the end. It
                     // is split off here, e.g. "AB12 34 5X" becomes "AB12345X", giving ArchivId

@@ -32,7 +32,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
                 AttachmentBase attachment;
                 // A VIVA_BOX entry is a container: its own metadata is not generated, only one
                 // attachment per child in ERVBoxAnhaenge, grouped under the parent's Bemerkung.
-                if (fbAnhang.Archiv == Archiv.VIVA_BOX)
+                if (fbAnhang.Archiv == Archiv.ERVBox)
                 {
                     AttachmentContainer attachmentContainer = new AttachmentContainer(fbAnhang, fbAnhang.Bemerkung);
                     foreach (FbAnhang viva_box_anhang in fbAnhang.ERVBoxAnhaenge)
@@ -401,7 +401,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
             // HV_BOX with a stored file embeds that file. HV_BOX without LxFileId falls through to
             // the final else and throws, because the archive branch below only handles non-HV_BOX
             // archives.
-            if (anhang.Archiv == Archiv.HV_BOX && anhang.LxFileId != null)
+            if (anhang.Archiv == Archiv.None && anhang.LxFileId != null)
             {
                 // FirstOrDefault can return null when no LxFile matches the id; the MimeType
                 // access below then throws.
@@ -425,7 +425,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
                     throw new Exception($"Unbekannter Mime-Type {anhangLxFile.MimeType}");
                 }
             }
-            else if (anhang.Archiv != Archiv.HV_BOX)
+            else if (anhang.Archiv != Archiv.None)
             {
                 string anhangReferenzFilename = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
                 FBArchivreferenz_ELEM referenzMetadaten = new FBArchivreferenz_ELEM();
@@ -433,13 +433,13 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
                 // Any other Archiv value throws, so adding a new archive kind needs a case here.
                 switch (anhang.Archiv)
                 {
-                    case Archiv.ARCHIV:
+                    case Archiv.Archivium:
                         referenzMetadaten.Archiv = "ARCHIVIUM";
                         break;
-                    case Archiv.MITERAS:
+                    case Archiv.MiteRa:
                         referenzMetadaten.Archiv = "MITERA";
                         break;
-                    case Archiv.BEGLAUBIGUNGSTOOL:
+                    case Archiv.Beglaubigung:
                         referenzMetadaten.Archiv = "BEGLAUBIGUNG";
                         break;
                     default:
@@ -449,7 +449,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
                 // still yields the right last two characters. A null ArchivId throws here.
                 string archivId = anhang.ArchivId.Replace(" ", "");
                 string pruefzeichen = null;
-                if (anhang.Archiv == Archiv.ARCHIV || anhang.Archiv == Archiv.MITERAS)
+                if (anhang.Archiv == Archiv.Archivium || anhang.Archiv == Archiv.MiteRa)
                 {
                     // ARCHIV and MITERAS ids carry a two-character check code at the end, so the
                     // last two characters become Pruefzeichen and the rest becomes ArchivId.
