@@ -19,7 +19,7 @@ cleanup() {
   cat "$work/hosts" > /etc/hosts
   if [ -f "$cafile" ]; then
     rm -f "$cafile"
-    update-ca-certificates >/dev/null 2>&1 || true
+    update-ca-certificates --fresh >/dev/null 2>&1 || true
   fi
   if [ -f "$work/trust.before" ]; then
     ls "$monotrust" | sort > "$work/trust.after"
