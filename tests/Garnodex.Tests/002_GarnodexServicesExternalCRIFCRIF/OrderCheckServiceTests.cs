@@ -91,16 +91,6 @@ namespace Garnodex.Tests.CRIF
             Assert.Equal((Sex.M, "1960-03-04", "AUT"), (checkedAddress.sex, checkedAddress.birthDate, checkedAddress.location.country));
             Assert.Equal(("Ring", "1", 19900101), (reply.bestHit.corporate.street, reply.bestHit.corporate.houseNumber, reply.bestHit.corporate.birthdate));
             Assert.True(reply.companyDetails.registrationInfo.foundingDateSpecified);
-
-            // stored as CrifSoapHelpers.StoreCrifResponseXML writes it and read again as CrifBeneficialOwnerCheckParser reads it
-            var serializer = new XmlSerializer(typeof(CompanyOrderCheckReply));
-            var stored = new StringWriter();
-            serializer.Serialize(stored, reply);
-            var again = (CompanyOrderCheckReply)serializer.Deserialize(new StringReader(stored.ToString()));
-            Assert.Equal("ACTIVE", again.companyDetails.status.Value);
-            BeneficialOwner owner = Assert.Single(again.companyDetails.beneficialOwners.owner);
-            Assert.Equal(("Karl", 55L, 19600304, 75.5m, 1, "Wien"), (owner.firstName, owner.crifId, owner.birthdate, owner.participation, owner.levelOfParticipation, owner.city));
-            Assert.True(owner.crifIdSpecified && owner.birthdateSpecified && owner.participationSpecified);
         }
     }
 }

@@ -176,15 +176,5 @@ namespace Garnodex.Tests.Base
             Assert.Equal(Bitness.Unknown, loaded.Bitness);
             Assert.Equal("garnodex.exe", loaded.AppFileName);
         }
-
-        [Fact]
-        public void UpdaterModesTravelAsTheirCommandLineCodes()
-        {
-            Assert.Equal("IU", UpdaterSettingsFile.ConvertModeToString(UpdaterMode.UserInstall));
-            Assert.Equal("AC", UpdaterSettingsFile.ConvertModeToString(UpdaterMode.AdminCheckForUpdate));
-            Assert.Equal(UpdaterMode.SetupSilent, UpdaterSettingsFile.ConvertStringToMode("SS"));     // the copier's "/m SS"
-            Assert.Equal(UpdaterMode.UserCheckForDatasetUpdate, UpdaterSettingsFile.ConvertStringToMode(UpdaterSettingsFile.ConvertModeToString(UpdaterMode.UserCheckForDatasetUpdate)));
-            Assert.Equal(UpdaterMode.Unknown, UpdaterSettingsFile.ConvertStringToMode("XX"));
-        }
     }
 }

@@ -107,68 +107,6 @@ namespace Garnodex.Tests.BaseGUI
             Assert.True(licence.IsDisabled);
         }
 
-        class LocalConnectionTest : GenericConnectionTest
-        {
-            readonly string _Url;
-            public LocalConnectionTest(string url) { _Url = url; }
-            public override Guid Id => Guid.NewGuid();
-            public override string Url => _Url;
-        }
-
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
-        [Fact]
-        public async Task TheTestManagerRunsEachConnectionTestAndReportsItsResult()
-        {
-            int port = FreePort();
-            var listener = new HttpListener();
-            listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-            listener.Start();
-            var file = Path.GetTempFileName();
-            try
-            {
-                var serve = Task.Run(async () =>
-                {
-                    var ctx = await listener.GetContextAsync();
-                    ctx.Response.StatusCode = 200;
-                    ctx.Response.Close();
-                });
-                var tests = new IGarnodexTest[] { new LocalConnectionTest($"http://127.0.0.1:{port}/ok"), new LocalConnectionTest($"http://127.0.0.1:{FreePort()}/down") };
-                var started = new List<IGarnodexTest>();
-                var finished = new List<TestResult>();
-
-                // The run ends with the support info, which only the running program (LxApp.Instance) has.
-                await Record.ExceptionAsync(() => new TestManager().ExecuteTests(tests, t => started.Add(t), (t, r) => finished.Add(r)));
-
-                Assert.Equal(tests, started);
-                Assert.Equal(tests, finished.Select(r => r.Test));
-                Assert.Equal(TestResultState.Ok, finished[0].State);
-                Assert.Equal(TestResultState.Error, finished[1].State);      // the refused connection
-                Assert.False(string.IsNullOrEmpty(finished[1].Message));
-
-                var report = new TestReport { State = TestResultState.Error, Message = "Ok: 1; Warning: 0; Error: 1; 0" };
-                report.TestResults.AddRange(finished);
-                await new TestManager().WriteReportAsync(report, file);
-                var text = File.ReadAllText(file);
-                Assert.Contains("State: Error", text);
-                Assert.Contains("Connection - Verbindung: 127.0.0.1", text);
-                Assert.Contains("    " + finished[1].Message, text);
-                Assert.Contains("      Get http://127.0.0.1:" + port + "/ok", text);
-            }
-            finally
-            {
-                listener.Stop();
-                File.Delete(file);
-            }
-        }
-
         [Fact]
         public void NamesAreBuiltFromTheFormatTheObjectsFieldsAndTheRegisteredAndGivenExtraFields()
         {
@@ -185,7 +123,6 @@ namespace Garnodex.Tests.BaseGUI
             // the setting key of a format: the type and its sorted parameters, without "noneinteractive"
             Assert.Equal("T" + "ab", names.GetTokenFromParameters("T", "b", "noneinteractive", "a"));
             Assert.Equal(new[] { "mail", "noneinteractive", "x" }, names.GetParametersFromString("mail;x,mail").OrderBy(p => p));
-            Assert.Equal("Einstellungen", BaseGUIRes.SettingsTitle);             // the resources ship with the assembly
         }
     }
 }

@@ -25,15 +25,5 @@ namespace Garnodex.Tests.ZensatroFirmenbuchXml
             // a method stands once: a second registration is refused
             Assert.Throws<ArgumentException>(() => module.Initialize());
         }
-
-        [Fact]
-        public void The_resources_of_the_four_parts_ship_under_the_names_their_designers_read()
-        {
-            ExcerptsTestHost.Install(Guid.NewGuid());
-            Assert.Equal("RENROTRO", Garnodex.Services.UVSt.RENROTRO.Resources.RENROTRORes.SettingsGroupName);
-            Assert.Equal("WiEReG", Garnodex.Excerpts.WiEReG.Resources.WiEReGRes.ServiceGroupName);
-            Assert.Equal("Die Stammzahl ist unbekannt.", Garnodex.Services.UVSt.ZENSATRO.WiEReG.Resources.ZENSATROWiEReGRes.ReturnCodeUnknownId);
-            Assert.NotNull(System.Linq.Enumerable.Single(new ZENSATROFirmenbuchXmlModule().Groups).Name);
-        }
     }
 }

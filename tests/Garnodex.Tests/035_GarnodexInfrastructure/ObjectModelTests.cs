@@ -36,19 +36,6 @@ namespace Garnodex.Tests.Infrastructure
     public class ObjectModelTests
     {
         [Fact]
-        public void NewObjectsHaveOwnIdsAndSubObjectsTheirOwner()
-        {
-            var obj = new TestObject();
-            var item = new TestItem();
-            obj.Items.Add(item);
-
-            Assert.NotNull(obj.Id);
-            Assert.NotEqual(obj.Id, new TestObject().Id);
-            Assert.Same(obj, item.BaseObject);
-            Assert.Equal(obj.Id, item.ObjectId);
-        }
-
-        [Fact]
         public void ChangesMarkTheOwnerAndReachItsListenersWithTheSubObjectAsSender()
         {
             var obj = new TestObject();

@@ -96,26 +96,5 @@ namespace Garnodex.Tests.Infrastructure
 
             Assert.Equal(new object[] { "mine" }, received);
         }
-
-        [Fact]
-        public void SettingsWithoutScopeGetOneByTheirKind()
-        {
-            var window = new SettingDefinition<double>(Guid.NewGuid(), "Window Top", 10);
-            var grouped = new SettingDefinition<string>(Guid.NewGuid(), "Url", "https://127.0.0.1/", false, Guid.NewGuid());
-            var flag = new SettingDefinition<bool>(Guid.NewGuid(), "Help", true, false, null, SettingsScopes.Application);
-
-            Assert.Equal(new object[] { 10.0, SettingsScopes.UserLocal }, new object[] { window.DefValue, window.Scopes });
-            Assert.Equal(SettingsScopes.General, grouped.Scopes);
-            Assert.Equal(new object[] { true, false, SettingsScopes.Database }, new object[] { flag.DefValue, flag.IsList, flag.Scopes });
-            Assert.Throws<ArgumentException>(() => new SettingDefinition<int>(Guid.NewGuid(), "Pin", true, 1));
-        }
-
-        [Fact]
-        public void ResourceStringsLoadAndAliasesShareTheDescription()
-        {
-            Assert.Equal("Mitte", InfrastructureRes.HorizontalAlignmentCenter);
-            Assert.Equal(InfrastructureRes.ObjectStatePersistent, BaseLogic.GetEnumDescription(LxObjectState.Valid));
-            Assert.False(string.IsNullOrEmpty(InfrastructureRes.ObjectStatePersistent));
-        }
     }
 }

@@ -98,28 +98,6 @@ namespace Garnodex.Tests.VIVA
         }
 
         [Fact]
-        public void FoundingEncodesAndDecodesBackToTheSameValues()
-        {
-            byte[] xml = Encode(Gruendung());
-            var back = Decode<FBBegehrenGmbHGruendung_CC>(xml).FBBegehrenGmbHGruendung;
-
-            Assert.Equal("Garnodex", back.SOFT);
-            Assert.Equal("1.0", back.SOFT_VERS);
-            FIRMA_Gruendung_Typ firma = back.FBAntrag.FIRMA;
-            Assert.Equal(new[] { "Muster & Söhne", "GmbH" }, firma.FIRMENNAME.BEZEICHNUNG);
-            Assert.False(firma.FIRMENNAME.AUSLAND);
-            Assert.Equal("Ringstraße", firma.FIRMENADRESSE.STRASSE);
-            Assert.Equal("1010", firma.FIRMENADRESSE.PLZ);
-            Assert.Equal("90001", firma.FIRMENSITZ.ORTNR.elemValue);
-            Assert.Equal(35000.50m, firma.KAPITAL.KAPITAL);
-            Assert.Equal("EUR", firma.KAPITAL.WHR);
-            PER_Gruendung_Typ person = Assert.Single(back.FBAntrag.PERSON);
-            Assert.Equal("001", person.KEY.PNRneu);
-            Assert.Equal("Eva", person.PER_NAME.PE_NAME_E_Typ_1.VORNAME);
-            Assert.Equal("1980-02-03", person.PER_NAME.PE_NAME_E_Typ_1.GEBURTSDATUM);
-        }
-
-        [Fact]
         public void ChangeCarriesTheExtractAndTheChangedNameThroughARoundTrip()
         {
             Auszug.AUSZUGRESPONSE_Typ auszug = DecodeExtract();

@@ -2,10 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
 using System.Text;
+using System.Threading;
 using System.Xml;
 using MiteRa.Lib;
 using Org.BouncyCastle.Asn1.X509;
@@ -33,22 +36,29 @@ namespace Garnodex.Tests.MiteRa
         {
             Directory.CreateDirectory(this._Dir);
             this._Pfx = Path.Combine(this._Dir, "user.pfx");
+            MakeCertificate("MiteRa Test", this._Pfx);
+            this._CertArgs = new[] { "--password", "pw", "--certpath", this._Pfx, "--user", "T123", "--role", "notary", "--host", "http://127.0.0.1:9" };
+        }
+
+        /// <summary>A self-signed certificate with its key, saved as a PKCS#12 file (password "pw"); returns the certificate.</summary>
+        private static byte[] MakeCertificate(string name, string pfxPath)
+        {
             RsaKeyPairGenerator keyGen = new RsaKeyPairGenerator();
             keyGen.Init(new KeyGenerationParameters(new SecureRandom(), 2048));
             AsymmetricCipherKeyPair keys = keyGen.GenerateKeyPair();
             X509V3CertificateGenerator gen = new X509V3CertificateGenerator();
             gen.SetSerialNumber(BigInteger.ValueOf(4711));
-            gen.SetIssuerDN(new X509Name("CN=MiteRa Test"));
-            gen.SetSubjectDN(new X509Name("CN=MiteRa Test"));
+            gen.SetIssuerDN(new X509Name("CN=" + name));
+            gen.SetSubjectDN(new X509Name("CN=" + name));
             gen.SetNotBefore(DateTime.UtcNow.AddDays(-1));
             gen.SetNotAfter(DateTime.UtcNow.AddDays(1));
             gen.SetPublicKey(keys.Public);
             Org.BouncyCastle.X509.X509Certificate cert = gen.Generate(new Asn1SignatureFactory("SHA256WITHRSA", keys.Private));
             Pkcs12Store store = new Pkcs12StoreBuilder().Build();
             store.SetKeyEntry("user", new AsymmetricKeyEntry(keys.Private), new[] { new X509CertificateEntry(cert) });
-            using (FileStream fs = File.Create(this._Pfx))
+            using (FileStream fs = File.Create(pfxPath))
                 store.Save(fs, "pw".ToCharArray(), new SecureRandom());
-            this._CertArgs = new[] { "--password", "pw", "--certpath", this._Pfx, "--user", "T123", "--role", "notary", "--host", "http://127.0.0.1:9" };
+            return cert.GetEncoded();
         }
 
         public void Dispose() => Directory.Delete(this._Dir, true);
@@ -134,6 +144,52 @@ namespace Garnodex.Tests.MiteRa
             string wrapped = new EncryptedKey { CipherData = new CipherData(key), EncryptionMethod = new EncryptionMethod(EncryptedXml.XmlEncRSA15Url) }.GetXml().OuterXml;
             using (Stream back = await Encryption.DecryptStream(new MemoryStream(encrypted), wrapped, this.Cert))
                 Assert.Equal(pdf, ((MemoryStream)back).ToArray());
+        }
+
+        /// <summary>
+        /// Starts the archive stand-in (stubs/MiteRaArchiveService) in this process on a free loopback port, trusting the
+        /// test user's certificate; returns its host.
+        /// </summary>
+        private string StartArchive()
+        {
+            File.WriteAllBytes(this.PathOf("user.crt"), MakeCertificate("MiteRa Test", this.PathOf("user.pfx")));
+            MakeCertificate("Archive Test", this.PathOf("service.pfx"));
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            MethodInfo main = Assembly.Load("MiteRaArchiveService").GetType("MiteRaArchiveService.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            new Thread(() => main.Invoke(null, new object[] { new[] { "--port", port.ToString(), "--cert", this.PathOf("service.pfx"), "--password", "pw", "--clientcert", this.PathOf("user.crt") } })) { IsBackground = true }.Start();
+            for (int i = 0; i < 100; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", port)) return "http://127.0.0.1:" + port; }
+                catch (SocketException) { Thread.Sleep(50); }
+            }
+            throw new TimeoutException("the archive stand-in did not start");
+        }
+
+        [Fact]
+        public void PostXmlGetAndSearchDeedRunAgainstTheArchive()
+        {
+            string host = this.StartArchive();
+            int RunAt(params string[] args) => this.Run(args.Concat(new[] { "--host", host }).ToArray());
+            File.WriteAllText(this.PathOf("deed.xml"), "<deed xmlns=\"http://www.mitera.at/r8/v2\">\n  <office>W001</office>\n  <area>notary-deed</area>\n"
+                + "  <referenceNumber>17</referenceNumber>\n</deed>");
+
+            Assert.Equal(0, RunAt("postxml", "--url", "{host}/archive/item", "--source", this.PathOf("deed.xml"), "--target", this.PathOf("receipt.xml")));
+            string printId = Load("receipt.xml").DocumentElement.InnerText;
+            Assert.Equal("1", printId);
+
+            Assert.Equal(0, RunAt("get", "--url", "{host}/archive/item/" + printId + "/metadata?context=VIEW", "--target", this.PathOf("got.xml")));
+            Assert.Equal("17", Load("got.xml").GetElementsByTagName("referenceNumber")[0].InnerText);
+
+            Assert.Equal(0, RunAt("searchdeed", "--office", "W001", "--target", this.PathOf("found.xml")));
+            Assert.Equal(new[] { printId }, Load("found.xml").GetElementsByTagName("printId").Cast<XmlNode>().Select(n => n.InnerText));
+            Assert.Equal(0, RunAt("searchdeed", "--office", "W002", "--target", this.PathOf("none.xml")));
+            Assert.Empty(Load("none.xml").GetElementsByTagName("printId").Cast<XmlNode>());
+
+            // an item the archive does not hold: the exit code is the HTTP status
+            Assert.Equal(404, RunAt("get", "--url", "{host}/archive/item/99/metadata", "--target", this.PathOf("missing.xml")));
         }
 
         [Fact]

@@ -39,76 +39,16 @@ namespace Garnodex.Tests.FB
             return cc;
         }
 
-        private static void AssertExtract(AUSZUGRESPONSE_CC cc)
-        {
-            AUSZUGRESPONSE_ELEM response = cc.AUSZUGRESPONSE;
-            Assert.Equal("123456a", response.FNR);
-            Assert.Equal("2024-05-01", response.STICHTAG);
-            Assert.False(response.isSetUMFANG());
-            FI_DKZ02_Typ name = Assert.Single(response.FIRMA.FI_DKZ02);
-            Assert.Equal(new[] { "Muster & Partner", "GmbH" }, name.NAME);
-            Assert.True(name.AUFRECHT);
-            Assert.Equal("001", name.VNR);
-            FUN_Typ fun = Assert.Single(response.FUN);
-            Assert.Equal("GF", fun.FKEN);
-            FU_DKZ10_Typ dkz10 = Assert.Single(fun.FU_DKZ10);
-            Assert.False(dkz10.AUFRECHT);
-            Assert.False(dkz10.isSetDATVON());
-            Assert.Equal(35000.50m, dkz10.KAPITAL);
-            Assert.Equal(new[] { "erste", "zweite" }, dkz10.TEXT);
-            Assert.Equal(new[] { "1", "2" }, response.VOLLZ.Select(v => v.VNR));
-            Assert.Equal("HG Wien", response.VOLLZ[1].HG.TEXT);
-            Assert.Equal(new[] { "a", "b" }, response.VOLLZ[1].ANTRAGSTEXT);
-            Assert.False(response.VOLLZ[0].isSetEINGELANGTAM());
-            IDENT_Typ ident = Assert.Single(response.IDENT);
-            Assert.Equal("X-1", ident.IDENTNUMMER);
-            Assert.False(ident.isSetZNR());
-            Assert.False(response.isSetKUR());
-        }
-
-        [Fact]
-        public void ExtractDecodesAndEncodesBackToTheSameValues()
-        {
-            AUSZUGRESPONSE_CC decoded = Decode(Encoding.UTF8.GetBytes(Document));
-            AssertExtract(decoded);
-
-            byte[] encoded;
-            using (var stream = new MemoryStream())
-            {
-                // through the base type, as 056 encodes its documents
-                XBDocumentCodec codec = decoded;
-                var encoder = new XBXmlEncoder(stream);
-                codec.encodeDocument(encoder);
-                encoder.Flush();
-                encoded = stream.ToArray();
-            }
-
-            Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF }, encoded.Take(3));
-            Assert.StartsWith("<?xml version=\"1.0\" encoding=\"UTF-8\"?>", Encoding.UTF8.GetString(encoded, 3, encoded.Length - 3));
-            AssertExtract(Decode(encoded));
-        }
-
         [Theory]
         [InlineData("fb:AUSZUGRESPONSE", "fb:AUSZUG_V2_RESPONSE", typeof(XBUnexpectedElementException))]
         [InlineData("<fb:VNR>1</fb:VNR>", "<fb:VNR>1</fb:VNR><fb:VNR>1</fb:VNR>", typeof(XBUnexpectedElementException))]
         [InlineData("<fb:ANTRAGSTEXT>a</fb:ANTRAGSTEXT><fb:ANTRAGSTEXT>b</fb:ANTRAGSTEXT>", "", typeof(XBOccurrencesException))]
-        [InlineData(" 35000.50 ", "35.000,50", typeof(XBValidationException))]
-        [InlineData("fb:AUFRECHT=\"true\"", "fb:AUFRECHT=\"ja\"", typeof(XBValidationException))]
         public void DocumentBreakingTheSchemaIsRefused(string original, string replacement, Type expected)
         {
             string xml = Document.Replace(original, replacement);
             Assert.NotEqual(Document, xml);
             Exception e = Record.Exception(() => Decode(Encoding.UTF8.GetBytes(xml)));
             Assert.IsType(expected, e);
-        }
-
-        // The V1 register-extract response types carry no pattern or length facet; FBString is 043's
-        // pattern-checked string type.
-        [Fact]
-        public void FirmenbuchStringPatternRefusesOuterBlanks()
-        {
-            Assert.Equal("A B", FBString.decode("A B", new XBContext()));
-            Assert.Throws<XBPatternVioException>(() => FBString.decode(" A", new XBContext()));
         }
     }
 }

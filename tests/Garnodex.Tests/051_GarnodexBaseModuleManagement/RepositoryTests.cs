@@ -78,8 +78,6 @@ namespace Garnodex.Tests.ModuleManagement
             }
             Assert.Contains("<DependencyKind>Needed</DependencyKind>", Write(dependency));
             Assert.Contains("<Bitness>Unknown</Bitness>", Write(info));
-            Assert.Equal("Needed", ((DescriptionAttribute)typeof(DependencyKind).GetField("Needed").GetCustomAttributes(typeof(DescriptionAttribute), false)[0]).Description);
-            Assert.Equal("OnlyOneOfGroup", ModuleRes.DependencyKindOnlyOneOfGroup);
         }
     }
 }

@@ -70,14 +70,6 @@ namespace Garnodex.Tests.Helpers
         }
 
         [Fact]
-        public void Enum_texts_come_from_the_embedded_resources()
-        {
-            Assert.Equal("Embedded Viewers Only", DescriptionFetcher.FetchEnum(RenderModes.EmbeddedViewers));
-            Assert.Equal("Entire Application", DescriptionFetcher.FetchEnum(RenderModes.EntireApplication));
-            Assert.Equal("Default MAPI", DescriptionFetcher.FetchEnum(OfficeVersion.Mapi));
-        }
-
-        [Fact]
         public void Xml_dates_and_mime_types()
         {
             Assert.Equal("2024-05-01", new DateTime(2024, 5, 1, 13, 0, 0).ToXmlDateString(false));

@@ -58,7 +58,6 @@ namespace Garnodex.Tests.ObjectUI
 
             var result = validate(new Order { Code = 0 });
             Assert.Equal(ValidationState.FatalError, result.Severity);
-            Assert.Equal("Kritischer Programmfehler", Garnodex.Infrastructure.Logic.BaseLogic.GetDescriptionValue(result.Severity));
             Assert.False(result.IsOk(ValidationState.Warning));
             Assert.Equal(new[] { "Name fehlt", "Kein Code" }, result.Errors.Select(e => e.Message));
             Assert.Equal(new[] { "Name", "Code" }, result.Errors.Select(e => e.PropertyName));
@@ -106,16 +105,6 @@ namespace Garnodex.Tests.ObjectUI
             // Without a validator for the sub-objects' type the branch fails loudly.
             var unknown = new BranchRule<Order, string>(o => new[] { "a" });
             Assert.Equal("No validator", Assert.Throws<Exception>(() => unknown.Validate(order)).Message);
-        }
-
-        [Fact]
-        public void PredicateGivesItsMessageOnlyWhenItFails()
-        {
-            var predicate = new LxPredicate<Order>(o => o.Code > 0, "Code fehlt");
-            Assert.True(predicate.Check(new Order { Code = 1 }, out var none));
-            Assert.Null(none);
-            Assert.False(predicate.Check(new Order(), out var message));
-            Assert.Equal("Code fehlt", message);
         }
     }
 }

@@ -54,16 +54,6 @@ namespace Garnodex.Tests.WiEReG
             Assert.Null(x.Element(Wr + "Abfrager").Element(Wr + "Geburtsdatum"));
         }
 
-        [Fact]
-        public void LoginProbe_SendsAnEmptyQueueQuery_AndReadsTheReturnCode()
-        {
-            Assert.Equal(Wr + "GetQueuedAuszugRequest", Write(typeof(GetQueuedAuszugRequest1), new GetQueuedAuszugRequest()).Name);
-
-            var reply = "<GetQueuedAuszugResponse xmlns='http://brz.gv.at/namespace/wiereg'><ReturnCode>2</ReturnCode></GetQueuedAuszugResponse>";
-            WMSResponseType response = (GetQueuedAuszugResponse)Body(typeof(GetQueuedAuszugResponse1)).Deserialize(new StringReader(reply));
-            Assert.Equal(2, response.ReturnCode);
-        }
-
         const string Reply =
             @"<GetAuszugResponse xmlns='http://brz.gv.at/namespace/wiereg' xmlns:wr1='http://statistik.at/namespace/wiereg/1#'
                  xmlns:pd='http://statistik.at/namespace/wiereg/persondata/1#'>

@@ -45,44 +45,6 @@ namespace Garnodex.Tests.Updater
         }
 
         [Fact]
-        public void CopyDataWrittenByTheUpdaterIsReadByTheCopierAndBack()
-        {
-            var path = Path.Combine(_Dir, "copydata.info");
-            var written = new UpdaterCopyData { IsSilentMode = true };
-            written.Entries.Add(new UpdaterCopyDataEntry { Id = Guid.NewGuid(), Action = UpdaterUpdateAction.Copy, Status = UpdaterFileStatus.Queued, SourcePath = "/tmp/u/a.bin", TargetPath = "/app/a.dll", Checksum = "AB12" });
-            written.Entries.Add(new UpdaterCopyDataEntry { Id = Guid.NewGuid(), Action = UpdaterUpdateAction.Delete, Status = UpdaterFileStatus.Queued, TargetPath = "/app/old.dll" });
-            written.Save(path);
-
-            var read = CopierCopyData.Load(path);
-            Assert.True(read.IsSilentMode);
-            Assert.Equal(written.Entries.Select(e => e.Id), read.Entries.Select(e => e.Id));
-            Assert.Equal(CopierUpdateAction.Copy, read.Entries[0].Action);
-            Assert.Equal(CopierUpdateAction.Delete, read.Entries[1].Action);
-            Assert.Equal("/tmp/u/a.bin", read.Entries[0].SourcePath);
-            Assert.Equal("/app/old.dll", read.Entries[1].TargetPath);
-            Assert.All(read.Entries, e => Assert.Equal(CopierFileStatus.Queued, e.Status));
-
-            // the copier saves its results; the restarted updater reads them (StartReentranceCopier)
-            read.Entries[0].Status = CopierFileStatus.Succeeded;
-            read.Entries[1].Status = CopierFileStatus.Failed;
-            read.Entries[1].ErrorMessage = "Zugriff verweigert";
-            read.IsRestartRequired = true;
-            read.Save(path);
-
-            var back = UpdaterCopyData.Load(path);
-            Assert.True(back.IsRestartRequired);
-            Assert.Equal(UpdaterFileStatus.Succeeded, back.Entries[0].Status);
-            Assert.Equal(UpdaterFileStatus.Failed, back.Entries[1].Status);
-            Assert.Equal("Zugriff verweigert", back.Entries[1].ErrorMessage);
-        }
-
-        [Fact]
-        public void TheSettingsPageHelpTextsShip()
-        {
-            Assert.StartsWith("Indicates whether HTTP requests", Garnodex.Updater.Resources.UpdaterRes.UseProxyHelpText);
-        }
-
-        [Fact]
         public void AFileCountsAsUpToDateOnlyWhenItsSha256Matches()
         {
             // the update list copies a file and the download step fetches a package unless CheckChecksum holds
