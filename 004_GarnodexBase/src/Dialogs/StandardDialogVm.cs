@@ -207,7 +207,7 @@ namespace Garnodex.Base.Dialogs
         public string SearchText
         {
             get { return _SearchText; }
-            set { _SearchText = value; OnPropertyChanged("SearchText"); }
+            set { _SearchText = value; OnPropertyChanged("SearchText"); _SearchCommand?.RaiseCanExecuteChanged(); }
         }
 
         public RelayCommand SearchCommand

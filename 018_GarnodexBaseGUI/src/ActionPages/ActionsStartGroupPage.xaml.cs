@@ -9,7 +9,7 @@ namespace Garnodex.Base.GUI.ActionPages
     public partial class ActionsStartGroupPage : UserControl
     {
         /// <summary>
-        /// Code-behind for the empty start group page; it holds no logic.
+        /// Code-behind for the start group page of the actions; it holds no logic.
         /// </summary>
         public ActionsStartGroupPage()
         {
