@@ -13,8 +13,8 @@ namespace Garnodex.Excerpts.FirmenbuchXml.EditPages
     public partial class IWGWerteTabelleEditPageView
     {
         /// <summary>
-        /// The inputs are generated at runtime into PART_InputPanel; the XAML declares only the
-        /// panel.
+        /// The XAML declares the inputs inside PART_InputPanel; the frame appends its own panels
+        /// there.
         /// </summary>
         public IWGWerteTabelleEditPageView()
         {
