@@ -8,7 +8,7 @@ namespace Garnodex.Controls
 	public partial class RightsPage : UserControl
 	{
 		/// <summary>
-		/// Only loads the XAML; the page declares no elements.
+		/// Only loads the XAML; RightsPageVm is the DataContext.
 		/// </summary>
 		public RightsPage()
 		{

@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.Windows.Data;
 using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Logic;
 
 namespace Garnodex.Controls.Converter
@@ -66,6 +67,24 @@ namespace Garnodex.Controls.Converter
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             throw new NotSupportedException();
+        }
+    }
+
+    /// <summary>
+    /// Hands a picker the object an id refers to, and the picked object's or list entry's id back (RightsPageVm's
+    /// SelectedUser and SelectedGroup); an empty id gives no object.
+    /// </summary>
+    public class LxIdToObjectConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            var id = value as LxId;
+            return id == null ? null : LxApp.Instance.ObjectAccess.GetObject(id);
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return (value as LxBaseObject)?.Id ?? (value as LxObjectInfo)?.Id;
         }
     }
 }
