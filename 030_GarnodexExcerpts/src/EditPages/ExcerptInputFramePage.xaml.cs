@@ -74,6 +74,16 @@ public partial class ExcerptInputFramePage : UserControl
 
 
     /// <summary>
+    /// The split button's own part runs the main command; the other commands stand in its list.
+    /// </summary>
+    private void QueryButton_Click(object sender, RoutedEventArgs e)
+    {
+        var command = (DataContext as ExcerptInputFramePageVm)?.MainCommand?.Command;
+        if (command != null && command.CanExecute(null))
+            command.Execute(null);
+    }
+
+    /// <summary>
     /// Closes the drop-down after any item button is clicked.
     /// </summary>
     private void Button_PreviewMouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
