@@ -71,6 +71,15 @@ namespace Garnodex.Excerpts.ActionPages
         {
             CallbackId = Guid.NewGuid();
             CostInfoEditPageVm = new CostInfoEditPageVm();
+            // The done tab's filter (its view shows while ShowDoneFilter is set), as the folder page
+            // gets its own; filterChanged narrows DoneExpression by it.
+            Filter = LxApp.Instance.GridManager.GetFilter(Constants.ExcerptsTypeGroupId);
+            if (Filter != null)
+            {
+                Filter.FilterExpressionChanged = filterChanged;
+                Filter.DataType = typeof(Excerpt);
+                Filter.SetNoFilter();
+            }
             // Runs whenever a requested excerpt is reported back, for any excerpt, not only those
             // this page started. Registered under CallbackId in ViewLoaded and removed in
             // ViewUnloaded, so it fires only while the page is loaded.

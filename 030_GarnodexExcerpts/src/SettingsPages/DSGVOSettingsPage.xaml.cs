@@ -8,7 +8,7 @@ namespace Garnodex.Excerpts.SettingsPages
     public partial class DSGVOSettingsPage : UserControl
     {
         /// <summary>
-        /// Page with an empty layout; it holds no settings of its own.
+        /// The customer data rows and the check; its logic is in DSGVOSettingsPageVm.
         /// </summary>
         public DSGVOSettingsPage()
         {

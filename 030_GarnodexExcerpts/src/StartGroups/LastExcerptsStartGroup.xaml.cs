@@ -5,7 +5,7 @@ namespace Garnodex.Excerpts.StartGroups
 	public partial class LastExcerptsStartGroup : UserControl
 	{
 		/// <summary>
-		/// Code-behind only; the view has no content of its own.
+		/// Code-behind only; the rows come from LastExcerptStartGroupVm.
 		/// </summary>
 		public LastExcerptsStartGroup()
 		{
