@@ -291,8 +291,9 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                                 return;
                             }
 
-                            // CheckFnr rejects numbers with an invalid format. The message shows
-                            // the number the user entered.
+                            // CheckFnr rejects numbers with an invalid format. The message names
+                            // the expected format; a {Fn} in it would show the number entered (the
+                            // validators share the text, and a person's name has no Fn).
                             if (!ObjectLogic.CheckFnr(Antrag.Fn))
                             {
                                 LxApp.Instance.UserInteraction.ShowMessageBox(
@@ -415,8 +416,9 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                             o =>
                         {
                             // Disabled once the Antrag is complete or an excerpt has already been
-                            // requested. It is enabled only for the two company-wording
-                            // application types.
+                            // requested. It is enabled only for the application types that refer
+                            // to an existing company (change and deletion): they need its register
+                            // number and the stored excerpt; a new entry has neither.
                             if (VivaFbAntragLogic.AntragComplete(Antrag))
                             {
                                 return false;
@@ -429,7 +431,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                                     return false;
                                 }
 
-                                if (antrag.AntragArt is VivaAntragArt.Neueintragung)
+                                if (antrag.AntragArt is VivaAntragArt.Aenderung or VivaAntragArt.Loeschung)
                                 {
                                     return true;
                                 }

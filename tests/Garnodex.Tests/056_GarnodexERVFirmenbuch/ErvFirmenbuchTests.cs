@@ -12,6 +12,7 @@ using Garnodex.ERV.ErvAppVersions;
 using Garnodex.ERV.ErvAttachments;
 using Garnodex.ERV.Firmenbuch.Models;
 using Garnodex.ERV.Firmenbuch.Models.Viva;
+using Garnodex.ERV.Firmenbuch.Resources;
 using Garnodex.ERV.Firmenbuch.Validation;
 using Garnodex.ERV.Models;
 using Garnodex.ERV.Parsers;
@@ -293,8 +294,8 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
 
             antrag.Fn = null;
             var error = Assert.Single(new FBAntragValidator().Validate(antrag).Errors, e => e.Severity == ValidationState.Error && e.PropertyName == nameof(Antrag.Fn));
-            // the message comes from the module's resources as shipped
-            Assert.Equal("Antrag firmenbuchnummer rule", error.Message);
+            // the message is the module's text for a missing register number
+            Assert.Equal(ErvFirmenbuchRes.AntragFirmenbuchnummerRule, error.Message);
             antrag.AntragArt = AntragArt.None;
             Assert.Contains(new FBAntragValidator().Validate(antrag).Errors, e => e.Severity == ValidationState.Error && e.PropertyName == nameof(Antrag.AntragArt));
         }

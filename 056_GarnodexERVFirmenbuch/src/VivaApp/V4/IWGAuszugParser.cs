@@ -31,7 +31,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
             var doc = new XmlDocument();
             doc.Load(stream);
             var nsmgr = new XmlNamespaceManager(doc.NameTable);
-            nsmgr.AddNamespace("ns1", "ns://firmenbuch.justiz.gv.at/Abfrage/v1/AuszugResponse");
+            nsmgr.AddNamespace("ns1", "ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse");
             var firmaNode = doc.DocumentElement.SelectSingleNode("//ns1:FIRMA", nsmgr);
 
             // Rewinds the stream so the same stream can then be given to ParseAusug. The stream

@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using System.Xml;
+using Garnodex.Base;
+using Garnodex.ERV.Firmenbuch.Logic;
+using Garnodex.ERV.Firmenbuch.Models;
+using Garnodex.Excerpts.Entities;
+using Garnodex.Excerpts.FirmenbuchXml.Entities;
+using Garnodex.Excerpts.FirmenbuchXml.Parsers;
+using Garnodex.Excerpts.ResponseParser;
+using Garnodex.Excerpts.Services;
+using Garnodex.Excerpts.SharedMethods;
+using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.Interfaces;
+using Garnodex.Services.UVSt.RENROTRO;
+using Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml;
+using Garnodex.Tests.Excerpts;
+using Garnodex.Tests.ZensatroFirmenbuchXml;
+using Xunit;
+using Begehren = Garnodex.Services.ERV.External.VIVA.V4.FdbBegehrenGmbH;
+using ZensatroConstants = Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Constants;
+
+namespace Garnodex.Tests.ErvFirmenbuchModule
+{
+    [Collection("LxApp")]
+    public class VivaExtractTests
+    {
+        // before a test method is compiled: its types name WPF types in their signatures
+        public VivaExtractTests() => ExcerptsTestHost.AllowWpfSignatures();
+
+        /// <summary>
+        /// The program's document store as the excerpt services (through LxFileOperator) and LxObject.AddFile (through
+        /// the exported IFileOperations) reach it: the content of each file, kept until it is removed.
+        /// </summary>
+        private sealed class FileStore : ILxFileHandler, IFileOperations
+        {
+            private readonly Dictionary<LxFile, byte[]> _Content = new Dictionary<LxFile, byte[]>();
+
+            public Action<Exception> ExceptionThrown { get; set; }
+
+            private LxFile Add(LxObject lxObject, string caption, string filename, string mimeType, byte[] content)
+            {
+                var file = new LxFile(caption, mimeType, filename);
+                _Content[file] = content;
+                lxObject.LxFiles.Add(file);
+                return file;
+            }
+
+            private static byte[] Read(Stream stream)
+            {
+                using (var copy = new MemoryStream())
+                {
+                    stream.CopyTo(copy);
+                    return copy.ToArray();
+                }
+            }
+
+            public LxFile AddFile(LxObject lxObject, string caption, string filename, string mimeType, string filenameOnDisk, bool locked, bool isZipped) =>
+                Add(lxObject, caption, filename, mimeType, File.ReadAllBytes(filenameOnDisk));
+            public LxFile AddFile(LxObject lxObject, string caption, string filename, string mimeType, string cacheFilename, Stream contentStream) =>
+                Add(lxObject, caption, filename, mimeType, Read(contentStream));
+            public LxFile AddFile(LxObject lxObject, string caption, string filename, string mimeType, string cacheFilename, string filenameOnDisk) =>
+                Add(lxObject, caption, filename, mimeType, File.ReadAllBytes(filenameOnDisk));
+            public bool UpdateFile(LxObject lxObject, LxFile file, string filename, bool updateDate) { _Content[file] = File.ReadAllBytes(filename); return true; }
+            public void UpdateFile(LxObject lxObject, LxFile file, Stream filestream) => _Content[file] = Read(filestream);
+            public void UpdateFile(LxObject lxObject, LxFile file, string filename) => _Content[file] = File.ReadAllBytes(filename);
+            public string SaveDataToDisk(LxFile file, string filepath)
+            {
+                filepath = filepath ?? Path.GetTempFileName();
+                File.WriteAllBytes(filepath, _Content[file]);
+                return filepath;
+            }
+            public string SaveDataToDisk(LxObject lxObject, LxFile file, string filepath = null) => SaveDataToDisk(file, filepath);
+            public void RemoveFile(LxObject lxObject, LxFile file, bool deleteIrreversibly) { lxObject.LxFiles.Remove(file); _Content.Remove(file); }
+            public void RemoveFile(LxObject lxObject, LxFile file) => RemoveFile(lxObject, file, true);
+            public void ClearFiles(LxObject lxObject, bool deleteIrreversibly) { foreach (var file in lxObject.LxFiles.ToList()) RemoveFile(lxObject, file, deleteIrreversibly); }
+            public void MoveFile(LxObject source, LxObject target, LxFile file, string caption, string filename) => throw new NotSupportedException();
+            public void SetCacheFile(LxObject lxObject, LxFile item, string cacheFile) { }
+        }
+
+        // the register extract (schema v2) of the company the change application refers to
+        private const string Extract =
+            "<fb:AUSZUG_V2_RESPONSE xmlns:fb=\"ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse\" fb:FNR=\"301122 k\" fb:STICHTAG=\"2026-01-02\">" +
+            "<fb:FIRMA><fb:FI_DKZ02 fb:VNR=\"001\" fb:AUFRECHT=\"true\"><fb:BEZEICHNUNG>Muster GmbH</fb:BEZEICHNUNG></fb:FI_DKZ02></fb:FIRMA>" +
+            "<fb:VOLLZ><fb:VNR>1</fb:VNR><fb:VOLLZUGSDATUM>2020-01-02</fb:VOLLZUGSDATUM><fb:HG><fb:CODE>001</fb:CODE><fb:TEXT>HG Wien</fb:TEXT></fb:HG><fb:AZ>1 Fr 1/20</fb:AZ><fb:ANTRAGSTEXT>Neueintragung</fb:ANTRAGSTEXT></fb:VOLLZ>" +
+            "</fb:AUSZUG_V2_RESPONSE>";
+
+        // the UVSt reply (an MTOM package of the envelope alone) carrying the extract as its register XML stream
+        private const string Mtom = "multipart/related; type=\"application/xop+xml\"; start=\"<root>\"; start-info=\"text/xml\"; boundary=\"part\"";
+        private static readonly string Reply =
+            "--part\r\nContent-ID: <root>\r\nContent-Type: application/xop+xml; charset=utf-8; type=\"text/xml\"\r\n\r\n<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><FdbAbfrageResponse>" +
+            "<t:ErgebnisZeitpunkt xmlns:t=\"http://uvst.at/sws/typen\">2026-01-02T10:00:00</t:ErgebnisZeitpunkt><ErgebnisArt xmlns=\"http://uvst.at/sws/typen\"><Fdb><XmlStream>" +
+            Convert.ToBase64String(Encoding.UTF8.GetBytes(Extract)) + "</XmlStream></Fdb></ErgebnisArt></FdbAbfrageResponse></s:Body></s:Envelope>\r\n--part--\r\n";
+
+        /// <summary>
+        /// The IWG excerpt command of the VIVA application page as it runs for a change application: a new extract
+        /// for the register number, requested through the excerpt service configured for its service group (the
+        /// RENROTRO register service against the local server), applied to the application when the request ends.
+        /// </summary>
+        private static ExcerptsTestHost FetchExtract(VivaFbAntrag antrag, FileStore files)
+        {
+            var user = Guid.NewGuid();
+            var host = ExcerptsTestHost.Install(user, ExcerptsTestHost.Export<IExcerptRequester>(new ZENSATROFirmenbuchXmlService(), ZensatroConstants.FirmenbuchXmlServiceRenrotroId),
+                ExcerptsTestHost.Export<IFileOperations>(files));
+            host.Values["TempDir"] = Path.GetTempPath();
+            host.Values["GetTypeInfo"] = (Func<object[], object>)(a => ExcerptsTestHost.NewTypeInfo(Guid.NewGuid(), ((Type)a[0]).Name, (Type)a[0]));
+            host.Values["Telemetry"] = new ExcerptsTestHost(typeof(ITelemetry)).Get<ITelemetry>();
+            var licensing = new ExcerptsTestHost(typeof(ILicensing));
+            licensing.Values["GetLicenseProductDefinition"] = (Func<object[], object>)(a => new LicenseProductDefinition((Guid)a[0], "Produkt", Guid.Empty, 1.5m, "USEWARE_FB"));
+            host.Values["Licensing"] = licensing.Get<ILicensing>();
+            BaseResponseParser.ResponseParsers[typeof(Garnodex.Excerpts.FirmenbuchXml.Entities.FirmenbuchXml)] = new GetFBXParser();
+            using (var server = new TlsLocalServer(r => (Mtom, Reply)))
+            {
+                var values = new Dictionary<Guid, object>
+                {
+                    [Garnodex.Excerpts.Constants.ExcerptProviderSettingId] = Guid.Parse(ZensatroConstants.FirmenbuchXmlServiceRenrotroId),
+                    [Garnodex.Excerpts.Constants.DSGVOCustomerVerviedId] = true,
+                    [RENROTROModule.RenrotroUserNameSettingId] = "kanzlei", [RENROTROModule.RenrotroPasswordSettingId] = "geheim",
+                    [RENROTROModule.ZensatroSysUserIDSettingId] = "SYS1", [RENROTROModule.UVStPortAddressId] = server.Url, [ZensatroConstants.FirmenbuchXPortAddressId] = server.Url,
+                };
+                foreach (var id in new[] { GarnodexBaseConsts.SendTimeoutId, GarnodexBaseConsts.ReceiveTimeoutId, GarnodexBaseConsts.OpenTimeoutId, GarnodexBaseConsts.CloseTimeoutId })
+                    values[id] = TimeSpan.FromSeconds(20);
+                var settings = new ExcerptsTestHost(typeof(ISettings));
+                settings.Values["GetValue"] = (Func<object[], object>)(a => a.OfType<Guid>().Where(values.ContainsKey).Select(g => values[g]).FirstOrDefault());
+                host.Values["Settings"] = settings.Get<ISettings>();
+
+                var auszug = LxApp.Instance.ObjectAccess.NewObject<IWGAuszug>();
+                auszug.Nummer = antrag.Fn;
+                auszug.StichTag = DateTime.Now.Date;
+                auszug.Umfang = AuszugUmfang.AktuellerAuszug;
+                var applied = new TaskCompletionSource<string>();
+                ExcerptRequester.StartExcerptRequest(auszug, user, true, result =>
+                    applied.SetResult(result.State != StateType.FinishedOK ? result.State + ": " + string.Join(", ", result.GetErrors().Select(e => e.Message))
+                        : VivaFbAntragLogic.ApplyAuszugToAntrag(antrag, auszug, out var parsingError) ? null : parsingError));
+                Assert.True(applied.Task.Wait(TimeSpan.FromSeconds(60)));
+                Assert.Null(applied.Task.Result);
+                // the request names the register number
+                var request = Regex.Match(server.Requests.Single().Body, "XmlStream[^>]*>([^<]*)<").Groups[1].Value;
+                Assert.Contains("301122", Encoding.UTF8.GetString(Convert.FromBase64String(request)));
+            }
+            return host;
+        }
+
+        [Fact]
+        public void AChangeApplicationIsSerialisedAgainstTheExtractItsExcerptCommandFetched()
+        {
+            var files = new FileStore();
+            var handler = typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static);
+            var previousHandler = handler.GetValue(null);
+            handler.SetValue(null, files);
+            try
+            {
+                // a change of the company name of FN 301122k, as the VIVA edit page starts it
+                var antrag = new VivaFbAntrag { FirmenArt = VivaFirmenArt.GmbH, AntragArt = VivaAntragArt.Aenderung, Fn = "301122k" };
+                var host = FetchExtract(antrag, files);
+                host.Values["SoftwareName"] = "Garnodex";
+                host.Values["SoftwareVersion"] = "1.0";
+                Assert.Equal("Muster GmbH", antrag.Firmenwortlaut);
+                Assert.True(VivaFbAntragLogic.AuszugRequested(antrag));
+                antrag.Firmenwortlaut = "Muster Handels GmbH";
+
+                var vivaApp = Garnodex.ERV.Firmenbuch.VivaApp.GetVivaApp.GetApp();
+                var aenderung = new Begehren.FBBegehrenGmbHAenderung_CC();
+                using (var stream = new MemoryStream())
+                {
+                    var encoder = vivaApp.GetEncoder(stream, antrag);
+                    vivaApp.SerizalizeAntrag(antrag).encodeDocument(encoder);
+                    encoder.Flush();
+                    stream.Position = 0;
+                    aenderung.decodeDocument(new XmlTextReader(stream));
+                }
+
+                // the extract goes along, the change names the company by its number and carries only what changed
+                var begehren = aenderung.FBBegehrenGmbHAenderung;
+                Assert.Equal("301122 k", begehren.FBAuszug.FNR);
+                Assert.Equal("301122 k", begehren.FBAntrag.FNR);
+                Assert.Equal(new[] { "Muster Handels GmbH" }, begehren.FBAntrag.FIRMA.FIRMENNAME.BEZEICHNUNG);
+                Assert.False(begehren.FBAntrag.FIRMA.isSetFIRMENSITZ());
+            }
+            finally
+            {
+                handler.SetValue(null, previousHandler);
+            }
+        }
+    }
+}
