@@ -101,7 +101,9 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
             var host = CreateHost();
             host.AddCode("R123456");
             var antrag = NewAntrag();
-            new FBAntragValidator().Validate(antrag);
+            var validation = new FBAntragValidator().Validate(antrag);
+            // complete for the filing message: only its folder and its attachments are missing, which the message does not carry
+            Assert.Equal(new[] { "Owner", "Anhänge" }, validation.Errors.Where(e => e.Severity == ValidationState.Error).Select(e => e.PropertyName));
 
             var version = ErvAppVersionManager.Instance.GetVersionInfo(V.ErvAppConstants.AppInfo.Id, timeStamp: DateTime.Now);
             var message = ErvAppVersionManager.Instance.GetSerializerInfo(version.Id, typeof(Antrag)).CreateSerializer().Serialize(antrag);
