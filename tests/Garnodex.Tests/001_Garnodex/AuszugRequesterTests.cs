@@ -29,14 +29,17 @@ namespace Garnodex.Tests.WiEReGService
 
         /// <summary>
         /// The program as the service reads it: its settings (a value a setting id, whatever the user or scope; the
-        /// UVSt user system id is known, so no login runs), the files it stores, and 029's parser registered.
+        /// UVSt user system id is known, so no login runs), its file operations on a document store that takes every
+        /// file (LxFileOperator keeps the handler it makes first, so it is made anew), and 029's parser registered.
         /// </summary>
-        private static (WiEReGAuszug auszug, List<string> files) Host(Guid user, string url)
+        private static (WiEReGAuszug auszug, IEnumerable<string> files) Host(Guid user, string url)
         {
-            var files = new List<string>();
-            var fileOperations = new ExcerptsTestHost(typeof(IFileOperations));
-            fileOperations.Values["AddFile"] = (Func<object[], object>)(a => { files.Add((string)a[2]); return null; });
-            var host = ExcerptsTestHost.Install(user, ExcerptsTestHost.Export(fileOperations.Get<IFileOperations>()));
+            var host = ExcerptsTestHost.Install(user, ExcerptsTestHost.Export<IFileOperations>(new LxFileOperations()));
+            var docStore = new ExcerptsTestHost(typeof(IDocStoreAccess));
+            docStore.Values["CommitLxDocStoreFile"] = true;
+            host.Values["DocStoreAccess"] = docStore.Get<IDocStoreAccess>();
+            host.Values["TempDir"] = System.IO.Path.GetTempPath();
+            typeof(LxFileOperator).GetField("_Handler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
             var values = new Dictionary<Guid, object>
             {
                 [RENROTROModule.RenrotroUserNameSettingId] = "kanzlei", [RENROTROModule.RenrotroPasswordSettingId] = "geheim",
@@ -50,7 +53,8 @@ namespace Garnodex.Tests.WiEReGService
             settings.Values["GetValue"] = (Func<object[], object>)(a => a.OfType<Guid>().Where(values.ContainsKey).Select(g => values[g]).FirstOrDefault());
             host.Values["Settings"] = settings.Get<ISettings>();
             BaseResponseParser.ResponseParsers[typeof(Garnodex.Excerpts.WiEReG.Entities.WiEReG)] = new GetWiEReGParser();
-            return (new WiEReGAuszug { Stammzahl = "FN 123 456a" }, files);
+            var auszug = new WiEReGAuszug { Stammzahl = "FN 123 456a" };
+            return (auszug, auszug.LxFiles.Select(f => f.Filename));
         }
 
         [Fact]
