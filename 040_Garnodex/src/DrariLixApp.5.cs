@@ -756,7 +756,14 @@ namespace Garnodex
 							var backupTask = Backup.BackupDatabaseTaskAsync(null, op, null, null);
 							if (backupTask == null)
 								return false;
-							backupTask.Wait();
+							// The backup's progress window runs on this thread: it keeps pumping while the backup runs
+							// (as setupObjectPersistence in DrariLixApp.4), a Wait() here would never return.
+							var frame = new DispatcherFrame();
+							backupTask.ContinueWith(t => frame.Continue = false);
+							Dispatcher.PushFrame(frame);
+							// no update without the backup the user asked for
+							if (backupTask.IsFaulted)
+								throw new Exception(backupTask.Exception.Message, backupTask.Exception);
 						}
 					}
 					if (!op.UpdateDatabase(RunMode.HasFlag(AppRunMode.ForceDatabaseUpdate)))
