@@ -203,21 +203,22 @@ namespace Garnodex.Base
                 position: 50, hotKey: Key.U, //Unviewed
                 modifier: ModifierKeys.Alt);
 
-            // Restore and irrevocable delete have no shortcut, so they are reachable only through
-            // the grid's command menu.
+            // Restore and irrevocable delete share the "Delete" command category (the grid of the
+            // deleted objects asks for it) and have no shortcut, so they are reachable only through
+            // that grid's menu.
             LxApp.Instance.GridManager.RegisterGridCommand<LxObject>(GarnodexBaseConsts.RestoreGridCommandId,
                 name: BaseRes.RestoreLxObjectCommandName,
                 commandExecute: BaseGridCommands.RestoreGridCommand,
                 postExecuteAction: PostExecuteAction.SynchroniseWithLoadingState | PostExecuteAction.Refresh,
-                position: 50);
+                position: 50, category: "Delete");
 
             LxApp.Instance.GridManager.RegisterGridCommand<LxObject>(GarnodexBaseConsts.DeleteIrrevocablyCommandId,
                 name: BaseRes.DeleteIrrevocablyCommandName,
                 commandExecute: BaseGridCommands.DeleteIrrevocablyGridCommand,
                 postExecuteAction: PostExecuteAction.SynchroniseWithLoadingState | PostExecuteAction.Refresh,
-                position: 50);
+                position: 50, category: "Delete");
 
-            // This command has neither a key nor a gallery group.
+            // This command has neither a key nor a category.
             LxApp.Instance.GridManager.RegisterGridCommand<LxObject>(GarnodexBaseConsts.DestroyCommandId,
                 name: BaseRes.DestroyCommandName,
                 commandExecute: BaseGridCommands.DestroyGridCommand,
