@@ -1,4 +1,5 @@
 using System.IO;
+using System.Text.RegularExpressions;
 
 namespace Garnodex.PDFConverter.v10
 {
@@ -23,9 +24,10 @@ namespace Garnodex.PDFConverter.v10
 			{
                 while (!sr.EndOfStream)
                 {
-                    // Only a line that is exactly this marker counts; the marker inside a longer
-                    // line, or in a compressed object, is not found.
-                    if (sr.ReadLine() == "/Type /EmbeddedFile")
+                    // The marker counts anywhere in a line, with or without blanks between the two
+                    // names (writers such as PDFsharp put the whole dictionary on one line); in a
+                    // compressed object it is not found.
+                    if (Regex.IsMatch(sr.ReadLine(), @"/Type\s*/EmbeddedFile\b"))
                         return true;
                 }
 			}

@@ -125,6 +125,7 @@ namespace Garnodex.Tests.PDFConverter
             Assert.Equal(0, Run("--method", "attach", "--source", PathOf("one.pdf"), "--target", PathOf("two.pdf"), "--attachments", PathOf("z.txt")).Code);
 
             Assert.Equal(new[] { "x.txt", "y.txt", "z.txt" }, Run("--method", "listattachments", "--source", PathOf("two.pdf")).Out.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
+            Assert.Equal((0, 1), (Run("--method", "hasattachments", "--source", PathOf("two.pdf")).Code, Run("--method", "hasattachments", "--source", pdf).Code));
             var saved = Run("--method", "saveattachments", "--source", PathOf("two.pdf"), "--target", PathOf("out")).Out.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(new[] { "content of x.txt", "content of y.txt", "content of z.txt" }, saved.Select(File.ReadAllText));
         }
