@@ -276,8 +276,9 @@ namespace Garnodex.Report
                                     // The bitmap is written as a JPEG named after the source
                                     // entity in the temp directory, replacing any earlier file
                                     // with that name, and then loaded back through the same path
-                                    // as a file-based image.
-                                    String tn = Path.Combine(LxApp.Instance.TempDir, re.Name + ".jpg");
+                                    // as a file-based image. The report generator (033) runs without LxApp: there it is the
+                                    // system's temp directory.
+                                    String tn = Path.Combine(LxApp.Instance?.TempDir ?? Path.GetTempPath(), re.Name + ".jpg");
                                     if (File.Exists(tn))
                                         File.Delete(tn);
 
