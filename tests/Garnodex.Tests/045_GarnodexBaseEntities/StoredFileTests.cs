@@ -41,6 +41,7 @@ namespace Garnodex.Tests.BaseEntities
             var host = _Db.Server.Host;
             var store = new DocStorePersistence();
             store.Initialize(_Db.Server.ConnectionString, FirebirdServer.Provider);
+            Assert.Equal(CheckUpdateResult.UpdateNotNeeded, store.CheckUpdate(new List<string>()));
             host.Values["DocStoreAccess"] = store;
             host.Values["Settings"] = new TestHost(typeof(ISettings)).Get<ISettings>();
             LxApp.Instance.Composition.ComposeExportedValue(new CompositionContainer(new TypeCatalog(typeof(LxFileOperations))).GetExportedValue<IFileOperations>());
