@@ -5,6 +5,7 @@ using Garnodex.Base;
 using Garnodex.Base.Dialogs;
 using Garnodex.ERV.BackgroundTasks;
 using Garnodex.ERV.EditPages;
+using Garnodex.ERV.FilterControls;
 using Garnodex.ERV.ActionPages;
 using Garnodex.ERV.Mappers;
 using Garnodex.ERV.Models;
@@ -132,6 +133,8 @@ namespace Garnodex.ERV
                 , ervOutgoingKindOfMessageGroupInfo
                 , ervIncomingKindOfMessageGroupInfo
             });
+
+            LxApp.Instance.GridManager.RegisterFilter(typeof(ErvFilterView), typeof(ErvFilterViewVm), Constants.ErvTypeGroupId);
 
             List<TypeInfo> types = new List<TypeInfo>
             {
