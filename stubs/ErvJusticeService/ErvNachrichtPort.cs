@@ -9,109 +9,42 @@ namespace ErvJusticeService
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
-    using System.Security.Cryptography;
     using System.Security.Cryptography.X509Certificates;
     using System.Text;
     using System.Xml.Linq;
-    using System.Xml.Serialization;
     using Garnodex.Services.ERV.External.RENROTRO.ErvService.V2;
 
-    class ErvNachrichtPort
+    class ErvNachrichtPort : SoapPort
     {
-        private static readonly XNamespace _Xop = "http://www.w3.org/2004/08/xop/include";
-        private static readonly XNamespace _Soap12 = "http://www.w3.org/2003/05/soap-envelope";
-
-        private readonly TransferOffice _Office;
-
-        public ErvNachrichtPort(TransferOffice office)
+        public ErvNachrichtPort(TransferOffice office) : base(office)
         {
-            _Office = office;
         }
 
-        public HttpResponse Handle(HttpRequest request)
+        protected override XElement Dispatch(XElement operation, List<MimePart> parts, X509Certificate2 certificate, List<Tuple<string, string, byte[]>> replyParts)
         {
-            try
-            {
-                return Answer(request);
-            }
-            catch (Exception e)
-            {
-                Console.WriteLine(e);
-                return Fault(_Soap12, "application/soap+xml", e.Message);
-            }
+            object item = Item(operation, parts, certificate, replyParts);
+            return item == null ? null : Reply(operation, item);
         }
 
-        private HttpResponse Answer(HttpRequest request)
+        /// <summary>The ERV services answer a refusal with the reply's Fehler item.</summary>
+        protected override XElement Refusal(ErvFault fault, XElement operation) =>
+            Reply(operation, new FehlerTyp { Fehlercode = fault.Code, Fehlernachricht = fault.Message });
+
+        private static XElement Reply(XElement operation, object item)
         {
-            string contentType = request.Header("Content-Type");
-            byte[] root = request.Body;
-            List<MimePart> parts = new List<MimePart>();
-            if (Multipart.IsMultipart(contentType))
-            {
-                parts = Multipart.Parse(contentType, request.Body);
-                string start = Multipart.CleanContentId(Multipart.Parameter(contentType, "start"));
-                MimePart rootPart = parts.FirstOrDefault(p => p.ContentId == start) ?? parts[0];
-                parts.Remove(rootPart);
-                root = rootPart.Body;
-            }
-
-            XDocument envelope = XDocument.Load(new MemoryStream(root));
-            // An xop:Include stands for a MIME part; as in the client's encoder, its element then holds the part's
-            // content id, so that the attachment's Content and Metadaten name their parts.
-            foreach (XElement include in envelope.Descendants(_Xop + "Include").ToList())
-            {
-                XElement holder = include.Parent;
-                include.Remove();
-                holder.Value = Convert.ToBase64String(Encoding.UTF8.GetBytes(Multipart.CleanContentId((string)include.Attribute("href"))));
-            }
-            XNamespace soap = envelope.Root.Name.Namespace;
-            XElement operation = envelope.Root.Element(soap + "Body")?.Elements().FirstOrDefault();
-            string soapMediaType = soap == _Soap12 ? "application/soap+xml" : "text/xml";
-            if (operation == null)
-                return Fault(soap, soapMediaType, "SOAP body without operation");
-
-            List<Tuple<string, string, byte[]>> replyParts = new List<Tuple<string, string, byte[]>>();
-            object item;
-            try
-            {
-                lock (_Office.Sync)
-                {
-                    item = Dispatch(operation, parts, request.ClientCertificate, replyParts);
-                }
-            }
-            catch (ErvFault fault)
-            {
-                item = new FehlerTyp { Fehlercode = fault.Code, Fehlernachricht = fault.Message };
-                replyParts.Clear();
-            }
-            if (item == null)
-                return Fault(soap, soapMediaType, "unknown operation " + operation.Name.LocalName);
-
-            // the reply element takes the namespace the request element came in (Mono's WCF sends it without one)
             string replyName = operation.Name.LocalName.Replace("Request", "Response");
             Type replyType = typeof(FehlerTyp).Assembly.GetType(typeof(FehlerTyp).Namespace + "." + replyName);
             object reply = Activator.CreateInstance(replyType);
             replyType.GetProperty("Item").SetValue(reply, item);
-            XElement replyElement = Serialize(reply, replyName, operation.Name.Namespace);
-            XDocument replyEnvelope = new XDocument(new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", soap.NamespaceName),
-                new XElement(soap + "Body", replyElement)));
-
-            if (replyParts.Count == 0)
-                return new HttpResponse { ContentType = soapMediaType + "; charset=utf-8", Body = ToBytes(replyEnvelope) };
-
-            // Each attachment's Content/Metadaten keeps its part's content id rather than an xop:Include: under Mono the
-            // client's MIME encoder reads the reply without its settings (the operation context is not on the reading
-            // thread) and so does not resolve xop:Include; the content id is what it resolves into in either case.
-            byte[] body = Multipart.WriteXop(soapMediaType, ToBytes(replyEnvelope), replyParts, out string multipartType);
-            return new HttpResponse { ContentType = multipartType, Body = body };
+            return Reply(reply, replyName, operation);
         }
 
-        private object Dispatch(XElement operation, List<MimePart> parts, X509Certificate2 certificate, List<Tuple<string, string, byte[]>> replyParts)
+        private object Item(XElement operation, List<MimePart> parts, X509Certificate2 certificate, List<Tuple<string, string, byte[]>> replyParts)
         {
             switch (operation.Name.LocalName)
             {
                 case "NachrichtEinbringenRequest":
-                    return Einbringen(Read<NachrichtEinbringenRequest>(operation), parts, certificate);
+                    return Einbringen(Read<NachrichtEinbringenRequest>(operation).ERVNachricht, parts, certificate);
                 case "NachrichtStatusRequest":
                     return Status(Read<NachrichtStatusRequest>(operation), certificate);
                 case "NachrichtAbholenRequest":
@@ -134,14 +67,13 @@ namespace ErvJusticeService
         /// participant is unknown; else EINGELANGT in the receiver's queue, or ZUGESTELLT when it goes to a justice
         /// application. A message without id gets one.
         /// </summary>
-        private StatusTyp Einbringen(NachrichtEinbringenRequest request, List<MimePart> parts, X509Certificate2 certificate)
+        internal StatusTyp Einbringen(ERVNachrichtTyp nachricht, List<MimePart> parts, X509Certificate2 certificate)
         {
-            ERVNachrichtTyp nachricht = request.ERVNachricht;
             string sender = nachricht.Sender?.Teilnehmer?.TeilnehmerKennung?.Item;
-            _Office.Login(certificate, sender);
+            Office.Login(certificate, sender);
             if (string.IsNullOrEmpty(nachricht.NachrichtId))
-                nachricht.NachrichtId = _Office.NewId("ERV-");
-            if (_Office.Find(nachricht.NachrichtId) != null)
+                nachricht.NachrichtId = Office.NewId("ERV-");
+            if (Office.Find(nachricht.NachrichtId) != null)
                 throw new ErvFault(TransferOffice.MessageIdReceivedBefore, $"Die Nachricht {nachricht.NachrichtId} wurde bereits eingebracht.");
 
             StoredMessage message = new StoredMessage { Nachricht = nachricht, Sender = sender, Received = DateTime.Now };
@@ -165,7 +97,7 @@ namespace ErvJusticeService
                 if (anhang.Art == AnhangArt.ERVBOX)
                 {
                     string transferId = XDocument.Load(new MemoryStream(part.Body)).Descendants().FirstOrDefault(e => e.Name.LocalName == "TransferID")?.Value;
-                    BoxTransfer transfer = _Office.Transfer(transferId);
+                    BoxTransfer transfer = Office.Transfer(transferId);
                     if (transfer == null || (transfer.Owner != null && transfer.Owner != sender) || transfer.MessageId != null)
                         rejection = rejection ?? $"Der ERV-Box-Transfer {transferId} ist nicht bekannt.";
                     else
@@ -179,15 +111,15 @@ namespace ErvJusticeService
                     Metadaten = meta?.Body,
                 });
             }
-            if (rejection == null && message.Recipient != null && !_Office.IsParticipant(message.Recipient))
+            if (rejection == null && message.Recipient != null && !Office.IsParticipant(message.Recipient))
                 rejection = $"Der Empfänger {message.Recipient} ist nicht bekannt.";
 
-            _Office.Add(message);
+            Office.Add(message);
             if (rejection != null)
-                _Office.SetStatus(message, NachrichtStatuscode.ABGEWIESEN, rejection);
+                Office.SetStatus(message, NachrichtStatuscode.ABGEWIESEN, rejection);
             else
             {
-                _Office.SetStatus(message, message.Recipient != null ? NachrichtStatuscode.EINGELANGT : NachrichtStatuscode.ZUGESTELLT);
+                Office.SetStatus(message, message.Recipient != null ? NachrichtStatuscode.EINGELANGT : NachrichtStatuscode.ZUGESTELLT);
                 transfers.ForEach(t => t.MessageId = nachricht.NachrichtId);
             }
             Console.WriteLine($"  {nachricht.NachrichtId} from {sender} to {message.Recipient ?? receiver?.Item}: {message.Status} {rejection}");
@@ -197,8 +129,8 @@ namespace ErvJusticeService
         /// <summary>The status of a message the caller sent.</summary>
         private StatusTyp Status(NachrichtStatusRequest request, X509Certificate2 certificate)
         {
-            _Office.Login(certificate, request.AuthenticationToken);
-            StoredMessage message = SentMessage(request.AuthenticationToken, request.Nachrichtenkennung);
+            Office.Login(certificate, request.AuthenticationToken);
+            StoredMessage message = Office.Sent(request.AuthenticationToken, request.Nachrichtenkennung?.NachrichtId);
             return new StatusTyp { Code = message.Status, Zeitpunkt = message.StatusTime };
         }
 
@@ -208,16 +140,8 @@ namespace ErvJusticeService
         /// </summary>
         private ERVNachrichtZustellungTyp Abholen(NachrichtAbholenRequest request, X509Certificate2 certificate, List<Tuple<string, string, byte[]>> replyParts)
         {
-            _Office.Login(certificate, request.AuthenticationToken);
-            string id = request.Nachrichtenkennung?.NachrichtId;
-            StoredMessage message = id != null
-                ? _Office.Queue(request.AuthenticationToken).FirstOrDefault(m => m.Nachricht.NachrichtId == id)
-                : _Office.Queue(request.AuthenticationToken).FirstOrDefault(m => !m.Fetched);
-            if (message == null)
-                throw new ErvFault(TransferOffice.MessageIdUnknown, id != null ? $"Die Nachricht {id} ist nicht bereitgestellt." : "Es ist keine Nachricht bereitgestellt.");
-
-            message.Fetched = true;
-            _Office.SetStatus(message, NachrichtStatuscode.ZUGESTELLT);
+            Office.Login(certificate, request.AuthenticationToken);
+            StoredMessage message = Office.Fetch(request.AuthenticationToken, request.Nachrichtenkennung?.NachrichtId);
             ERVNachrichtTyp sent = message.Nachricht;
             return new ERVNachrichtZustellungTyp
             {
@@ -234,27 +158,22 @@ namespace ErvJusticeService
         /// <summary>Confirms a message of the caller's queue, which takes it out of the queue.</summary>
         private StatusTyp Bestaetigen(NachrichtBestaetigenRequest request, X509Certificate2 certificate)
         {
-            _Office.Login(certificate, request.AuthenticationToken);
-            string id = request.Nachrichtenkennung?.NachrichtId;
-            StoredMessage message = _Office.Queue(request.AuthenticationToken).FirstOrDefault(m => m.Nachricht.NachrichtId == id)
-                ?? throw new ErvFault(TransferOffice.MessageIdUnknown, $"Die Nachricht {id} ist nicht bereitgestellt.");
-            if (!message.Fetched)
-                _Office.SetStatus(message, NachrichtStatuscode.ZUGESTELLT);
-            _Office.Confirm(message);
+            Office.Login(certificate, request.AuthenticationToken);
+            StoredMessage message = Office.Confirm(request.AuthenticationToken, request.Nachrichtenkennung?.NachrichtId);
             return new StatusTyp { Code = message.Status, Zeitpunkt = DateTime.Now };
         }
 
         /// <summary>The caller's queue: messages not fetched yet, fetched but not confirmed, and confirmed so far.</summary>
         private Anzahl Anzahl(NachrichtAnzahlRequest request, X509Certificate2 certificate)
         {
-            _Office.Login(certificate, request.AuthenticationToken);
-            List<StoredMessage> queue = _Office.Queue(request.AuthenticationToken).ToList();
+            Office.Login(certificate, request.AuthenticationToken);
+            List<StoredMessage> queue = Office.Queue(request.AuthenticationToken).ToList();
             return new Anzahl
             {
                 Bereitgestellt = queue.Count(m => !m.Fetched),
                 Abgeholt = queue.Count(m => m.Fetched),
                 AbgeholtSpecified = true,
-                Bestaetigt = _Office.ConfirmedCount(request.AuthenticationToken),
+                Bestaetigt = Office.ConfirmedCount(request.AuthenticationToken),
                 BestaetigtSpecified = true,
             };
         }
@@ -265,25 +184,10 @@ namespace ErvJusticeService
         /// </summary>
         private ERVNachrichtNachweisTyp NachweisAbholen(NachweisAbholenRequest request, X509Certificate2 certificate, List<Tuple<string, string, byte[]>> replyParts)
         {
-            _Office.Login(certificate, request.AuthenticationToken);
-            StoredMessage message = SentMessage(request.AuthenticationToken, request.Nachrichtenkennung);
-            if (message.Status == NachrichtStatuscode.EINGELANGT)
-                throw new ErvFault(TransferOffice.NoProofYet, $"Für die Nachricht {message.Nachricht.NachrichtId} liegt noch kein Nachweis vor.");
-
+            Office.Login(certificate, request.AuthenticationToken);
+            StoredMessage message = Office.Sent(request.AuthenticationToken, request.Nachrichtenkennung?.NachrichtId);
             NachweisArt art = message.Status == NachrichtStatuscode.ABGEWIESEN ? NachweisArt.NEGATIV : NachweisArt.POSITIV;
-            byte[] proof = ToBytes(new XDocument(new XElement("Nachweis",
-                new XElement("NachrichtId", message.Nachricht.NachrichtId),
-                new XElement("Nachweisart", art),
-                new XElement("Status", message.Status),
-                new XElement("Zeitpunkt", message.StatusTime.ToString("o")),
-                new XElement("Empfaenger", message.Recipient ?? message.Nachricht.Empfaenger?.Teilnehmer?.TeilnehmerKennung?.Item),
-                message.StatusReason == null ? null : new XElement("Grund", message.StatusReason))));
-            StoredAttachment document = new StoredAttachment
-            {
-                Anhang = new AnhangTyp { Art = AnhangArt.PAYLOAD, ContentType = ContentType.text_xml, Reihung = "1", Hash = new HashTyp { HashAlgorithmus = HashAlgorithmus.MD5, HashWert = Md5(proof) } },
-                MediaType = "text/xml; charset=\"UTF-8\"",
-                Content = proof,
-            };
+            StoredAttachment document = Proof(message, art.ToString());
             return new ERVNachrichtNachweisTyp
             {
                 NachrichtId = message.Nachricht.NachrichtId,
@@ -300,20 +204,35 @@ namespace ErvJusticeService
         /// <summary>Whether a code is a participant of the office: status E when it is, N when not.</summary>
         private TeilnehmerDaten TeilnehmerAbfragen(TeilnehmerAbfragenRequest request, X509Certificate2 certificate)
         {
-            _Office.Login(certificate, request.AuthenticationToken);
+            Office.Login(certificate, request.AuthenticationToken);
             return new TeilnehmerDaten
             {
                 Anschriftcode = request.Teilnehmer,
-                AnschriftcodeStatus = new AnschriftcodeStatusTyp { AnschriftcodeStatus = _Office.IsParticipant(request.Teilnehmer) ? AnschriftcodeStatus.E : AnschriftcodeStatus.N },
+                AnschriftcodeStatus = new AnschriftcodeStatusTyp { AnschriftcodeStatus = Office.IsParticipant(request.Teilnehmer) ? AnschriftcodeStatus.E : AnschriftcodeStatus.N },
             };
         }
 
-        private StoredMessage SentMessage(string sender, NachrichtenkennungTyp kennung)
+        /// <summary>
+        /// The proof document of a message its sender fetches (its PAYLOAD): none while the message waits in the
+        /// receiver's queue, else the kind of proof (positive once delivered, negative when refused, with the reason).
+        /// </summary>
+        internal static StoredAttachment Proof(StoredMessage message, string art)
         {
-            StoredMessage message = _Office.Find(kennung?.NachrichtId);
-            if (message == null || message.Sender != sender)
-                throw new ErvFault(TransferOffice.MessageIdUnknown, $"Die Nachricht {kennung?.NachrichtId} ist nicht bekannt.");
-            return message;
+            if (message.Status == NachrichtStatuscode.EINGELANGT)
+                throw new ErvFault(TransferOffice.NoProofYet, $"Für die Nachricht {message.Nachricht.NachrichtId} liegt noch kein Nachweis vor.");
+            byte[] proof = ToBytes(new XDocument(new XElement("Nachweis",
+                new XElement("NachrichtId", message.Nachricht.NachrichtId),
+                new XElement("Nachweisart", art),
+                new XElement("Status", message.Status),
+                new XElement("Zeitpunkt", message.StatusTime.ToString("o")),
+                new XElement("Empfaenger", message.Recipient ?? message.Nachricht.Empfaenger?.Teilnehmer?.TeilnehmerKennung?.Item),
+                message.StatusReason == null ? null : new XElement("Grund", message.StatusReason))));
+            return new StoredAttachment
+            {
+                Anhang = new AnhangTyp { Art = AnhangArt.PAYLOAD, ContentType = ContentType.text_xml, Reihung = "1", Hash = new HashTyp { HashAlgorithmus = HashAlgorithmus.MD5, HashWert = Md5(proof) } },
+                MediaType = "text/xml; charset=\"UTF-8\"",
+                Content = proof,
+            };
         }
 
         /// <summary>A stored attachment as it goes out: new parts for its content and metadata.</summary>
@@ -343,50 +262,5 @@ namespace ErvJusticeService
 
         private static TeilnehmerKennungTyp Kennung(ItemChoiceType kind, string value) =>
             new TeilnehmerKennungTyp { TeilnehmerKennung = new KennungTyp { ItemElementName = kind, Item = value } };
-
-        private static MimePart FindPart(List<MimePart> parts, byte[] contentId) =>
-            contentId == null ? null : parts.FirstOrDefault(p => p.ContentId == Multipart.CleanContentId(Encoding.UTF8.GetString(contentId)));
-
-        private static string Md5(byte[] data)
-        {
-            using (MD5 md5 = MD5.Create())
-                return BitConverter.ToString(md5.ComputeHash(data)).Replace("-", "");
-        }
-
-        private static T Read<T>(XElement element)
-        {
-            XmlSerializer serializer = new XmlSerializer(typeof(T), new XmlRootAttribute(element.Name.LocalName) { Namespace = element.Name.NamespaceName });
-            using (var reader = System.Xml.XmlReader.Create(new StringReader(element.ToString())))
-                return (T)serializer.Deserialize(reader);
-        }
-
-        private static XElement Serialize(object value, string name, XNamespace ns)
-        {
-            XmlSerializer serializer = new XmlSerializer(value.GetType(), new XmlRootAttribute(name) { Namespace = ns.NamespaceName });
-            using (MemoryStream stream = new MemoryStream())
-            {
-                serializer.Serialize(stream, value);
-                stream.Position = 0;
-                return XDocument.Load(stream).Root;
-            }
-        }
-
-        private static byte[] ToBytes(XDocument document)
-        {
-            using (MemoryStream stream = new MemoryStream())
-            {
-                using (var writer = new StreamWriter(stream, new UTF8Encoding(false)))
-                    document.Save(writer, SaveOptions.DisableFormatting);
-                return stream.ToArray();
-            }
-        }
-
-        private static HttpResponse Fault(XNamespace soap, string mediaType, string reason)
-        {
-            XDocument fault = new XDocument(new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", soap.NamespaceName), new XElement(soap + "Body", new XElement(soap + "Fault",
-                new XElement(soap + "Code", new XElement(soap + "Value", "s:Sender")),
-                new XElement(soap + "Reason", new XElement(soap + "Text", new XAttribute(XNamespace.Xml + "lang", "de"), reason))))));
-            return new HttpResponse { Status = 500, ContentType = mediaType + "; charset=utf-8", Body = ToBytes(fault) };
-        }
     }
 }

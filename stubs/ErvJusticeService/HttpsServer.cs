@@ -43,22 +43,36 @@ namespace ErvJusticeService
         private readonly X509Certificate2 _Certificate;
         private readonly Func<HttpRequest, HttpResponse> _Handler;
 
+        /// <summary>Listens from now on (port 0: on a free port, which Port tells).</summary>
         public HttpsServer(IPEndPoint endPoint, X509Certificate2 certificate, Func<HttpRequest, HttpResponse> handler)
         {
             _Listener = new TcpListener(endPoint);
             _Certificate = certificate;
             _Handler = handler;
+            _Listener.Start();
         }
 
+        public int Port => ((IPEndPoint)_Listener.LocalEndpoint).Port;
+
+        /// <summary>Serves each connection on a thread of its own, until Stop.</summary>
         public void Run()
         {
-            _Listener.Start();
             while (true)
             {
-                TcpClient client = _Listener.AcceptTcpClient();
+                TcpClient client;
+                try
+                {
+                    client = _Listener.AcceptTcpClient();
+                }
+                catch (Exception e) when (e is SocketException || e is ObjectDisposedException || e is InvalidOperationException)
+                {
+                    return;
+                }
                 new Thread(() => Serve(client)) { IsBackground = true }.Start();
             }
         }
+
+        public void Stop() => _Listener.Stop();
 
         private void Serve(TcpClient client)
         {

@@ -47,6 +47,25 @@ namespace ErvJusticeService
             return contentId.StartsWith("cid:", StringComparison.OrdinalIgnoreCase) ? contentId.Substring(4) : contentId;
         }
 
+        /// <summary>
+        /// A body that starts with its own MIME headers (Mono's MTOM encoder writes them there, and sends no boundary in
+        /// the HTTP header): the body after them, with contentType set to the Content-Type among them.
+        /// </summary>
+        public static byte[] SkipHeaders(byte[] body, ref string contentType)
+        {
+            int end = IndexOf(body, Encoding.ASCII.GetBytes("\r\n\r\n"), 0);
+            if (end < 0)
+                return body;
+            foreach (string line in Encoding.ASCII.GetString(body, 0, end).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (line.StartsWith("Content-Type:", StringComparison.OrdinalIgnoreCase))
+                    contentType = line.Substring("Content-Type:".Length).Trim();
+            }
+            byte[] rest = new byte[body.Length - end - 2];
+            Array.Copy(body, end + 2, rest, 0, rest.Length);
+            return rest;
+        }
+
         public static List<MimePart> Parse(string contentType, byte[] body)
         {
             string boundary = Parameter(contentType, "boundary");

@@ -1,13 +1,16 @@
 // Part of the stand-in for the justice transfer office (see Program.cs): what the office holds while it runs — the
 // participants and the certificates they log in with, the messages sent through it with their attachments and status,
-// each participant's queue of incoming messages, and the files uploaded to the ERV-Box.
+// each participant's queue of incoming messages, the files uploaded to the ERV-Box, the log of the calls it received,
+// the participants' vacations, the users of the directory and fee services and the fees booked.
 namespace ErvJusticeService
 {
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.Security.Cryptography.X509Certificates;
+    using System.Xml.Linq;
     using Garnodex.Services.ERV.External.RENROTRO.ErvService.V2;
+    using Garnodex.Services.ERV.External.RENROTRO.UserAdminService.V1;
 
     class StoredAttachment
     {
@@ -72,12 +75,23 @@ namespace ErvJusticeService
         private readonly List<StoredMessage> _Messages = new List<StoredMessage>();
         private readonly Dictionary<string, int> _ConfirmedCount = new Dictionary<string, int>();
         private readonly Dictionary<string, BoxTransfer> _Transfers = new Dictionary<string, BoxTransfer>();
+        private readonly List<LogEntry> _Log = new List<LogEntry>();
+        private readonly Dictionary<string, DateRange[]> _Vacations = new Dictionary<string, DateRange[]>();
+        private readonly Dictionary<string, string> _Users;
+        private readonly HashSet<string> _BookedFees = new HashSet<string>();
         private int _NextId = 1;
 
-        public TransferOffice(Dictionary<string, X509Certificate2> participants)
+        public TransferOffice(Dictionary<string, X509Certificate2> participants, Dictionary<string, string> users)
         {
             _Participants = participants;
+            _Users = users;
         }
+
+        /// <summary>When the office started; its participants are registered since then.</summary>
+        public DateTime Started { get; } = DateTime.Now;
+
+        /// <summary>The participants with the certificates they log in with.</summary>
+        public IEnumerable<KeyValuePair<string, X509Certificate2>> Participants => _Participants;
 
         public object Sync { get; } = new object();
 
@@ -116,10 +130,41 @@ namespace ErvJusticeService
 
         public int ConfirmedCount(string participant) => _ConfirmedCount.TryGetValue(participant, out int n) ? n : 0;
 
-        public void Confirm(StoredMessage message)
+        /// <summary>
+        /// Hands out a message of the participant's queue: the one named, else the oldest not yet fetched. It counts as
+        /// delivered (ZUGESTELLT) from then on and stays queued until confirmed.
+        /// </summary>
+        public StoredMessage Fetch(string participant, string messageId)
         {
+            StoredMessage message = messageId != null
+                ? Queue(participant).FirstOrDefault(m => m.Nachricht.NachrichtId == messageId)
+                : Queue(participant).FirstOrDefault(m => !m.Fetched);
+            if (message == null)
+                throw new ErvFault(MessageIdUnknown, messageId != null ? $"Die Nachricht {messageId} ist nicht bereitgestellt." : "Es ist keine Nachricht bereitgestellt.");
+            message.Fetched = true;
+            SetStatus(message, NachrichtStatuscode.ZUGESTELLT);
+            return message;
+        }
+
+        /// <summary>Confirms a message of the participant's queue, which takes it out of the queue.</summary>
+        public StoredMessage Confirm(string participant, string messageId)
+        {
+            StoredMessage message = Queue(participant).FirstOrDefault(m => m.Nachricht.NachrichtId == messageId)
+                ?? throw new ErvFault(MessageIdUnknown, $"Die Nachricht {messageId} ist nicht bereitgestellt.");
+            if (!message.Fetched)
+                SetStatus(message, NachrichtStatuscode.ZUGESTELLT);
             message.Confirmed = true;
             _ConfirmedCount[message.Recipient] = ConfirmedCount(message.Recipient) + 1;
+            return message;
+        }
+
+        /// <summary>A message the participant sent.</summary>
+        public StoredMessage Sent(string sender, string messageId)
+        {
+            StoredMessage message = Find(messageId);
+            if (message == null || message.Sender != sender)
+                throw new ErvFault(MessageIdUnknown, $"Die Nachricht {messageId} ist nicht bekannt.");
+            return message;
         }
 
         public void SetStatus(StoredMessage message, NachrichtStatuscode status, string reason = null)
@@ -127,6 +172,51 @@ namespace ErvJusticeService
             message.Status = status;
             message.StatusTime = DateTime.Now;
             message.StatusReason = reason;
+        }
+
+        /// <summary>
+        /// Writes a call of a SOAP service to the log: who called (by certificate), the operation, the message and the
+        /// code it names, and the refusal if there was one.
+        /// </summary>
+        public void Log(X509Certificate2 clientCertificate, string service, XElement operation, ErvFault fault)
+        {
+            string Value(params string[] names) => operation.Descendants().FirstOrDefault(e => names.Contains(e.Name.LocalName))?.Value;
+            lock (Sync)
+            {
+                _Log.Add(new LogEntry
+                {
+                    LogLevel = fault == null ? "INFO" : "ERROR",
+                    Teilnehmer = ParticipantOf(clientCertificate),
+                    Timestamp = DateTime.Now,
+                    LogMessage = fault?.Message ?? "OK",
+                    LogMessageNr = (_Log.Count + 1).ToString(),
+                    Kategorie = service,
+                    MessageId = Value("NachrichtId", "MessageId", "Messageid"),
+                    Exception = fault?.Code,
+                    Operation = operation.Name.LocalName,
+                    SubjectTeilnehmer = Value("AuthenticationToken", "Anschriftcode", "Teilnehmer", "Username"),
+                });
+            }
+        }
+
+        public IEnumerable<LogEntry> LogEntries => _Log;
+
+        /// <summary>The participant's vacations, as last set; none when never set.</summary>
+        public DateRange[] Vacations(string participant) => _Vacations.TryGetValue(participant, out DateRange[] v) ? v : new DateRange[0];
+
+        public void SetVacations(string participant, DateRange[] vacations) => _Vacations[participant] = vacations ?? new DateRange[0];
+
+        /// <summary>Whether the password's MD5 hash (hex) is the one of a user the office was started with.</summary>
+        public bool IsUser(string user, string passwordMd5) =>
+            user != null && _Users.TryGetValue(user, out string password) && string.Equals(Md5Hex(password), passwordMd5, StringComparison.OrdinalIgnoreCase);
+
+        /// <summary>Books a fee once; false when its id was booked before.</summary>
+        public bool BookFee(string feeId) => _BookedFees.Add(feeId);
+
+        private static string Md5Hex(string text)
+        {
+            using (var md5 = System.Security.Cryptography.MD5.Create())
+                return BitConverter.ToString(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(text))).Replace("-", "");
         }
 
         public BoxTransfer Transfer(string transferId) =>

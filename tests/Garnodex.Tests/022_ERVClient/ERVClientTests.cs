@@ -10,6 +10,8 @@ using ErvResult = ervclient::ERVClient.ErvResult;
 
 namespace Garnodex.Tests.ERVClient
 {
+    // ERVClient's run sets the process-wide certificate check, as 046's test of the program's send does (LxApp collection)
+    [Collection("LxApp")]
     public class ERVClientTests : IDisposable
     {
         private const string Ns = "http://schemas.datacontract.org/2004/07/ERVClient";
@@ -19,11 +21,12 @@ namespace Garnodex.Tests.ERVClient
 
         public void Dispose() => Directory.Delete(_Dir, true);
 
-        private string WriteConfig(string actions)
+        private string WriteConfig(string actions, string serverAddress = "https://127.0.0.1:18443", int ervVersion = 0)
         {
             string path = Path.Combine(_Dir, "config.xml");
             File.WriteAllText(path, $@"<Config xmlns=""{Ns}""><Actions>{actions}</Actions><ErvSoftwareId>SW1</ErvSoftwareId>
-<TempDir>{_Dir}</TempDir><ServerAddress>https://127.0.0.1:18443</ServerAddress></Config>");
+{(ervVersion == 0 ? "" : $"<ErvVersion>{ervVersion}</ErvVersion>")}<ProxyConfig><DefaultProxy>false</DefaultProxy><IgnoreTLS>true</IgnoreTLS></ProxyConfig>
+<TempDir>{_Dir}</TempDir><ServerAddress>{serverAddress}</ServerAddress></Config>");
             return path;
         }
 
@@ -32,6 +35,49 @@ namespace Garnodex.Tests.ERVClient
             using (FileStream stream = File.OpenRead(path))
                 return (ErvResult)new DataContractSerializer(typeof(ErvResult)).ReadObject(stream);
         }
+
+        /// <summary>ERVClient's own start (Main) on the configuration; the results of its actions by output name.</summary>
+        private Func<string, ErvResult> Run(string config)
+        {
+            SecurityProtocolType protocols = ServicePointManager.SecurityProtocol;
+            try
+            {
+                typeof(Config).Assembly.EntryPoint.Invoke(null, new object[] { new[] { config } });
+            }
+            finally
+            {
+                ServicePointManager.SecurityProtocol = protocols;
+            }
+            return name => ReadResult(Path.Combine(_Dir, "out", name + ".xml"));
+        }
+
+        /// <summary>
+        /// An action of a participant of the stand-in (its certificate and code), writing out/{output}.xml; the
+        /// elements given stand in ERVMessage's member order around them.
+        /// </summary>
+        private string Action(ErvJusticeStandIn office, string action, string code, string output, string kennung = null, string attachments = "", string messageId = null, string after = "")
+        {
+            string pfx = Path.Combine(_Dir, code + ".pfx");
+            File.WriteAllBytes(pfx, office.Certificates[code]);
+            return $"<ERVMessage><Action>{action}</Action>{(kennung == null ? "" : $"<Anwendungskennung>{kennung}</Anwendungskennung>")}" +
+                $"<CertPassword>{ErvJusticeStandIn.Password}</CertPassword><CertPath>{pfx}</CertPath>{attachments}<ERVCode>{code}</ERVCode>" +
+                $"{(messageId == null ? "" : $"<MessageId>{messageId}</MessageId>")}<OutputPath>{Path.Combine(_Dir, "out", output + ".xml")}</OutputPath>{after}</ERVMessage>";
+        }
+
+        /// <summary>A message with a payload and a PDF document (with metadata) from the sender to the receiver.</summary>
+        private string Send(ErvJusticeStandIn office, string messageId, string output)
+        {
+            string payload = Path.Combine(_Dir, "payload.xml");
+            string pdf = Path.Combine(_Dir, "doc.pdf");
+            File.WriteAllText(payload, "<Schriftsatz/>");
+            File.WriteAllText(pdf, "%PDF-1.4\n");
+            return Action(office, "send", ErvJusticeStandIn.Sender, output, "TLDZ", $@"<ERVAttachments>
+<ERVAttachment><AttachmentType>PAYLOAD</AttachmentType><Path>{payload}</Path></ERVAttachment>
+<ERVAttachment><AttachmentType>DOKUMENT</AttachmentType><MetaPath>{payload}</MetaPath><MimeType>application/pdf</MimeType><Path>{pdf}</Path></ERVAttachment>
+</ERVAttachments>", messageId, $"<TldzReceiverCode>{ErvJusticeStandIn.Receiver}</TldzReceiverCode>");
+        }
+
+        private static string Info(ErvResult result, string code) => result.Informations.Single(i => i.Code == code).Message;
 
         [Fact]
         public void LoadReadsEveryActionWithItsAttachments()
@@ -68,15 +114,7 @@ namespace Garnodex.Tests.ERVClient
 <ERVMessage><Action>Bogus</Action><OutputPath>{unknown}</OutputPath></ERVMessage>
 <ERVMessage><Action>GetCount</Action><CertPassword>x</CertPassword><CertPath>{Path.Combine(_Dir, "missing.pfx")}</CertPath><ERVCode>R1</ERVCode><OutputPath>{count}</OutputPath></ERVMessage>");
 
-            SecurityProtocolType protocols = ServicePointManager.SecurityProtocol;
-            try
-            {
-                typeof(Config).Assembly.EntryPoint.Invoke(null, new object[] { new[] { config } });
-            }
-            finally
-            {
-                ServicePointManager.SecurityProtocol = protocols;
-            }
+            Run(config);
 
             Assert.EndsWith("</ErvResult>", File.ReadAllText(unknown));
             ErvResult unknownResult = ReadResult(unknown);
@@ -88,6 +126,127 @@ namespace Garnodex.Tests.ERVClient
             ErvResult countResult = ReadResult(count);
             Assert.Contains("missing.pfx", Assert.Single(countResult.Errors).Message);
             Assert.Null(countResult.Informations);
+        }
+            /// <summary>The README's run: a message goes in, its status is read, and the receiver's queue counts it.</summary>
+        [Fact]
+        public void SendGetstatusAndGetcountRunAgainstTheStandIn()
+        {
+            using (var office = new ErvJusticeStandIn())
+            {
+                var result = Run(WriteConfig(Send(office, "MSG-1", "send")
+                    + Action(office, "getstatus", ErvJusticeStandIn.Sender, "status", messageId: "MSG-1")
+                    + Action(office, "getcount", ErvJusticeStandIn.Receiver, "count"), office.Address));
+
+                Assert.Null(result("send").Errors);
+                var sent = office.Office.Find("MSG-1");
+                Assert.Equal(ErvJusticeStandIn.Receiver, sent.Recipient);
+                Assert.Equal(new[] { "PAYLOAD", "DOKUMENT" }, sent.Attachments.Select(a => a.Anhang.Art.ToString()));
+                Assert.Equal("EINGELANGT", Info(result("status"), "Code"));
+                Assert.Equal("1", Info(result("count"), "Bereitgestellt"));
+            }
+        }
+
+        /// <summary>
+        /// ErvVersion 2 takes the older message ports: the message waits as ANGENOMMEN until the receiver confirms it,
+        /// then it is VALIDIERT; the receiver's queue counts it, the participant query knows the sender, and a message
+        /// is known to its sender alone.
+        /// </summary>
+        [Fact]
+        public void ErvVersion2SendsCountsConfirmsAndReadsTheStatusOnTheOlderPorts()
+        {
+            using (var office = new ErvJusticeStandIn())
+            {
+                var result = Run(WriteConfig(Send(office, "V1-1", "send")
+                    + Action(office, "getstatus", ErvJusticeStandIn.Sender, "status1", messageId: "V1-1")
+                    + Action(office, "getcount", ErvJusticeStandIn.Receiver, "count")
+                    + Action(office, "participent", ErvJusticeStandIn.Receiver, "participant", after: $"<TldzReceiverCode>{ErvJusticeStandIn.Sender}</TldzReceiverCode>")
+                    + Action(office, "confirm", ErvJusticeStandIn.Receiver, "confirm", messageId: "V1-1")
+                    + Action(office, "getstatus", ErvJusticeStandIn.Sender, "status2", messageId: "V1-1")
+                    + Action(office, "getstatus", ErvJusticeStandIn.Receiver, "foreign", messageId: "V1-1"), office.Address, 2));
+
+                Assert.Null(result("send").Errors);
+                var sent = office.Office.Find("V1-1");
+                // the document's METADATEN attachment is the document's metadata
+                Assert.Equal(new[] { "PAYLOAD", "DOKUMENT" }, sent.Attachments.Select(a => a.Anhang.Art.ToString()));
+                Assert.Equal("<Schriftsatz/>", System.Text.Encoding.UTF8.GetString(sent.Attachments[1].Metadaten));
+                Assert.Equal("ANGENOMMEN", Info(result("status1"), "Code"));
+                Assert.Equal("1", Info(result("count"), "MessageCount"));
+                Assert.Equal("True", Info(result("participant"), "AnschriftcodeStatus"));
+                Assert.Equal("ABGEHOLT", Info(result("confirm"), "Code"));
+                Assert.Equal("VALIDIERT", Info(result("status2"), "Code"));
+                Assert.StartsWith("WEBERV-1027", Assert.Single(result("foreign").Errors).Message);
+            }
+        }
+
+        /// <summary>
+        /// The user-admin service: the vacations set are those read back (from the date asked), the log lists the
+        /// participant's calls, and a participant's vacations are not another's to read.
+        /// </summary>
+        [Fact]
+        public void SetvacationGetvacationAndGetlogsWorkOnTheParticipantsOwnData()
+        {
+            using (var office = new ErvJusticeStandIn())
+            {
+                string sender = ErvJusticeStandIn.Sender;
+                var result = Run(WriteConfig(
+                    Action(office, "setvacation", sender, "set", after: "<VacationList><VacationEntry><Start>2030-01-02T00:00:00</Start><End>2030-01-10T00:00:00</End></VacationEntry>" +
+                        "<VacationEntry><Start>2020-07-01T00:00:00</Start><End>2020-07-20T00:00:00</End></VacationEntry></VacationList>")
+                    + Action(office, "getvacation", sender, "get", after: "<VacationFrom>2025-01-01T00:00:00</VacationFrom>")
+                    + Action(office, "getvacation", ErvJusticeStandIn.Receiver, "foreign", after: "<VacationFrom>2025-01-01T00:00:00</VacationFrom>").Replace($"<ERVCode>{ErvJusticeStandIn.Receiver}", $"<ERVCode>{sender}")
+                    + Action(office, "getlogs", sender, "logs", after: $"<ErvQueryScope><Teilnehmer>{sender}</Teilnehmer><RecordLimit>10</RecordLimit><Scope>teilnehmer</Scope></ErvQueryScope>"), office.Address));
+
+                Assert.Equal(2, result("set").OutMessage.VacationList.Count);
+                var vacation = Assert.Single(result("get").OutMessage.VacationList);
+                Assert.Equal(new DateTime(2030, 1, 2), vacation.Start);
+                Assert.StartsWith("WEBERV-1550", Assert.Single(result("foreign").Errors).Message);
+                // the refused call was made with the receiver's certificate: not in the sender's log
+                Assert.Equal(new[] { "SetVacationRequest", "GetVacationRequest" }, result("logs").OutMessage.LogEntries.Select(e => e.Operation));
+            }
+        }
+
+        /// <summary>
+        /// The lawyers' directory answers from the stand-in's participants: a search by name, one participant by code,
+        /// and nothing for a wrong password.
+        /// </summary>
+        [Fact]
+        public void RadsearchAndRadAnswerFromTheParticipants()
+        {
+            using (var office = new ErvJusticeStandIn())
+            {
+                string login = $"<VSTUser>{ErvJusticeStandIn.User}</VSTUser><VSTPassword>{ErvJusticeStandIn.UserPassword}</VSTPassword>";
+                var result = Run(WriteConfig(
+                    Action(office, "radsearch", ErvJusticeStandIn.Sender, "search", after: login + "<RechtsanwaltsDatenSuche><Name1>huber</Name1></RechtsanwaltsDatenSuche>")
+                    + Action(office, "rad", ErvJusticeStandIn.Sender, "rad", after: login + $"<RechtsanwaltsDatenSuche><Anschriftcode>{ErvJusticeStandIn.Sender}</Anschriftcode></RechtsanwaltsDatenSuche>")
+                    + Action(office, "radsearch", ErvJusticeStandIn.Sender, "refused", after: login.Replace(ErvJusticeStandIn.UserPassword, "falsch") + "<RechtsanwaltsDatenSuche><Name1>huber</Name1></RechtsanwaltsDatenSuche>"), office.Address));
+
+                var search = result("search").OutMessage.Attachemnts;
+                Assert.Equal(new[] { "XML", "JSON" }, search.Select(a => a.Name));
+                Assert.Contains($"<Anschriftcode>{ErvJusticeStandIn.Receiver}</Anschriftcode><Name1>Kanzlei Huber</Name1>", File.ReadAllText(search[0].FullPath));
+                Assert.DoesNotContain(ErvJusticeStandIn.Sender, File.ReadAllText(search[1].FullPath));
+                Assert.Contains("<Ort>Wien</Ort>", File.ReadAllText(Assert.Single(result("rad").OutMessage.Attachemnts).FullPath));
+                Assert.StartsWith("UVST-1001", Assert.Single(result("refused").Errors).Message);
+            }
+        }
+
+        /// <summary>A fee is booked once; a fee without amount is refused in its answer.</summary>
+        [Fact]
+        public void EntgeltBooksAFeeWithAnAmountAndRefusesOneWithout()
+        {
+            using (var office = new ErvJusticeStandIn())
+            {
+                string login = $"<VSTUser>{ErvJusticeStandIn.User}</VSTUser><VSTPassword>{ErvJusticeStandIn.UserPassword}</VSTPassword>";
+                var result = Run(WriteConfig(
+                    Action(office, "entgelt", ErvJusticeStandIn.Sender, "booked", "FIRMENBUCH", after: "<UsewareCost>2.5</UsewareCost>" + login)
+                    + Action(office, "entgelt", ErvJusticeStandIn.Sender, "refused", "FIRMENBUCH", after: login), office.Address));
+
+                var booked = result("booked").OutMessage.EntgeltInfo;
+                Assert.True(booked.Verrechnet);
+                Assert.StartsWith("eid:FIRMENBUCH", booked.EntgeltId);
+                Assert.Null(booked.Fault);
+                var refused = result("refused").OutMessage.EntgeltInfo;
+                Assert.False(refused.Verrechnet);
+                Assert.StartsWith("UVST-3001", refused.Fault);
+            }
         }
     }
 }

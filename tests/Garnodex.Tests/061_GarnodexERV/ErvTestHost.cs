@@ -135,13 +135,13 @@ namespace Garnodex.Tests.ERV
         /// <summary>
         /// A PKCS#12 certificate with private key, valid in the given period.
         /// </summary>
-        public static byte[] Certificate(DateTime notBefore, DateTime notAfter, string password)
+        public static byte[] Certificate(DateTime notBefore, DateTime notAfter, string password, string subject = "CN=ERV Test")
         {
             var keys = new RsaKeyPairGenerator();
             keys.Init(new KeyGenerationParameters(new SecureRandom(), 1024));
             var pair = keys.GenerateKeyPair();
             var generator = new X509V3CertificateGenerator();
-            var name = new X509Name("CN=ERV Test");
+            var name = new X509Name(subject);
             generator.SetSerialNumber(BigInteger.ValueOf(DateTime.Now.Ticks));
             generator.SetIssuerDN(name);
             generator.SetSubjectDN(name);
