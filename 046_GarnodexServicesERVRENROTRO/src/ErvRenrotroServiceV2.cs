@@ -1913,7 +1913,9 @@ namespace Garnodex.Services.ERV.RENROTRO
 									Reihung = (anhangsliste.Count + 1).ToString()
 								};
 
-								switch (a.Kind)
+								// A PDF file goes out as a PDF document whatever kind the ERV app names it (025
+								// hands its PDFs over as Attachment, 056 as Document); the other kinds as in V2.
+								switch (string.Equals(a.MimeType, "application/pdf", StringComparison.OrdinalIgnoreCase) ? AttachmentKind.ForeignDocument : a.Kind)
 								{
 									case AttachmentKind.ForeignDocument:
 										xanhang.Art = AnhangArt.DOKUMENT;
@@ -1928,6 +1930,15 @@ namespace Garnodex.Services.ERV.RENROTRO
 										break;
 									case AttachmentKind.Zustellung:
 										xanhang.Art = AnhangArt.zustellung;
+										break;
+									case AttachmentKind.XmlDocument:
+										xanhang.Art = AnhangArt.XMLDOKUMENT;
+										break;
+									case AttachmentKind.ArchiveReference:
+										xanhang.Art = AnhangArt.ARCHIVREFERENZ;
+										break;
+									case AttachmentKind.AdditionalInfo:
+										xanhang.Art = AnhangArt.ZUSATZINFO;
 										break;
 									default:
 										break;

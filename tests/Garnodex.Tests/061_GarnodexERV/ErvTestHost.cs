@@ -77,8 +77,8 @@ namespace Garnodex.Tests.ERV
 
     /// <summary>
     /// Makes a host (037's TestHost) with the settings store and the MEF export of the RENROTRO
-    /// service the program's composition holds, the RENROTRO settings registered as its module
-    /// does, and ERV codes stored the way the code wizard writes them.
+    /// service the program's composition holds (and the parts given), the RENROTRO settings
+    /// registered as its module does, and ERV codes stored the way the code wizard writes them.
     /// </summary>
     public sealed class ErvTestHost
     {
@@ -86,23 +86,23 @@ namespace Garnodex.Tests.ERV
         public readonly TestHost Host;
         private readonly List<Guid> _CodeIds = new List<Guid>();
 
-        public ErvTestHost()
+        public ErvTestHost(params Type[] parts)
         {
             TestHost.AllowWpfSignatures();
-            Host = CreateHost(Settings);
+            Host = CreateHost(Settings, parts);
             new ErvRenrotroModule().Initialize();
             // the service infos are cached by the manager; each test reads the ones of its own host
             Garnodex.ERV.Services.ErvServiceManager.Instance.UpdateServiceInfos();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static TestHost CreateHost(SettingsStore settings)
+        private static TestHost CreateHost(SettingsStore settings, Type[] parts)
         {
             var host = new TestHost(typeof(IGarnodexApp));
             host.Values["Settings"] = settings.Object;
             host.Values["ObjectAccess"] = new Garnodex.Tests.Infrastructure.Fake<IObjectAccess>().Object;
             host.Values["TempDir"] = Path.GetTempPath();
-            host.Values["Composition"] = new TestComposition(new TypeCatalog(typeof(ErvRenrotroServiceInfo)));
+            host.Values["Composition"] = new TestComposition(new TypeCatalog(new[] { typeof(ErvRenrotroServiceInfo) }.Concat(parts)));
             LxApp.Instance = host.Get<IGarnodexApp>();
             return host;
         }

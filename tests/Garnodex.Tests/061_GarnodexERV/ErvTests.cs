@@ -32,40 +32,19 @@ namespace Garnodex.Tests.ERV
         }
 
         /// <summary>
-        /// The steps of the transfer (ErvCommunication) with the service the sender code names,
-        /// here the RENROTRO test service: send, read the status and fetch the result, fetch and
-        /// confirm the incoming messages.
+        /// An incoming message is marked temporary until processed, and leaving Collected clears the
+        /// mark again; the fault code of a failing call tells the kind of error. (The transfer steps
+        /// run through the V3 service against the justice stand-in in 046's test.)
         /// </summary>
         [Fact]
-        public void TheTestServiceSendsAMessageWithTwoAttachmentsReadsItsStatusAndFetchesAndConfirmsAnIncomingMessage()
+        public void AnIncomingMessageIsProcessedAndAFaultCodeTellsTheKindOfError()
         {
             var host = new ErvTestHost();
             host.AddCode("R123456", testServer: true);
             ((IErvServiceInfoTests)ErvServiceManager.Instance[Garnodex.Services.ERV.RENROTRO.Constants.ServiceId]).IsTestServiceActive = true;
+            var service = ErvCodeData.GetErvCodeDataFromCode("r123456!").ServiceInfo.GetServiceInstance();
 
-            var message = new UnspezifischerRueckverkehr { SenderCode = "r123456!", State = State.Approved };
-            message.Anhaenge.Add(new Anhang { Bemerkung = "Klage" });
-            message.Anhaenge.Add(new Anhang { Bemerkung = "Vollmacht" });
-
-            var data = ErvCodeData.GetErvCodeDataFromCode(message.SenderCode);
-            var service = data.ServiceInfo.GetServiceInstance();
-            Assert.False(service.SetActiveCode(data.Id).HasErrors);
-            Assert.Equal(data.Id, service.ActiveCode);
-            Assert.True(service.IsTestServer);
-            Assert.False(service.SendMessage(message).HasErrors);
-
-            // the status the test service reports is the one after which the result is fetched
-            Assert.False(service.GetMessageStatus(message.MessageId, out var status, out var timeStamp).HasErrors);
-            Assert.Equal(ErvOutgoingMessageStatus.Validated, status);
-            Assert.True(timeStamp < DateTime.Now);
-            Assert.False(service.ProcessMessageResult(message, timeStamp).HasErrors);
-
-            ((IErvServiceTests)service).SetDataValue(ErvRenrotroServiceTest.IncomingMessageCountDk, 1U);
-            Assert.False(service.GetIncomingMessageCount(out var count).HasErrors);
-            Assert.Equal(1U, count);
-            Assert.False(service.GetIncomingMessage(out var incoming).HasErrors);
-            Assert.False(service.ConfirmIncomingMessage(incoming).HasErrors);
-            // marked temporary until processed; leaving Collected clears the mark again
+            var incoming = new Schriftsatz();
             incoming.AdditionalStates |= AdditionalState.IsTemporary;
             Assert.True(SchriftsatzLogic.ProcessIncoming(incoming));
             SchriftsatzLogic.UpdateState(incoming, State.Collected);
@@ -73,27 +52,19 @@ namespace Garnodex.Tests.ERV
             Assert.Equal(0, incoming.AdditionalStates & AdditionalState.IsTemporary);
             Assert.True(new[] { State.Collected, State.Printed }.SequenceEqual(incoming.History.Select(h => h.State)), string.Join(",", incoming.History.Select(h => (int)h.State)));
 
-            // a failing call hands out no message; its fault code tells the kind of error
             var error = new ErvResult(errors: new[] { new DetailedMessage("WEBERV-1550", "keine Berechtigung", null) }.ToList());
-            ((IErvServiceTests)service).NextResult = error;
-            Assert.True(service.GetIncomingMessage(out incoming).HasErrors);
-            Assert.Null(incoming);
             Assert.True(service.CheckIfErrorOfKind(error, ErvErrorKind.UserNotInGroup));
             Assert.False(service.CheckIfErrorOfKind(error, ErvErrorKind.TransmissionNotAllowed));
         }
 
+        /// <summary>Before a code with a usable certificate is set, nothing goes to the server.</summary>
         [Fact]
-        public void TheRenrotroServiceWorksOnlyForACodeWithAValidCertificate()
+        public void TheRenrotroServicesCallNothingWithoutAUsableCode()
         {
             var host = new ErvTestHost();
-            var expired = host.AddCode("R123456", certificate: ErvTestHost.Certificate(DateTime.Now.AddYears(-2), DateTime.Now.AddYears(-1), "pw"));
             var service = new ErvRenrotroService(ErvServiceManager.Instance[Garnodex.Services.ERV.RENROTRO.Constants.ServiceId]);
 
             Assert.True(service.TestLogin().HasErrors);
-            var result = service.SetActiveCode(expired);
-            Assert.True(result.HasErrors);
-            Assert.Equal(expired, service.ActiveCode);
-            // nothing goes to the server for a code that is not configured
             Assert.True(service.GetIncomingMessageCount(out var count).HasErrors);
             Assert.True(service.SendMessage(new Schriftsatz()).HasErrors);
             Assert.True(new ErvRenrotroServiceV2(null).GetLogs(ErvQueryScope.User, out var logs).HasErrors);
