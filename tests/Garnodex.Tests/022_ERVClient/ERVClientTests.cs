@@ -10,7 +10,7 @@ using ErvResult = ervclient::ERVClient.ErvResult;
 
 namespace Garnodex.Tests.ERVClient
 {
-    // ERVClient's run sets the process-wide certificate check, as 046's test of the program's send does (LxApp collection)
+    // ERVClient's run sets the process-wide certificate check (as 046's test of the program's send does): not in parallel
     [Collection("LxApp")]
     public class ERVClientTests : IDisposable
     {
@@ -40,6 +40,7 @@ namespace Garnodex.Tests.ERVClient
         private Func<string, ErvResult> Run(string config)
         {
             SecurityProtocolType protocols = ServicePointManager.SecurityProtocol;
+            var certificateCheck = ServicePointManager.ServerCertificateValidationCallback;
             try
             {
                 typeof(Config).Assembly.EntryPoint.Invoke(null, new object[] { new[] { config } });
@@ -47,6 +48,7 @@ namespace Garnodex.Tests.ERVClient
             finally
             {
                 ServicePointManager.SecurityProtocol = protocols;
+                ServicePointManager.ServerCertificateValidationCallback = certificateCheck;
             }
             return name => ReadResult(Path.Combine(_Dir, "out", name + ".xml"));
         }

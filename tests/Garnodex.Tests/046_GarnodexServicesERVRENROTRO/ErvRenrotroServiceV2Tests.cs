@@ -87,7 +87,9 @@ namespace Garnodex.Tests.ServicesERVRENROTRO
         [Fact]
         public void TheProgramsSendHandsEachFileOverAsWhatItIsAndReadsTheStatusBack()
         {
+            var certificateCheck = System.Net.ServicePointManager.ServerCertificateValidationCallback;
             using (var office = new ErvJusticeStandIn())
+            try
             {
                 var host = new ErvTestHost(typeof(FilingAppVersion), typeof(FilingSerializer));
                 // no licence for the send: it is charged as useware, which no product prices here
@@ -130,6 +132,10 @@ namespace Garnodex.Tests.ServicesERVRENROTRO
                 Assert.False(service.GetMessageStatus(filing.MessageId, out var status, out var timeStamp).HasErrors);
                 Assert.Equal(ErvOutgoingMessageStatus.Validated, status);
                 Assert.NotNull(timeStamp);
+            }
+            finally
+            {
+                System.Net.ServicePointManager.ServerCertificateValidationCallback = certificateCheck;
             }
         }
     }
