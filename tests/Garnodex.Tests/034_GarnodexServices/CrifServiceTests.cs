@@ -1,28 +1,37 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.ServiceModel;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using System.Xml.Serialization;
+using Garnodex.Base;
 using Garnodex.BaseEntities;
 using Garnodex.Excerpts.CRIF.Entities;
 using Garnodex.Excerpts.CRIF.Interfaces;
 using Garnodex.Excerpts.CRIF.SubObjects;
+using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.Services;
+using Garnodex.Excerpts.SharedMethods;
+using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Services.External.CRIF.CRIF36;
+using Garnodex.Services.UVSt.RENROTRO;
 using Garnodex.Services.UVSt.ZENSATRO.Crif;
 using Garnodex.Services.UVSt.ZENSATRO.Crif.Helpers;
-using Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters;
 using Garnodex.Tests.ERVBox;
 using Garnodex.Tests.Excerpts;
+using Garnodex.Tests.ZensatroFirmenbuchXml;
 using Xunit;
 
 namespace Garnodex.Tests.ZensatroCrif
 {
     public class CrifServiceTests
     {
+        // before a test method is compiled: its types name WPF types in their signatures
+        public CrifServiceTests() => ExcerptsTestHost.AllowWpfSignatures();
+
         [Fact]
         public void TheCompanyRequestCarriesTheSearchDataAndTheCountryCode()
         {
@@ -92,31 +101,90 @@ namespace Garnodex.Tests.ZensatroCrif
             Assert.Equal((null, "987", Crif.CheckResult.unbekannt), (aml.ArchiveID, aml.CRIFID, aml.Result));
         }
 
+        /// <summary>
+        /// A company credit check as the RequestExcerpt command starts it (ExcerptRequester.StartExcerptRequest with the
+        /// CRIF service chosen for the CRIF group), against an HTTPS server for the CRIF port and one for the downloads:
+        /// the UVSt user system id is known (no login runs), no licence and no use charge. The first answer is a hit
+        /// list: the check ends as an error with the multiple-hits code and the hits to choose from; with a hit chosen
+        /// (as the input page does) the second request gets the company and ends FinishedOK.
+        /// </summary>
         [Fact]
-        public void ACompanyHitListFillsThePossibleHitsAndFailsWithTheMultipleHitsError()
+        public void ACompanyCheckListsItsHitsAndEndsFinishedOKOnceAHitIsChosen()
         {
-            ExcerptsTestHost.Install(Guid.NewGuid(), ExcerptsTestHost.Export<IGetCrifCredentials>(new CrifAccount()));
+            var user = Guid.NewGuid();
+            var host = ExcerptsTestHost.Install(user, ExcerptsTestHost.Export<IGetCrifCredentials>(new CrifAccount()), ExcerptsTestHost.Export<ICrifTools>(new CrifTools()),
+                ExcerptsTestHost.Export<IExcerptRequester>(new ZensatroCrifService(), ZensatroCrifModule.CrifServiceRENROTROId), ExcerptsTestHost.Export<IExcerptServiceInfos>(new ZensatroCrifModule()));
+            // the registry keeps the services it read first (another test's host may have been the first)
+            ExcerptServiceRegistry.Instance.UpdateExcerptServiceInfos();
+            host.Values["TempDir"] = Path.GetTempPath();
+            host.Values["GetTypeInfo"] = (Func<object[], object>)(a => ExcerptsTestHost.NewTypeInfo(Guid.NewGuid(), ((Type)a[0]).Name, (Type)a[0]));
+            host.Values["Licensing"] = new ExcerptsTestHost(typeof(ILicensing)).Get<ILicensing>();
+            host.Values["Telemetry"] = new ExcerptsTestHost(typeof(ITelemetry)).Get<ITelemetry>();
+            var files = new List<string>();
+            var fileHandler = new ExcerptsTestHost(typeof(ILxFileHandler));
+            fileHandler.Values["AddFile"] = (Func<object[], object>)(a => { files.Add((string)a[2]); return null; });
+            var handlerField = typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static);
+            var previousHandler = handlerField.GetValue(null);
+            handlerField.SetValue(null, fileHandler.Get<ILxFileHandler>());
             var hits = new CompanyOrderCheckReply { hitList = new[] { new HitListEntry { Items = new LegalEntity[] {
                 new SelectableCompany { name = "Muster GmbH", registrationNumber = "123456a", street = "Ring", houseNumber = "1", zip = "1010", city = "Wien", addressSelectionId = 17 } } } } };
-            using (var server = new LocalServer(r => (200, "text/xml; charset=utf-8", Soap(r.Headers["SOAPAction"].Contains("checkCompany") ? (object)hits : new RegisterAccountReply()))))
+            var company = new CompanyOrderCheckReply { checkId = 4711, checkIdSpecified = true, crifId = 123456789, crifIdSpecified = true,
+                bestHit = new CompanyAddressDetails { corporate = new Company { name = "Muster GmbH", registrationNumber = "123456a", city = "Wien", country = "AT" } } };
+            try
             {
-                var check = new CrifCreditCheck { SearchType = CrifType.Company, LastName = "Muster" };
-                var requester = Requester.Create(check);
-                requester.CrifPortClient = new OrderCheckServicePortClient(new BasicHttpBinding(), new EndpointAddress(server.Url + "/orderCheck"));
-                var result = new ExcerptRequestResult(check, Guid.Empty);
+                using (var server = new TlsLocalServer(r => ("text/xml; charset=utf-8",
+                    Soap(!r.Headers["SOAPAction"].Contains("checkCompany") ? new RegisterAccountReply() : r.Body.Contains("selectedAddressId") ? company : hits))))
+                using (var downloads = new LocalServer(r => (200, "application/octet-stream", "%PDF-1.4")))
+                {
+                    var values = new Dictionary<Guid, object>
+                    {
+                        [Garnodex.Excerpts.Constants.ExcerptProviderSettingId] = Guid.Parse(ZensatroCrifModule.CrifServiceRENROTROId), [Garnodex.Excerpts.Constants.DSGVOCustomerVerviedId] = true,
+                        [RENROTROModule.RenrotroUserNameSettingId] = "kanzlei", [RENROTROModule.RenrotroPasswordSettingId] = "geheim",
+                        [RENROTROModule.ZensatroSysUserIDSettingId] = "SYS1", [RENROTROModule.UVStPortAddressId] = server.Url,
+                        [ZensatroCrifModule.CrifPortAddressId] = server.Url + "orderCheck", [ZensatroCrifModule.CrifDownloadAddressId] = downloads.Url + "/report",
+                        [ZensatroCrifModule.CrifArchiveAddressId] = downloads.Url + "/archive",
+                    };
+                    // five minutes: the timeout that the shared HTTP client of the downloads keeps from its first use
+                    foreach (var id in new[] { GarnodexBaseConsts.SendTimeoutId, GarnodexBaseConsts.ReceiveTimeoutId, GarnodexBaseConsts.OpenTimeoutId, GarnodexBaseConsts.CloseTimeoutId })
+                        values[id] = TimeSpan.FromMinutes(5);
+                    var settings = new ExcerptsTestHost(typeof(ISettings));
+                    settings.Values["GetValue"] = (Func<object[], object>)(a => a.OfType<Guid>().Where(values.ContainsKey).Select(g => values[g]).FirstOrDefault());
+                    host.Values["Settings"] = settings.Get<ISettings>();
+                    var check = new CrifCreditCheck { SearchType = CrifType.Company, LastName = "Muster", City = "Wien" };
 
-                var failure = Record.Exception(() => requester.Request(check, true, result, CancellationToken.None));
-                Assert.IsType<MultipleHitException>(failure);
-                ZensatroCrifService.HandleException(failure, result);
+                    Request(check, user);
 
-                var hit = Assert.Single(check.PossibleHits);
-                Assert.Equal((CrifType.Company, 17, "Muster GmbH ", "123456a", "Ring 1", "1010"), (hit.Type, hit.CrifId, hit.Name, hit.RegistrationNumber, hit.Street, hit.PostalCode));
-                var error = Assert.Single(result.GetErrors());
-                Assert.Equal(("LX-5234", "Es wurden mehrere Treffer gefunden"), (error.Code, error.Message));
-                // the check went out with the account from the vendor backend and the hit list switched on
-                var sent = XElement.Parse(server.Requests[server.Requests.Count - 1].Body).Descendants().ToLookup(e => e.Name.LocalName, e => e.Value);
-                Assert.Equal(("crif-user", "42", "Muster", "true"), (sent["name"].First(), sent["customerId"].First(), sent["name"].Last(), sent["isHitListEnabled"].Single()));
+                    Assert.Equal(StateType.FinishedError, check.State);
+                    var hit = Assert.Single(check.PossibleHits);
+                    Assert.Equal((CrifType.Company, 17, "Muster GmbH ", "123456a", "Ring 1", "1010"), (hit.Type, hit.CrifId, hit.Name, hit.RegistrationNumber, hit.Street, hit.PostalCode));
+                    var error = Assert.Single(check.Errors);
+                    Assert.Equal(("LX-5234", "Es wurden mehrere Treffer gefunden"), (error.Code, error.Message));
+                    // the check went out with the account from the vendor backend and the hit list switched on
+                    var sent = XElement.Parse(server.Requests[server.Requests.Count - 1].Body.TrimStart('\uFEFF')).Descendants().ToLookup(e => e.Name.LocalName, e => e.Value);
+                    Assert.Equal(("crif-user", "42", "Muster", "true"), (sent["name"].First(), sent["customerId"].First(), sent["name"].Last(), sent["isHitListEnabled"].Single()));
+
+                    check.ChosenId = hit.CrifId;
+                    Request(check, user);
+
+                    Assert.Equal(new string[0], check.Errors.Concat(check.Warnings).Select(e => e.Message + e.Details));
+                    Assert.Equal(StateType.FinishedOK, check.State);
+                    Assert.Equal(("Muster GmbH", "4711"), (Assert.IsType<CrifCompany>(check.Entity.SubObject).Name, check.ArchiveID));
+                    Assert.Contains("report.pdf", files);
+                    Assert.Contains("archive.html", files);
+                }
             }
+            finally
+            {
+                handlerField.SetValue(null, previousHandler);
+            }
+        }
+
+        /// <summary>Starts the request as the RequestExcerpt command does and waits for its end.</summary>
+        private static void Request(Crif check, Guid user)
+        {
+            var ended = new ManualResetEventSlim();
+            ExcerptRequester.StartExcerptRequest(check, user, true, r => ended.Set());
+            Assert.True(ended.Wait(TimeSpan.FromSeconds(60)), "the request did not end");
         }
 
         private static string Soap(object body)

@@ -228,11 +228,12 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
                 {
                     HandleException(ex, result);
                 }
-                // The state moves to Requesting only from NewRequest and only without errors. Because
-                // this runs after the catch, a failed request keeps its state.
-                if (!result.HasErrors && excerpt.State == StateType.NewRequest)
+                // A CRIF check answers at once: without errors the request (Requesting, set by
+                // ExcerptRequester before the requester runs) ends FinishedOK. Because this runs
+                // after the catch, a failed request keeps its state.
+                if (!result.HasErrors && excerpt.State == StateType.Requesting)
                 {
-                    InvokeOnDispatcher.Invoke(() => excerpt.State = StateType.Requesting);
+                    InvokeOnDispatcher.Invoke(() => excerpt.State = StateType.FinishedOK);
                 }
                 return result;
             }, cancellationToken);
