@@ -8,7 +8,8 @@ namespace Garnodex.Excerpts.CRIF.EditPages
     public partial class CrifAMLEditPage : UserControl
     {
         /// <summary>
-        /// Holds only the input panel named PART_InputPanel.
+        /// Its fields stand in the markup, in PART_InputPanel, where the input frame adds its own panels after
+        /// them.
         /// </summary>
         public CrifAMLEditPage()
         {

@@ -17,6 +17,17 @@ namespace Garnodex.Excerpts.CRIF.EditPages
     public class CrifBaseEditPageVm : ExcerptInputFramePageVm
     {
         /// <summary>
+        /// Re-raises Search (each page's view model offers it) so the input fields follow a newly set
+        /// excerpt, as after a chosen hit below.
+        /// </summary>
+        protected override void objectChanged(LxObject newObject)
+        {
+            base.objectChanged(newObject);
+
+            OnPropertyChanged("Search");
+        }
+
+        /// <summary>
         /// Clearing ChosenId only on interactive starts makes a fresh user query search again,
         /// while the rerun after a hit was picked keeps the choice.
         /// </summary>

@@ -8,7 +8,8 @@ namespace Garnodex.Excerpts.CRIF.EditPages
     public partial class CrifBeneficialOwnerCheckEditPage : UserControl
     {
         /// <summary>
-        /// Input page for the beneficial-owner check; fields are filled into PART_InputPanel.
+        /// Input page for the beneficial-owner check: its fields stand in the markup, in PART_InputPanel, where
+        /// the input frame adds its own panels after them.
         /// </summary>
         public CrifBeneficialOwnerCheckEditPage()
         {

@@ -8,7 +8,8 @@ namespace Garnodex.Excerpts.CRIF.EditPages
     public partial class CrifCSCOrganigrammPage : UserControl
     {
         /// <summary>
-        /// Input page for the shareholder chart query; its markup holds only an empty grid.
+        /// Input page for the shareholder chart query: its fields stand in the markup, in PART_InputPanel,
+        /// where the input frame adds its own panels after them.
         /// </summary>
         public CrifCSCOrganigrammPage()
         {
