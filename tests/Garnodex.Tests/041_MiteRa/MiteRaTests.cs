@@ -11,15 +11,8 @@ using System.Text;
 using System.Threading;
 using System.Xml;
 using MiteRa.Lib;
-using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Cms;
-using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Crypto.Generators;
-using Org.BouncyCastle.Crypto.Operators;
-using Org.BouncyCastle.Math;
-using Org.BouncyCastle.Pkcs;
-using Org.BouncyCastle.Security;
-using Org.BouncyCastle.X509;
+using Garnodex.Tests.ERV;
 using Xunit;
 using MiteRaProgram = MiteRa.Program;
 
@@ -43,22 +36,9 @@ namespace Garnodex.Tests.MiteRa
         /// <summary>A self-signed certificate with its key, saved as a PKCS#12 file (password "pw"); returns the certificate.</summary>
         private static byte[] MakeCertificate(string name, string pfxPath)
         {
-            RsaKeyPairGenerator keyGen = new RsaKeyPairGenerator();
-            keyGen.Init(new KeyGenerationParameters(new SecureRandom(), 2048));
-            AsymmetricCipherKeyPair keys = keyGen.GenerateKeyPair();
-            X509V3CertificateGenerator gen = new X509V3CertificateGenerator();
-            gen.SetSerialNumber(BigInteger.ValueOf(4711));
-            gen.SetIssuerDN(new X509Name("CN=" + name));
-            gen.SetSubjectDN(new X509Name("CN=" + name));
-            gen.SetNotBefore(DateTime.UtcNow.AddDays(-1));
-            gen.SetNotAfter(DateTime.UtcNow.AddDays(1));
-            gen.SetPublicKey(keys.Public);
-            Org.BouncyCastle.X509.X509Certificate cert = gen.Generate(new Asn1SignatureFactory("SHA256WITHRSA", keys.Private));
-            Pkcs12Store store = new Pkcs12StoreBuilder().Build();
-            store.SetKeyEntry("user", new AsymmetricKeyEntry(keys.Private), new[] { new X509CertificateEntry(cert) });
-            using (FileStream fs = File.Create(pfxPath))
-                store.Save(fs, "pw".ToCharArray(), new SecureRandom());
-            return cert.GetEncoded();
+            byte[] pfx = ErvTestHost.Certificate(DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1), "pw", "CN=" + name);
+            File.WriteAllBytes(pfxPath, pfx);
+            return new X509Certificate2(pfx, "pw").RawData;
         }
 
         public void Dispose() => Directory.Delete(this._Dir, true);
