@@ -47,11 +47,7 @@ namespace Garnodex.Tests.WiEReGService
                 [WiEReGModule.WiEReGPortAddressId] = url, [WiEReGModule.WiEReGUserNameSettingId] = "wuser", [WiEReGModule.WiEReGPasswordSettingId] = "wpass",
                 [WiEReGModule.WiEReGGivenNameSettingId] = "Anna", [WiEReGModule.WiEReGFamilyNameSettingId] = "Muster", [WiEReGModule.WiEReGUserIdSettingId] = "K-77",
             };
-            foreach (var id in new[] { GarnodexBaseConsts.SendTimeoutId, GarnodexBaseConsts.ReceiveTimeoutId, GarnodexBaseConsts.OpenTimeoutId, GarnodexBaseConsts.CloseTimeoutId })
-                values[id] = TimeSpan.FromSeconds(20);
-            var settings = new ExcerptsTestHost(typeof(ISettings));
-            settings.Values["GetValue"] = (Func<object[], object>)(a => a.OfType<Guid>().Where(values.ContainsKey).Select(g => values[g]).FirstOrDefault());
-            host.Values["Settings"] = settings.Get<ISettings>();
+            host.UseSettings(values, TimeSpan.FromSeconds(20));
             BaseResponseParser.ResponseParsers[typeof(Garnodex.Excerpts.WiEReG.Entities.WiEReG)] = new GetWiEReGParser();
             var auszug = new WiEReGAuszug { Stammzahl = "FN 123 456a" };
             return (auszug, auszug.LxFiles.Select(f => f.Filename));

@@ -67,11 +67,7 @@ namespace Garnodex.Tests.ZensatroFirmenbuchXml
                         [RENROTROModule.ZensatroSysUserIDSettingId] = "SYS1", [RENROTROModule.UVStPortAddressId] = server.Url,
                         [Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Constants.FirmenbuchXPortAddressId] = server.Url, [Garnodex.Excerpts.FirmenbuchXml.Constants.FirmenbuchXmlSchemaVersionSettingId] = (int)FirmenbuchXmlVersion.V1,
                     };
-                    foreach (var id in new[] { GarnodexBaseConsts.SendTimeoutId, GarnodexBaseConsts.ReceiveTimeoutId, GarnodexBaseConsts.OpenTimeoutId, GarnodexBaseConsts.CloseTimeoutId })
-                        values[id] = TimeSpan.FromSeconds(20);
-                    var settings = new ExcerptsTestHost(typeof(ISettings));
-                    settings.Values["GetValue"] = (Func<object[], object>)(a => a.OfType<Guid>().Where(values.ContainsKey).Select(g => values[g]).FirstOrDefault());
-                    host.Values["Settings"] = settings.Get<ISettings>();
+                    host.UseSettings(values, TimeSpan.FromSeconds(20));
 
                     var result = new ZENSATROFirmenbuchXmlService().Request(excerpt, user, null);
 

@@ -89,6 +89,20 @@ namespace Garnodex.Tests.Excerpts
             return host;
         }
 
+        /// <summary>
+        /// Settings as the excerpt services read them: a value a setting id, whatever the user or scope, with the four
+        /// communication timeouts set to the given one.
+        /// </summary>
+        public void UseSettings(Dictionary<Guid, object> values, TimeSpan timeout)
+        {
+            foreach (var id in new[] { Garnodex.Base.GarnodexBaseConsts.SendTimeoutId, Garnodex.Base.GarnodexBaseConsts.ReceiveTimeoutId,
+                Garnodex.Base.GarnodexBaseConsts.OpenTimeoutId, Garnodex.Base.GarnodexBaseConsts.CloseTimeoutId })
+                values[id] = timeout;
+            var settings = new ExcerptsTestHost(typeof(ISettings));
+            settings.Values["GetValue"] = (Func<object[], object>)(a => a.OfType<Guid>().Where(values.ContainsKey).Select(g => values[g]).FirstOrDefault());
+            Values["Settings"] = settings.Get<ISettings>();
+        }
+
         /// <summary>An export for Install: the part under its contract type, or under a contract name.</summary>
         public static Tuple<Type, string, object> Export<T>(T value, string contractName = null) => Tuple.Create(typeof(T), contractName, (object)value);
 

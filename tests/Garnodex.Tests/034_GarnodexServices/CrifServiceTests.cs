@@ -145,11 +145,7 @@ namespace Garnodex.Tests.ZensatroCrif
                         [ZensatroCrifModule.CrifArchiveAddressId] = downloads.Url + "/archive",
                     };
                     // five minutes: the timeout that the shared HTTP client of the downloads keeps from its first use
-                    foreach (var id in new[] { GarnodexBaseConsts.SendTimeoutId, GarnodexBaseConsts.ReceiveTimeoutId, GarnodexBaseConsts.OpenTimeoutId, GarnodexBaseConsts.CloseTimeoutId })
-                        values[id] = TimeSpan.FromMinutes(5);
-                    var settings = new ExcerptsTestHost(typeof(ISettings));
-                    settings.Values["GetValue"] = (Func<object[], object>)(a => a.OfType<Guid>().Where(values.ContainsKey).Select(g => values[g]).FirstOrDefault());
-                    host.Values["Settings"] = settings.Get<ISettings>();
+                    host.UseSettings(values, TimeSpan.FromMinutes(5));
                     var check = new CrifCreditCheck { SearchType = CrifType.Company, LastName = "Muster", City = "Wien" };
 
                     Request(check, user);

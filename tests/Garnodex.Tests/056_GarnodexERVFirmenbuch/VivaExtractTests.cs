@@ -124,11 +124,7 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
                     [RENROTROModule.RenrotroUserNameSettingId] = "kanzlei", [RENROTROModule.RenrotroPasswordSettingId] = "geheim",
                     [RENROTROModule.ZensatroSysUserIDSettingId] = "SYS1", [RENROTROModule.UVStPortAddressId] = server.Url, [ZensatroConstants.FirmenbuchXPortAddressId] = server.Url,
                 };
-                foreach (var id in new[] { GarnodexBaseConsts.SendTimeoutId, GarnodexBaseConsts.ReceiveTimeoutId, GarnodexBaseConsts.OpenTimeoutId, GarnodexBaseConsts.CloseTimeoutId })
-                    values[id] = TimeSpan.FromSeconds(20);
-                var settings = new ExcerptsTestHost(typeof(ISettings));
-                settings.Values["GetValue"] = (Func<object[], object>)(a => a.OfType<Guid>().Where(values.ContainsKey).Select(g => values[g]).FirstOrDefault());
-                host.Values["Settings"] = settings.Get<ISettings>();
+                host.UseSettings(values, TimeSpan.FromSeconds(20));
 
                 var auszug = LxApp.Instance.ObjectAccess.NewObject<IWGAuszug>();
                 auszug.Nummer = antrag.Fn;
