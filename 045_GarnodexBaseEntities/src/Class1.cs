@@ -378,9 +378,6 @@ namespace Garnodex.BaseEntities
             mappers.Add(new Garnodex.BaseEntities.Mappers.OrtschaftMapper());
             mappers.Add(new Garnodex.BaseEntities.Mappers.PostleitzahlMapper());
             mappers.Add(new Garnodex.BaseEntities.Mappers.CountryMapper());
-            // Document objects keep their data in LxObject alone: the table "Document" is the document store's
-            // (037's LxDocStoreFileMapper, text ids), and Document's own table would hold nothing but its id.
-            mappers.Add(new Garnodex.BaseEntities.Mappers.DocumentMapper { TableName = null });
             return mappers;
         }
         public void CreateDefaultData()
