@@ -35,7 +35,7 @@ namespace Garnodex.Tests.BaseEntities
             typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 
         [Fact]
-        public void AFileStoredWithADocumentIsReadBackFromTheDocumentStore()
+        public void AFileStoredWithAPersonIsReadBackFromTheDocumentStore()
         {
             Assert.Equal(CheckUpdateResult.UpdateNotNeeded, _Db.Server.SecondCheck);
             var host = _Db.Server.Host;
@@ -49,13 +49,13 @@ namespace Garnodex.Tests.BaseEntities
             try
             {
                 var content = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
-                var document = LxApp.Instance.ObjectAccess.NewObject<Document>();
-                document.FileName = "brief.pdf";
+                var person = LxApp.Instance.ObjectAccess.NewObject<Person>();
+                person.Name = "Muster";
                 using (var stream = new MemoryStream(content))
-                    document.AddFile("Brief", "brief.pdf", "application/pdf", content: stream);
-                Assert.True(LxApp.Instance.ObjectAccess.Commit(document));
+                    person.AddFile("Brief", "brief.pdf", "application/pdf", content: stream);
+                Assert.True(LxApp.Instance.ObjectAccess.Commit(person));
 
-                var file = LxApp.Instance.ObjectAccess.GetObject<Document>(document.Id, CachingOption.Disabled).LxFiles.Single();
+                var file = LxApp.Instance.ObjectAccess.GetObject<Person>(person.Id, CachingOption.Disabled).LxFiles.Single();
                 Assert.Equal("brief.pdf", file.Filename);
                 // the data goes to the store in the background; until then it is read from a temporary file
                 Assert.True(SpinWait.SpinUntil(() => store.GetLxDocStoreFileMeta(file.DocStoreId) != null, 10000));
