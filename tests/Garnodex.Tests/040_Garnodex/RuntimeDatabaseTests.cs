@@ -8,8 +8,11 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using FirebirdSql.Data.FirebirdClient;
+using Garnodex.Base;
 using Garnodex.Base.Users;
+using Garnodex.BaseEntities;
 using Garnodex.DbPersistence;
 using Garnodex.DbPersistence.Firebird;
 using Garnodex.DbPersistence.Firebird.Migrations;
@@ -18,6 +21,7 @@ using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Tests.DbPersistence;
 using runtime::Garnodex;
 using runtime::Garnodex.Composition;
+using runtime::Garnodex.DatabaseManagement;
 using runtime::Garnodex.DatabaseManagement.Utilities;
 using Xunit;
 
@@ -28,7 +32,8 @@ namespace Garnodex.Tests.Runtime
     /// the users of its base module are registered the way the module does it, the object access is the one
     /// setupObjectPersistence leaves (it is set directly: choosing and connecting the database shows WPF
     /// dialogs). The database utilities get what they read from the program: a composition handing out object
-    /// accesses, a temporary folder, and gbak where the program keeps it (ProgramDir\30, here the server's gbak).
+    /// accesses, the settings and the file operations, the temporary and data folders, and gbak where the
+    /// program keeps it (ProgramDir\30, here the server's gbak).
     /// </summary>
     public sealed class RuntimeDatabase : IDisposable
     {
@@ -51,14 +56,20 @@ namespace Garnodex.Tests.Runtime
                 Process.Start("ln", $"-s /usr/bin/gbak \"{gbak}\"").WaitForExit();
             Server.Host.Values["ProgramDir"] = Dir;
             Server.Host.Values["TempDir"] = Dir;
+            Server.Host.Values["AppDataDir"] = Dir;
+            Server.Host.Values["LocalAppDataDir"] = Dir;
             var progress = new TestHost(typeof(IProgressInformation));
             progress.Values["CreateProgressBar"] = new TestHost(typeof(IProgressBar)).Get<IProgressBar>();
             Server.Host.Values["ProgressInformation"] = progress.Get<IProgressInformation>();
-            Server.Host.Values["Composition"] = new RuntimeComposition(new CompositionContainer(new AggregateCatalog(
-                new AssemblyCatalog(typeof(ObjectPersistence).Assembly),
-                new TypeCatalog(typeof(FirebirdDbProviderInfo), typeof(FirebirdDatabaseInfo), typeof(FirebirdQueryTranslator), typeof(FirebirdDatabaseUpdater),
-                    typeof(FirebirdDatabaseValidator), typeof(FirebirdDocStoreSettingsCompat), typeof(MigrateFB25To30)))));
+            Server.Host.Values["Composition"] = NewComposition();
         }
+
+        /// <summary>The program's composition of the parts the utilities ask for; disposing it releases the parts it made.</summary>
+        public static RuntimeComposition NewComposition() => new RuntimeComposition(new CompositionContainer(new AggregateCatalog(
+            new AssemblyCatalog(typeof(ObjectPersistence).Assembly),
+            new TypeCatalog(typeof(FirebirdDbProviderInfo), typeof(FirebirdDatabaseInfo), typeof(FirebirdQueryTranslator), typeof(FirebirdDatabaseUpdater),
+                typeof(FirebirdDatabaseValidator), typeof(FirebirdDocStoreSettingsCompat), typeof(MigrateFB25To30),
+                typeof(Garnodex.Base.GUI.Settings), typeof(LxFileOperations)))));
 
         public void Dispose()
         {
@@ -83,7 +94,7 @@ namespace Garnodex.Tests.Runtime
     /// The composition of the test host: the persistence parts, and child compositions as the program's
     /// LxComposition makes them (its LxDisposableComposition).
     /// </summary>
-    public sealed class RuntimeComposition : ILxComposition
+    public sealed class RuntimeComposition : ILxComposition, IDisposable
     {
         private readonly CompositionContainer _Container;
 
@@ -100,6 +111,7 @@ namespace Garnodex.Tests.Runtime
         public IEnumerable<T> GetExportedValues<T>(string contractName) => _Container.GetExportedValues<T>(contractName);
         public void ComposeExportedValue<T>(T obj) => _Container.ComposeExportedValue(obj);
         public IEnumerable<Assembly> GetModuleAssemblies() => new Assembly[0];
+        public void Dispose() => _Container.Dispose();
     }
 
     [CollectionDefinition("RuntimeDatabase")]
@@ -163,6 +175,108 @@ namespace Garnodex.Tests.Runtime
                 FbConnection.DropDatabase(target.ConnectionString);
             }
         }
+
+        [Fact]
+        public void XmlExportIsImportedIntoANewDatabaseWithItsFiles()
+        {
+            // the persons' module registers its mappers at the start, before the databases are checked
+            _Db.App.RegisterMappers(BaseEntitiesModule.CreateMappers());
+            var sourceDb = newDatabase();
+            var source = _Db.Server.Current;
+            var targetDb = newDatabase();
+            var target = _Db.Server.Current;
+            _Db.Server.Current = source;
+            // the export and import leave their document stores to the composition: this one is closed with the test
+            var composition = _Db.Server.Host.Values["Composition"];
+            _Db.Server.Host.Values["Composition"] = RuntimeDatabase.NewComposition();
+            var store = new DocStorePersistence();
+            store.Initialize(sourceDb, FirebirdServer.Provider);
+            store.CheckUpdate(new List<string>());
+            _Db.Server.Host.Values["DocStoreAccess"] = store;
+            _Db.Server.Host.Values["Settings"] = new TestHost(typeof(ISettings)).Get<ISettings>();
+            forgetFileHandler();
+            try
+            {
+                var content = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
+                var anna = source.NewObject<Person>();
+                anna.Name = "Muster";
+                using (var stream = new MemoryStream(content))
+                    anna.AddFile("Vollmacht", "vollmacht.pdf", "application/pdf", content: stream);
+                Assert.True(source.Commit(anna));
+                var ben = source.NewObject<Person>();
+                ben.Name = "Beispiel";
+                Assert.True(source.Commit(ben));
+                Assert.True(SpinWait.SpinUntil(() => store.GetLxDocStoreFileMeta(anna.LxFiles.Single().DocStoreId) != null, 10000));
+
+                // what BackupDatabaseXml runs once its save dialog has given the file
+                var xml = Path.Combine(_Db.Dir, "export.xml");
+                var errors = new List<BackupError>();
+                typeof(Export).GetMethod("ExportDatabase", BindingFlags.Static | BindingFlags.NonPublic)
+                    .Invoke(null, new object[] { xml, sourceDb, FirebirdServer.Provider, LxApp.Instance.ProgressInformation.CreateProgressBar(), 0, errors, false });
+                Assert.Empty(errors);
+
+                // the entry RestoreDatabaseXml writes with the import dialog's defaults (keep all), run as the next start does
+                var maintenance = new DatabaseMaintenance();
+                maintenance.Entries.Add(new ImportDatabase { ConnectionString = targetDb, ProviderName = FirebirdServer.Provider, ExportFilePath = xml, Suffix = "_Import" });
+                Maintenance.RunMaintenanceFile(Maintenance.CreateMaintenanceFile(maintenance), true).Wait();
+
+                Assert.Equal("Beispiel", target.GetObject<Person>(ben.Id, CachingOption.Disabled)?.Name);
+                var imported = target.GetObject<Person>(anna.Id, CachingOption.Disabled);
+                Assert.Equal("Muster", imported?.Name);
+                var file = imported.LxFiles.Single();
+                Assert.Equal("vollmacht.pdf", file.Filename);
+                using (var targetStore = new DocStorePersistence())
+                {
+                    targetStore.Initialize(targetDb, FirebirdServer.Provider);
+                    Assert.True(SpinWait.SpinUntil(() =>
+                    {
+                        using (var stored = targetStore.GetLxDocStoreFile(file.DocStoreId))
+                        using (var data = new MemoryStream())
+                        {
+                            stored?.Data?.CopyTo(data);
+                            return data.ToArray().SequenceEqual(content);
+                        }
+                    }, 10000));
+                }
+            }
+            finally
+            {
+                forgetFileHandler();
+                ((RuntimeComposition)_Db.Server.Host.Values["Composition"]).Dispose();
+                _Db.Server.Host.Values["Composition"] = composition;
+                _Db.Server.Host.Values.Remove("DocStoreAccess");
+                _Db.Server.Host.Values.Remove("Settings");
+                store.Dispose();
+                _Db.Server.Current = _Db.Server.Op;
+                foreach (var database in new[] { source, target })
+                    database.Dispose();
+                FbConnection.ClearAllPools();
+                FbConnection.DropDatabase(sourceDb);
+                FbConnection.DropDatabase(targetDb);
+            }
+        }
+
+        /// <summary>
+        /// A new database of the server as the program starts on it: its structure made, the default users and
+        /// groups set up (setupDefaultData on the program's object access). It becomes the current one.
+        /// </summary>
+        private string newDatabase()
+        {
+            var builder = new FbConnectionStringBuilder(_Db.Server.ConnectionString);
+            builder.Database = Path.Combine(Path.GetDirectoryName(builder.Database), "garnodex_test_x" + Guid.NewGuid().ToString("N") + ".fdb");
+            var op = _Db.Server.Start(builder.ConnectionString);
+            op.CheckUpdate(new List<string>());
+            Assert.True(op.UpdateDatabase());
+            var access = typeof(DrariLixApp).GetField("_ObjectAccess", BindingFlags.Instance | BindingFlags.NonPublic);
+            access.SetValue(_Db.App, op);
+            typeof(DrariLixApp).GetMethod("setupDefaultData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_Db.App, null);
+            access.SetValue(_Db.App, _Db.Server.Op);
+            return builder.ConnectionString;
+        }
+
+        /// <summary>LxFileOperator keeps the handler it makes first for the life of the process.</summary>
+        private static void forgetFileHandler() =>
+            typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 
         private string extract(string zip, string entry)
         {
