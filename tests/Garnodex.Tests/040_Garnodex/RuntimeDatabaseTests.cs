@@ -18,6 +18,7 @@ using Garnodex.DbPersistence.Firebird;
 using Garnodex.DbPersistence.Firebird.Migrations;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
+using Garnodex.Tests.BaseEntities;
 using Garnodex.Tests.DbPersistence;
 using runtime::Garnodex;
 using runtime::Garnodex.Composition;
@@ -189,64 +190,49 @@ namespace Garnodex.Tests.Runtime
             // the export and import leave their document stores to the composition: this one is closed with the test
             var composition = _Db.Server.Host.Values["Composition"];
             _Db.Server.Host.Values["Composition"] = RuntimeDatabase.NewComposition();
-            var store = new DocStorePersistence();
-            store.Initialize(sourceDb, FirebirdServer.Provider);
-            store.CheckUpdate(new List<string>());
-            _Db.Server.Host.Values["DocStoreAccess"] = store;
-            _Db.Server.Host.Values["Settings"] = new TestHost(typeof(ISettings)).Get<ISettings>();
-            forgetFileHandler();
             try
             {
-                var content = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
-                var anna = source.NewObject<Person>();
-                anna.Name = "Muster";
-                using (var stream = new MemoryStream(content))
-                    anna.AddFile("Vollmacht", "vollmacht.pdf", "application/pdf", content: stream);
-                Assert.True(source.Commit(anna));
-                var ben = source.NewObject<Person>();
-                ben.Name = "Beispiel";
-                Assert.True(source.Commit(ben));
-                Assert.True(SpinWait.SpinUntil(() => store.GetLxDocStoreFileMeta(anna.LxFiles.Single().DocStoreId) != null, 10000));
-
-                // what BackupDatabaseXml runs once its save dialog has given the file
-                var xml = Path.Combine(_Db.Dir, "export.xml");
-                var errors = new List<BackupError>();
-                typeof(Export).GetMethod("ExportDatabase", BindingFlags.Static | BindingFlags.NonPublic)
-                    .Invoke(null, new object[] { xml, sourceDb, FirebirdServer.Provider, LxApp.Instance.ProgressInformation.CreateProgressBar(), 0, errors, false });
-                Assert.Empty(errors);
-
-                // the entry RestoreDatabaseXml writes with the import dialog's defaults (keep all), run as the next start does
-                var maintenance = new DatabaseMaintenance();
-                maintenance.Entries.Add(new ImportDatabase { ConnectionString = targetDb, ProviderName = FirebirdServer.Provider, ExportFilePath = xml, Suffix = "_Import" });
-                Maintenance.RunMaintenanceFile(Maintenance.CreateMaintenanceFile(maintenance), true).Wait();
-
-                Assert.Equal("Beispiel", target.GetObject<Person>(ben.Id, CachingOption.Disabled)?.Name);
-                var imported = target.GetObject<Person>(anna.Id, CachingOption.Disabled);
-                Assert.Equal("Muster", imported?.Name);
-                var file = imported.LxFiles.Single();
-                Assert.Equal("vollmacht.pdf", file.Filename);
-                using (var targetStore = new DocStorePersistence())
+                using (var docStore = new TestDocStore(_Db.Server.Host, sourceDb))
                 {
-                    targetStore.Initialize(targetDb, FirebirdServer.Provider);
-                    Assert.True(SpinWait.SpinUntil(() =>
+                    var content = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
+                    var anna = source.NewObject<Person>();
+                    anna.Name = "Muster";
+                    using (var stream = new MemoryStream(content))
+                        anna.AddFile("Vollmacht", "vollmacht.pdf", "application/pdf", content: stream);
+                    Assert.True(source.Commit(anna));
+                    var ben = source.NewObject<Person>();
+                    ben.Name = "Beispiel";
+                    Assert.True(source.Commit(ben));
+                    Assert.True(SpinWait.SpinUntil(() => docStore.Store.GetLxDocStoreFileMeta(anna.LxFiles.Single().DocStoreId) != null, 10000));
+
+                    // what BackupDatabaseXml runs once its save dialog has given the file
+                    var xml = Path.Combine(_Db.Dir, "export.xml");
+                    var errors = new List<BackupError>();
+                    typeof(Export).GetMethod("ExportDatabase", BindingFlags.Static | BindingFlags.NonPublic)
+                        .Invoke(null, new object[] { xml, sourceDb, FirebirdServer.Provider, LxApp.Instance.ProgressInformation.CreateProgressBar(), 0, errors, false });
+                    Assert.Empty(errors);
+
+                    // the entry RestoreDatabaseXml writes with the import dialog's defaults (keep all), run as the next start does
+                    var maintenance = new DatabaseMaintenance();
+                    maintenance.Entries.Add(new ImportDatabase { ConnectionString = targetDb, ProviderName = FirebirdServer.Provider, ExportFilePath = xml, Suffix = "_Import" });
+                    Maintenance.RunMaintenanceFile(Maintenance.CreateMaintenanceFile(maintenance), true).Wait();
+
+                    Assert.Equal("Beispiel", target.GetObject<Person>(ben.Id, CachingOption.Disabled)?.Name);
+                    var imported = target.GetObject<Person>(anna.Id, CachingOption.Disabled);
+                    Assert.Equal("Muster", imported?.Name);
+                    var file = imported.LxFiles.Single();
+                    Assert.Equal("vollmacht.pdf", file.Filename);
+                    using (var targetStore = new DocStorePersistence())
                     {
-                        using (var stored = targetStore.GetLxDocStoreFile(file.DocStoreId))
-                        using (var data = new MemoryStream())
-                        {
-                            stored?.Data?.CopyTo(data);
-                            return data.ToArray().SequenceEqual(content);
-                        }
-                    }, 10000));
+                        targetStore.Initialize(targetDb, FirebirdServer.Provider);
+                        Assert.True(SpinWait.SpinUntil(() => TestDocStore.Read(targetStore, file.DocStoreId).SequenceEqual(content), 10000));
+                    }
                 }
             }
             finally
             {
-                forgetFileHandler();
                 ((RuntimeComposition)_Db.Server.Host.Values["Composition"]).Dispose();
                 _Db.Server.Host.Values["Composition"] = composition;
-                _Db.Server.Host.Values.Remove("DocStoreAccess");
-                _Db.Server.Host.Values.Remove("Settings");
-                store.Dispose();
                 _Db.Server.Current = _Db.Server.Op;
                 foreach (var database in new[] { source, target })
                     database.Dispose();
@@ -273,10 +259,6 @@ namespace Garnodex.Tests.Runtime
             access.SetValue(_Db.App, _Db.Server.Op);
             return builder.ConnectionString;
         }
-
-        /// <summary>LxFileOperator keeps the handler it makes first for the life of the process.</summary>
-        private static void forgetFileHandler() =>
-            typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 
         private string extract(string zip, string entry)
         {

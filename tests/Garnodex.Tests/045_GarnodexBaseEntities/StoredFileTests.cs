@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Hosting;
 using System.IO;
@@ -30,23 +31,12 @@ namespace Garnodex.Tests.BaseEntities
             db.Use();
         }
 
-        /// <summary>LxFileOperator keeps the handler it makes first for the life of the process.</summary>
-        private static void forgetFileHandler() =>
-            typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-
         [Fact]
         public void AFileStoredWithAPersonIsReadBackFromTheDocumentStore()
         {
             Assert.Equal(CheckUpdateResult.UpdateNotNeeded, _Db.Server.SecondCheck);
-            var host = _Db.Server.Host;
-            var store = new DocStorePersistence();
-            store.Initialize(_Db.Server.ConnectionString, FirebirdServer.Provider);
-            Assert.Equal(CheckUpdateResult.UpdateNotNeeded, store.CheckUpdate(new List<string>()));
-            host.Values["DocStoreAccess"] = store;
-            host.Values["Settings"] = new TestHost(typeof(ISettings)).Get<ISettings>();
             LxApp.Instance.Composition.ComposeExportedValue(new CompositionContainer(new TypeCatalog(typeof(LxFileOperations))).GetExportedValue<IFileOperations>());
-            forgetFileHandler();
-            try
+            using (var docStore = new TestDocStore(_Db.Server.Host, _Db.Server.ConnectionString))
             {
                 var content = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
                 var person = LxApp.Instance.ObjectAccess.NewObject<Person>();
@@ -58,26 +48,57 @@ namespace Garnodex.Tests.BaseEntities
                 var file = LxApp.Instance.ObjectAccess.GetObject<Person>(person.Id, CachingOption.Disabled).LxFiles.Single();
                 Assert.Equal("brief.pdf", file.Filename);
                 // the data goes to the store in the background; until then it is read from a temporary file
-                Assert.True(SpinWait.SpinUntil(() => store.GetLxDocStoreFileMeta(file.DocStoreId) != null, 10000));
+                Assert.True(SpinWait.SpinUntil(() => docStore.Store.GetLxDocStoreFileMeta(file.DocStoreId) != null, 10000));
                 Assert.True(SpinWait.SpinUntil(() =>
                 {
                     try { return File.ReadAllBytes(file.SaveDataToDisk()).SequenceEqual(content); }
                     catch (IOException) { return false; }
                 }, 10000));
-                using (var stored = store.GetLxDocStoreFile(file.DocStoreId))
-                using (var data = new MemoryStream())
-                {
-                    stored.Data.CopyTo(data);
-                    Assert.Equal(content, data.ToArray());
-                }
-            }
-            finally
-            {
-                forgetFileHandler();
-                host.Values.Remove("DocStoreAccess");
-                host.Values.Remove("Settings");
-                store.Dispose();
+                Assert.Equal(content, TestDocStore.Read(docStore.Store, file.DocStoreId));
             }
         }
+    }
+
+    /// <summary>
+    /// The document store of a test database, handed to the file operations as the program hands it (DocStoreAccess
+    /// and Settings of the host); disposing it takes both back. LxFileOperator keeps the handler it makes first for the
+    /// life of the process, so it is forgotten at both ends.
+    /// </summary>
+    internal sealed class TestDocStore : IDisposable
+    {
+        public readonly DocStorePersistence Store = new DocStorePersistence();
+        private readonly TestHost _Host;
+
+        public TestDocStore(TestHost host, string connectionString)
+        {
+            _Host = host;
+            Store.Initialize(connectionString, FirebirdServer.Provider);
+            Assert.Equal(CheckUpdateResult.UpdateNotNeeded, Store.CheckUpdate(new List<string>()));
+            host.Values["DocStoreAccess"] = Store;
+            host.Values["Settings"] = new TestHost(typeof(ISettings)).Get<ISettings>();
+            forgetFileHandler();
+        }
+
+        /// <summary>The data a document store holds under the id, empty while it holds none.</summary>
+        public static byte[] Read(DocStorePersistence store, Garnodex.Infrastructure.FieldTypes.LxId docStoreId)
+        {
+            using (var stored = store.GetLxDocStoreFile(docStoreId))
+            using (var data = new MemoryStream())
+            {
+                stored?.Data?.CopyTo(data);
+                return data.ToArray();
+            }
+        }
+
+        public void Dispose()
+        {
+            forgetFileHandler();
+            _Host.Values.Remove("DocStoreAccess");
+            _Host.Values.Remove("Settings");
+            Store.Dispose();
+        }
+
+        private static void forgetFileHandler() =>
+            typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
     }
 }
