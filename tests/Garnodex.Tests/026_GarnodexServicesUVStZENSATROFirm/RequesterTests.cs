@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
-using Garnodex.Base;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.FirmenbuchXml;
 using Garnodex.Excerpts.FirmenbuchXml.Entities;
@@ -50,12 +48,7 @@ namespace Garnodex.Tests.ZensatroFirmenbuchXml
             licensing.Values["GetUsewareForProduct"] = 1.5m;
             licensing.Values["GetLicenseProductDefinition"] = (Func<object[], object>)(a => new LicenseProductDefinition((Guid)a[0], "Produkt", Guid.Empty, 1.5m, "USEWARE_FB"));
             host.Values["Licensing"] = licensing.Get<ILicensing>();
-            var files = new List<string>();
-            var fileHandler = new ExcerptsTestHost(typeof(ILxFileHandler));
-            fileHandler.Values["AddFile"] = (Func<object[], object>)(a => { files.Add((string)a[2]); return null; });
-            var handlerField = typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static);
-            var previousHandler = handlerField.GetValue(null);
-            handlerField.SetValue(null, fileHandler.Get<ILxFileHandler>());
+            var files = new RecordedFiles();
             BaseResponseParser.ResponseParsers[typeof(Garnodex.Excerpts.FirmenbuchXml.Entities.FirmenbuchXml)] = new GetFBXParser();
             try
             {
@@ -72,12 +65,12 @@ namespace Garnodex.Tests.ZensatroFirmenbuchXml
                     var result = new ZENSATROFirmenbuchXmlService().Request(excerpt, user, null);
 
                     Assert.Equal(new string[0], result.GetErrors().Concat(result.GetWarnings()).Select(e => e.Message + e.Details));
-                    return (server.Requests.Single().Body, files);
+                    return (server.Requests.Single().Body, files.Names);
                 }
             }
             finally
             {
-                handlerField.SetValue(null, previousHandler);
+                files.Dispose();
             }
         }
 

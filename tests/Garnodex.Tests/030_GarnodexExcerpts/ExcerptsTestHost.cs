@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Reflection.Emit;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
+using Garnodex.Base;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
 using TypeInfo = Garnodex.Infrastructure.TypeInfo;
@@ -164,5 +165,25 @@ namespace Garnodex.Tests.Excerpts
         public void ComposeExportedValue<T>(T obj) => _Container.ComposeExportedValue(obj);
         public ILxDisposableComposition GetDisposableComposition() => throw new NotSupportedException();
         public IEnumerable<Assembly> GetModuleAssemblies() => new Assembly[0];
+    }
+
+    /// <summary>
+    /// A file handler for LxFileOperator that records the names of the files added to objects instead of storing
+    /// them; disposing it gives LxFileOperator back the handler it had.
+    /// </summary>
+    public sealed class RecordedFiles : IDisposable
+    {
+        private static readonly FieldInfo _HandlerField = typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static);
+        private readonly object _PreviousHandler = _HandlerField.GetValue(null);
+        public readonly List<string> Names = new List<string>();
+
+        public RecordedFiles()
+        {
+            var fileHandler = new ExcerptsTestHost(typeof(ILxFileHandler));
+            fileHandler.Values["AddFile"] = (Func<object[], object>)(a => { Names.Add((string)a[2]); return null; });
+            _HandlerField.SetValue(null, fileHandler.Get<ILxFileHandler>());
+        }
+
+        public void Dispose() => _HandlerField.SetValue(null, _PreviousHandler);
     }
 }

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using Garnodex.Base;
 using Garnodex.BaseEntities;
 using Garnodex.Excerpts.CRIF.Entities;
 using Garnodex.Excerpts.CRIF.Interfaces;
@@ -120,12 +118,7 @@ namespace Garnodex.Tests.ZensatroCrif
             host.Values["GetTypeInfo"] = (Func<object[], object>)(a => ExcerptsTestHost.NewTypeInfo(Guid.NewGuid(), ((Type)a[0]).Name, (Type)a[0]));
             host.Values["Licensing"] = new ExcerptsTestHost(typeof(ILicensing)).Get<ILicensing>();
             host.Values["Telemetry"] = new ExcerptsTestHost(typeof(ITelemetry)).Get<ITelemetry>();
-            var files = new List<string>();
-            var fileHandler = new ExcerptsTestHost(typeof(ILxFileHandler));
-            fileHandler.Values["AddFile"] = (Func<object[], object>)(a => { files.Add((string)a[2]); return null; });
-            var handlerField = typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static);
-            var previousHandler = handlerField.GetValue(null);
-            handlerField.SetValue(null, fileHandler.Get<ILxFileHandler>());
+            var files = new RecordedFiles();
             var hits = new CompanyOrderCheckReply { hitList = new[] { new HitListEntry { Items = new LegalEntity[] {
                 new SelectableCompany { name = "Muster GmbH", registrationNumber = "123456a", street = "Ring", houseNumber = "1", zip = "1010", city = "Wien", addressSelectionId = 17 } } } } };
             var company = new CompanyOrderCheckReply { checkId = 4711, checkIdSpecified = true, crifId = 123456789, crifIdSpecified = true,
@@ -165,13 +158,13 @@ namespace Garnodex.Tests.ZensatroCrif
                     Assert.Equal(new string[0], check.Errors.Concat(check.Warnings).Select(e => e.Message + e.Details));
                     Assert.Equal(StateType.FinishedOK, check.State);
                     Assert.Equal(("Muster GmbH", "4711"), (Assert.IsType<CrifCompany>(check.Entity.SubObject).Name, check.ArchiveID));
-                    Assert.Contains("report.pdf", files);
-                    Assert.Contains("archive.html", files);
+                    Assert.Contains("report.pdf", files.Names);
+                    Assert.Contains("archive.html", files.Names);
                 }
             }
             finally
             {
-                handlerField.SetValue(null, previousHandler);
+                files.Dispose();
             }
         }
 
