@@ -11,6 +11,7 @@ using System.Reflection;
 using System.Threading;
 using FirebirdSql.Data.FirebirdClient;
 using Garnodex.Base;
+using Garnodex.Base.Settings;
 using Garnodex.Base.Users;
 using Garnodex.BaseEntities;
 using Garnodex.DbPersistence;
@@ -177,8 +178,14 @@ namespace Garnodex.Tests.Runtime
             }
         }
 
-        [Fact]
-        public void XmlExportIsImportedIntoANewDatabaseWithItsFiles()
+        /// <summary>
+        /// mode null: the program's default document store (a file-based one under AppDataDir\DocStore); DBBased: the
+        /// store set to database mode on the settings page.
+        /// </summary>
+        [Theory]
+        [InlineData(null)]
+        [InlineData(DocStoreMode.DBBased)]
+        public void XmlExportIsImportedIntoANewDatabaseWithItsFiles(DocStoreMode? mode)
         {
             // the persons' module registers its mappers at the start, before the databases are checked
             _Db.App.RegisterMappers(BaseEntitiesModule.CreateMappers());
@@ -189,12 +196,15 @@ namespace Garnodex.Tests.Runtime
             _Db.Server.Current = source;
             // the export and import leave their document stores to the composition: this one is closed with the test
             var composition = _Db.Server.Host.Values["Composition"];
-            _Db.Server.Host.Values["Composition"] = RuntimeDatabase.NewComposition();
+            var runtimeComposition = RuntimeDatabase.NewComposition();
+            _Db.Server.Host.Values["Composition"] = runtimeComposition;
+            var settings = programSettings(runtimeComposition, mode);
             try
             {
-                using (var docStore = new TestDocStore(_Db.Server.Host, sourceDb))
+                LxFile file;
+                var content = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
+                using (var docStore = new TestDocStore(_Db.Server.Host, sourceDb, settings))
                 {
-                    var content = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
                     var anna = source.NewObject<Person>();
                     anna.Name = "Muster";
                     using (var stream = new MemoryStream(content))
@@ -220,18 +230,20 @@ namespace Garnodex.Tests.Runtime
                     Assert.Equal("Beispiel", target.GetObject<Person>(ben.Id, CachingOption.Disabled)?.Name);
                     var imported = target.GetObject<Person>(anna.Id, CachingOption.Disabled);
                     Assert.Equal("Muster", imported?.Name);
-                    var file = imported.LxFiles.Single();
+                    file = imported.LxFiles.Single();
                     Assert.Equal("vollmacht.pdf", file.Filename);
-                    using (var targetStore = new DocStorePersistence())
-                    {
-                        targetStore.Initialize(targetDb, FirebirdServer.Provider);
-                        Assert.True(SpinWait.SpinUntil(() => TestDocStore.Read(targetStore, file.DocStoreId).SequenceEqual(content), 10000));
-                    }
                 }
+                // the program started on the new database opens the file from its document store
+                using (new TestDocStore(_Db.Server.Host, targetDb, settings))
+                    Assert.True(SpinWait.SpinUntil(() =>
+                    {
+                        try { return File.ReadAllBytes(file.SaveDataToDisk()).SequenceEqual(content); }
+                        catch (Exception) { return false; }
+                    }, 10000));
             }
             finally
             {
-                ((RuntimeComposition)_Db.Server.Host.Values["Composition"]).Dispose();
+                runtimeComposition.Dispose();
                 _Db.Server.Host.Values["Composition"] = composition;
                 _Db.Server.Current = _Db.Server.Op;
                 foreach (var database in new[] { source, target })
@@ -239,6 +251,65 @@ namespace Garnodex.Tests.Runtime
                 FbConnection.ClearAllPools();
                 FbConnection.DropDatabase(sourceDb);
                 FbConnection.DropDatabase(targetDb);
+            }
+        }
+
+        /// <summary>
+        /// The program's settings: it hands its computer settings (LocalUserSettings) to the composition, and its start
+        /// registers the document-store settings there (DrariLixApp.3.cs); a mode is set as the settings page sets it.
+        /// </summary>
+        private ISettings programSettings(RuntimeComposition composition, DocStoreMode? mode)
+        {
+            composition.ComposeExportedValue(new LocalUserSettings());
+            var settings = composition.GetExportedValue<ISettings>();
+            settings.Register(new SettingDefinition<int>(GarnodexBaseConsts.DocStoreModeSi, "", (int)DocStoreMode.Combined, false, null, SettingsScopes.Computer));
+            settings.Register(new SettingDefinition<string>(GarnodexBaseConsts.FileBasedDocStorePathSi, "", Path.Combine(_Db.Dir, "DocStore"), false, null, SettingsScopes.Computer));
+            if (mode != null)
+                settings.SetValue(GarnodexBaseConsts.DocStoreModeSi, (int)mode);
+            return settings;
+        }
+
+        [Fact]
+        public void CleanUpRemovesTheStoredFileOfADeletedObjectFromTheProgramsDocumentStore()
+        {
+            _Db.App.RegisterMappers(BaseEntitiesModule.CreateMappers());
+            var db = newDatabase();
+            var access = _Db.Server.Current;
+            var composition = _Db.Server.Host.Values["Composition"];
+            var runtimeComposition = RuntimeDatabase.NewComposition();
+            _Db.Server.Host.Values["Composition"] = runtimeComposition;
+            try
+            {
+                using (var docStore = new TestDocStore(_Db.Server.Host, db, programSettings(runtimeComposition, null)))
+                {
+                    var anna = access.NewObject<Person>();
+                    anna.Name = "Muster";
+                    using (var stream = new MemoryStream(new byte[] { 1, 2, 3 }))
+                        anna.AddFile("Vollmacht", "vollmacht.pdf", "application/pdf", content: stream);
+                    Assert.True(access.Commit(anna));
+                    var id = anna.LxFiles.Single().DocStoreId;
+                    Assert.True(SpinWait.SpinUntil(() => docStore.Store.GetLxDocStoreFileMeta(id) != null, 10000));
+                    var stored = new LxLocalFileHandler(docStore.Store, Path.Combine(_Db.Dir, "DocStore"), _Db.Dir).GetFilePathInFileBasedDocStore(id);
+                    Assert.True(File.Exists(stored));
+                    Assert.True(access.DeleteObject(anna.Id));
+
+                    // the entry CleanUp.CleanUpDatabase writes once the user agreed, run as the next start does
+                    var maintenance = new DatabaseMaintenance();
+                    maintenance.Entries.Add(new CleanUpDatabase { ConnectionString = db, ProviderName = FirebirdServer.Provider });
+                    Maintenance.RunMaintenanceFile(Maintenance.CreateMaintenanceFile(maintenance), true).Wait();
+
+                    Assert.Null(docStore.Store.GetLxDocStoreFileMeta(id));
+                    Assert.False(File.Exists(stored));
+                }
+            }
+            finally
+            {
+                runtimeComposition.Dispose();
+                _Db.Server.Host.Values["Composition"] = composition;
+                _Db.Server.Current = _Db.Server.Op;
+                access.Dispose();
+                FbConnection.ClearAllPools();
+                FbConnection.DropDatabase(db);
             }
         }
 

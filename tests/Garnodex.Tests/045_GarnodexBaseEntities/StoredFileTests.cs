@@ -61,21 +61,21 @@ namespace Garnodex.Tests.BaseEntities
 
     /// <summary>
     /// The document store of a test database, handed to the file operations as the program hands it (DocStoreAccess
-    /// and Settings of the host); disposing it takes both back. LxFileOperator keeps the handler it makes first for the
-    /// life of the process, so it is forgotten at both ends.
+    /// and Settings of the host, settings that leave the store mode unset unless given); disposing it takes both back.
+    /// LxFileOperator keeps the handler it makes first for the life of the process, so it is forgotten at both ends.
     /// </summary>
     internal sealed class TestDocStore : IDisposable
     {
         public readonly DocStorePersistence Store = new DocStorePersistence();
         private readonly TestHost _Host;
 
-        public TestDocStore(TestHost host, string connectionString)
+        public TestDocStore(TestHost host, string connectionString, ISettings settings = null)
         {
             _Host = host;
             Store.Initialize(connectionString, FirebirdServer.Provider);
             Assert.Equal(CheckUpdateResult.UpdateNotNeeded, Store.CheckUpdate(new List<string>()));
             host.Values["DocStoreAccess"] = Store;
-            host.Values["Settings"] = new TestHost(typeof(ISettings)).Get<ISettings>();
+            host.Values["Settings"] = settings ?? new TestHost(typeof(ISettings)).Get<ISettings>();
             forgetFileHandler();
         }
 

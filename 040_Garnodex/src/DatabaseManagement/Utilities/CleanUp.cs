@@ -24,8 +24,8 @@ namespace Garnodex.DatabaseManagement.Utilities
         {
             var settings = LxApp.Instance.Composition.GetExportedValue<ISettings>();
             settings.SetObjectAccess(objectAccess);
-            settings.Register<int>(new SettingDefinition<int>(GarnodexBaseConsts.DocStoreModeSi, GarnodexRes.DocStoreMode, (int)default(DocStoreMode), false, false, typeof(DocStoreMode), GarnodexConsts.DocStoreSettingsGroupId, SettingsScopes.Local, typeof(GarnodexRes), "HelpDocStoreActiveText", "HelpDocStoreActiveUri"));
-            settings.Register<string>(new SettingDefinition<string>(GarnodexBaseConsts.FileBasedDocStorePathSi, GarnodexRes.FileBasedDocStorePathSetting, false, null, GarnodexConsts.DocStoreSettingsGroupId, SettingsScopes.Local, typeof(GarnodexRes), "HelpDocStorePathText", "HelpDocStorePathUri"));
+            settings.Register<int>(new SettingDefinition<int>(GarnodexBaseConsts.DocStoreModeSi, GarnodexRes.DocStoreMode, (int)DocStoreMode.Combined, false, false, typeof(DocStoreMode), GarnodexConsts.DocStoreSettingsGroupId, SettingsScopes.Local, typeof(GarnodexRes), "HelpDocStoreActiveText", "HelpDocStoreActiveUri"));
+            settings.Register<string>(new SettingDefinition<string>(GarnodexBaseConsts.FileBasedDocStorePathSi, GarnodexRes.FileBasedDocStorePathSetting, false, System.IO.Path.Combine(LxApp.Instance.AppDataDir, "DocStore"), GarnodexConsts.DocStoreSettingsGroupId, SettingsScopes.Local, typeof(GarnodexRes), "HelpDocStorePathText", "HelpDocStorePathUri"));
             settings.Register<string>(new SettingDefinition<string>(GarnodexConsts.DocStoreConnectionStringSi, GarnodexRes.DocStoreConnectionStringSetting, true, null, GarnodexConsts.DocStoreSettingsGroupId, SettingsScopes.Local));
             return settings;
         }

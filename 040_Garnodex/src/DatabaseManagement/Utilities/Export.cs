@@ -578,8 +578,8 @@ namespace Garnodex.DatabaseManagement.Utilities
         }
 
         /// <summary>
-        /// Definitions are registered before any value is read, so unset settings fall back to
-        /// their defaults: Database mode, and the DocStore folder under AppDataDir.
+        /// Definitions are registered before any value is read, as the program registers them (computer
+        /// settings), so unset settings fall back to its defaults: Combined, and the DocStore folder under AppDataDir.
         /// </summary>
         private static ISettings GetSettings(IObjectAccess objectAccess)
         {
@@ -591,11 +591,11 @@ namespace Garnodex.DatabaseManagement.Utilities
             settings.Register(new SettingDefinition<int>(
                 GarnodexBaseConsts.DocStoreModeSi,
                 GarnodexRes.DocStoreMode,
-                (int) DocStoreMode.DBBased,
+                (int) DocStoreMode.Combined,
                 false, false,
                 typeof(DocStoreMode),
                 GarnodexConsts.DocStoreSettingsGroupId,
-                SettingsScopes.Global,
+                SettingsScopes.Computer,
                 typeof(GarnodexRes), "HelpDocStoreActiveText", "HelpDocStoreActiveUri"));
 
             settings.Register(new SettingDefinition<string>(
@@ -603,13 +603,13 @@ namespace Garnodex.DatabaseManagement.Utilities
                               GarnodexRes.FileBasedDocStorePathSetting, false,
                               defaultPath,
                               GarnodexConsts.DocStoreSettingsGroupId,
-                              SettingsScopes.Global, helpResourceType: typeof(GarnodexRes), helpResourceNameText: "HelpDocStorePathText", helpResourceNameUri: "HelpDocStorePathUri"));
+                              SettingsScopes.Computer, helpResourceType: typeof(GarnodexRes), helpResourceNameText: "HelpDocStorePathText", helpResourceNameUri: "HelpDocStorePathUri"));
 
             settings.Register(new SettingDefinition<string>(GarnodexConsts.DocStoreConnectionStringSi,
                                                             GarnodexRes.DocStoreConnectionStringSetting, true,
                                                             null,
                                                             GarnodexConsts.DocStoreSettingsGroupId,
-                                                            SettingsScopes.Global));
+                                                            SettingsScopes.Computer));
 
             return settings;
         }
