@@ -238,7 +238,7 @@ namespace Garnodex.Tests.Runtime
                     Assert.True(SpinWait.SpinUntil(() =>
                     {
                         try { return File.ReadAllBytes(file.SaveDataToDisk()).SequenceEqual(content); }
-                        catch (Exception) { return false; }
+                        catch (Exception e) when (e is IOException || e is FileHandlerException) { return false; }
                     }, 10000));
             }
             finally
