@@ -13,10 +13,10 @@ namespace Garnodex.Tests.DbPersistence
 {
     /// <summary>
     /// Stand-in for the host program (040's DrariLixApp, a WPF program) as far as the persistence
-    /// reads it through LxApp.Instance: named members answer from Values, all others with null,
-    /// zero or false. IGarnodexApp names two WPF types in its signatures, which Mono cannot load;
-    /// AllowWpfSignatures gives the runtime empty types of those names so the interface can be
-    /// implemented at all. No WPF code runs.
+    /// reads it through LxApp.Instance: named members answer from Values (a delegate value is
+    /// called with the arguments), all others with null, zero or false. IGarnodexApp names two
+    /// WPF types in its signatures, which Mono cannot load; AllowWpfSignatures gives the runtime
+    /// empty types of those names so the interface can be implemented at all. No WPF code runs.
     /// </summary>
     public sealed class TestHost : RealProxy
     {
@@ -31,6 +31,8 @@ namespace Garnodex.Tests.DbPersistence
             var call = (IMethodCallMessage)msg;
             var name = call.MethodName.StartsWith("get_") ? call.MethodName.Substring(4) : call.MethodName;
             Values.TryGetValue(name, out var result);
+            if (result is Func<object[], object> f)
+                result = f(call.Args);
             var returnType = ((MethodInfo)call.MethodBase).ReturnType;
             if (result == null && returnType.IsValueType && returnType != typeof(void))
                 result = Activator.CreateInstance(returnType);

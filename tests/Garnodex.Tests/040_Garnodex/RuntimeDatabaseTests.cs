@@ -222,10 +222,15 @@ namespace Garnodex.Tests.Runtime
                         .Invoke(null, new object[] { xml, sourceDb, FirebirdServer.Provider, LxApp.Instance.ProgressInformation.CreateProgressBar(), 0, errors, false });
                     Assert.Empty(errors);
 
-                    // the entry RestoreDatabaseXml writes with the import dialog's defaults (keep all), run as the next start does
+                    // the entry RestoreDatabaseXml writes with the import dialog's defaults (keep all), run as the next start does;
+                    // an object it cannot import is traced (the exception files its closing message points to)
+                    var traced = new List<Exception>();
+                    _Db.Server.Host.Values["TraceException"] = (Func<object[], object>)(a => { lock (traced) traced.Add((Exception)a[0]); return null; });
                     var maintenance = new DatabaseMaintenance();
                     maintenance.Entries.Add(new ImportDatabase { ConnectionString = targetDb, ProviderName = FirebirdServer.Provider, ExportFilePath = xml, Suffix = "_Import" });
                     Maintenance.RunMaintenanceFile(Maintenance.CreateMaintenanceFile(maintenance), true).Wait();
+                    _Db.Server.Host.Values.Remove("TraceException");
+                    Assert.Empty(traced);
 
                     Assert.Equal("Beispiel", target.GetObject<Person>(ben.Id, CachingOption.Disabled)?.Name);
                     var imported = target.GetObject<Person>(anna.Id, CachingOption.Disabled);

@@ -631,6 +631,9 @@ namespace Garnodex.DatabaseManagement.Utilities
             var disposableComposition = LxApp.Instance.Composition.GetDisposableComposition();
             var objectAccess = disposableComposition.GetExportedValue<IObjectAccess>();
             objectAccess.Initialize(connectionString, providerName);
+            // The target's structure is read once before the first commit: reading it opens and closes the
+            // connection, which would end that commit's transaction.
+            objectAccess.CheckUpdate(new List<string>());
 
             var docStoreAccess = disposableComposition.GetExportedValue<IDocStoreAccess>();
 
