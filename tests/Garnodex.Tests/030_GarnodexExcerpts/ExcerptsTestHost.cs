@@ -5,49 +5,29 @@ using System.ComponentModel.Composition.Hosting;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
 using Garnodex.Base;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
+using Garnodex.Tests.DbPersistence;
 using TypeInfo = Garnodex.Infrastructure.TypeInfo;
 
 namespace Garnodex.Tests.Excerpts
 {
     /// <summary>
-    /// The host program (a WPF program) as far as the excerpt code reads it through LxApp.Instance: named members
-    /// answer from Values (a delegate value is called with the arguments), all others with null, zero or false.
+    /// The host program (a WPF program) as far as the excerpt code reads it through LxApp.Instance: 037's TestHost
+    /// (named members answer from Values, a delegate value is called), with what the excerpt tests install.
     /// Settings keep what is set, per setting and key. No WPF code runs: InvokeOnDispatcher asks
     /// System.Windows.Application.Current, which Mono lacks, so AllowWpfSignatures gives the runtime an empty
     /// PresentationFramework whose Application.Current is null, and the dispatcher calls run inline.
     /// </summary>
-    public sealed class ExcerptsTestHost : RealProxy
+    public sealed class ExcerptsTestHost : TestHost
     {
-        public readonly Dictionary<string, object> Values = new Dictionary<string, object>();
-
         /// <summary>The object access of a host that Install made.</summary>
         public ExcerptsTestHost Objects { get; private set; }
 
         public ExcerptsTestHost(Type contract) : base(contract)
         {
         }
-
-        public override IMessage Invoke(IMessage msg)
-        {
-            var call = (IMethodCallMessage)msg;
-            var name = call.MethodName.StartsWith("get_") ? call.MethodName.Substring(4) : call.MethodName;
-            Values.TryGetValue(name, out var result);
-            if (result is Func<object[], object> f)
-                result = f(call.Args);
-            else if (result is Func<MethodInfo, object[], object> g)
-                result = g((MethodInfo)call.MethodBase, call.Args);
-            var returnType = ((MethodInfo)call.MethodBase).ReturnType;
-            if (result == null && returnType.IsValueType && returnType != typeof(void))
-                result = Activator.CreateInstance(returnType);
-            return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
-        }
-
-        public T Get<T>() => (T)GetTransparentProxy();
 
         /// <summary>
         /// A host with settings (kept per setting id and key), a current user, and a composition over the given
@@ -107,7 +87,7 @@ namespace Garnodex.Tests.Excerpts
         /// <summary>An export for Install: the part under its contract type, or under a contract name.</summary>
         public static Tuple<Type, string, object> Export<T>(T value, string contractName = null) => Tuple.Create(typeof(T), contractName, (object)value);
 
-        public static void AllowWpfSignatures()
+        public static new void AllowWpfSignatures()
         {
             var framework = StandIn("PresentationFramework");
             foreach (var name in new[] { "System.Windows.ResourceDictionary", "System.Windows.Controls.UserControl" })

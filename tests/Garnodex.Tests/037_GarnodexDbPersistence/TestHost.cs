@@ -14,11 +14,12 @@ namespace Garnodex.Tests.DbPersistence
     /// <summary>
     /// Stand-in for the host program (040's DrariLixApp, a WPF program) as far as the persistence
     /// reads it through LxApp.Instance: named members answer from Values (a delegate value is
-    /// called with the arguments), all others with null, zero or false. IGarnodexApp names two
+    /// called with the arguments, or with the method and the arguments), all others with null,
+    /// zero or false. IGarnodexApp names two
     /// WPF types in its signatures, which Mono cannot load; AllowWpfSignatures gives the runtime
     /// empty types of those names so the interface can be implemented at all. No WPF code runs.
     /// </summary>
-    public sealed class TestHost : RealProxy
+    public class TestHost : RealProxy
     {
         public readonly Dictionary<string, object> Values = new Dictionary<string, object>();
 
@@ -33,6 +34,8 @@ namespace Garnodex.Tests.DbPersistence
             Values.TryGetValue(name, out var result);
             if (result is Func<object[], object> f)
                 result = f(call.Args);
+            else if (result is Func<MethodInfo, object[], object> g)
+                result = g((MethodInfo)call.MethodBase, call.Args);
             var returnType = ((MethodInfo)call.MethodBase).ReturnType;
             if (result == null && returnType.IsValueType && returnType != typeof(void))
                 result = Activator.CreateInstance(returnType);
