@@ -117,11 +117,14 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG.Requester
 
                 isChargeable = false;
 
-                // This loop assumes ErrorMessages is not null whenever the return code is
-                // non-zero.
-                foreach (var errorMessage in response.ErrorMessages)
+                // This loop runs only when ErrorMessages is present, since the list may be missing
+                // even when the return code is non-zero.
+                if (response.ErrorMessages != null)
                 {
-                    result.AddError(new DetailedMessage($"WRA_{response.ReturnCode}", errorMessage));
+                    foreach (var errorMessage in response.ErrorMessages)
+                    {
+                        result.AddError(new DetailedMessage($"WRA_{response.ReturnCode}", errorMessage));
+                    }
                 }
             }
 
