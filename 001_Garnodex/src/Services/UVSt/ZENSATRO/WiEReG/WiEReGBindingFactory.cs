@@ -59,6 +59,9 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG
       {
         httpsBinding.UseDefaultWebProxy = true;
         var scheme = WebProxyFactory.GetProxyAuthenticationScheme(userId);
+        if (scheme == AuthenticationSchemes.IntegratedWindowsAuthentication)
+          scheme = AuthenticationSchemes.Ntlm;
+        httpsBinding.ProxyAuthenticationScheme = scheme;
         // The explicit proxy is set as the process-wide default, which UseDefaultWebProxy makes
         // the binding use.
         System.Net.WebRequest.DefaultWebProxy = proxyAddress;
