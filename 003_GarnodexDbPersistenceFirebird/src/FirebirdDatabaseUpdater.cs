@@ -468,7 +468,7 @@ namespace Garnodex.DbPersistence.Firebird
 
 		public bool Update(bool force)
 		{
-			return this.DoUpdate(this._DBMetadata, true);
+			return this.DoUpdate(this._DBMetadata, force);
 		}
 
 		public void BackupDatabase(string connectionString, string targetPath)
