@@ -114,6 +114,21 @@ namespace Garnodex.DbPersistence.Firebird
 
         protected override Expression VisitBinary(BinaryExpression b)
         {
+            // A bool member compared with a bool constant is written in its predicate form,
+            // negated when the comparison asks for false.
+            if ((b.NodeType == ExpressionType.Equal || b.NodeType == ExpressionType.NotEqual)
+                && b.Left.NodeType == ExpressionType.MemberAccess && b.Left.Type == typeof(bool)
+                && b.Right.NodeType == ExpressionType.Constant && b.Right.Type == typeof(bool))
+            {
+                sb.Append("(");
+                if ((bool)((ConstantExpression)b.Right).Value != (b.NodeType == ExpressionType.Equal))
+                {
+                    sb.Append(" NOT ");
+                }
+                Visit(b.Left);
+                sb.Append(")");
+                return b;
+            }
             // Each binary node is wrapped in parentheses, so nesting keeps C# precedence without
             // operator-priority logic; a && b || c becomes ((a AND b) OR c).
             sb.Append("(");
@@ -542,6 +557,7 @@ namespace Garnodex.DbPersistence.Firebird
                         }
                         object typeIdValue;
                         qt_ResolveMemberExpression(typeId, out typeIdValue);
+                        var typeTestStart = sb.Length;
                         sb.Append(typeIdValue);
 
                         sb.Append(" NOT IN (");
@@ -557,8 +573,16 @@ namespace Garnodex.DbPersistence.Firebird
                             }
                         }
                         // Types without a mapper are skipped; if none in the list has a mapper,
-                        // this removes the "(" after IN, leaving broken SQL.
-                        sb.Remove(sb.Length - 1, 1);
+                        // the test is replaced by an always-true one.
+                        if (sb[sb.Length - 1] == ',')
+                        {
+                            sb.Remove(sb.Length - 1, 1);
+                        }
+                        else
+                        {
+                            sb.Length = typeTestStart;
+                            sb.Append("(1 = 1");
+                        }
                         sb.Append("))");
                     }
                     break;
@@ -572,6 +596,7 @@ namespace Garnodex.DbPersistence.Firebird
                         }
                         object typeIdValue;
                         qt_ResolveMemberExpression(typeId, out typeIdValue);
+                        var typeTestStart = sb.Length;
                         sb.Append(typeIdValue);
 
                         sb.Append(" IN (");
@@ -586,7 +611,15 @@ namespace Garnodex.DbPersistence.Firebird
                                 sb.AppendFormat("{0},", typeIdParameter.Name);
                             }
                         }
-                        sb.Remove(sb.Length - 1, 1);
+                        if (sb[sb.Length - 1] == ',')
+                        {
+                            sb.Remove(sb.Length - 1, 1);
+                        }
+                        else
+                        {
+                            sb.Length = typeTestStart;
+                            sb.Append("(0 = 1");
+                        }
                         sb.Append("))");
                     }
                     break;
@@ -762,9 +795,8 @@ namespace Garnodex.DbPersistence.Firebird
         private object resolveMemberExpression(MemberExpression m)
         {
             // A member of a captured constant, such as a closure variable, becomes a parameter; a
-            // member of a mapped object becomes a qualified column. A null constant value produces
-            // a null replacement, which writes nothing, so comparisons against a null variable
-            // lose their left side.
+            // member of a mapped object becomes a qualified column. A null constant value is
+            // written as NULL.
             object replacement = null;
             if (m != null)
             {
@@ -780,6 +812,10 @@ namespace Garnodex.DbPersistence.Firebird
                     {
                         var parameter = addParameter(memberValue);
                         replacement = parameter.Name;
+                    }
+                    else
+                    {
+                        replacement = "NULL";
                     }
                 }
                 else
