@@ -243,6 +243,10 @@ namespace Garnodex.DbPersistence.Firebird
                     {
                         fieldsPart += ", ";
                     }
+                    else
+                    {
+                        fieldsPart = $"{selectList} ";
+                    }
                     fieldsPart += string.Join(", ", outputExpressions.Select(expr => visitor.Translate(expr.Body, objType, null)));
                 }
             }
@@ -273,7 +277,7 @@ namespace Garnodex.DbPersistence.Firebird
                     {
                         // Only " DESC" is stripped before matching, so a sort entry with ASC,
                         // UPPER or a collation will not match a user field here.
-                        string fieldOrder = sortFields[s].Replace(" DESC", "");
+                        string fieldOrder = sortFields[s].Replace(" DESC", "").Trim();
 
                         foreach (var field in customFields)
                         {
@@ -355,8 +359,8 @@ namespace Garnodex.DbPersistence.Firebird
                         }
                     }
 
-                    // Looked up by the original unprefixed name; fi is dereferenced below without
-                    // a null check, so every sort field must resolve.
+                    // Looked up by the original name; a sort field that does not resolve is
+                    // treated as not case-insensitive.
                     FieldInformation fi = objMapper.GetFieldInformationRecursively(origFieldForSort);
 
                     // Order matters, either upper-case is forced, or a non-binary collation requested explicitly
@@ -376,7 +380,7 @@ namespace Garnodex.DbPersistence.Firebird
                             collation = $"UPPER ({sortElements[0]})";
                         }
                     }
-                    else if (fi.CaseInsensitive && dbInfo.SupportsCollation)
+                    else if (fi != null && fi.CaseInsensitive && dbInfo.SupportsCollation)
                     {
                         collation = $"UPPER ({sortElements[0]} COLLATE UNICODE_CI_AI)";
                     }
