@@ -150,11 +150,11 @@ namespace Garnodex.Base
             {
                 if (!_TileFontSize.HasValue)
                 {
-                    // The found value must be a boxed float. A null or any other numeric type
-                    // throws here. Once read, the value is kept.
-                    _TileFontSize = (float)FindValue("TileFontSize");
+                    // The found value must be a boxed float or null. Any other numeric type
+                    // throws here. Once read, a non-null value is kept; null gives the default.
+                    _TileFontSize = (float?)FindValue("TileFontSize");
                 }
-                return _TileFontSize.Value;
+                return _TileFontSize.GetValueOrDefault();
             }
         }
 
