@@ -368,9 +368,8 @@ namespace Garnodex.Base
         {
             if (file.Data != null)
             {
-                // The size is corrected to the stored length. For zipped files this is the archive
-                // size, not the unpacked size.
-                if (lxFile.Size != file.Data.Length)
+                // The size is corrected to the stored length; a zipped file keeps its unpacked size.
+                if (!lxFile.IsZipped && lxFile.Size != file.Data.Length)
                 {
                     lxFile.Size = file.Data.Length;
                 }

@@ -111,9 +111,12 @@ public class LxFileHandler
 
             // The record is disposed when this method returns, so it must not be used after the
             // LxFile has been handed back.
-            UpdateDocFile(docfile, new FileStream(FilenameOnDisk, FileMode.Open, FileAccess.Read), lxfile);
+            using (FileStream fstream = new FileStream(FilenameOnDisk, FileMode.Open, FileAccess.Read))
+            {
+                UpdateDocFile(docfile, fstream, lxfile);
 
-            _ObjectAccess.CommitBaseObject(docfile);
+                _ObjectAccess.CommitBaseObject(docfile);
+            }
 
             lxfile.DocStoreId = docfile.Id;
             lxfile.Locked = locked;
@@ -137,9 +140,12 @@ public class LxFileHandler
             docfile.Filename = lxObject.Id.ToString();
             docfile.Owner = Constants.Talravo5ApplicationGuid.ToString("N");
 
-            await UpdateDocFileAsync(docfile, new FileStream(FilenameOnDisk, FileMode.Open, FileAccess.Read), lxfile);
+            using (FileStream fstream = new FileStream(FilenameOnDisk, FileMode.Open, FileAccess.Read))
+            {
+                await UpdateDocFileAsync(docfile, fstream, lxfile);
 
-            _ObjectAccess.CommitBaseObject(docfile);
+                _ObjectAccess.CommitBaseObject(docfile);
+            }
 
             lxfile.DocStoreId = docfile.Id;
             lxfile.Locked = locked;
@@ -433,11 +439,13 @@ public class LxFileHandler
             {
                 // BitConverter.ToString writes dash-separated uppercase pairs, so a 32-byte
                 // SHA-256 hash becomes a 95-character string like "0A-1B-…".
+                processStream.Position = 0;
                 file.Checksum = BitConverter.ToString(sha256.ComputeHash(processStream));
+                processStream.Position = 0;
 
-                // Only the temporary zip stream is disposed here. The caller's contentStream stays
-                // open and remains the caller's to close.
-                if (processStream != contentStream)
+                // Only the temporary zip stream is disposed here, unless it was kept as Data. The
+                // caller's contentStream stays open and remains the caller's to close.
+                if (processStream != contentStream && !saveInternal)
                     processStream.Dispose();
             }
         }
@@ -523,9 +531,11 @@ public class LxFileHandler
 
             using (SHA256 sha256 = SHA256.Create())
             {
+                processStream.Position = 0;
                 file.Checksum = BitConverter.ToString(sha256.ComputeHash(processStream));
+                processStream.Position = 0;
 
-                if (processStream != contentStream)
+                if (processStream != contentStream && !saveInternal)
                     processStream.Dispose();
             }
 
@@ -665,7 +675,7 @@ public class LxFileHandler
     {
         if (file.Data != null)
         {
-            if (lxFile.Size != file.Data.Length)
+            if (!lxFile.IsZipped && lxFile.Size != file.Data.Length)
                 lxFile.Size = file.Data.Length;
 
             using (var fs = new System.IO.FileStream(filepath, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite, System.IO.FileShare.Read))
@@ -673,7 +683,7 @@ public class LxFileHandler
                 if (lxFile.IsZipped)
                 {
                     // Zipped records hold a one-entry archive, and the first entry is the file.
-                    using (ZipArchive archive = new ZipArchive(file.Data))
+                    using (ZipArchive archive = new ZipArchive(file.Data, ZipArchiveMode.Read, true))
                     {
                         ZipArchiveEntry demoFile = archive.Entries.FirstOrDefault();
                         fs.Position = 0;
@@ -707,7 +717,7 @@ public class LxFileHandler
     {
         if (file.Data != null)
         {
-            if (lxFile.Size != file.Data.Length)
+            if (!lxFile.IsZipped && lxFile.Size != file.Data.Length)
                 lxFile.Size = file.Data.Length;
 
             MemoryStream memorystream = new MemoryStream();

@@ -156,6 +156,7 @@ namespace Garnodex.Base
                     // written, so a failed copy leaves no database entry.
                     _DocStoreAccess.CommitLxDocStoreFile(docfile, KindOfCommit.Insert);
                     docfile?.Dispose();
+                    fs.Dispose();
                 }
                 catch (Exception ex)
                 {
