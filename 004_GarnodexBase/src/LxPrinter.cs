@@ -91,8 +91,8 @@ namespace Garnodex.Base
                     printTask = printer.PrintThirdPartyAsync(options.FileName, options.LxObject, options.PageConfiguration, options.AdditionalInfo, printer3rdPath, printer3rdArguments, options.ForcePageSize, options.Jobname);
                     break;
             }
-            // The continuation runs no matter how the task ends. If the task faulted, reading
-            // t.Result throws, so the callback is not reached in that case.
+            // The continuation runs no matter how the task ends. If the task did not complete,
+            // the callback gets a default result together with the task's exception.
             printTask.ContinueWith(t =>
             {
                 if (printMethod == PrintMethod.Direct)
@@ -110,7 +110,7 @@ namespace Garnodex.Base
 
                 if (callBack != null)
                 {
-                    callBack(t.Result, t.Exception);
+                    callBack(t.Status == TaskStatus.RanToCompletion ? t.Result : default(PrintResultData), t.Exception);
                 }
             }
             );
