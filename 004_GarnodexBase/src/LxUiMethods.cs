@@ -310,6 +310,10 @@ namespace Garnodex.Base
                                 // changes remain only in memory.
                                 UnlockObject(lxObject, interactive);
                             }
+                            else
+                            {
+                                saved = false;
+                            }
                         }
                         else
                         {
