@@ -130,8 +130,9 @@ namespace Garnodex
             catch (Exception ex)
             {
                 // If the DrariLixApp constructor itself threw, GarnodexApp is still null here and
-                // this call throws again.
-                GarnodexApp.TraceException(ex);
+                // the error goes to the diagnostics trace instead.
+                if (GarnodexApp != null) GarnodexApp.TraceException(ex);
+                else Trace.TraceError(ex.ToString());
 
             }
             // Any startup failure, thrown or reported as false, ends the app before the pipe
