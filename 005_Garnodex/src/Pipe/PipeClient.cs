@@ -27,6 +27,7 @@ namespace Garnodex.Pipe
             _Running = true;
             await Task.Run(async () =>
             {
+                try
                 {
                     using (_PipeClient = new NamedPipeClientStream(".", "garnodex.pipe", PipeDirection.Out))
                     {
@@ -48,6 +49,10 @@ namespace Garnodex.Pipe
                         _PipeClient?.Dispose();
                         _PipeClient = null;
                     }
+                }
+                catch (Exception)
+                {
+                    // pipe closed or unavailable; nothing more can be sent
                 }
             });
         }
