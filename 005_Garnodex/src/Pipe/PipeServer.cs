@@ -90,6 +90,8 @@ namespace Garnodex.Pipe
                     }
                     catch (Exception ex)
                     {
+                        // Pause before recreating the pipe so repeated failures do not busy-loop.
+                        if (_Running == true) { await Task.Delay(500); }
                     }
                 }
             });
