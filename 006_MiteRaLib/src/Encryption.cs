@@ -283,7 +283,7 @@ namespace MiteRa.Lib
                 Key.Key = EncryptedXml.DecryptKey(encryptedKey.CipherData.CipherValue, privkey, false);
                 var p = PrintArray(Key.Key);
 
-                foreach (XmlElement el in l)
+                foreach (XmlElement el in l.Cast<XmlElement>().ToList())
                 {
                     EncryptedData ed = new EncryptedData();
                     ed.LoadXml(el);
