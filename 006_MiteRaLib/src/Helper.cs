@@ -10,7 +10,7 @@ namespace MiteRa.Lib
     {
         public static Tuple<X509Certificate, AsymmetricKeyParameter> GetCertificate(string certPath, string certPassword)
         {
-            using (var fs = new FileStream(certPath, FileMode.Open))
+            using (var fs = new FileStream(certPath, FileMode.Open, FileAccess.Read))
             {
                 var password = certPassword.ToCharArray();
 
