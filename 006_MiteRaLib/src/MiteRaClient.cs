@@ -171,14 +171,14 @@ namespace MiteRa.Lib
             url = this.ReplaceVariablesInUrl(url);
 
             Byte[] encryptionKey = null;
-            if (headers.ContainsKey(MiteRaClient._EncryptionKey))
+            if (headers != null && headers.ContainsKey(MiteRaClient._EncryptionKey))
             {
                 encryptionKey = Convert.FromBase64String(headers[MiteRaClient._EncryptionKey].FirstOrDefault());
                 headers.Remove(MiteRaClient._EncryptionKey);
             }
 
             String signingFile = null;
-            if (headers.ContainsKey(MiteRaClient._SigningDocument))
+            if (headers != null && headers.ContainsKey(MiteRaClient._SigningDocument))
             {
                 signingFile = headers[MiteRaClient._SigningDocument].FirstOrDefault();
                 headers.Remove(MiteRaClient._SigningDocument);
