@@ -57,6 +57,7 @@ namespace Garnodex.PrimitiveControls
 		private string _LastSuccessFullText;
 		protected override void OnTextChanged(TextChangedEventArgs e)
 		{
+			base.OnTextChanged(e);
 			// Setting Text from SetText raises this handler again; this early return and the later
 			// check keep that second pass from looping.
 			if (this.Text == this._LastSuccessFullText)
@@ -85,15 +86,16 @@ namespace Garnodex.PrimitiveControls
 
 		/// <summary>
 		/// Keeps the caret near where it was after the text is replaced. If the new text is
-		/// shorter, the caret moves to its last index, or 0 for empty text.
+		/// shorter, or the caret was at the end, the caret moves to the end of the new text.
 		/// </summary>
 		private void SetText(string text)
 		{
 			int caretIndex = this.CaretIndex;
+			bool caretAtEnd = caretIndex >= this.Text.Length;
 			this.Text = text;
-			if (this.Text.Length - 1 < caretIndex)
+			if (caretAtEnd || this.Text.Length < caretIndex)
 			{
-				caretIndex = Math.Max(0, this.Text.Length - 1);
+				caretIndex = this.Text.Length;
 			}
 			this.CaretIndex = caretIndex;
 		}
