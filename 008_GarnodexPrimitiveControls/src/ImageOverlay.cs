@@ -167,6 +167,7 @@ namespace Garnodex.PrimitiveControls
 				_PART_Backdrop.Visibility = Visibility.Visible;
 			}
 
+			Uri requested = this.Uri;
 			bool newClient = false;
 			System.Net.Http.HttpClient httpClient = this.HttpClient;
 
@@ -176,7 +177,20 @@ namespace Garnodex.PrimitiveControls
 				newClient = true;
 			}
 
-			System.Net.Http.HttpResponseMessage res = await httpClient.GetAsync(this.Uri);
+			System.Net.Http.HttpResponseMessage res;
+			try
+			{
+				res = await httpClient.GetAsync(requested);
+			}
+			catch (Exception ex) when (ex is System.Net.Http.HttpRequestException || ex is System.Threading.Tasks.TaskCanceledException)
+			{
+				if (newClient)
+				{
+					httpClient.Dispose();
+				}
+				SetupButtons();
+				return;
+			}
 
 			if (res.IsSuccessStatusCode)
 			{
@@ -187,10 +201,14 @@ namespace Garnodex.PrimitiveControls
 				
 					BitmapImage image = new BitmapImage();
 					image.BeginInit();
+					image.CacheOption = BitmapCacheOption.OnLoad;
 					image.StreamSource = result;
 					image.EndInit();
 
-					_PART_Image.Source = image;
+					if (Equals(requested, this.Uri))
+					{
+						_PART_Image.Source = image;
+					}
 				}
 			}
 
