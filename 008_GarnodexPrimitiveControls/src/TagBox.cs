@@ -194,7 +194,7 @@ namespace Garnodex.PrimitiveControls
           {
             if (_PART_SelectedItems.Items.Count > 0)
             {
-              _PART_SelectedItems.Items.RemoveAt(_PART_SelectedItems.Items.Count - 1);
+              RemoveTag(_PART_SelectedItems.Items[_PART_SelectedItems.Items.Count - 1] as ITag);
             }
 
             e.Handled = true;
@@ -206,6 +206,19 @@ namespace Garnodex.PrimitiveControls
     public void RemoveTag(ITag tag)
     {
       _PART_SelectedItems.Items.Remove(tag);
+
+      switch (Items)
+      {
+        case ICollection<ITag> tags:
+          tags.Remove(tag);
+          break;
+        case ICollection<string> stringTags:
+          stringTags.Remove(tag.Value);
+          break;
+        case ICollection<object> objectTags:
+          objectTags.Remove(tag);
+          break;
+      }
     }
 
     private void SwitchToMultiLine()
