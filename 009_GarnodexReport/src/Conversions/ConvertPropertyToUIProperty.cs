@@ -38,7 +38,7 @@ namespace Garnodex.Report.Conversions
             if (string.IsNullOrWhiteSpace(path) == true || File.Exists(path) == false) { return; }
             Image im = obj as Image;
             if (im != null)
-                im.Source = new BitmapImage(new Uri(path));
+                im.Source = new BitmapImage(new Uri(Path.GetFullPath(path)));
         }
         #endregion
 
@@ -56,9 +56,9 @@ namespace Garnodex.Report.Conversions
         public Action<DependencyObject, string> GetConversion(Type depObjType, string propertyName)
         {
             // The type must match exactly, so subclasses of Image do not match. With no match,
-            // FirstOrDefault returns null and reading Item3 throws; a null propertyName also
+            // FirstOrDefault returns null and no setter is returned; a null propertyName
             // throws.
-            return _AvailableConversion.Where(a => a.Item1 == depObjType && a.Item2 == propertyName.ToUpperInvariant()).FirstOrDefault().Item3;
+            return _AvailableConversion.Where(a => a.Item1 == depObjType && a.Item2 == propertyName.ToUpperInvariant()).FirstOrDefault()?.Item3;
         }
     }
 }
