@@ -295,7 +295,7 @@ namespace Garnodex.Report
 			}
 			else
 			{
-				elementInfo = GetElementInfo(template);
+				elementInfo = (GetElementInfo(template) != null) ? ElementInfo.Merge(GetElementInfo(template)) : null;
 			}
 
 			if ( elementInfo != null )
@@ -663,7 +663,9 @@ namespace Garnodex.Report
 			Dictionary<string, string> result = new Dictionary<string, string>();
 			// Properties are given as "Name=value, Name=value"; a pair without '=' makes p[1]
 			// fail. Values may contain text variables resolved against the current node.
-			var arr = elementInfo[ElementInfoKind.Property].Split(',').Select(a => a.Trim().Split('='));
+			string properties = elementInfo.GetValue(ElementInfoKind.Property);
+			if ( properties == null ) return result;
+			var arr = properties.Split(',').Select(a => a.Trim().Split('='));
 
 			foreach (var p in arr)
 			{
