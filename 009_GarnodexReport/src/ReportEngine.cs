@@ -665,6 +665,39 @@ namespace Garnodex.Report
                                 catch (Exception ex) { }
                             }
                         }
+                        if (ts.Footer.Count > 0)
+                        {
+                            //load and store table template
+                            if (ts.FooterRows.Count < 1)
+                            {
+                                foreach (TableRow tr in ts.Footer)
+                                {
+                                    ts.FooterRows.Add(XamlWriter.Save(tr));
+                                    ts.FooterMC.Add(r.Matches(ts.FooterRows[ts.FooterRows.Count-1]));
+                                }
+                            }
+                            for (int i = 0; i < ts.FooterRows.Count; i++)
+                            {
+                                try {
+                                    string sTr = ts.FooterRows[i];
+                                    foreach (Match m in ts.FooterMC[i])
+                                    {
+                                        string sTabelField = TableStruct.TableName + m.Groups["Id"].Value;
+                                        for (XmlNode node = TableStruct.Table.FirstChild; node != null; node = node.NextSibling)
+                                        {
+                                            if (node.Name == sTabelField)
+                                            {
+                                                sTr = sTr.Replace(m.Value, HttpUtility.HtmlEncode(node.InnerText));
+                                                break;
+                                            }
+                                        }
+                                    }
+                                    TableRow ntr = (TableRow)XamlReader.Parse(sTr);
+                                    trg.Rows.Insert(insertPos = insertPos + 1, ntr);
+                                }
+                                catch (Exception ex) { }
+                            }
+                        }
                         // Only the first template table with a matching name is filled for each
                         // data table.
                         break;
