@@ -223,6 +223,8 @@ public class AktenzeichenTyp : com.objsys.xbinder.runtime.XBComplexType
 							throw new XBOccurrencesException(0, "geschaeftsabteilung");
 					}
 				}
+				else
+					throw new XBOccurrencesException(0, "geschaeftsabteilung");
 				//-------------------------------------------------------
 				if (frun)
 				{
@@ -256,6 +258,8 @@ public class AktenzeichenTyp : com.objsys.xbinder.runtime.XBComplexType
 							throw new XBOccurrencesException(0, "gattung");
 					}
 				}
+				else
+					throw new XBOccurrencesException(0, "gattung");
 				//-------------------------------------------------------
 				if (frun)
 				{
@@ -284,6 +288,8 @@ public class AktenzeichenTyp : com.objsys.xbinder.runtime.XBComplexType
 							throw new XBOccurrencesException(0, "aktenzahl");
 					}
 				}
+				else
+					throw new XBOccurrencesException(0, "aktenzahl");
 				//-------------------------------------------------------
 				if (frun)
 				{
@@ -315,6 +321,8 @@ public class AktenzeichenTyp : com.objsys.xbinder.runtime.XBComplexType
 							throw new XBOccurrencesException(0, "jahr");
 					}
 				}
+				else
+					throw new XBOccurrencesException(0, "jahr");
 				//-------------------------------------------------------
 				if (frun)
 				{
@@ -343,6 +351,8 @@ public class AktenzeichenTyp : com.objsys.xbinder.runtime.XBComplexType
 							throw new XBOccurrencesException(0, "pruefzeichen");
 					}
 				}
+				else
+					throw new XBOccurrencesException(0, "pruefzeichen");
 				//-------------------------------------------------------
 				if (decodeAllContent & frun)	
 					throw new XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName);
