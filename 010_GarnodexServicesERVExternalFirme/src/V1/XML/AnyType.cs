@@ -14,11 +14,10 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V1.XML
     public class AnyType : XBComplexType
     {
         /// <summary>
-        /// The qualified name pairs the local name anyType with the XML namespace URI, not the XML
-        /// Schema namespace.
+        /// The qualified name pairs the local name anyType with the XML Schema namespace URI.
         /// </summary>
         public static readonly XBQualifiedName XSD_TYPE =
-            (XBQualifiedName) new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+            (XBQualifiedName) new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
 
         protected IList<XBAttributeBase> anyAttr;
 
