@@ -9,7 +9,7 @@ using com.objsys.xbinder.runtime;
 /// rejected.
 /// </summary>
 public class AnyType:XBComplexType {
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
     protected System.Collections.Generic.IList<XBAttributeBase> anyAttr;
     protected bool elementEmpty;
     protected string mixedContent;
