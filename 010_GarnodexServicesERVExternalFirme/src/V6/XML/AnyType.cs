@@ -6,13 +6,13 @@ using com.objsys.xbinder.runtime;
 namespace Garnodex.Services.ERV.External.Firmenbuch.V6.XML
 {
 	/**
-	*  Code for complexType: {http://www.w3.org/XML/1998/namespace}anyType
+	*  Code for complexType: {http://www.w3.org/2001/XMLSchema}anyType
 	*/
 	public class AnyType: XBComplexType
 	{
 		
 		public static readonly XBQualifiedName XSD_TYPE =
-		          new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+		          new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
 		          
 		/// <summary>
 		/// Holds every attribute outside the xsi and xmlns namespaces; it stays null until first

@@ -11,7 +11,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V7.XML {
   /// markup can pass through.
   /// </summary>
   public class AnyType : XBComplexType {
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/XML/1998/namespace","anyType");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/2001/XMLSchema","anyType");
     // E L E M E N T S 
 
     public IList<XBAttributeBase> getAnyAttr() {

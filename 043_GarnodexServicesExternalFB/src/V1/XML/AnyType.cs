@@ -15,7 +15,7 @@ namespace Garnodex.Services.External.FB.V1.XML
 	{
 		#region Public final data members
 		public static readonly XBQualifiedName XSD_TYPE =
-		new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+		new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
 		#endregion
 		#region Protected data members
 		// element presence flags

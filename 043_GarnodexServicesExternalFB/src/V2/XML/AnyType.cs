@@ -5,7 +5,7 @@ using System.Xml;
 namespace Garnodex.Services.External.FB.V2.XML {
   public class AnyType : XBComplexType
   {
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/XML/1998/namespace","anyType");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/2001/XMLSchema","anyType");
 
     protected IList<XBAttributeBase> anyAttr;
 

@@ -11,7 +11,7 @@ namespace Garnodex.Services.External.RENROTRO.Responses.edikte.V1.XML
     /// </summary>
     public class AnyType : XBComplexType
     {
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
 
         /// <summary>
         /// Null means no attributes; reading it through getAnyAttr or AnyAttr creates an empty
