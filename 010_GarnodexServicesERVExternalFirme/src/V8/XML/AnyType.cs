@@ -178,7 +178,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V8.XML
 
         /** The type over which this class' iteration is defined. */
         public static readonly XBQualifiedName XSD_TYPE =
-            new XBQualifiedName("http://www.w3.org/XML/1998/namespace",
+            new XBQualifiedName("http://www.w3.org/2001/XMLSchema",
                 "anyType");
     }
 }
