@@ -310,6 +310,7 @@ namespace Garnodex.SyncFusion.WPF.Controls
             // button.
             if (AttachedDataGrid.Parent is Panel par)
             {
+                (_OptionsButton.Parent as Panel)?.Children.Remove(_OptionsButton);
                 par.Children.Add(_OptionsButton);
                 if (par is Grid parGrid)
                 {
