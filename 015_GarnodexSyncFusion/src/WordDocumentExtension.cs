@@ -65,13 +65,13 @@ namespace Garnodex.SyncFusion
 
                 doc.Save(tempDoc, FormatType.Docx);
 
-                var package = Package.Open(tempDoc);
+                using var package = Package.Open(tempDoc);
 
                 // A partname must be a valid URI and cannot contain any uppercase characters. - Microsoft Documentation
                 var partUri = new Uri("/word/document.xml", UriKind.Relative);
                 var part = package.GetPart(partUri);
 
-                var documentStream = new StreamReader(part.GetStream());
+                using var documentStream = new StreamReader(part.GetStream());
                 var document = System.Xml.Linq.XElement.Load(documentStream);
 
                 var ns = (System.Xml.Linq.XNamespace)"http://schemas.openxmlformats.org/wordprocessingml/2006/main";
@@ -104,9 +104,9 @@ namespace Garnodex.SyncFusion
 
                     if (paragraphFontSize != null)
                     {
-                        // The sz value is used as the font size exactly as stored, without unit
-                        // conversion.
-                        r.FontSize = Double.Parse(paragraphFontSize.Value);
+                        // The sz value is stored in half-points and is converted to
+                        // device-independent units.
+                        r.FontSize = Double.Parse(paragraphFontSize.Value) / 2.0 * 96.0 / 72.0;
                     }
 
                     p.Inlines.Add(r);
@@ -132,15 +132,15 @@ namespace Garnodex.SyncFusion
                     if (xpsDoc.IsReader)
                     {
                         paginator = xpsDoc.GetFixedDocumentSequence();
+
+                        using (var fs = new FileStream(xpsPath, FileMode.Create, FileAccess.ReadWrite))
+                        {
+                            var serializer = new XpsSerializerFactory().CreateSerializerWriter(fs);
+                            serializer.Write(paginator as FixedDocumentSequence);
+
+                            fs.Flush();
+                        }
                     }
-                }
-
-                using (var fs = new FileStream(xpsPath, FileMode.Create, FileAccess.ReadWrite))
-                {
-                    var serializer = new XpsSerializerFactory().CreateSerializerWriter(fs);
-                    serializer.Write(paginator as FixedDocumentSequence);
-
-                    fs.Flush();
                 }
             }).Join();
         }
