@@ -31,8 +31,8 @@ namespace Garnodex.Services.External.Selvaria.Rest
         private string _Password;
 
         /// <summary>
-        /// Stays null until the first successful login. Nothing here clears it, so a token the
-        /// server has expired keeps being sent.
+        /// Stays null until the first successful login. It is cleared when the server answers
+        /// Unauthorized, so the next request logs in again.
         /// </summary>
         private string _BearerToken;
 
@@ -210,7 +210,24 @@ namespace Garnodex.Services.External.Selvaria.Rest
         {
             var type = typeof(Error);
 
-            var error = Deserialize(type, await httpResponseMessage.Content.ReadAsStreamAsync()) as Error;
+            if (httpResponseMessage.StatusCode == System.Net.HttpStatusCode.Unauthorized)
+            {
+                _BearerToken = null;
+            }
+
+            Error error = null;
+            try
+            {
+                error = Deserialize(type, await httpResponseMessage.Content.ReadAsStreamAsync()) as Error;
+            }
+            catch (JsonException)
+            {
+            }
+
+            if (error == null)
+            {
+                error = new Error();
+            }
 
             string[] details = null;
 
