@@ -135,7 +135,7 @@ namespace Garnodex.Services.UVSt.Selvaria.Settings
                                 LxApp.Instance.UserInteraction.ShowWarningBox(string.Format(ExcerptsRes.ProviderLoginFailedP1, LoginParams.Message));
                         }
 
-                    }, () => (!string.IsNullOrEmpty(UsernameSetting.Value) && !string.IsNullOrEmpty(PasswordSetting.Value)));
+                    }, () => (!string.IsNullOrEmpty(UsernameSetting?.Value) && !string.IsNullOrEmpty(PasswordSetting?.Value)));
                 return _LoginTestCommand;
             }
         }
