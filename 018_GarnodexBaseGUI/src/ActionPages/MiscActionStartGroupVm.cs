@@ -50,6 +50,10 @@ namespace Garnodex.Base.GUI.ActionPages
                     },
                     (ILxActionBase ai) =>
                     {
+                        if (ai == null)
+                        {
+                            return false;
+                        }
                         var commandContext = new CommandContext(ai);
                         // An action without a command cannot be executed from this group.
                         return ai.ExecuteCommand != null && ai.ExecuteCommand.CanExecute(commandContext);
