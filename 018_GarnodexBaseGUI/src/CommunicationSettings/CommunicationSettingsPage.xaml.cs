@@ -402,8 +402,7 @@ namespace Garnodex.Base.GUI.CommunicationSettings
 
     /// <summary>
     /// Raises change notifications so bindings read the properties again, which creates the editors
-    /// if Dialog is now set. The certificate, Expect-Continue and MaxConnection editors are not
-    /// raised here.
+    /// if Dialog is now set. Every editor on the page is raised here.
     /// </summary>
     protected override void UpdateData()
     {
@@ -422,6 +421,10 @@ namespace Garnodex.Base.GUI.CommunicationSettings
       OnPropertyChanged(nameof(CloseTimeout));
       OnPropertyChanged(nameof(CommunicationLogActive));
       OnPropertyChanged(nameof(CommunicationLogDir));
+      OnPropertyChanged(nameof(CheckRevocationList));
+      OnPropertyChanged(nameof(CertificateHostIgnoreList));
+      OnPropertyChanged(nameof(ExpectContinue));
+      OnPropertyChanged(nameof(MaxConnection));
       // Resets the test indicator when the page data is reloaded.
       IsTestProgressVisible = false;
 
