@@ -85,7 +85,7 @@ namespace Garnodex.Base.GUI.Conversion
         {
             get
             {
-                return new System.Windows.Media.FontFamily(this._FontFamily);
+                return string.IsNullOrEmpty(this._FontFamily) ? System.Windows.SystemFonts.MessageFontFamily : new System.Windows.Media.FontFamily(this._FontFamily);
             }
             set
             {
@@ -192,8 +192,8 @@ namespace Garnodex.Base.GUI.Conversion
         }
 
         /// <summary>
-        /// Bold and Italic are not compared here, so two text blocks that differ only in those
-        /// flags count as equal.
+        /// Bold and Italic are compared here, so two text blocks that differ only in those
+        /// flags count as different.
         /// </summary>
         protected override bool CompareSubType(UIElementItem item)
         {
@@ -211,6 +211,8 @@ namespace Garnodex.Base.GUI.Conversion
             if (textBlock.Text != this.Text) return false;
             if (textBlock.TextAlignment != this.TextAlignment) return false;
             if (textBlock.TextWrapping != this.TextWrapping) return false;
+            if (textBlock.Bold != this.Bold) return false;
+            if (textBlock.Italic != this.Italic) return false;
 
             return true;
         }
