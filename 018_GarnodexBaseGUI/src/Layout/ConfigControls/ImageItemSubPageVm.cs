@@ -80,7 +80,7 @@ namespace Garnodex.Base.GUI.Layout.ConfigControls
             {
                 // The file is copied fully into memory so the stream closes before the bytes are
                 // stored on the item.
-                using (FileStream filestream = new FileStream(filename, System.IO.FileMode.Open))
+                using (FileStream filestream = new FileStream(filename, System.IO.FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     using (MemoryStream reader = new MemoryStream())
                     {
