@@ -133,9 +133,8 @@ namespace Garnodex.Base.GUI.Layout
             if (item is PrintElement.ImageItem)
             {
                 PrintElement.ImageItem imageItem = item as PrintElement.ImageItem;
-                // With a null or empty buffer this BitmapImage is never initialised, so an update
-                // shows no picture and, unlike setSpecificProperties, does not store a
-                // placeholder.
+                // With a null or empty buffer an update shows the placeholder picture but, unlike
+                // setSpecificProperties, does not store a placeholder.
                 BitmapImage bi = new BitmapImage();
                 if (imageItem.Image != null && imageItem.Image.Length != 0)
                 {
@@ -158,6 +157,10 @@ namespace Garnodex.Base.GUI.Layout
                         }
                         bi = new BitmapImage(new Uri("pack://application:,,,/Garnodex.Base.Resources;component/empty.png"));
                     }
+                }
+                else
+                {
+                    bi = new BitmapImage(new Uri("pack://application:,,,/Garnodex.Base.Resources;component/empty.png"));
                 }
                 System.Windows.Controls.Border border = element as System.Windows.Controls.Border;
                 System.Windows.Controls.Image image;
