@@ -57,12 +57,12 @@ namespace Garnodex.Base.GUI.Layout.PrintElement
         }
 
         /// <summary>
-        /// Each get builds a new FontFamily from the stored name; a null name makes the constructor
-        /// throw.
+        /// Each get builds a new FontFamily from the stored name; when no name is stored the system
+        /// message font is returned.
         /// </summary>
         public FontFamily FontFamily
         {
-            get { return new FontFamily(_FontFamily); }
+            get { return string.IsNullOrEmpty(_FontFamily) ? SystemFonts.MessageFontFamily : new FontFamily(_FontFamily); }
             // Storing value.ToString() keeps only the family source string, so value must not be
             // null.
             set { _FontFamily = value.ToString(); OnPropertyChanged("FontFamily"); }
