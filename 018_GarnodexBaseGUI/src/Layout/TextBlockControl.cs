@@ -80,7 +80,7 @@ namespace Garnodex.Base.GUI.Layout
             //Geschweifte Klammern erkennbar machen
             string searchPattern = "{[a-zßA-Z0-9: /.,;:]*}";
             // Only letters, digits, ß, space and / . , ; : may occur between braces; names with
-            // other characters are left as literal text and will then make string.Format throw.
+            // other characters are left as literal text.
             Regex regex = new Regex(searchPattern);
             MatchCollection matches = regex.Matches(itemText);
             int count = 0;
@@ -293,8 +293,9 @@ namespace Garnodex.Base.GUI.Layout
             // returned unchanged.
             if (StringParam.Count > 0)
             {
-                // Any remaining lone brace in the text, or an unmatched pattern, makes
-                // string.Format throw a FormatException.
+                // Any remaining brace that is not a numbered placeholder is doubled so that
+                // string.Format prints it as literal text.
+                itemText = Regex.Replace(itemText, @"\{\d+(?::[^{}]*)?\}|[{}]", m => m.Length == 1 ? m.Value + m.Value : m.Value);
                 itemText = string.Format(itemText, StringParam.ToArray());
             }
 
