@@ -423,8 +423,8 @@ namespace Garnodex.Base.GUI
           context.Tab = window.CurrentTab;
           LxApp.Instance.ActionManager.SetParameters(window.CurrentTab, context.Parameters);
           
-          // navBarItem is dereferenced here even when it was null above.
-          return navBarItem.Window.CurrentTab;
+          // The tab is read from the window, which also covers a window without the nav bar item.
+          return window.CurrentTab;
         }
         else
         {
