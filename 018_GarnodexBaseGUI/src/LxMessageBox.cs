@@ -210,9 +210,10 @@ namespace Garnodex.Base.GUI
             saveResult = vm.SaveResult;
           }
           catch (Exception ex) {
-            // In this fallback path ret stays None and saveResult stays false, so nothing is
-            // remembered.
-            MessageBox.Show(text, caption, button, FromLxToMessageBoxImage(icon), (MessageBoxResult)defaultResult);
+            // In this fallback path ret takes the answer from the plain box and saveResult stays
+            // false, so nothing is remembered.
+            LxApp.TraceException(ex);
+            ret = MessageBox.Show(text, caption, button, FromLxToMessageBoxImage(icon), (MessageBoxResult)defaultResult);
           }
         });
       }
