@@ -152,17 +152,17 @@ namespace Garnodex.Base.GUI
 
       group.Position = targetPos;
 
-      // Writes the 0-based position, unlike the 1-based form used on load and in sanitizing.
-      LxApp.Instance.Settings.SetValue(GarnodexBaseConsts.StartGroupPositionSettingId, group.Id.ToString("N"), group.Position);
+      // Writes the 1-based form used on load and in sanitizing.
+      LxApp.Instance.Settings.SetValue(GarnodexBaseConsts.StartGroupPositionSettingId, group.Id.ToString("N"), group.Position + 1);
       if (firstGroup != null)
-        LxApp.Instance.Settings.SetValue(GarnodexBaseConsts.StartGroupPositionSettingId, firstGroup.Id.ToString("N"), firstGroup.Position);
+        LxApp.Instance.Settings.SetValue(GarnodexBaseConsts.StartGroupPositionSettingId, firstGroup.Id.ToString("N"), firstGroup.Position + 1);
       LxApp.Instance.Settings.CommitAll();
     }
 
     public void MoveGroupBackward(ILxStartGroup group)
     {
-      // Uses the last group in dictionary order, not position order.
-      if (AllGroups.LastOrDefault() == group) return;
+      // Uses the last group in position order.
+      if (AllGroups.OrderBy(g => g.Position).LastOrDefault() == group) return;
 
       int targetPos = group.Position + 1;
       var secondGroup = GetStartGroup(targetPos);
@@ -172,9 +172,9 @@ namespace Garnodex.Base.GUI
 
       group.Position = targetPos;
 
-      LxApp.Instance.Settings.SetValue(GarnodexBaseConsts.StartGroupPositionSettingId, group.Id.ToString("N"), group.Position);
+      LxApp.Instance.Settings.SetValue(GarnodexBaseConsts.StartGroupPositionSettingId, group.Id.ToString("N"), group.Position + 1);
       if (secondGroup != null)
-        LxApp.Instance.Settings.SetValue(GarnodexBaseConsts.StartGroupPositionSettingId, secondGroup.Id.ToString("N"), secondGroup.Position);
+        LxApp.Instance.Settings.SetValue(GarnodexBaseConsts.StartGroupPositionSettingId, secondGroup.Id.ToString("N"), secondGroup.Position + 1);
       LxApp.Instance.Settings.CommitAll();
     }
   }
