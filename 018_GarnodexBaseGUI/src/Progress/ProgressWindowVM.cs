@@ -217,9 +217,13 @@ namespace Garnodex.Base.GUI.Progress
                     System.Threading.Tasks.Task.Factory.StartNew(() => {
                         // The modal is opened from a task that posts back to the dispatcher, so it
                         // appears only after the current dispatcher work finishes. _Showing is
-                        // already true by then, so a Close in between returns early and then the
-                        // modal still opens.
+                        // already true by then, so a Close in between marks the instance closed
+                        // and the modal is then not opened.
                         Helpers.InvokeOnDispatcher.Invoke(() => {
+                            if (_Closed)
+                            {
+                                return;
+                            }
                             _LxModalWindow = LxApp.Instance.Navigation.ShowModal(UserControl, false);
                             _LxModalWindow.Resizeable = false;
                             _LxModalWindow.FitToContent = true;
@@ -249,43 +253,51 @@ namespace Garnodex.Base.GUI.Progress
 
         
         /// <summary>
-        /// This call returns at once. The flags are checked and set later inside the delayed
-        /// dispatcher call, so a Close made before that runs finds _Showing false and does nothing.
+        /// This call returns at once. The flags are checked and set on the dispatcher before the
+        /// delay, and the delayed dispatcher call does nothing once the instance is closed.
         /// </summary>
         public void ShowModal()
         {
-            // Through bugs in wpf MessageBox.Show the modal DialogHost (and thus also
-            // UserControlModalChrome) lose the correct initial parameters for resizing.
-            // The try to correct these circumstances have failed and therefore a delay
-            // is to be used.
-            System.Threading.Tasks.Task.Factory.StartNew(() => {
-                Helpers.InvokeOnDispatcher.Invoke(() => {
-                    if (_Closed)
-                    {
-                        return;
-                    }
+            Helpers.InvokeOnDispatcher.Invoke(() =>
+            {
+                if (_Closed)
+                {
+                    return;
+                }
 
-                    if (_Showing)
-                    {
-                        return;
-                    }
+                if (_Showing)
+                {
+                    return;
+                }
 
-                    _ShownAsDialog = true;
-                    _Showing = true;
-                    if (IsUserControl)
-                    {
-                        _LxModalWindow = LxApp.Instance.Navigation.ShowModal(UserControl, false);
-                        _LxModalWindow.Resizeable = false;
-                        _LxModalWindow.FitToContent = true;
-                        _LxModalWindow.Closing += _LxModalWindow_Closing;
-                        _LxModalWindow.Show();
+                _ShownAsDialog = true;
+                _Showing = true;
+                // Through bugs in wpf MessageBox.Show the modal DialogHost (and thus also
+                // UserControlModalChrome) lose the correct initial parameters for resizing.
+                // The try to correct these circumstances have failed and therefore a delay
+                // is to be used.
+                System.Threading.Tasks.Task.Factory.StartNew(() => {
+                    Helpers.InvokeOnDispatcher.Invoke(() => {
+                        if (_Closed)
+                        {
+                            return;
+                        }
 
-                    }
-                    else
-                    {
-                        // ShowDialog blocks this dispatcher callback until the window is closed.
-                        Window.ShowDialog();
-                    }
+                        if (IsUserControl)
+                        {
+                            _LxModalWindow = LxApp.Instance.Navigation.ShowModal(UserControl, false);
+                            _LxModalWindow.Resizeable = false;
+                            _LxModalWindow.FitToContent = true;
+                            _LxModalWindow.Closing += _LxModalWindow_Closing;
+                            _LxModalWindow.Show();
+
+                        }
+                        else
+                        {
+                            // ShowDialog blocks this dispatcher callback until the window is closed.
+                            Window.ShowDialog();
+                        }
+                    });
                 });
             });
         }
@@ -346,14 +358,19 @@ namespace Garnodex.Base.GUI.Progress
                 }
                 if (IsUserControl)
                 {
-                    LxApp.Instance.Navigation.HideModal(_LxModalWindow);
+                    // Before the delayed call opens the modal there is none to hide, and
+                    // HideModal(null) would hide another caller's topmost modal.
+                    if (_LxModalWindow != null)
+                    {
+                        LxApp.Instance.Navigation.HideModal(_LxModalWindow);
+                    }
                 }
                 else
                 {
-                    if (_ShownAsDialog)
+                    if (_ShownAsDialog && Window.IsVisible)
                     {
                         // Setting DialogResult is valid only for a window opened with ShowDialog,
-                        // hence the _ShownAsDialog check.
+                        // hence the _ShownAsDialog and IsVisible checks.
                         Window.DialogResult = true;
                     }
                     Window.Close();
@@ -386,7 +403,10 @@ namespace Garnodex.Base.GUI.Progress
                 }
                 if (IsUserControl)
                 {
-                    LxApp.Instance.Navigation.HideModal(_LxModalWindow);
+                    if (_LxModalWindow != null)
+                    {
+                        LxApp.Instance.Navigation.HideModal(_LxModalWindow);
+                    }
                 }
                 else
                 {
