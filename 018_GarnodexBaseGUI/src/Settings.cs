@@ -322,10 +322,14 @@ namespace Garnodex.Base.GUI {
                     var user = getDatabaseUser();
                     if (user != null) {
                         // Because of the short-circuit, the database user is committed only if
-                        // every changed user committed successfully. The flag is still cleared
-                        // once the database user is found.
-                        success = success && CommitIfTouched(user);
-                        _GlobalChanged = false;
+                        // every changed user committed successfully. The flag is cleared only
+                        // after the database user was committed.
+                        if (success && CommitIfTouched(user)) {
+                            _GlobalChanged = false;
+                        }
+                        else {
+                            success = false;
+                        }
                     }
                 }
 
@@ -339,6 +343,7 @@ namespace Garnodex.Base.GUI {
                     User user = ChangedUsers[key] as User;
                     ObjectAccess.Rollback(user);
                     ObjectAccess.UnlockObject(user);
+                    ChangedUsers.Remove(key);
                 }
 
                 if (_GlobalChanged) {
@@ -669,9 +674,9 @@ namespace Garnodex.Base.GUI {
 
                     case SettingsScopes.Database:
                         User dbUser = getDatabaseUser();
-                        // A database removal does not set _GlobalChanged, so it is not committed
-                        // by CommitAll unless another database change sets the flag.
+                        // A database removal sets _GlobalChanged, so it is committed by CommitAll.
                         removeSetting(id, ownerToken, dbUser.Settings, fromAllTokens);
+                        _GlobalChanged = true;
                         break;
 
                     case SettingsScopes.Local:
