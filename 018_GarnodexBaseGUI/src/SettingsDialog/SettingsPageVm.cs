@@ -167,8 +167,8 @@ namespace Garnodex.Base.GUI.SettingsDialog
 
         /// <summary>
         /// async void: the caller in Close does not wait, so the license reload and
-        /// WizardController.Cancel can still be running after Close returns. An exception thrown
-        /// after the first await does not reach Close; it goes to the synchronization context.
+        /// WizardController.Cancel can still be running after Close returns. An exception does not
+        /// reach Close; it is shown to the user in an error box.
         /// </summary>
         public async void RollbackChanges()
         {
@@ -197,7 +197,7 @@ namespace Garnodex.Base.GUI.SettingsDialog
             }
             catch (Exception ex)
             {
-                throw new Exception(String.Format(BaseGUIRes.SettingsExceptionRollback, ex.Message), ex);
+                LxApp.Instance?.UserInteraction.ShowErrorBox(new Exception(String.Format(BaseGUIRes.SettingsExceptionRollback, ex.Message), ex));
             } 
         }
 
