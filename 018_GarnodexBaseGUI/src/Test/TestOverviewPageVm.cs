@@ -167,16 +167,17 @@ namespace Garnodex.Base.GUI.Test
 							TestsToRun = tests.Count();
 							Summary = $"Läuft: 0 / {TestsToRun}  Fehler: 0 Warnung: 0";
 							// The callbacks can run off the UI thread, so every change to bound
-							// state is marshalled through the dispatcher and awaited.
-							TestReport = await _Manager.ExecuteTests(tests, async test =>
+							// state is marshalled through the dispatcher and completed before the
+							// callback returns.
+							TestReport = await _Manager.ExecuteTests(tests, test =>
 							{
-								await InvokeOnDispatcher.InvokeAsync(() =>
+								InvokeOnDispatcher.Invoke(() =>
 								{
 									CurrentTest = test;
 								});
-							}, async (test, result) =>
+							}, (test, result) =>
 							{
-								await InvokeOnDispatcher.InvokeAsync(() =>
+								InvokeOnDispatcher.Invoke(() =>
 								{
 									// First throws if the manager reports a test that is not in
 									// the list, and the exception ends up in the error box.
@@ -221,6 +222,8 @@ namespace Garnodex.Base.GUI.Test
 						// The desktop file name is only the suggested default, and the user can
 						// choose a different path in the dialog.
 						string filename = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop), "talravo_TestReport.txt");
+						try
+						{
 						if (IOHelper.ShowSaveFileDialog(ref filename, "Text Files|*.txt|All Files|*.*", System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop), "Testreport speichern untern", "txt") == true)
 						{
 							await _Manager.WriteReportAsync(TestReport, filename);
@@ -230,6 +233,11 @@ namespace Garnodex.Base.GUI.Test
 							startInfo.Arguments = filename;
 							// The saved report opens in Notepad after it is written.
 							System.Diagnostics.Process.Start(startInfo);
+						}
+						}
+						catch (Exception ex)
+						{
+							LxApp.Instance.UserInteraction.ShowErrorBox(ex);
 						}
 					}, () => TestReport != null && !TestsRunning);
 				}
