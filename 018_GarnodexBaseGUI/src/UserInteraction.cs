@@ -252,7 +252,7 @@ namespace Garnodex.Base.GUI {
 												// The object takes the rights of the target folder
 												// before the change is committed.
 												LxApp.Instance.UsersAndRights.CopyRights(newfolder, i);
-												if (LxUiMethods.CommitObject(i, true)) {
+												if (!LxUiMethods.CommitObject(i, true)) {
 													LxUiMethods.RollbackObject(i, true);
 												}
 											}
@@ -358,6 +358,7 @@ namespace Garnodex.Base.GUI {
 										// asking.
 										foreach (var dependent in alldependents) {
 											LxApp.Instance.ObjectAccess.DeleteObject(dependent);
+											alreadyDeleted.Add(dependent);
 										}
 										LxApp.Instance.ObjectAccess.DeleteObject(temp);
 									}
