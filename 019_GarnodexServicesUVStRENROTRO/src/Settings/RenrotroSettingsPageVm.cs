@@ -177,7 +177,7 @@ namespace Garnodex.Services.UVSt.RENROTRO.Settings
                                                    }
                                                  }
                                                },
-                                               () => !string.IsNullOrEmpty(UsernameSetting.Value) && !string.IsNullOrEmpty(PasswordSetting.Value));
+                                               () => !string.IsNullOrEmpty(UsernameSetting?.Value) && !string.IsNullOrEmpty(PasswordSetting?.Value));
         }
         return _LoginTestCommand;
       }

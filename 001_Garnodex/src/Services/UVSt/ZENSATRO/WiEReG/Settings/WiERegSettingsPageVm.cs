@@ -181,7 +181,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.WiEReG.Settings
 								}
 							}
 						},
-						() => !(string.IsNullOrEmpty(UsernameSetting.Value) || string.IsNullOrEmpty(PasswordSetting.Value)));
+						() => !(string.IsNullOrEmpty(UsernameSetting?.Value) || string.IsNullOrEmpty(PasswordSetting?.Value)));
 				}
 
 				return _LoginTestCommand;
