@@ -52,7 +52,7 @@ namespace Garnodex.Services.Azure.Catalog
                     {"types", type}
                 };
 
-                request = _Host + "/api/catalog/suggestion?" + string.Join("&", entries.Select(a => a.Key + "=" + a.Value));
+                request = _Host + "/api/catalog/suggestion?" + string.Join("&", entries.Select(a => a.Key + "=" + Uri.EscapeDataString(a.Value ?? "").Replace("%2C", ",")));
                 request = request.Trim();
             }
             else
@@ -96,7 +96,7 @@ namespace Garnodex.Services.Azure.Catalog
             if (hitPerType.HasValue)
                 entries["hitsPerType"] = hitPerType.ToString();
 
-            request += string.Join("&", entries.Select(a => a.Key + "=" + a.Value));
+            request += string.Join("&", entries.Select(a => a.Key + "=" + Uri.EscapeDataString(a.Value ?? "").Replace("%2C", ",")));
             var result = await _Client.GenericRequestAsync<SearchResponse>(request, true);
 
             // ReturnType stays null when no known type has a Value equal to the hit's Type.
