@@ -148,11 +148,11 @@ namespace ERVClient
                 result = new ERVMessage()
                 {
                     ERVCode = respone.Teilnehmer,
-                    VacationList = respone.VacationList.Select(a => new VacationEntry()
+                    VacationList = respone.VacationList?.Select(a => new VacationEntry()
                     {
                         End = a.end,
                         Start = a.start
-                    }).ToList()
+                    }).ToList() ?? new List<VacationEntry>()
                 };
             }
             catch (Exception ex)
@@ -187,11 +187,11 @@ namespace ERVClient
                 result = new ERVMessage()
                 {
                     ERVCode = respone.Teilnehmer,
-                    VacationList = respone.VacationList.Select(a => new VacationEntry()
+                    VacationList = respone.VacationList?.Select(a => new VacationEntry()
                     {
                         End = a.end,
                         Start = a.start
-                    }).ToList()
+                    }).ToList() ?? new List<VacationEntry>()
                 };
 
             }
