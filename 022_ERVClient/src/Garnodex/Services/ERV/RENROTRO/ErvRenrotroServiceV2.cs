@@ -367,9 +367,8 @@ namespace Garnodex.Services.ERV.RENROTRO
                         var answer = response?.Item as Anzahl;
                         if (answer != null)
                         {
-                            // Bereitgestellt is taken when BestaetigtSpecified is set, not by a
-                            // flag of its own.
-                            if (answer.BestaetigtSpecified) available = answer.Bereitgestellt;
+                            // Bereitgestellt is always taken. An unspecified value reads as 0.
+                            available = answer.Bereitgestellt;
                             if (answer.AbgeholtSpecified) delivered = answer.Abgeholt;
                             if (answer.BestaetigtSpecified) confirmed = answer.Bestaetigt;
                         }
