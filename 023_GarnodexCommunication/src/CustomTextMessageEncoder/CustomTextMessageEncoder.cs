@@ -69,7 +69,7 @@ namespace Garnodex.Communication.CustomTextMessageEncoder {
         public override Message ReadMessage(Stream stream, int maxSizeOfHeaders, string contentType) {
             string charSet = GetCharsetFromContentType(contentType);
             LogStream(stream, 0);
-            XmlReaderSettings xmlReaderSettings = new XmlReaderSettings() { DtdProcessing = DtdProcessing.Parse, XmlResolver = null };
+            XmlReaderSettings xmlReaderSettings = new XmlReaderSettings() { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
             return Message.CreateMessage(XmlReader.Create(new StreamReader(stream, Encoding.GetEncoding(charSet)),xmlReaderSettings), maxSizeOfHeaders, this.MessageVersion);
         }
 
@@ -104,7 +104,7 @@ namespace Garnodex.Communication.CustomTextMessageEncoder {
         /// <param name="message">Message to write</param>
         /// <param name="stream">Stream</param>
         public override void WriteMessage(Message message, Stream stream) {
-            long start = stream.Position;
+            long start = stream.CanSeek ? stream.Position : 0;
             XmlWriter writer = XmlWriter.Create(stream, writerSettings);
             message.WriteMessage(writer);
             writer.Close();
@@ -117,6 +117,11 @@ namespace Garnodex.Communication.CustomTextMessageEncoder {
                 int csIndex = contentType.IndexOf("charset=", StringComparison.InvariantCultureIgnoreCase);
                 if (csIndex >= 0) {
                     charSet = contentType.Substring(csIndex + 8);
+                    int endIndex = charSet.IndexOf(';');
+                    if (endIndex >= 0) {
+                        charSet = charSet.Substring(0, endIndex);
+                    }
+                    charSet = charSet.Trim().Trim('"');
                 }
             }
             if (string.IsNullOrEmpty(charSet)) {
@@ -134,7 +139,7 @@ namespace Garnodex.Communication.CustomTextMessageEncoder {
 
         void LogStream(Stream stream, long start) {
             if (!tracer.Switch.ShouldTrace(TraceEventType.Verbose)) return;
-            if (!stream.CanRead) return;
+            if (!stream.CanRead || !stream.CanSeek) return;
             long savedPosition = stream.Position;
             if (start > 0) {
                 stream.Position = start;
