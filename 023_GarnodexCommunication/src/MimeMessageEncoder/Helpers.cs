@@ -318,7 +318,6 @@ namespace Garnodex.Communication.MimeMessageEncoder
             // Builds a header line from the outer Content-Type so the same item parser yields the
             // top-level boundary.
             string headerString = string.Format("{0}: {1}\r\n", ContentTypeHeader, contentType);
-            MimeReceivedItem firstItem = null;
             MimeReceivedItem item = MimeReceivedItem.Create(headerString);
             if (!item.IsBoundary)
             {
@@ -348,6 +347,7 @@ namespace Garnodex.Communication.MimeMessageEncoder
             MimeAttachmentReceived attachment = null;
             FileStream attachmentStream = null;
             string attachmentFile = null;
+            MimeReceivedItem streamItem = null;
 
             do
             {
@@ -529,12 +529,6 @@ namespace Garnodex.Communication.MimeMessageEncoder
                 {
                     string strHeader = hdrReader.ReadToEnd();
 
-                    // item is non-null on every pass after the first Create, so firstItem ends up
-                    // as the item parsed just before the current one, not the first one.
-                    if (item != null)
-                    {
-                        firstItem = item;
-                    }
                     item = MimeReceivedItem.Create(strHeader);
                     boundary._Attachments.Add(item);
 
@@ -564,15 +558,16 @@ namespace Garnodex.Communication.MimeMessageEncoder
                     if (attachmentStream != null)
                     {
                         attachmentStream.Dispose();
-                        if (firstItem != null)
+                        if (streamItem != null)
                         {
-                            settings.OnReceivedItem?.Invoke(firstItem);
+                            settings.OnReceivedItem?.Invoke(streamItem);
                         }
                     }
                     attachment.AttachmentFilePath = attachmentFile;
                     // CreateNew fails if the file already exists; the GUID-based names make
                     // clashes unlikely.
                     attachmentStream = new FileStream(attachmentFile, FileMode.CreateNew, FileAccess.ReadWrite);
+                    streamItem = item;
                 }
             }
             while (!invalidEnd);
@@ -580,9 +575,9 @@ namespace Garnodex.Communication.MimeMessageEncoder
             if (attachmentStream != null)
             {
                 attachmentStream.Dispose();
-                if (firstItem != null)
+                if (streamItem != null)
                 {
-                    settings.OnReceivedItem?.Invoke(firstItem);
+                    settings.OnReceivedItem?.Invoke(streamItem);
 
                 }
             }
@@ -609,7 +604,8 @@ namespace Garnodex.Communication.MimeMessageEncoder
         /// </summary>
         public static FileStream DecodeBase64Stream(Stream source, MimeMessageEncoderSettings settings)
         {
-            FileStream rslt = new FileStream(GetAttachmentFilePath(settings)
+            string rsltPath = GetAttachmentFilePath(settings);
+            FileStream rslt = new FileStream(rsltPath
                 , FileMode.CreateNew, FileAccess.ReadWrite);
             using (CryptoStream bufStream = new CryptoStream(rslt, new FromBase64Transform(FromBase64TransformMode.IgnoreWhiteSpaces), CryptoStreamMode.Write))
             {
@@ -621,7 +617,7 @@ namespace Garnodex.Communication.MimeMessageEncoder
                 rslt.Position = 0;
             }
 
-            return rslt;
+            return new FileStream(rsltPath, FileMode.Open, FileAccess.ReadWrite);
         }
 
         /// <summary>
@@ -916,7 +912,7 @@ namespace Garnodex.Communication.MimeMessageEncoder
         {
             // With parameters, a type= parameter wins over the bare media type, as in
             // multipart/related; type="application/xop+xml". Quotes are removed.
-            string[] descriptors = contentType.Split(';');
+            string[] descriptors = contentType.Split(';').Select(d => d.Trim()).ToArray();
             if (descriptors.Length == 1)
             {
                 return descriptors[0];
