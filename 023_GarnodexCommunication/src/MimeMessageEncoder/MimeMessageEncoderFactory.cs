@@ -194,7 +194,7 @@ namespace Garnodex.Communication.MimeMessageEncoder
             {
                 // The stream wraps the whole array. Cutting the length at the segment end and
                 // starting at Offset means exactly the segment is read.
-                using (MemoryStream stream = new MemoryStream(buffer.Array))
+                MemoryStream stream = new MemoryStream(buffer.Array);
                 {
                     stream.SetLength(buffer.Offset + buffer.Count);
                     stream.Position = buffer.Offset;
@@ -290,7 +290,7 @@ namespace Garnodex.Communication.MimeMessageEncoder
                 // path already exists.
                 if (!String.IsNullOrEmpty(settings.IncomingMessageLogFilePath))
                 {
-                    FileStream tempFile = new FileStream(Helpers.GetTempFilePath(settings), FileMode.CreateNew, FileAccess.ReadWrite);                   
+                    FileStream tempFile = new FileStream(Helpers.GetTempFilePath(settings), FileMode.CreateNew, FileAccess.ReadWrite, FileShare.Read, 4096, FileOptions.DeleteOnClose);
                     stream.CopyTo(tempFile, 10240);
                     tempFile.Flush();
                     tempFile.Position = 0;
@@ -318,6 +318,10 @@ namespace Garnodex.Communication.MimeMessageEncoder
                 if (Helpers.IsMultipart(contentType))
                 {
                     Helpers.GetAllAttachments(contentType, stream, data, settings);
+                    if (stream is FileStream)
+                    {
+                        stream.Dispose();
+                    }
                     MimeReceivedItem att = data.Boundary.FindAttachmentByCid(data.Boundary.StartId);
                     if (att == null && data.Boundary._Attachments.Count > 0)
                     {
