@@ -311,7 +311,7 @@ namespace OfficeRemoteCommon {
                     // to save it again.
                     appointment.Save();
                     needSave = true;
-                    appointment.Move(folder);
+                    appointment = appointment.Move(folder) as Microsoft.Office.Interop.Outlook.AppointmentItem;
                 }
             }
 

@@ -68,7 +68,7 @@ namespace Microsoft.Office.Interop.Outlook
         bool ReminderSet { get; set; }
         Attachments Attachments { get; }
         void Save();
-        void Move(MAPIFolder DestFldr);
+        object Move(MAPIFolder DestFldr);
         void Display();
     }
 
