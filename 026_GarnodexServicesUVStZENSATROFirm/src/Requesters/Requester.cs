@@ -69,6 +69,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Requesters
             anfrage.Kostenstelle = RENROTROSystemMethodsV2.GetKostenstelle(auszug, result.RequestingUser);
 
             UvstErgebnisDaten ergebnis = null;
+            bool geparst = false;
 
             // The inner catch reports only transport and service failures and returns false at
             // once. The outer catch covers parsing, file and dispatcher errors. The two catches
@@ -91,13 +92,14 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Requesters
                     // storage.
                     if (ergebnis.ErgebnisArt != null && ergebnis.ErgebnisArt.Item != null && ergebnis.ErgebnisArt.Item is ErgebnisTyp et)
                     {
+                        geparst = true;
                         // Only the first XML stream is parsed. All XML streams are stored as files
                         // further down.
                         if (et.XmlStream?.Length > 0)
                         {
                             using (var stream = new MemoryStream(et.XmlStream[0]))
                             {
-                                erledigt = Parse(stream, auszug, result);
+                                geparst = Parse(stream, auszug, result);
                             }
                         }
 
@@ -117,8 +119,8 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Requesters
                                     stream.Position = 0;
                                     // DownloadInsolvenz returns true whenever the page has any
                                     // link. In that case insolvenzFile can still be null, and
-                                    // GetAsStream then receives null.
-                                    if (DownloadInsolvenz(stream, auszug2, result, out var insolvenzFile))
+                                    // then no insolvency file is read.
+                                    if (DownloadInsolvenz(stream, auszug2, result, out var insolvenzFile) && insolvenzFile != null)
                                     {
                                         using (var strInsolvenz = Garnodex.Base.LxFileOperator.GetAsStream(insolvenzFile))
                                         using (var mstrInsolvenz = new System.IO.MemoryStream())
@@ -179,7 +181,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Requesters
                         auszug.Date = ergebnis.ErgebnisZeitpunkt;
                         RENROTROSystemMethods.SetCosts(auszug, ergebnis.Kosten);
                     });
-                    erledigt = true;
+                    erledigt = geparst;
                 }
             }
             catch (Exception ex)
