@@ -196,9 +196,10 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml
                         {
                             if (sFault == null)
                             {
-                                // Rewinds after the failed deserialize attempt; this throws on
-                                // non-seekable streams, and that error is swallowed below.
-                                rStream.Position = 0;
+                                // Rewinds after the failed deserialize attempt when the stream
+                                // is seekable.
+                                if (rStream.CanSeek)
+                                    rStream.Position = 0;
                                 var rReader = new StreamReader(rStream);
                                 String r = rReader.ReadToEnd();
 
