@@ -153,6 +153,7 @@ namespace Garnodex.EmbeddableViewer
             showImage();
             image.Dispose();
             // This becomes level 0. Reset and OneLevelUp never remove it.
+            Levels.Clear();
             Levels.Add(Tuple.Create(Filename, _CurrentImageRect));
         }
 
@@ -612,7 +613,7 @@ namespace Garnodex.EmbeddableViewer
         private void MainCanvas_MouseUp(object sender, MouseButtonEventArgs e)
         {
             // Right click: outside fixed mode it goes back one level; in fixed mode it cancels
-            // oversize or fixed selection. Back reports which of the two happened.
+            // oversize mode and fixed selection. Back reports which of the two happened.
             if (e.ChangedButton == MouseButton.Right && Levels.Count > 1 && !_FixedSelection)
             {
                 OneLevelUp();
@@ -622,8 +623,7 @@ namespace Garnodex.EmbeddableViewer
             {
                 if (_OverSizeMode)
                     cancelOverSizeMode();
-                else
-                    UnSetFixedSelection();
+                UnSetFixedSelection();
 
                 callBack(true);
             }
@@ -683,7 +683,7 @@ namespace Garnodex.EmbeddableViewer
                     using (Graphics g = Graphics.FromImage(bitmap))
                     {
                         g.FillRectangle(Brushes.White, 0, 0, newWidth, newHeight);
-                        g.DrawImage(b2, new System.Drawing.Point(rect.Left, rect.Top));
+                        g.DrawImage(b2, rect.Left, rect.Top, b2.Width, b2.Height);
                     }
                     bitmap.Save(newImage);
                     b2.Dispose();
