@@ -75,6 +75,9 @@ namespace Garnodex.EmbeddableViewer
                 _LViewer.Document = xps.GetFixedDocumentSequence();
                 _LViewer.FitToHeight();
 
+                _LViewer.PreviewKeyDown -= InternalViewer_PreviewKeyDown;
+                _LViewer.PreviewKeyUp -= InternalViewer_PreviewKeyUp;
+                _LViewer.PreviewMouseUp -= InternalViewer_PreviewMouseUp;
                 _LViewer.PreviewKeyDown += InternalViewer_PreviewKeyDown;
                 _LViewer.PreviewKeyUp += InternalViewer_PreviewKeyUp;
                 _LViewer.PreviewMouseUp += InternalViewer_PreviewMouseUp;
@@ -107,6 +110,9 @@ namespace Garnodex.EmbeddableViewer
                 _FReader.Document = xaml;
 
                 InternalViewer.Content = _FReader;
+                _FReader.PreviewKeyDown -= InternalViewer_PreviewKeyDown;
+                _FReader.PreviewKeyUp -= InternalViewer_PreviewKeyUp;
+                _FReader.PreviewMouseUp -= InternalViewer_PreviewMouseUp;
                 _FReader.PreviewKeyDown += InternalViewer_PreviewKeyDown;
                 _FReader.PreviewKeyUp += InternalViewer_PreviewKeyUp;
                 _FReader.PreviewMouseUp += InternalViewer_PreviewMouseUp;
@@ -147,6 +153,8 @@ namespace Garnodex.EmbeddableViewer
                 _PDFViewer.Invalidate();
 
                 InternalViewer.Content = _PDFViewer;
+                _PDFViewer.PreviewKeyDown -= InternalViewer_PreviewKeyDown;
+                _PDFViewer.PreviewKeyUp -= InternalViewer_PreviewKeyUp;
                 _PDFViewer.PreviewKeyDown += InternalViewer_PreviewKeyDown;
                 _PDFViewer.PreviewKeyUp += InternalViewer_PreviewKeyUp;
             }
@@ -212,11 +220,11 @@ namespace Garnodex.EmbeddableViewer
         {
             get
             {
-                if (_FReader != null)
+                if (_FReader != null && InternalViewer.Content == _FReader)
                 {
                     return _FReader.Zoom;
                 }
-                else if (_LViewer != null)
+                else if (_LViewer != null && InternalViewer.Content == _LViewer)
                 {
                     return _LViewer.Zoom;
                 }
@@ -320,7 +328,7 @@ namespace Garnodex.EmbeddableViewer
 
         public string GetSelectedText()
         {
-            if (_PDFViewer != null)
+            if (_PDFViewer != null && InternalViewer.Content == _PDFViewer)
             {
                 try
                 {
@@ -399,11 +407,11 @@ namespace Garnodex.EmbeddableViewer
         {
             get
             {
-                if (_FReader != null)
+                if (_FReader != null && InternalViewer.Content == _FReader)
                 {
                     return _FReader.PageCount;
                 }
-                else if (_LViewer != null)
+                else if (_LViewer != null && InternalViewer.Content == _LViewer)
                 {
                     return _LViewer.PageCount;
                 }
