@@ -476,9 +476,20 @@ namespace Garnodex.EmbeddableViewer
                              viewer.ZoomChanged += Viewer_ZoomChanged;
                              // The window is shown before the document is set, and the viewer is
                              // only added to the dictionary after both steps succeed.
-                             viewer.InternalViewer.Show();
-                             viewer.SetDocument(file.Path);
-                             _Viewers.Add(id, viewer);
+                             try
+                             {
+                                 viewer.InternalViewer.Show();
+                                 viewer.SetDocument(file.Path);
+                                 _Viewers.Add(id, viewer);
+                             }
+                             catch
+                             {
+                                 viewer.PrintRequested -= Viewer_PrintRequested;
+                                 viewer.TextSelected -= Viewer_TextSelected;
+                                 viewer.ZoomChanged -= Viewer_ZoomChanged;
+                                 viewer.InternalViewer.Close();
+                                 throw;
+                             }
                          }
                          else
                          {
@@ -506,9 +517,24 @@ namespace Garnodex.EmbeddableViewer
                              viewer.SelectionDisabledChanged += ImageViewer_SelectionDisabledChanged;
                              viewer.MouseWheelChanged += ImageViewer_MouseWheelChanged;
                              // Same order as for documents: show, load the image, then register.
-                             viewer.Show();
-                             viewer.SetImage(file.Path, file.TempDir);
-                             _Viewers.Add(id, viewer);
+                             try
+                             {
+                                 viewer.Show();
+                                 viewer.SetImage(file.Path, file.TempDir);
+                                 _Viewers.Add(id, viewer);
+                             }
+                             catch
+                             {
+                                 viewer.PrintRequested -= Viewer_PrintRequested;
+                                 viewer.Back -= ImageViewer_Back;
+                                 viewer.BackDisabledChanged -= ImageViewer_BackDisabledChanged;
+                                 viewer.Cropped -= ImageViewer_Cropped;
+                                 viewer.MagnificationChanged -= ImageViewer_Magnificationchanged;
+                                 viewer.SelectionDisabledChanged -= ImageViewer_SelectionDisabledChanged;
+                                 viewer.MouseWheelChanged -= ImageViewer_MouseWheelChanged;
+                                 viewer.Close();
+                                 throw;
+                             }
                          }
                          else
                          {
