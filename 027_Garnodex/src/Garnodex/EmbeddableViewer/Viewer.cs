@@ -50,7 +50,7 @@ namespace Garnodex.EmbeddableViewer
         {
             _ZoomMode = ZoomMode.FitHeight;
 
-            var ext = System.IO.Path.GetExtension(path);
+            var ext = System.IO.Path.GetExtension(path).ToLowerInvariant();
 
             if (ext == ".xps")
             {

@@ -6,7 +6,7 @@ namespace Garnodex.EmbeddableViewer
 {
     public static class ViewerTypeSelector
     {
-        static Dictionary<string, Type> _SelectorDictionary = new Dictionary<string, Type>()
+        static Dictionary<string, Type> _SelectorDictionary = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase)
         {
             { ".pdf", typeof(ViewerWrapper) },
             { ".xps", typeof(ViewerWrapper) },
