@@ -299,6 +299,10 @@ namespace Garnodex.Excerpts.ActionPages
 			{
 				_CurrentGroup = lastCurrentGroup;
 			}
+			else
+			{
+				CurrentGroup = null;
+			}
 
 			OnPropertyChanged(nameof(CurrentGroup));
 			OnPropertyChanged(nameof(IsActionsPanelVisible));
