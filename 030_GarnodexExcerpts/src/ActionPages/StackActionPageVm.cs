@@ -473,7 +473,7 @@ namespace Garnodex.Excerpts.ActionPages
             if (_IProcess != null)
             {
                 // Each result removes one id. The process finishes when _Ids is empty, and _Ids
-                // may include ids that were skipped and so never report back.
+                // holds only the ids whose request was started.
                 _Ids.Remove(result.Excerpt.Id);
                 _IProcess.Progress = _IProcess.Progress + 1;
                 if (_Ids.Count == 0)
@@ -577,9 +577,9 @@ namespace Garnodex.Excerpts.ActionPages
                         Requested[item.Id] = false;
                     }
 
-                    // Progress uses the full _Ids count, not the list count. If some ids are
-                    // skipped, the process never reaches its maximum through
-                    // processRequesterResults.
+                    // Skipped ids are dropped from _Ids, so progress counts only started excerpts
+                    // and processRequesterResults can reach the maximum.
+                    _Ids.RemoveAll(id => !Requested.ContainsKey(id));
                     _IProcess = LxApp.Instance.ProcessServer.CreateProcess(string.Format(ExcerptsRes.StackRequestProcessNameP1, _Ids.Count), null, 0, _Ids.Count);
                     _IProcess.SetCritical(true);
                     foreach (var excerpt in list)
