@@ -261,14 +261,14 @@ namespace Garnodex.Excerpts.Adoption
         }
         public static string ToString(DateTime dateTime)
         {
-            return dateTime.ToString(AdoptionDateStringFormat);
+            return dateTime.ToString(AdoptionDateStringFormat, CultureInfo.InvariantCulture);
         }
         /// <summary>
         /// A null value throws InvalidOperationException.
         /// </summary>
         public static string ToString(DateTime? dateTime)
         {
-            return dateTime.Value.ToString(AdoptionDateStringFormat);
+            return dateTime.Value.ToString(AdoptionDateStringFormat, CultureInfo.InvariantCulture);
         }
 
     }
