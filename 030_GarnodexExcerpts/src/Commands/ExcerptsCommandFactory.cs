@@ -31,8 +31,8 @@ namespace Garnodex.Excerpts.Commands
                  // State then throws.
                  var excerpt = ce.EntityObject as Excerpt;
 
-                 // An excerpt that has already finished is marked OK and completed here, but the
-                 // request below is still started and completes again.
+                 // An excerpt that has already finished is marked OK and completed here, and no
+                 // new request is started.
                  if (excerpt.State == StateType.FinishedOK) // for some reason the UI forgets to update previously set commands when they are only loaded but then updated ...
                  {
                      ce.Status = CommandStatus.FinishedOK;
@@ -42,6 +42,7 @@ namespace Garnodex.Excerpts.Commands
                          // Invoke CompletionAction
                          ce.CompletionAction(ce);
                      }
+                     return;
                  }
 
                  // Start Request ...
@@ -240,12 +241,15 @@ namespace Garnodex.Excerpts.Commands
                              ce.Messages.Add(e.ToString());
                          });
                      }
-                     // The completion action runs on the worker thread, not through the
-                     // dispatcher, and it also runs after a failure.
+                     // The completion action runs through the dispatcher, and it also runs after
+                     // a failure.
                      if (ce.CompletionAction != null)
                      {
                          // Invoke CompletionAction
-                         ce.CompletionAction(ce);
+                         InvokeOnDispatcher.Invoke(() =>
+                         {
+                             ce.CompletionAction(ce);
+                         });
                      }
 
                  });
