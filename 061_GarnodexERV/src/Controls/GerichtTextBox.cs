@@ -43,6 +43,7 @@ namespace Garnodex.ERV.Controls {
 			if (currentBG != null && !currentBG.Active && (currentBG.Successor != null)) {
 				//update BG
 				LxObjectInfo info = ObjectAccess.GetObjectInfo<Justizdienststelle>(currentBG.Successor);
+				if (info == null) return;
 				bgId = info.Id;
 				bgName = info.Name;
 			}

@@ -79,6 +79,7 @@ namespace Garnodex.Excerpts.Controls.Backends
             if (bg != null && !bg.Active && bg.Successor != null)
             {
                 var successorInfo = ObjectAccess.GetObjectInfo<Justizdienststelle>(bg.Successor);
+                if (successorInfo == null) return;
                 bgId = successorInfo.Id;
                 bgName = successorInfo.Name;
             }

@@ -110,7 +110,9 @@ namespace Garnodex.Excerpts.Controls.Backends
                 {
                     // Each closed court with a successor costs one more register query.
                     var fulfilleeName = GetGerichtById(stelle.Successor);
-                    return $"{stelle.Id} {stelle.BaseName} (ab {stelle.Closed:dd.MM.yyyy} {fulfilleeName.BaseName} {fulfilleeName.Id})";
+                    return fulfilleeName == null
+                        ? $"{stelle.Id} {stelle.BaseName} (bis {stelle.Closed:dd.MM.yyyy})"
+                        : $"{stelle.Id} {stelle.BaseName} (ab {stelle.Closed:dd.MM.yyyy} {fulfilleeName.BaseName} {fulfilleeName.Id})";
                 }
                 else
                 {
