@@ -50,7 +50,7 @@ namespace Garnodex.Excerpts.Controls
 				{
 					e.Handled = true;
 					// Flags the rejected key so bindings can show feedback; the next accepted
-					// character clears it.
+					// character or text change clears it.
 					InvalidCharacter = true;
 					return;
 				}
@@ -74,10 +74,11 @@ namespace Garnodex.Excerpts.Controls
 
 		/// <summary>
 		/// The base handler is not called, so TextChanged is not raised to outside listeners. The
-		/// text is parsed only when the last key was accepted.
+		/// text is parsed on every change, which also clears InvalidCharacter.
 		/// </summary>
 		protected override void OnTextChanged(TextChangedEventArgs e)
 		{
+			InvalidCharacter = false;
 			if ((!InvalidCharacter) && (LxCollection != null))
 			{
 				LxCollection.BuildFromString(this.Text);
