@@ -134,14 +134,14 @@ namespace Garnodex.Excerpts.Dialogs
                             case "application/vnd.ms-xpsdocument":
                             case "application/pdf":
                                 var builtInviewer = new EmbeddedDocumentViewer {DocumentPath = document.FilePath};
-                                CurrentViewer = builtInviewer;
+                                if (Equals(SelectedExcerpt, excerptInfo)) CurrentViewer = builtInviewer;
                                 Viewers[excerptInfo] = builtInviewer;
                                 break;
                             case "image/jpeg":
                             case "image/png":
                                 var newViewer = new EmbeddedImageViewer{ImagePath = document.FilePath};
                                 Viewers[excerptInfo] = newViewer;
-                                CurrentViewer = newViewer;
+                                if (Equals(SelectedExcerpt, excerptInfo)) CurrentViewer = newViewer;
                                 break;
                             case "application/csv":
                             case "text/plain":
@@ -189,7 +189,7 @@ namespace Garnodex.Excerpts.Dialogs
 
                                 var tb = new TextBlock {Text = source};
                                 Viewers[excerptInfo] = tb;
-                                CurrentViewer = tb;
+                                if (Equals(SelectedExcerpt, excerptInfo)) CurrentViewer = tb;
                                 break;
                           }
                     }
