@@ -54,9 +54,8 @@ namespace Garnodex.Excerpts.Dialogs
             AdoptionDefinition = _Process.Adoptions.FirstOrDefault().Target.Defintion;
             AdoptionExcerptType = _Process.Adoptions.FirstOrDefault().Target.TypeInfo.ObjectType;
 
-            // Starts at index 0 with last left false, so a single-adoption process reaches the
-            // confirmation only through the same-options path.
-            InitialzeOrCreate(_Process.Adoptions.FirstOrDefault(), _Process.Adoptions.Count);
+            // Starts at index 0, marked as last when the process has a single adoption.
+            InitialzeOrCreate(_Process.Adoptions.FirstOrDefault(), _Process.Adoptions.Count, _Process.Adoptions.Count == 1);
         }
 
         /// <summary>
