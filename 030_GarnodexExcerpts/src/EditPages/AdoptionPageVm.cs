@@ -191,7 +191,7 @@ namespace Garnodex.Excerpts.EditPages
                     string[] keywords = this.FilterText.Split(' ');
                     foreach (string key in keywords)
                     {
-                        string hit = Regex.Match(tile.Source.Caption, key, RegexOptions.IgnoreCase).Value;
+                        string hit = Regex.Match(tile.Source.Caption, Regex.Escape(key), RegexOptions.IgnoreCase).Value;
 
                         if (!string.IsNullOrWhiteSpace(hit))
                         {
@@ -357,7 +357,7 @@ namespace Garnodex.Excerpts.EditPages
                                         this.MultiSelectMode = true;
                                         this.ActiveSourceTile = null;
 
-                                        foreach (AdoptionSourceTile t in this.SourceTiles)
+                                        foreach (AdoptionSourceTile t in this.SourceTiles.OfType<AdoptionSourceTile>())
                                         {
                                             t.SetSelected(true);
                                             this.ActiveSourceTiles.Add(t);
@@ -442,6 +442,10 @@ namespace Garnodex.Excerpts.EditPages
 
                                         int firstTileIndex = this.SourceTiles.IndexOf(activeTile);
                                         int thisTileIndex = this.SourceTiles.IndexOf(t);
+                                        if (firstTileIndex < 0)
+                                        {
+                                            firstTileIndex = thisTileIndex;
+                                        }
 
                                         int upper = 0;
                                         int lower = 0;
@@ -460,6 +464,10 @@ namespace Garnodex.Excerpts.EditPages
                                         for (int i = upper; i <= lower; i++)
                                         {
                                             AdoptionSourceTile sourceTile = this.SourceTiles[i] as AdoptionSourceTile;
+                                            if (sourceTile == null)
+                                            {
+                                                continue;
+                                            }
 
                                             sourceTile.SetSelected(true);
                                             this.ActiveSourceTiles.Add(sourceTile);
@@ -733,6 +741,7 @@ namespace Garnodex.Excerpts.EditPages
             Excerpt excerpt = this.Excerpt;
             this.IsUpdatingSource = true;
             bool activeTaleChanged = false;
+            List<IAdoptionTile> activeTiles = this.ActiveSourceTiles.ToList();
 
             Task.Factory.StartNew(async () =>
             {
@@ -754,7 +763,7 @@ namespace Garnodex.Excerpts.EditPages
                             clearActiveTile = true;
                             activeTaleChanged = true;
                         }
-                        if (this.ActiveSourceTiles.Any(a => a.Equals(existingTile)))
+                        if (activeTiles.Any(a => a.Equals(existingTile)))
                         {
                             removeActiveTiles.Add(existingTile);
                             activeTaleChanged = true;
@@ -805,7 +814,7 @@ namespace Garnodex.Excerpts.EditPages
                         this.ActiveSourceTiles.Remove(tile);
                     }
 
-                    foreach (IAdoptionTile tile in removeActiveTiles)
+                    foreach (IAdoptionTile tile in availableSources)
                     {
                         this.SourceTiles.Remove(tile);
                     }
@@ -830,6 +839,13 @@ namespace Garnodex.Excerpts.EditPages
                         this.UpdateTargetTiles();
                     }
                 });
+            }).Unwrap().ContinueWith(task =>
+            {
+                if (task.IsFaulted)
+                {
+                    Trace.WriteLine(task.Exception);
+                    InvokeOnDispatcher.Invoke(() => this.IsUpdatingSource = false);
+                }
             });
         }
 
@@ -889,6 +905,13 @@ namespace Garnodex.Excerpts.EditPages
                                 this.OnPropertyChanged(nameof(this.TargetHintString));
 
                             });
+                        }).Unwrap().ContinueWith(task =>
+                        {
+                            if (task.IsFaulted)
+                            {
+                                Trace.WriteLine(task.Exception);
+                                InvokeOnDispatcher.Invoke(() => this.IsUpdatingTarget = false);
+                            }
                         });
                     }
                     else
@@ -908,10 +931,11 @@ namespace Garnodex.Excerpts.EditPages
             else
             {
                 this.IsUpdatingTarget = true;
+                List<IAdoptionTile> activeTiles = this.ActiveSourceTiles.ToList();
 
                 Task.Factory.StartNew(async () =>
                 {
-                    foreach (AdoptionSourceTile sourceTile in this.ActiveSourceTiles.OfType<AdoptionSourceTile>())
+                    foreach (AdoptionSourceTile sourceTile in activeTiles.OfType<AdoptionSourceTile>())
                     {
                         if (!sourceTile.AreTargetsLoaded)
                         {
@@ -920,7 +944,7 @@ namespace Garnodex.Excerpts.EditPages
                     }
 
                     Dictionary<Guid, (AdoptionSource, List<AdoptionTarget>)> targetsGrouped = new Dictionary<Guid, (AdoptionSource, List<AdoptionTarget>)>();
-                    foreach (AdoptionSourceTile sourceTile in this.ActiveSourceTiles.OfType<AdoptionSourceTile>())
+                    foreach (AdoptionSourceTile sourceTile in activeTiles.OfType<AdoptionSourceTile>())
                     {
                         foreach (AdoptionTarget target in GetValidAdoptionTargets(this.ExcerptTypeInfo.Id, sourceTile.Source))
                         {
@@ -939,7 +963,7 @@ namespace Garnodex.Excerpts.EditPages
                     List<Guid> keysToRemove = new List<Guid>();
                     foreach (var t in targetsGrouped)
                     {
-                        if (t.Value.Item2.Count == 0 || t.Value.Item2.Count != this.ActiveSourceTiles.Count)
+                        if (t.Value.Item2.Count == 0 || t.Value.Item2.Count != activeTiles.Count)
                         {
                             keysToRemove.Add(t.Key);
                         }
@@ -969,6 +993,13 @@ namespace Garnodex.Excerpts.EditPages
                         this.IsUpdatingTarget = false;
 
                     });
+                }).Unwrap().ContinueWith(task =>
+                {
+                    if (task.IsFaulted)
+                    {
+                        Trace.WriteLine(task.Exception);
+                        InvokeOnDispatcher.Invoke(() => this.IsUpdatingTarget = false);
+                    }
                 });
 
                 return;
