@@ -85,8 +85,9 @@ namespace Garnodex.Excerpts.EditPages
             }
             catch (Exception e)
             {
-                // On failure GeneratingReport stays true, since only the success path resets it.
+                // On failure GeneratingReport is reset as well.
                 pBar.Close();
+                GeneratingReport = false;
                 LxApp.Instance.UserInteraction.ShowErrorBox(e);
             }
         }
@@ -185,11 +186,10 @@ namespace Garnodex.Excerpts.EditPages
                         {
                             PageConfiguration = LxApp.Instance.Printing.GetPageConfiguration(GetToken());
                         }
-                        if (PageConfiguration == null)
+                        if (PageConfiguration == null || CurrentDocument == null)
                             return;
 
-                        // CurrentDocument is dereferenced here without a null check, so this
-                        // relies on a document being selected.
+                        // CurrentDocument is known to be selected here.
                         LxPrinter.OpenSiteConfiguration(CurrentDocument.FilePath, PageConfiguration, null, PaperSizeModes.PreviewMode);
                         UpdateDocumentWithLayout();
                     }

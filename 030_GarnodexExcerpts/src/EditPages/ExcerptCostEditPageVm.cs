@@ -838,7 +838,7 @@ namespace Garnodex.Excerpts.EditPages
                            if (PageConfiguration == null && LxObject != null)
                                PageConfiguration = LxApp.Instance.Printing.GetPageConfiguration(GetToken());
 
-                           if (PageConfiguration == null)
+                           if (PageConfiguration == null || CurrentDocument == null)
                                return;
 
                            LxPrinter.OpenSiteConfiguration(CurrentDocument.FilePath, PageConfiguration);
