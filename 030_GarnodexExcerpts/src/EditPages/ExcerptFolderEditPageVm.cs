@@ -28,6 +28,7 @@ namespace Garnodex.Excerpts.EditPages
         ILxFilterVm _Filter;
         private Expression _BaseExpression;
         private Expression _Expression;
+        private Expression _FilterExpression;
         private ObservableCollection<LxId> _SelectedItems;
         private Boolean _ShowFilter;
         #endregion Fields
@@ -119,7 +120,7 @@ namespace Garnodex.Excerpts.EditPages
             // Keeps the unfiltered predicate so filter changes can be combined with it and cleared
             // back to it.
             _BaseExpression = predicate;
-            Expression = _BaseExpression;
+            filterChanged(_FilterExpression);
         }
 
         public RightsMode RightsMode
@@ -200,6 +201,7 @@ namespace Garnodex.Excerpts.EditPages
         /// </summary>
         private void filterChanged(Expression expression)
         {
+            _FilterExpression = expression;
             if (expression != null)
             {
                 var expressionToolbox = ExpressionToolbox.Create(typeof(Excerpt));
