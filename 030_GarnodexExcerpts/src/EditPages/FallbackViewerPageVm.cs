@@ -138,15 +138,24 @@ public class FallbackViewerPageVm : SubViewerBase
             Content.Child = _panel;
 
             ProcessStartInfo psi = new ProcessStartInfo(Filename);
+            psi.UseShellExecute = true;
             _process = Process.Start(psi);
+            if(_process == null)
+                return;
             // The main window handle stays zero until the started program has created its window,
-            // so this keeps waiting and refreshing until one appears.
-            _process.WaitForInputIdle();
-            IntPtr windowHandle = _process.MainWindowHandle;
+            // so this keeps waiting and refreshing until one appears, the program exits or the wait runs out.
+            IntPtr windowHandle = IntPtr.Zero;
+            DateTime waitStart = DateTime.UtcNow;
 
             while(windowHandle == IntPtr.Zero)
             {
-                _process.WaitForInputIdle();
+                if(_process.HasExited || DateTime.UtcNow - waitStart > TimeSpan.FromSeconds(10))
+                {
+                    _process.Close();
+                    _process = null;
+                    return;
+                }
+                _process.WaitForInputIdle(250);
                 windowHandle = _process.MainWindowHandle;
                 _process.Refresh();
             }
