@@ -42,10 +42,10 @@ public class FolderExcerptsViewModel : EditPageGroupViewModel
     }
 
     /// <summary>
-    /// True only for a folder other than the main folder when the current user has write rights.
+    /// True only for a folder other than the main folder when the current user lacks write rights.
     /// </summary>
     public bool IsReadOnly
-    => LxApp.Instance.UsersAndRights.CheckAccessWriteRightsCurrentUser(LxObject, false) && LxObject.Id != GarnodexBaseConsts.MainFolderId;
+    => !LxApp.Instance.UsersAndRights.CheckAccessWriteRightsCurrentUser(LxObject, false) && LxObject.Id != GarnodexBaseConsts.MainFolderId;
 
     protected override string DoGetSubViewCategory => "ExcerptEmbeddedFolderPage";
 }

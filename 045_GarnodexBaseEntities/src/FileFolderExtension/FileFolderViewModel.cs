@@ -42,13 +42,13 @@ namespace Garnodex.BaseEntities.FileFolderExtension
         }
 
         /// <summary>
-        /// True when the user has write rights and the folder is not the main folder.
+        /// True when the user lacks write rights and the folder is not the main folder.
         /// </summary>
         public bool IsReadOnly
         {
             get
             {
-                return(LxApp.Instance.UsersAndRights.CheckAccessWriteRightsCurrentUser(this.LxObject) && !(this.LxObject.Id == (LxId)GarnodexBaseConsts.MainFolderId));
+                return(!LxApp.Instance.UsersAndRights.CheckAccessWriteRightsCurrentUser(this.LxObject) && !(this.LxObject.Id == (LxId)GarnodexBaseConsts.MainFolderId));
             }
         }
 
