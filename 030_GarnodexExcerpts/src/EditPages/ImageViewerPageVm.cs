@@ -285,7 +285,9 @@ namespace Garnodex.Excerpts.EditPages
             CurrentScale = Scale;
             // After a crop, PaperSize goes back to NoDin and the fixed selection is cleared. The
             // next selection then starts free until a size is picked again.
+            var printerMargin = _PrinterMargin;
             PaperSize = PaperSizeModes.NoDin;
+            _PrinterMargin = printerMargin;
             FixedSelection = null;
         }, size => true));
 
