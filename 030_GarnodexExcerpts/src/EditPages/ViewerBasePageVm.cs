@@ -1279,6 +1279,14 @@ namespace Garnodex.Excerpts.EditPages
                             LxFileOperator.SaveDataToDisk(info.Item, name);
                         }
                     }
+                    else if (string.IsNullOrWhiteSpace(info.AlternativeFilePath))
+                    {
+                        File.Copy(info.FilePath, name, true);
+                    }
+                    else
+                    {
+                        File.Copy(info.AlternativeFilePath, name, true);
+                    }
                 }
             }
             return name;
@@ -1340,7 +1348,12 @@ namespace Garnodex.Excerpts.EditPages
                     string[] parameters = NameGeneration.GetParametersFromString(a);
                     // GetFilename returns null when the save dialog is cancelled; that null is
                     // passed on to SendMail unchanged.
-                    SendMail(GetFilename(MimeTypesAndExtensions.GetExtensionFromMimeType(CurrentDocument.Item.MimeType), parameters), null);
+                    string name = GetFilename(MimeTypesAndExtensions.GetExtensionFromMimeType(CurrentDocument.Item.MimeType), parameters);
+                    if (!string.IsNullOrEmpty(name))
+                    {
+                        LxFileOperator.SaveDataToDisk(CurrentDocument.Item, name);
+                    }
+                    SendMail(name, null);
 
                 }, a => CurrentDocument != null));
             }
