@@ -331,9 +331,11 @@ namespace Garnodex.Excerpts.Entities
       {
         List<IAdoptionItem> sources = new List<IAdoptionItem>();
         this.GetAdoptionSources(sources);
-        // FirstOrDefault yields null when no adoption definition has the requested type id; the
-        // loop below then dereferences it.
+        // FirstOrDefault yields null when no adoption definition has the requested type id; such
+        // entries are skipped.
         var adoption = AdoptionRegistry.Instance.AdoptionDefinitions.Where(a1 => a1.TypeId == a.ExcerptTypeId).FirstOrDefault();
+        if (adoption == null)
+          continue;
         foreach (var inputfields in adoption.InputFieldSets)
         {
           // Only AdoptionSource items whose keys satisfy this input field set are used; other
