@@ -41,6 +41,16 @@ namespace Garnodex.Excerpts
 
         object requestLock = new object();
 
+        object listLock = new object();
+
+        private List<InternalExcerpt> snapshot(Func<InternalExcerpt, bool> predicate)
+        {
+            lock (listLock)
+            {
+                return InternalExcerpts.Where(predicate).ToList();
+            }
+        }
+
         bool _QueryPending = false;
 
  
@@ -59,7 +69,7 @@ namespace Garnodex.Excerpts
             };
             // Duplicates are matched by excerpt Id, so a second add of the same excerpt keeps the
             // first callback and drops the new one.
-            if (InternalExcerpts.Any(a => a.Excerpt.Id == excerpt.Id))
+            if (snapshot(a => a.Excerpt.Id == excerpt.Id).Any())
             {
                 //vorhanden
                 return;
@@ -70,7 +80,7 @@ namespace Garnodex.Excerpts
             {
                 InvokeOnDispatcher.WaitUntil(() => !_QueryPending, 100);
             }
-            InternalExcerpts.Add(iexcerpt);
+            lock (listLock) InternalExcerpts.Add(iexcerpt);
 
             updateProcess();
         }
@@ -91,12 +101,12 @@ namespace Garnodex.Excerpts
                 Callback = callback,
                 Instant = true
             };
-            if (InternalExcerpts.Any(a => a.Excerpt.Id == excerpt.Id))
+            if (snapshot(a => a.Excerpt.Id == excerpt.Id).Any())
             {
                 //vorhanden
                 return;
             }
-            InternalExcerpts.Add(iexcerpt);
+            lock (listLock) InternalExcerpts.Add(iexcerpt);
 
             Task.Factory.StartNew(() =>
             {
@@ -113,13 +123,13 @@ namespace Garnodex.Excerpts
         private void requestAllInstants()
         {
             // Works on a copy of the list, since entries are removed inside the loop.
-            foreach (InternalExcerpt item in InternalExcerpts.Where(a => a.Instant && !a.Done).ToList())
+            foreach (InternalExcerpt item in snapshot(a => a.Instant && !a.Done))
             {
                 requestExcerpt(item);
 
                 // Instant entries are dropped even when the request was skipped or failed
                 // validation, so they are never retried.
-                InternalExcerpts.Remove(item);
+                lock (listLock) InternalExcerpts.Remove(item);
             }
         }
 
@@ -129,7 +139,7 @@ namespace Garnodex.Excerpts
         /// </summary>
         private void updateProcess()
         {
-            if (InternalExcerpts.Any(a => !a.Done))
+            if (snapshot(a => !a.Done).Any())
             {
                 if (_Process == null)
                 {
@@ -137,7 +147,7 @@ namespace Garnodex.Excerpts
                     _Process.Progress = 100;
                 }
 
-                _Process.InfoText = string.Format(ExcerptsRes.ExcerptBackgroundTaskProcessInfoP1, InternalExcerpts.Where(a => !a.Done).Count());
+                _Process.InfoText = string.Format(ExcerptsRes.ExcerptBackgroundTaskProcessInfoP1, snapshot(a => !a.Done).Count);
             }
             else
             {
@@ -159,7 +169,7 @@ namespace Garnodex.Excerpts
         {
             if (InternalExcerpts != null && excerpt != null)
             {
-                InternalExcerpts.Remove(excerpt);
+                lock (listLock) InternalExcerpts.Remove(excerpt);
             }
             updateProcess();
         }
@@ -190,7 +200,7 @@ namespace Garnodex.Excerpts
 
         public IEnumerable<Excerpt> GetQueuedExcerpts()
         {
-            return InternalExcerpts.Where(a => !a.Done).Select(a => a.Excerpt);
+            return snapshot(a => !a.Done).Select(a => a.Excerpt);
         }
 
         /// <summary>
@@ -323,7 +333,7 @@ namespace Garnodex.Excerpts
                 // final state arrives.
                 if (result.Excerpt.State != StateType.WaitingForResult)
                 {
-                    InternalExcerpt iexcerpt = InternalExcerpts.Where(c => c.Excerpt.Id == result.Excerpt.Id).FirstOrDefault();
+                    InternalExcerpt iexcerpt = snapshot(c => c.Excerpt.Id == result.Excerpt.Id).FirstOrDefault();
                     if (iexcerpt != null)
                     {
                         if (BackgroundTaskCallBack != null)
@@ -411,21 +421,21 @@ namespace Garnodex.Excerpts
 
             // Entries whose object was deleted in the meantime are dropped before any request is
             // made.
-            foreach (InternalExcerpt excerpt in InternalExcerpts.Where(a => LxApp.Instance.ObjectAccess.GetObjectInfo(a.Excerpt.Id).ObjectState == LxObjectState.Deleted).ToList())
+            foreach (InternalExcerpt excerpt in snapshot(a => true).Where(a => LxApp.Instance.ObjectAccess.GetObjectInfo(a.Excerpt.Id).ObjectState == LxObjectState.Deleted).ToList())
             {
-                InternalExcerpts.Remove(excerpt);
+                lock (listLock) InternalExcerpts.Remove(excerpt);
             }
 
             //Lese Daten
-            foreach (InternalExcerpt r in InternalExcerpts.Where(a => !a.Instant).ToArray())
+            foreach (InternalExcerpt r in snapshot(a => !a.Instant))
             {
                 requestExcerpt(r);
             }
 
             //Lösche erledigte
-            foreach (InternalExcerpt r in InternalExcerpts.Where(c => c.Done).ToArray())
+            foreach (InternalExcerpt r in snapshot(c => c.Done))
             {
-                InternalExcerpts.Remove(r);
+                lock (listLock) InternalExcerpts.Remove(r);
             }
 
             updateProcess();
