@@ -249,8 +249,15 @@ namespace Garnodex.Excerpts
                 if (string.IsNullOrWhiteSpace(item.Filename) && !string.IsNullOrWhiteSpace(item.Caption))
                     InvokeOnDispatcher.Invoke(() =>
                     {
-                        item.Filename = string.Format("{0}.{1}", item.Caption, item.MimeType.GetExtensionFromMimeType());
-                        LxApp.Instance.ObjectAccess.Commit(excerpt);
+                        try
+                        {
+                            item.Filename = string.Format("{0}.{1}", item.Caption, item.MimeType.GetExtensionFromMimeType());
+                            LxApp.Instance.ObjectAccess.Commit(excerpt);
+                        }
+                        catch (Exception ex)
+                        {
+                            LxApp.Instance.UserInteraction.ShowErrorBox(ex);
+                        }
                     });
                 if (excerpt.CanCreateDocumentInfo(item))
                 {
