@@ -196,11 +196,11 @@ namespace Garnodex.Excerpts.SettingsPages
         {
           string setting = excerptGroup.Id.ToString("N");
           Guid providerId = Guid.Empty;
-          // Uses the per-user lookup only for a non-System scope. For the User scope it also needs
-          // a non-empty UserId. Otherwise it falls back to the lookup without a user. System is
+          // Uses the per-user lookup only for a non-System scope with a UserId. For the User scope
+          // the UserId must also be non-empty. Otherwise it falls back to the lookup without a user. System is
           // always added to the scope mask.
-          if (Scope != SettingsScopes.System &&
-             (Scope != SettingsScopes.User || (UserId != null && UserId.Value != Guid.Empty)))
+          if (Scope != SettingsScopes.System && UserId != null &&
+             (Scope != SettingsScopes.User || UserId.Value != Guid.Empty))
           {
             providerId = LxApp.Instance.Settings.GetValue<Guid>(UserId.Value, Constants.ExcerptProviderSettingId, setting, Scope | SettingsScopes.System);
           }
@@ -324,8 +324,8 @@ namespace Garnodex.Excerpts.SettingsPages
                   {
                     string setting = efid.ToString("N");
                     Guid providerId = Guid.Empty;
-                    if (Scope != SettingsScopes.System &&
-                       (Scope != SettingsScopes.User || (UserId != null && UserId.Value != Guid.Empty)))
+                    if (Scope != SettingsScopes.System && UserId != null &&
+                       (Scope != SettingsScopes.User || UserId.Value != Guid.Empty))
                     {
                       providerId = LxApp.Instance.Settings.GetValue<Guid>(UserId.Value, Constants.ExcerptProviderSettingId, setting, Scope | SettingsScopes.System);
                     }
@@ -368,9 +368,9 @@ namespace Garnodex.Excerpts.SettingsPages
                   if (LxApp.Instance.UserInteraction.ShowMessageBox(
                     string.Format(ExcerptsRes.ProviderLoginFailedContinueP1, lParam.Message),
                     ExcerptsRes.ProviderLoginFailedContinueCaption,
-                    MessageBoxButton.YesNo, LxMessageBoxImage.Question) == MessageBoxResult.No)
+                    MessageBoxButton.YesNo, LxMessageBoxImage.Question) == MessageBoxResult.Yes)
                   {
-                    // Answering No to the continue question moves on. Answering Yes keeps this
+                    // Answering Yes to the continue question moves on. Answering No keeps this
                     // page.
                     gotoNext = true;
                   }
@@ -415,6 +415,10 @@ namespace Garnodex.Excerpts.SettingsPages
       else if (CurrentPage == LastPage && CredentialsPages.Count > 0)
       {
         CurrentPage = CredentialsPages[CredentialsPages.Count - 1]; ;
+      }
+      else if (CurrentPage == LastPage)
+      {
+        CurrentPage = ChooseProviderPage;
       }
       else if (found == 0)
       {
