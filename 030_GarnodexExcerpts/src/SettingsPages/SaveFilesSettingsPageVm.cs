@@ -175,10 +175,11 @@ namespace Garnodex.Excerpts.SettingsPages
                             string universalName;
                             bool targetResourceConnected = NetDirectory.GetUniversalName(newPath, out universalName);
 
-                            // An unconnected path is still accepted when the lookup text is
-                            // exactly one of these two messages, English or German. Any other text
-                            // is treated as a failure and shown to the user.
-                            if (targetResourceConnected || (!targetResourceConnected && (universalName == "This network connection does not exist"
+                            // An unconnected path is still accepted when it lies on a local,
+                            // non-network drive, or when the lookup text is exactly one of these
+                            // two messages, English or German. Any other text is treated as a
+                            // failure and shown to the user.
+                            if (targetResourceConnected || (!targetResourceConnected && IsLocalDrivePath(newPath)) || (!targetResourceConnected && (universalName == "This network connection does not exist"
                                                                                          || universalName == "Diese Netzwerkverbindung ist nicht vorhanden")))
                             {
                                 if (targetResourceConnected)
@@ -234,6 +235,16 @@ namespace Garnodex.Excerpts.SettingsPages
             SaveFilesPath = LxApp.Instance.Settings.GetValue<string>(this.UserId, setting.Id, null, setupScope, out effectiveScope);
             EffectiveValueSource = effectiveScope;
             IsInitializing = false;
+        }
+
+        private static bool IsLocalDrivePath(string path)
+        {
+            var root = System.IO.Path.GetPathRoot(path);
+            if (string.IsNullOrEmpty(root) || root.StartsWith(@"\\"))
+            {
+                return false;
+            }
+            return new System.IO.DriveInfo(root).DriveType != System.IO.DriveType.Network;
         }
     }
 }
