@@ -425,6 +425,7 @@ namespace Garnodex.Excerpts.SharedMethods
                     error = excerptValidator.Error;
                     if (!string.IsNullOrEmpty(error))
                     {
+                        processItem.Finish();
                         throw new Exception(error);
                     }
                 }
@@ -751,7 +752,7 @@ namespace Garnodex.Excerpts.SharedMethods
 
                             // The caller's callback runs before the global Handles subscribers,
                             // and both see the final state.
-                            processResult?.Invoke(new ExcerptRequesterResult(excerpt, r.Result, processItem));
+                            processResult?.Invoke(new ExcerptRequesterResult(excerpt, (r.IsFaulted || r.IsCanceled) ? null : r.Result, processItem));
 
                             foreach (var item in Handles)
                             {
