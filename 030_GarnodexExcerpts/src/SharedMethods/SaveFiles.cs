@@ -169,9 +169,9 @@ namespace Garnodex.Excerpts.SharedMethods
                         {
                             if (excludeFilenames.Contains(file.Caption))
                             {
-                                // Break, not continue: the first excluded file ends the loop, so
-                                // files after it are not saved either.
-                                break;
+                                // Excluded files are skipped and the loop goes on with the next
+                                // file.
+                                continue;
                             }
                             else if (SaveFilesFormatSetting == SaveFilesFormat.TextAnsi || SaveFilesFormatSetting == SaveFilesFormat.TextUnicode || SaveFilesFormatSetting == SaveFilesFormat.TextUtf8 || SaveFilesFormatSetting == SaveFilesFormat.TextAscii)
                             {
