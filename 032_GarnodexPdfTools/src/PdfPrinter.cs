@@ -132,8 +132,8 @@ namespace Garnodex.PdfTools
 				else
 				{
 					printdata.PrintAllPages = false;
-					printdata.FromPage = dialog.PrinterSettings.FromPage;
-					printdata.ToPage = dialog.PrinterSettings.ToPage;
+					printdata.FromPage = printersettings.FromPage;
+					printdata.ToPage = printersettings.ToPage;
 				}
 
 				printdata.Copies = printersettings.Copies;
