@@ -237,7 +237,7 @@ namespace Garnodex.PdfTools
             {
                 Garnodex.Helpers.InvokeOnDispatcher.Invoke(()=>Printers.Add(printer));
             }
-            if (_PrinterConfig == null)
+            if (printerConfig == null)
             {
                 PrinterSettings = new PrinterSettings();
                 _PrinterConfig = new PrinterConfiguration { PrinterName = PrinterSettings.PrinterName };
@@ -431,7 +431,7 @@ namespace Garnodex.PdfTools
                         _hDevMode = Marshal.AllocHGlobal(sizeNeeded);
                         _pDevMode = GlobalLock(_hDevMode);
                         temppDevmode = _pDevMode;
-                        Marshal.Copy(_PrinterConfig.DevModeStructure, 0, temppDevmode, sizeNeeded);
+                        Marshal.Copy(_PrinterConfig.DevModeStructure, 0, temppDevmode, Math.Min(sizeNeeded, _PrinterConfig.DevModeStructure.Length));
 
                         if (DocumentProperties(IntPtr.Zero, _HPrinter, _PrinterName, temppDevmode, temppDevmode, DM_IN_BUFFER + DM_OUT_BUFFER) != IDOK)
                         {
@@ -606,7 +606,9 @@ namespace Garnodex.PdfTools
                     }
                     else
                     {
-                        var first = long.Parse(chunks[i].Replace("-", ""));
+                        var digits = chunks[i].Replace("-", "");
+                        if (digits.Length == 0) { chunks[i] = ""; continue; }
+                        var first = long.Parse(digits);
                         if (first < MinPage) first = MinPage;
                         else if (first > MaxPage && MaxPage > 0) first = MaxPage; 
                         chunks[i] = first.ToString();
@@ -621,7 +623,7 @@ namespace Garnodex.PdfTools
 
                 }
             }
-            _PageRangeText = String.Join(",", chunks);
+            _PageRangeText = String.Join(",", chunks.Where(c => c.Length > 0));
         }
 
         private bool _Collate;
