@@ -52,9 +52,8 @@ namespace Garnodex.ReportGenerator
                                 string error = null;
                                 XmlDocument xd = new XmlDocument();
                                 xd.Load(tempfile);
-                                // Only the document's first child is used as the data root. If
-                                // that is an XML declaration or comment, xe is null.
-                                XmlElement xe = xd.FirstChild as XmlElement;
+                                // The document's root element is used as the data root.
+                                XmlElement xe = xd.DocumentElement;
 
                                 if (isFlowDocument)
                                 {
