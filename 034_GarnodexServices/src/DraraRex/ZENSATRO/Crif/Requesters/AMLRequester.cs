@@ -27,9 +27,8 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 			Garnodex.Excerpts.CRIF.Entities.Crif entityData = lxObject as Garnodex.Excerpts.CRIF.Entities.Crif;
 			if (!String.IsNullOrWhiteSpace(entityData.WebId))
 			{
-				// The product code is passed through, but the person flag is always true here,
-				// even for company searches.
-				using (var stream = RetrieveCrifHtmlByMainIdAsync(entityData.WebId, entityData.CrifProductCode, testSystem, true).Result)
+				// The product code is passed through, and the person flag follows the search type.
+				using (var stream = RetrieveCrifHtmlByMainIdAsync(entityData.WebId, entityData.CrifProductCode, testSystem, entityData.SearchType == CrifType.Person).Result)
 				{
 					LxFileOperator.AddFile(entityData, "AML", "AML.html", "text/html", null, stream);
 					// The stream was just read to store the HTML file, so it must be rewound
