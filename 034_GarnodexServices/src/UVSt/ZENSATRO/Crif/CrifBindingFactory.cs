@@ -77,9 +77,14 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
             else
             {
                 transportBindingElement.UseDefaultWebProxy = true;
-                // Here the result is discarded, so the proxy authentication scheme stays at the
-                // element's own default.
-                WebProxyFactory.GetProxyAuthenticationScheme(dbUserId);
+                // The proxy authentication scheme is taken from the user's settings, with NTLM in
+                // place of integrated Windows authentication as above.
+                AuthenticationSchemes proxyAuthenticationScheme = WebProxyFactory.GetProxyAuthenticationScheme(dbUserId);
+                if (proxyAuthenticationScheme == AuthenticationSchemes.IntegratedWindowsAuthentication)
+                {
+                    proxyAuthenticationScheme = AuthenticationSchemes.Ntlm;
+                }
+                transportBindingElement.ProxyAuthenticationScheme = proxyAuthenticationScheme;
 
                 // UseDefaultWebProxy picks this up because WebRequest.DefaultWebProxy is set to
                 // the explicit proxy; it also changes that proxy for the whole process.
