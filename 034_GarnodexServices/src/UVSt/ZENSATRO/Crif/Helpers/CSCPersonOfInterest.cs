@@ -119,6 +119,10 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Helpers
                 // Scales the sub-report's holdings by this holding's effective share. For example,
                 // 40 % effective and 50 % held gives 20 %.
                 var newAnalysis = AnalyseDocument(doc2, sh.EffectiveShare);
+                if (sh.EffectiveShare == 100 && newAnalysis?.MainCompany != null)
+                {
+                    newAnalysis.Shareholder.Remove(newAnalysis.MainCompany);
+                }
                 if (!string.IsNullOrWhiteSpace(newAnalysis?.MainCompany?.Name))
                 {
                     AddRetrievedDocument(doc2, newAnalysis.MainCompany.Name);
@@ -270,8 +274,8 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Helpers
             
             var shareholders = ParseShareholdersSingleDocument(doc, out var mainCompany);
             var crifId = mainCompany?.CrifId ?? string.Empty;
-            // Only the start report, which has base 100, adds its main company, as the root
-            // without an owner. Sub-reports only contribute their holders.
+            // A report at base 100 adds its main company, as the root without an owner. The
+            // caller drops it again for sub-reports, which only contribute their holders.
             if (baseShare == 100 && mainCompany != null)
             {
                 mainCompany.Owns = null;
@@ -458,7 +462,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Helpers
                         var birthday = node.SelectNodes("following-sibling::td").FirstOrDefault(d => findDates.IsMatch(d.InnerText.Trim()))?.InnerText.Trim();
                         if (!string.IsNullOrWhiteSpace(birthday))
                         {
-                            sh.Birthday = DateTime.ParseExact(birthday, "dd.MM.yyyy", CultureInfo.InvariantCulture);
+                            sh.Birthday = DateTime.ParseExact(findDates.Match(birthday).Value, "dd.MM.yyyy", CultureInfo.InvariantCulture);
                         }
                     }
                     if (register.Any(shEntry => shEntry.CrifId == sh.CrifId))
