@@ -99,7 +99,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml
                 {
                     // An empty user system id skips the request entirely; any problem is expected
                     // to be reported into result by this call.
-                    var userSysId = RENROTROSystemMethods.GetOrRequestUserSysId(uvstPortClient, testSystem, result, false, null, userId);
+                    var userSysId = RENROTROSystemMethods.GetOrRequestUserSysId(portClient, testSystem, result, false, null, userId);
                     // Assumes lxObject is an Excerpt; any other type fails here and is reported
                     // through HandleException.
                     var excerpt = lxObject as Excerpt;
@@ -144,8 +144,8 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml
 
                         if (!invokeException)
                         {
-                            requester.UVStPortClient = uvstPortClient;
-                            requester.UVStFdbPortClient = uvstFdbPortClient;
+                            requester.UVStPortClient = portClient;
+                            requester.UVStFdbPortClient = client;
                             requester.TestServer = testSystem;
                             requester.Request(lxObject, result, cancellationToken);
                         }

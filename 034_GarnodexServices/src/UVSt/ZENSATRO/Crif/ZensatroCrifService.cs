@@ -100,23 +100,23 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
             // One test-server flag selects both the gateway endpoint and the bureau endpoint.
             var testSystem = LxApp.Instance.Settings.GetValue<bool>(RENROTROModule.RenrotroTestserverSettingId);
 
-            _UvstBinding = RENROTROBindingFactory.Create(false);
-            _UvstPortClient = new uvstPortClient(_UvstBinding, new EndpointAddress(RENROTROSystemMethodsV2.GetCommonPortUrl(testSystem, userId)));
+            var uvstBinding = _UvstBinding = RENROTROBindingFactory.Create(false);
+            var uvstClient = _UvstPortClient = new uvstPortClient(uvstBinding, new EndpointAddress(RENROTROSystemMethodsV2.GetCommonPortUrl(testSystem, userId)));
             
-            _CrifBinding = CrifBindingFactory.Create();            
+            var crifBinding = _CrifBinding = CrifBindingFactory.Create();            
             var fallbackUriId = testSystem ? ZensatroCrifModule.CrifTestPortAddressId : ZensatroCrifModule.CrifPortAddressId;
             string crifPortUri = LxApp.Instance.Settings.GetValue<string>(fallbackUriId);
-            _CrifClient = new OrderCheckServicePortClient(_CrifBinding, new EndpointAddress(crifPortUri));
+            var crifClient = _CrifClient = new OrderCheckServicePortClient(crifBinding, new EndpointAddress(crifPortUri));
 
             // Certificate revocation checks are switched off only while message tracing is active.
             if (MessageViewerInspector.TraceActive())
             {
                 var messageViewer = new MessageViewerInspector();
-                _UvstPortClient.Endpoint.Behaviors.Add(messageViewer);
-                _UvstPortClient.ClientCredentials.ServiceCertificate.Authentication.RevocationMode = System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck;
+                uvstClient.Endpoint.Behaviors.Add(messageViewer);
+                uvstClient.ClientCredentials.ServiceCertificate.Authentication.RevocationMode = System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck;
 
-                _CrifClient.Endpoint.Behaviors.Add(messageViewer);
-                _CrifClient.ClientCredentials.ServiceCertificate.Authentication.RevocationMode = System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck;
+                crifClient.Endpoint.Behaviors.Add(messageViewer);
+                crifClient.ClientCredentials.ServiceCertificate.Authentication.RevocationMode = System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck;
             }
 
             // The work runs on the thread pool. Every change to the excerpt that the UI can see is
@@ -133,7 +133,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
                     // The license is tried before the account check. Its outcome later decides
                     // whether an extra usage fee is billed.
                     bool licenseused = LxApp.Instance.Licensing.TryUseLicenseProduct(typeInfo.Id, userId, excerpt.Parameters, excerpt.Id.ToString("N"));
-                    var renrotroSysId = RENROTROSystemMethodsV2.GetOrRequestUserSysId(_UvstPortClient, testSystem, result, false, null, userId);
+                    var renrotroSysId = RENROTROSystemMethodsV2.GetOrRequestUserSysId(uvstClient, testSystem, result, false, null, userId);
                     if (renrotroSysId == null)
                     {
                         result.AddError(new DetailedMessage(null, ZensatroCrifRes.MissingRenrotroAccountOrLicense));
@@ -173,8 +173,8 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
                     {
                         // The requester receives the clients built for this call, because the
                         // fields are replaced on every call.
-                        crifRequester.UVStPortClient = _UvstPortClient;
-                        crifRequester.CrifPortClient = _CrifClient;
+                        crifRequester.UVStPortClient = uvstClient;
+                        crifRequester.CrifPortClient = crifClient;
                         crifRequester.TestServer = testSystem;
                         crifRequester.Request(lxObject, testSystem, result, cancellationToken);
                         if (!result.HasErrors)
@@ -205,7 +205,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
                                     // Costs are written to the excerpt only after the gateway
                                     // accepted the booking, so a failed booking leaves the stored
                                     // amounts unchanged.
-                                    RENROTROSystemMethods.AccountExtraUseware(_UvstPortClient, userId, unitList, result);
+                                    RENROTROSystemMethods.AccountExtraUseware(uvstClient, userId, unitList, result);
                                     if (!result.HasErrors)
                                     {
                                         InvokeOnDispatcher.Invoke(() =>
@@ -318,7 +318,10 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
                             }
                             catch (Exception)
                             {
-                                //do nothing
+                                if (result != null && !result.HasErrors)
+                                {
+                                    result.AddError(new DetailedMessage(null, wept.Message, wept.ToString()));
+                                }
                             }
                         }
                     }
