@@ -8,17 +8,28 @@ namespace Garnodex.Infrastructure.DatasetUpdates
 	public class UpdateTableInfo
 	{
 		private string _TableName;
+		private bool _Serializing;
+		[OnSerializing]
+		private void OnSerializingTable( StreamingContext context )
+		{
+			_Serializing = true;
+		}
+		[OnSerialized]
+		private void OnSerializedTable( StreamingContext context )
+		{
+			_Serializing = false;
+		}
 		/// <summary>
-		/// The stored name has no prefix; Model.TablePrefix is added on every read. For example,
-		/// prefix "T_" and "Orders" read as "T_Orders", and setting that value back reads as
-		/// "T_T_Orders".
+		/// The stored and serialized name has no prefix; Model.TablePrefix is added on every other
+		/// read. For example, prefix "T_" and "Orders" read as "T_Orders", and setting that value
+		/// back reads as "T_T_Orders".
 		/// </summary>
 		[DataMember (IsRequired = true, Order = 0)]
 		public string TableName
 		{
 			get
 			{
-				if ( ! String.IsNullOrEmpty( Model.TablePrefix ) && _TableName != null )
+				if ( ! _Serializing && ! String.IsNullOrEmpty( Model.TablePrefix ) && _TableName != null )
 				{
 					return Model.TablePrefix + _TableName;
 				}
