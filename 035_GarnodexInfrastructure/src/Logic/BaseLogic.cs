@@ -525,7 +525,9 @@ namespace Garnodex.Infrastructure.Logic
 							}
 							else if( valueType != null && valueType.IsGenericType && typeof( LxSingleSubObject<> ).IsAssignableFrom( valueType.GetGenericTypeDefinition( ) ) )
 							{
-								AddDataMembers( parentNode, ( (ILxObjectComponent)value ).SubObjects.FirstOrDefault( ), name, attributes );
+								var singleSubObject = ( (ILxObjectComponent)value ).SubObjects.FirstOrDefault( );
+								if( singleSubObject != null )
+									AddDataMembers( parentNode, singleSubObject, name, attributes );
 							}
 							else if( value is ILxObjectComponent )
 							{
@@ -1065,7 +1067,7 @@ namespace Garnodex.Infrastructure.Logic
 							targetCollection.Add( item );
 						}
 					}
-					else
+					else if( tpi.CanWrite )
 						tpi.SetValue( target, value );
 				}
 			}
