@@ -30,8 +30,8 @@ namespace Garnodex.Infrastructure.Logic
             if (pi.Name == "ObjectId")
                 return ReportPropertyHandling.Skip;
 
-            // Every property except ObjectId is included, whatever the base handling would be.
-            return ReportPropertyHandling.IncludeAlways;
+            // Every property except ObjectId is handled as the base handling decides.
+            return base.GetReportPropertyHandling(pi);
         }
 
         /// <summary>
