@@ -274,7 +274,7 @@ namespace Garnodex.Infrastructure
                             {
                                 // Masculine nouns ending in "e" take "n" outside the nominative,
                                 // e.g. "Kunde" becomes "Kunden".
-                                if ((ggen == 0) && (c == 'e') && (cse != 1)) str += 'n'; // maskulin auf -e: schwache Deklination
+                                if ((ggen == 0) && (c == 'e') && (cse != 1)) { str += 'n'; c = 'n'; } // maskulin auf -e: schwache Deklination
                                 // Masculine and neuter genitive: after s, ß, z, b, d or x an "e"
                                 // is inserted first, so "Haus" becomes "Hauses" and "Produkt"
                                 // becomes "Produkts".
@@ -309,7 +309,7 @@ namespace Garnodex.Infrastructure
                             var c = str.Last();
                             // "Produkte" becomes "Produkten" in the dative plural, while "Frauen"
                             // stays unchanged.
-                            if ((cse == 3) && (c != 'n')) str += 'n'; // Dativ durch "n" melden, wenn nicht bereits auf "n" ausgegangen ist
+                            if ((cse == 3) && (c != 'n') && (c != 's')) str += 'n'; // Dativ durch "n" melden, wenn nicht bereits auf "n" ausgegangen ist
                         }
 
                         if (!string.IsNullOrEmpty(str4)) str += str4;
@@ -370,7 +370,7 @@ namespace Garnodex.Infrastructure
             {
                 singular = infos[0];
                 plural = infos[1];
-                gender = infos[2].Length > 0 ? genderC2I(infos[2][0]) : '0';
+                gender = infos[2].Length > 0 ? genderC2I(infos[2][0]) : -1;
                 ok = true;
             }
             return ok;
