@@ -76,7 +76,7 @@ public class AnyType : XBComplexType
     }
 
     public static readonly XBQualifiedName XSD_TYPE = 
-        new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+        new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
 
     protected virtual void validateAttrs(bool[] _attrPresenceFlags)
     {
