@@ -15,7 +15,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.XML
 	/// </summary>
 	public class AnyType : XBComplexType
 	{
-		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
 
 		// Attributes
 		protected IList<XBAttributeBase> anyAttr;

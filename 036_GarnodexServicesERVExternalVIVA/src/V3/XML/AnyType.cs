@@ -16,7 +16,7 @@ public class AnyType:XBComplexType {
     /// Compared with the declared type in encode; an xsi:type attribute is written only when the
     /// two differ.
     /// </summary>
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
 
 protected IList<XBAttributeBase> anyAttr;
 
