@@ -8,6 +8,8 @@ using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbErgebnis;
 using Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9;
 using Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload; // V9 writes its payload with the V8 bindings (same schema)
 using Xunit;
+using Ausgang = Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang;
+using AnyType = Garnodex.Services.ERV.External.Firmenbuch.V7.XML.AnyType;
 
 namespace Garnodex.Tests.ErvFirmenbuch
 {
@@ -55,6 +57,53 @@ namespace Garnodex.Tests.ErvFirmenbuch
                 var e = Assert.Throws<XBUnexpectedElementException>(() => ergebnis.decodeDocument(reader));
                 Assert.Equal("Ok", e.LocalName);
                 Assert.Equal("ns://erv.justiz.gv.at/Fdb/V1_0", e.NamespaceURI);
+            }
+        }
+
+        [Fact]
+        public void FileNumberWithOnlyItsFirstPartIsRefused()
+        {
+            // a court's file number (V1 Ausgang) is read whole or not at all
+            const string ns = "ns://erv.justiz.gv.at/Fdb/Ausgang/V1_3";
+            var whole = new Ausgang.AktenzeichenTyp();
+            using (XmlTextReader reader = Reader(Utf8("<Aktenzeichen xmlns=\"" + ns + "\"><Dienststelle>123</Dienststelle>" +
+                "<Geschaeftsabteilung>456</Geschaeftsabteilung><Gattung>Fr</Gattung><Aktenzahl>7</Aktenzahl><Jahr>24</Jahr>" +
+                "<Pruefzeichen>k</Pruefzeichen></Aktenzeichen>")))
+            {
+                reader.MoveToContent();
+                whole.decode(reader, new XBContext(), false, false);
+            }
+            Assert.Equal("123", whole.Dienststelle);
+            Assert.Equal("k", whole.Pruefzeichen);
+
+            using (XmlTextReader reader = Reader(Utf8("<Aktenzeichen xmlns=\"" + ns + "\"><Dienststelle>123</Dienststelle></Aktenzeichen>")))
+            {
+                reader.MoveToContent();
+                var e = Assert.Throws<XBOccurrencesException>(() => new Ausgang.AktenzeichenTyp().decode(reader, new XBContext(), false, false));
+                Assert.Equal("geschaeftsabteilung", e.ElementName);
+            }
+        }
+
+        [Fact]
+        public void AnyTypeUnderAnotherDeclaredTypeNamesXmlSchemaAnyType()
+        {
+            var stream = new MemoryStream();
+            using (var encoder = new XBXmlEncoder(stream))
+            {
+                encoder.encodeStartElement("Inhalt", "urn:test", "");
+                new AnyType { MixedContent = "Text" }.encode(encoder, new XBContext(), new XBQualifiedName("urn:test", "TextTyp"), false);
+                encoder.encodeEndElement();
+            }
+
+            // a standard reader refuses a prefix bound to the reserved xml namespace
+            using (XmlReader reader = XmlReader.Create(new MemoryStream(stream.ToArray())))
+            {
+                reader.MoveToContent();
+                string type = reader.GetAttribute("type", "http://www.w3.org/2001/XMLSchema-instance");
+                string prefix = type.Substring(0, type.IndexOf(':'));
+                Assert.Equal("http://www.w3.org/2001/XMLSchema", reader.LookupNamespace(prefix));
+                Assert.Equal("anyType", type.Substring(prefix.Length + 1));
+                Assert.Equal("Text", reader.ReadElementContentAsString());
             }
         }
     }
