@@ -1,8 +1,12 @@
 using System;
+using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Runtime.Remoting;
 using System.Threading;
 using System.Threading.Tasks;
 using Garnodex.Excerpts;
+using Garnodex.Excerpts.Adoption;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.Services;
 using Garnodex.Excerpts.SharedMethods;
@@ -97,6 +101,95 @@ namespace Garnodex.Tests.Excerpts
             Assert.False(task.Start());
             task.Stop(true);
             Assert.Equal(TaskState.Deactivated, task.TaskState);
+        }
+
+        /// <summary>An excerpt whose files all convert to text: each file's text is its caption.</summary>
+        private class TextExcerpt : Excerpt
+        {
+            protected override string getRegisterCode() => "FB";
+            protected override bool DoIsConvertToTextPossible(LxFile item) => true;
+            protected override bool DoConvertToText(LxFile item, TextWriter textWriter) { textWriter.Write(item.Caption); return true; }
+        }
+
+        [Fact]
+        public void SavingFilesSkipsOnlyTheSubPartFiles()
+        {
+            var host = ExcerptsTestHost.Install(Guid.NewGuid());
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            host.UseSettings(new System.Collections.Generic.Dictionary<Guid, object> { [Constants.ExcerptsSaveFilesAllModulesSame] = true,
+                [Constants.ExcerptsSaveFilesFormatSid] = (int)SaveFilesFormat.TextUtf8, [Constants.ExcerptsSaveFilesPathSid] = dir }, TimeSpan.Zero);
+            var excerpt = new TextExcerpt();
+            foreach (var caption in new[] { "Auszug", "Auszug Teil 1", "Kosten" })
+                excerpt.LxFiles.Add(new LxFile(caption, "text/xml", caption + ".xml"));
+            try
+            {
+                SaveFiles.SaveFilesAsConfigured(excerpt, Guid.NewGuid());
+
+                // "Auszug Teil 1" is a sub part of "Auszug" and is left out; the file after it is saved still
+                Assert.Empty(excerpt.Warnings);
+                Assert.Equal(new[] { "FB1_Auszug.txt", "FB1_Kosten.txt" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n));
+            }
+            finally
+            {
+                if (Directory.Exists(dir))
+                    Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void RequestingAFinishedExcerptCompletesOnceAndSendsNoRequest()
+        {
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            ((ExcerptsTestHost)RemotingServices.GetRealProxy(LxApp.Instance.UsersAndRights.CurrentUser)).Values["MayExecute"] = true;
+            int requests = 0, completions = 0;
+            ((ExcerptsTestHost)RemotingServices.GetRealProxy(LxApp.Instance.ProcessServer)).Values["CreateProcess"] = (Func<object[], object>)(a => { requests++; return null; });
+            var command = (System.Windows.Input.ICommand)typeof(Excerpt).Assembly
+                .GetType("Garnodex.Excerpts.Commands.ExcerptsCommandFactory").GetMethod("GetRequestExcerptCommand", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            var execution = new CommandExecution(new GroupExcerpt { State = StateType.FinishedOK }, ce => completions++);
+
+            command.Execute(execution);
+
+            Assert.Equal((CommandStatus.FinishedOK, 1, 0), (execution.Status, completions, requests));
+        }
+
+        /// <summary>An excerpt whose request validator finds a field missing.</summary>
+        private class RefusedExcerpt : Excerpt
+        {
+            private class Validator : Garnodex.Excerpts.Validators.ExcerptRequestValidator<Excerpt>
+            {
+                public Validator(Excerpt excerpt) : base(excerpt) { }
+                protected override void checkValidity(string propertyName) => Check(false, "Firmenbuchnummer fehlt");
+            }
+
+            public override Garnodex.Infrastructure.Validators.LxValidator CreateValidator(string validatorType) => new Validator(this);
+        }
+
+        [Fact]
+        public void ARequestRefusedByItsValidatorFinishesItsProcess()
+        {
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            int finished = 0;
+            ((ExcerptsTestHost)RemotingServices.GetRealProxy(LxApp.Instance.ProcessServer.CreateProcess())).Values["Finish"] = (Func<object[], object>)(a => { finished++; return null; });
+
+            var error = Assert.Throws<Exception>(() => ExcerptRequester.StartExcerptRequest(new RefusedExcerpt(), Guid.NewGuid(), true));
+
+            Assert.Equal(("Firmenbuchnummer fehlt", 1), (error.Message, finished));
+        }
+
+        [Fact]
+        public void AdoptionDatesRoundTripUnderACultureWithAnotherCalendar()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+            try
+            {
+                Assert.Equal(new DateTime(2024, 3, 5), BaseAdoption.ToDateTime(BaseAdoption.ToString(new DateTime(2024, 3, 5))));
+                Assert.Equal("2024-03-05", BaseAdoption.ToString((DateTime?)new DateTime(2024, 3, 5)));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }
