@@ -154,5 +154,31 @@ namespace Garnodex.Tests.BaseGUI
             Assert.Equal(3, _Settings.GetValue<int>(_Ben.Id, id));
             Assert.Equal(3, ((Setting<int>)Load(_Committed[_Ben.Id]).Settings[id, null]).Value);
         }
+
+        int? Saved(Guid userId, Guid id) => (Load(_Committed[userId]).Settings[id, null] as Setting<int>)?.Value;
+
+        [Fact]
+        public void ADatabaseChangeWaitsForAFailedUserAndARemovalIsSavedAndARolledBackUserIsLockedAgain()
+        {
+            var id = Register(0, SettingsScopes.AppUser);
+            var global = Register(0, SettingsScopes.Database);
+            _Settings.SetValue(_Anna.Id, id, 5);
+            _Settings.SetValue(global, 10);
+            _CommitFails = true;
+            Assert.False(_Settings.CommitAll());                              // the database change stays pending
+            _CommitFails = false;
+            Assert.True(_Settings.CommitAll());
+            Assert.Equal(10, Saved(GarnodexBaseConsts.DatabaseUserId, global));
+
+            _Settings.RemoveValue(global, SettingsScopes.Database);
+            Assert.True(_Settings.CommitAll());
+            Assert.Null(Saved(GarnodexBaseConsts.DatabaseUserId, global));
+
+            _Settings.SetValue(_Ben.Id, id, 2);
+            _Settings.RollbackAll();
+            _Log.Clear();
+            _Settings.SetValue(_Ben.Id, id, 3);                               // a new edit after the rollback locks again
+            Assert.Equal(new[] { "lock Ben" }, _Log);
+        }
     }
 }
