@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.Common;
 using System.IO;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using FirebirdSql.Data.FirebirdClient;
@@ -238,6 +239,28 @@ namespace Garnodex.Tests.DbPersistence
             }
             // Ending the session released its lock.
             Assert.True(Op.LockObject(obj));
+        }
+
+        [Fact]
+        public void ListQueriesTakeAnEmptyTypeListAndAStartIndex()
+        {
+            var marker = Guid.NewGuid().ToString("N");
+            var ids = Enumerable.Range(0, 3).Select(i =>
+            {
+                var ext = Op.NewObject<LxExtension>();
+                ext.Comment = marker;
+                ext.Host = LxId.NewInstance();
+                Assert.True(Op.Commit(ext));
+                return ext.Id;
+            }).OrderBy(i => i.Guid).ToList();
+
+            Assert.Empty(Op.GetIdList<LxExtension>(null, x => x.Comment == marker && x.ByType()));
+            Assert.Equal(ids, Op.GetIdList<LxExtension>(null, x => x.Comment == marker && x.NotByType()).OrderBy(i => i.Guid));
+
+            var output = new Expression<Func<LxExtension, object>>[] { x => x.Host };
+            var all = Op.GetFieldContents<LxExtension>("Host", x => x.Comment == marker, output).Select(r => r[0]).ToList();
+            Assert.Equal(3, all.Count);
+            Assert.Equal(all.Skip(1), Op.GetFieldContents<LxExtension>("Host", x => x.Comment == marker, output, 1).Select(r => r[0]));
         }
 
         [Fact]
