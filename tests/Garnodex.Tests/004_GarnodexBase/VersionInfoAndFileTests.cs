@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Threading;
@@ -90,10 +91,31 @@ namespace Garnodex.Tests.Base
             Assert.Equal(new string('a', 5000), File.ReadAllText(handler.SaveDataToDisk(file, Path.Combine(_Dir, "out.txt"))));
         }
 
+        [Fact]
+        public void AZippedFileReadFromTheDatabaseKeepsItsUnzippedSize()
+        {
+            var docStore = new MemoryDocStore();
+            var handler = new LxDatabaseFileHandler(docStore, _Dir);
+            var id = Guid.NewGuid();
+            using (var zip = new MemoryStream())
+            {
+                using (var archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
+                using (var entry = new StreamWriter(archive.CreateEntry("akt").Open()))
+                    entry.Write(new string('a', 5000));
+                docStore.Files[id] = new LxDocStoreFile { Id = LxId.GetInstance(id) };
+                docStore.Contents[id] = zip.ToArray();
+            }
+            var file = new LxFile("Akt", "text/plain", "akt.txt", true) { Size = 5000, DocStoreId = LxId.GetInstance(id) };
+
+            Assert.Equal(new string('a', 5000), File.ReadAllText(handler.SaveDataToDisk(file, Path.Combine(_Dir, "out.txt"))));
+            Assert.Equal(5000, file.Size);
+        }
+
         /// <summary>The rows a document store database would keep, in memory.</summary>
         class MemoryDocStore : IDocStoreAccess
         {
             public readonly Dictionary<Guid, LxDocStoreFile> Files = new Dictionary<Guid, LxDocStoreFile>();
+            public readonly Dictionary<Guid, byte[]> Contents = new Dictionary<Guid, byte[]>();
 
             public bool CommitLxDocStoreFile(LxDocStoreFile obj, KindOfCommit kindOfCommit)
             {
@@ -102,7 +124,8 @@ namespace Garnodex.Tests.Base
             }
             public LxDocStoreFile GetLxDocStoreFile(LxId objId)
             {
-                lock (Files) return Files.TryGetValue(objId.Guid, out var f) ? new LxDocStoreFile { Id = f.Id, Filename = f.Filename, Owner = f.Owner, Checksum = f.Checksum } : null;
+                lock (Files) return Files.TryGetValue(objId.Guid, out var f) ? new LxDocStoreFile { Id = f.Id, Filename = f.Filename, Owner = f.Owner, Checksum = f.Checksum,
+                    Data = Contents.TryGetValue(objId.Guid, out var data) ? new MemoryStream(data) : null } : null;
             }
             public LxDocStoreFile GetLxDocStoreFileMeta(LxId objId) => GetLxDocStoreFile(objId);
             public bool ExistsLxDocStoreFile(LxDocStoreFile baseObject) { lock (Files) return Files.ContainsKey(baseObject.Id.Guid); }
