@@ -135,6 +135,35 @@ namespace Garnodex.Tests.Infrastructure
         }
 
         [Fact]
+        public void NounsTakeTheirGenitiveAndDativeFormsAndAnEmptyGenderGivesNoForm()
+        {
+            Assert.Equal("des Kunden", NameInfo.MakeFreeNP("Kunde/Kunden/m", "d", 2));
+            Assert.Equal("den Autos", NameInfo.MakeFreeNP("Auto/Autos/n", "d", 3, false));
+            Assert.Equal("", NameInfo.MakeFreeNP("Auto/Autos/", "d", 1));
+        }
+
+        [Fact]
+        public void ASerializedDatasetTableNameRoundTripsWithATablePrefix()
+        {
+            var serializer = new DataContractSerializer(typeof(Garnodex.Infrastructure.DatasetUpdates.UpdateTableInfo));
+            var prefix = Model.TablePrefix;
+            try
+            {
+                Model.TablePrefix = "T_";
+                using (var stream = new MemoryStream())
+                {
+                    serializer.WriteObject(stream, new Garnodex.Infrastructure.DatasetUpdates.UpdateTableInfo { TableName = "Orders" });
+                    stream.Position = 0;
+                    Assert.Equal("T_Orders", ((Garnodex.Infrastructure.DatasetUpdates.UpdateTableInfo)serializer.ReadObject(stream)).TableName);
+                }
+            }
+            finally
+            {
+                Model.TablePrefix = prefix;
+            }
+        }
+
+        [Fact]
         public void CopyToTakesEverythingIntoNewSubObjectsOfTheTarget()
         {
             var obj = new TestObject { ObjectName = "A", Comment = "c" };
