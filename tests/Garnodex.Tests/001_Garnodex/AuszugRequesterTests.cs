@@ -96,5 +96,20 @@ namespace Garnodex.Tests.WiEReGService
                 }
             }
         }
+
+        [Fact]
+        public void AReturnCodeWithoutServiceMessagesStillBecomesItsError()
+        {
+            var user = Guid.NewGuid();
+            using (var server = new TlsLocalServer(r => ("text/xml", Reply(2, ""))))
+            {
+                var (auszug, _) = Host(user, server.Url);
+
+                var result = new Garnodex.Services.UVSt.ZENSATRO.WiEReG.WiEReGService().Request(auszug, user, null);
+
+                Assert.Equal(new[] { ("WRA_2", "Die Stammzahl ist unbekannt.") }, result.GetErrors().Select(e => (e.Code, e.Message)));
+                Assert.NotEqual(StateType.FinishedOK, auszug.State);
+            }
+        }
     }
 }
