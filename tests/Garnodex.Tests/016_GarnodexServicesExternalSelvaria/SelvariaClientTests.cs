@@ -94,5 +94,25 @@ namespace Garnodex.Tests.Selvaria
                 Assert.Equal(sent, server.Requests.Count);
             }
         }
+
+        [Fact]
+        public async Task ARefusedTokenIsDroppedAndABodyWithoutErrorStillRaisesTheStatus()
+        {
+            var excerpts = 0;
+            using (var server = new LocalServer(r => r.RawUrl == "/api/v1/authenticate" ? (200, "application/json", Token)
+                : ++excerpts == 1 ? (401, "text/html", "<html>abgelaufen</html>")
+                : excerpts == 2 ? (502, null, "")
+                : (200, "application/json", "{\"ergebnis\":{\"transactionId\":\"TX-9\"},\"resourceId\":\"R-9\"}")))
+            {
+                var client = Client(server);
+                var expired = await Assert.ThrowsAsync<SelvariaClientException>(() => client.RequestExcerpt<ExcerptResponse>(new FBAuszugRequest { UvstInfo = Info }));
+                var gateway = await Assert.ThrowsAsync<SelvariaClientException>(() => client.RequestExcerpt<ExcerptResponse>(new FBAuszugRequest { UvstInfo = Info }));
+                var reply = await client.RequestExcerpt<ExcerptResponse>(new FBAuszugRequest { UvstInfo = Info });
+
+                Assert.Equal((HttpStatusCode.Unauthorized, HttpStatusCode.BadGateway, "TX-9"), (expired.HttpStatusCode, gateway.HttpStatusCode, reply.Ergebnis.TransactionId));
+                // after the refusal the client signs in again before its next request
+                Assert.Equal(new[] { "/api/v1/authenticate", "/api/v1/fb/auszug", "/api/v1/authenticate", "/api/v1/fb/auszug", "/api/v1/fb/auszug" }, server.Requests.ConvertAll(q => q.RawUrl));
+            }
+        }
     }
 }
