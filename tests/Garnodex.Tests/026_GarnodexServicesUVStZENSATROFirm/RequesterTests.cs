@@ -26,10 +26,11 @@ namespace Garnodex.Tests.ZensatroFirmenbuchXml
         // writes and reads the message part itself unqualified, its content qualified
         private const string Mtom = "multipart/related; type=\"application/xop+xml\"; start=\"<root>\"; start-info=\"text/xml\"; boundary=\"part\"";
 
-        private static string Reply(string registerXml) =>
+        private static string Reply(string registerXml, string html = null) =>
             "--part\r\nContent-ID: <root>\r\nContent-Type: application/xop+xml; charset=utf-8; type=\"text/xml\"\r\n\r\n<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><FdbAbfrageResponse><t:ErgebnisZeitpunkt xmlns:t=\"http://uvst.at/sws/typen\">2024-01-02T10:00:00</t:ErgebnisZeitpunkt>" +
-            "<ErgebnisArt xmlns=\"http://uvst.at/sws/typen\"><Fdb><XmlStream>" + Convert.ToBase64String(Encoding.UTF8.GetBytes(registerXml)) +
-            "</XmlStream></Fdb></ErgebnisArt><Kosten xmlns=\"http://uvst.at/sws/typen\"><Gebuehr>2.5</Gebuehr></Kosten></FdbAbfrageResponse></s:Body></s:Envelope>\r\n--part--\r\n";
+            (registerXml == null ? "" : "<ErgebnisArt xmlns=\"http://uvst.at/sws/typen\"><Fdb><XmlStream>" + Convert.ToBase64String(Encoding.UTF8.GetBytes(registerXml)) + "</XmlStream>" +
+            (html == null ? "" : "<HtmlStream>" + Convert.ToBase64String(Encoding.UTF8.GetBytes(html)) + "</HtmlStream>") + "</Fdb></ErgebnisArt>") +
+            "<Kosten xmlns=\"http://uvst.at/sws/typen\"><Gebuehr>2.5</Gebuehr></Kosten></FdbAbfrageResponse></s:Body></s:Envelope>\r\n--part--\r\n";
 
         private static string Element(string name, string xml) => Regex.Match(xml, "<(\\w+:)?" + name + "[^>]*>([^<]*)<").Groups[2].Value;
 
@@ -38,7 +39,7 @@ namespace Garnodex.Tests.ZensatroFirmenbuchXml
         /// whatever the user or scope; the UVSt user system id is known, so no login runs; schema V1), no licence, so a use charge,
         /// 052's parser as its module registers it, and the files it stores (names).
         /// </summary>
-        private static (string request, List<string> files) Request(Excerpt excerpt, string registerReply)
+        private static (string request, List<string> files) Request(Excerpt excerpt, string registerReply, string html = null)
         {
             var user = Guid.NewGuid();
             var host = ExcerptsTestHost.Install(user);
@@ -52,7 +53,7 @@ namespace Garnodex.Tests.ZensatroFirmenbuchXml
             BaseResponseParser.ResponseParsers[typeof(Garnodex.Excerpts.FirmenbuchXml.Entities.FirmenbuchXml)] = new GetFBXParser();
             try
             {
-                using (var server = new TlsLocalServer(r => (Mtom, Reply(registerReply))))
+                using (var server = new TlsLocalServer(r => (Mtom, Reply(registerReply, html))))
                 {
                     var values = new Dictionary<Guid, object>
                     {
@@ -60,7 +61,8 @@ namespace Garnodex.Tests.ZensatroFirmenbuchXml
                         [RENROTROModule.ZensatroSysUserIDSettingId] = "SYS1", [RENROTROModule.UVStPortAddressId] = server.Url,
                         [Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Constants.FirmenbuchXPortAddressId] = server.Url, [Garnodex.Excerpts.FirmenbuchXml.Constants.FirmenbuchXmlSchemaVersionSettingId] = (int)FirmenbuchXmlVersion.V1,
                     };
-                    host.UseSettings(values, TimeSpan.FromSeconds(20));
+                    // a page with links is read through the shared HTTP client, which keeps the timeout of its first use (see 034)
+                    host.UseSettings(values, html == null ? TimeSpan.FromSeconds(20) : TimeSpan.FromMinutes(5));
 
                     var result = new ZENSATROFirmenbuchXmlService().Request(excerpt, user, null);
 
@@ -111,6 +113,22 @@ namespace Garnodex.Tests.ZensatroFirmenbuchXml
             Assert.Equal(new[] { ("123456a", "Muster GmbH", "Wien"), ("111111c", "Mustermann KG", "Graz") },
                 suche.Antwort.SubObject.Treffer.Select(t => (t.Nummer, t.Name, t.Sitz)));
             Assert.Equal(StateType.FinishedOK, suche.State);
+        }
+
+        [Fact]
+        public void AnExtractWithAnOrdinaryLinkInItsPageEndsDoneAndAReplyWithoutResultDoesNot()
+        {
+            var auszug = new Auszug { Nummer = "123456a", Umfang = AuszugUmfang.AktuellerAuszug, UseLicensedApi = false };
+            var leer = new Auszug { Nummer = "123456a", Umfang = AuszugUmfang.AktuellerAuszug, UseLicensedApi = false };
+
+            var (_, files) = Request(auszug, "<fb:AUSZUGRESPONSE xmlns:fb=\"ns://firmenbuch.justiz.gv.at/Abfrage/AuszugResponse\" fb:FNR=\"123456a\" fb:STICHTAG=\"2024-01-02\"/>",
+                "<html><body><p>Firmenbuchauszug<br><a href=\"https://www.justiz.gv.at/impressum\">Impressum</a></body></html>");
+            Request(leer, null);
+
+            Assert.Equal(new[] { "Auszug.html", "Auszug_0.xml" }, files);
+            Assert.Equal(StateType.FinishedOK, auszug.State);
+            Assert.Equal(2.5m, leer.Charge);
+            Assert.NotEqual(StateType.FinishedOK, leer.State);
         }
     }
 }
