@@ -21,6 +21,7 @@ using Garnodex.Services.UVSt.ZENSATRO.Crif.Helpers;
 using Garnodex.Tests.ERVBox;
 using Garnodex.Tests.Excerpts;
 using Garnodex.Tests.ZensatroFirmenbuchXml;
+using HtmlAgilityPack;
 using Xunit;
 
 namespace Garnodex.Tests.ZensatroCrif
@@ -97,6 +98,40 @@ namespace Garnodex.Tests.ZensatroCrif
             Assert.Equal(("Gasse", "2", "8010", "Graz"), (aml.Address.SubObject.Streetname, aml.Address.SubObject.Number, aml.Address.SubObject.Zip, aml.Address.SubObject.City));
             // no check id and no decision in the reply: none is kept
             Assert.Equal((null, "987", Crif.CheckResult.unbekannt), (aml.ArchiveID, aml.CRIFID, aml.Result));
+        }
+
+        /// <summary>
+        /// The ownership of a company from its report pages: the start page names its only holder, a company (100 %),
+        /// whose own page is fetched and names a person with a birth date inside longer text. The holder stands once,
+        /// under the start company, and the person's birth date is read.
+        /// </summary>
+        [Fact]
+        public void AFullyHeldSubsidiaryIsListedOnceAndABirthDateIsReadFromLongerText()
+        {
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            string Row(string cell, string kind, string id, string rest) => "<tr><td " + cell + ">" + kind + id + "</td><td><a href=\"/sb/check" + kind + "?mainId=" + id + "&amp;displayMode=embedded\">x</a></td>" + rest + "</tr>";
+            HtmlDocument Page(string archiveId, string id, string holder) => Html("<html><head><meta name=\"crifArchiveId\" content=\"" + archiveId + "\"></head><body><table>" +
+                "<tr id=\"Unternehmensumfeld\"><td><table><tbody>" + Row("width=\"55%\" nowrap=\"nowrap\"", "Company", id, "") + "</tbody></table></td></tr>" +
+                "<tr id=\"Funktionstr\"><td><table><tbody>" + holder + "</tbody></table></td></tr></table></body></html>");
+            var pages = new Dictionary<string, HtmlDocument>
+            {
+                ["100"] = Page("A-1", "100", Row("colspan=\"2\"", "Company", "200", "<td>100%</td>")),
+                ["200"] = Page("A-2", "200", Row("colspan=\"2\"", "Person", "300", "<td>geb. 01.02.1960 in Wien</td><td>100%</td>")),
+            };
+            var analysis = new CSCPersonOfInterest("CSC") { RetrieveCrifDocument = id => pages[id] };
+
+            var holders = analysis.GetShareholdersById("100");
+
+            Assert.Equal(new[] { ("Person300", "200", (DateTime?)new DateTime(1960, 2, 1)), ("Company200", "100", null), ("Company100", null, null) },
+                holders.OrderByDescending(h => h.WebId).Select(h => (h.Name, h.Owns, h.Birthday)));
+            Assert.Equal(new[] { "A-1", "A-2" }, analysis.RetrievedDocuments.Select(d => d.ArchiveId));
+        }
+
+        private static HtmlDocument Html(string html)
+        {
+            var doc = new HtmlDocument();
+            doc.LoadHtml(html);
+            return doc;
         }
 
         /// <summary>
