@@ -126,5 +126,59 @@ namespace Garnodex.Tests.Communication
                 Assert.EndsWith($"--{data.Boundary}--\r\n", text);
             }
         }
+
+        /// <summary>
+        /// A reply as a server writes it: a root part ending in a line break, a binary part, a base64 part, a nested
+        /// multipart and a last part. Each part keeps its content and is reported once, in order, when it is complete.
+        /// </summary>
+        [Fact]
+        public void EveryReceivedPartIsReportedOnceWithItsContent()
+        {
+            string body = "--BB\r\nContent-Type: text/xml\r\nContent-ID: <p1>\r\n\r\n<a/>\r\n\r\n"
+                + "--BB\r\nContent-Type: application/octet-stream\r\nContent-Transfer-Encoding: binary\r\nContent-ID: <p2>\r\n\r\nXYZ\r\n"
+                + "--BB\r\nContent-Type: application/octet-stream\r\nContent-Transfer-Encoding: base64\r\nContent-ID: <p3>\r\n\r\nSGVs\r\nbG8=\r\n"
+                + "--BB\r\nContent-Type: multipart/mixed; boundary=\"CC\"\r\nContent-ID: <n1>\r\n\r\n"
+                + "--CC\r\nContent-Type: text/plain\r\nContent-ID: <c1>\r\n\r\ninner\r\n--CC--\r\n"
+                + "--BB\r\nContent-Type: application/octet-stream\r\nContent-ID: <p5>\r\n\r\nLAST\r\n--BB--\r\n";
+            var reported = new System.Collections.Generic.List<string>();
+            var settings = new MimeMessageEncoderSettings { TempDirectory = _Dir, AttachmentsDirectory = _Dir, OnReceivedItem = item => reported.Add(item.ContentId) };
+            var data = new MimeDecodingData();
+
+            Garnodex.Communication.MimeMessageEncoder.Helpers.GetAllAttachments("multipart/related; boundary=\"BB\"; type=\"text/xml\"; start=\"<p1>\"", new MemoryStream(Encoding.ASCII.GetBytes(body)), data, settings);
+
+            Assert.Equal(new[] { "p1", "p2", "p3", "c1", "p5" }, reported);
+            string Content(MimeDecodedBoundary b, string cid) => File.ReadAllText(b.FindAttachmentByCid(cid).AsAttachment.AttachmentFilePath);
+            Assert.Equal("<a/>\r\n", Content(data.Boundary, "p1"));
+            Assert.Equal("XYZ", Content(data.Boundary, "p2"));
+            Assert.Equal("Hello", Content(data.Boundary, "p3"));
+            Assert.Equal("inner", Content(data.Boundary.FindAttachmentByCid("n1").AsBoundary, "c1"));
+            Assert.Equal("LAST", Content(data.Boundary, "p5"));
+        }
+
+        /// <summary>With incoming logging on, the reply is logged and its buffer file in the temp folder goes once it is read.</summary>
+        [Fact]
+        public void LoggedReplyLeavesNoTempFile()
+        {
+            string temp = Directory.CreateDirectory(Path.Combine(_Dir, "temp")).FullName, log = Path.Combine(_Dir, "in.log");
+            var encoder = new MimeMessageEncodingBindingElement(new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8))
+                .CreateMessageEncoderFactory().Encoder;
+            var factory = new ChannelFactory<IMimeTestContract>(new BasicHttpBinding(), "http://localhost/mimetest");
+            using (new OperationContextScope((IContextChannel)factory.CreateChannel()))
+            {
+                var settings = new MimeMessageEncoderSettings { MessageType = MimeMessageType.MultipartRelated, TempDirectory = temp, AttachmentsDirectory = _Dir, SoapAction = "Send", IncomingMessageLogFilePath = log };
+                var data = new MimeEncodingData();
+                data.Attachments.Add(new MimeAttachmentOutgoing { AttachmentStream = new MemoryStream(new byte[] { 1, 2, 3 }) });
+                OperationContext.Current.OutgoingMessageProperties[MimeMessageEncoderSettings.MessagePropertyName] = settings;
+                OperationContext.Current.OutgoingMessageProperties[MimeEncodingData.MessagePropertyName] = data;
+                string body = "<Req xmlns=\"urn:test\"/>";
+                var wire = new MemoryStream();
+                encoder.WriteMessage(Message.CreateMessage(MessageVersion.Soap11, "urn:test/Send", XmlReader.Create(new StringReader(body))), wire);
+                wire.Position = 0;
+
+                Assert.True(XNode.DeepEquals(XElement.Parse(body), Body(encoder.ReadMessage(wire, int.MaxValue, encoder.ContentType).CreateBufferedCopy(int.MaxValue).CreateMessage())));
+                Assert.Empty(Directory.GetFiles(temp));
+                Assert.StartsWith("Content-Type: multipart/related;", File.ReadAllText(log));
+            }
+        }
     }
 }
