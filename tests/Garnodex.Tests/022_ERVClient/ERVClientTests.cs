@@ -206,6 +206,24 @@ namespace Garnodex.Tests.ERVClient
             }
         }
 
+        /// <summary>A participant without vacations: reading them and setting none both give an empty list, not an error.</summary>
+        [Fact]
+        public void GetvacationAndSetvacationWithoutVacationsGiveAnEmptyList()
+        {
+            using (var office = new ErvJusticeStandIn())
+            {
+                string sender = ErvJusticeStandIn.Sender;
+                var result = Run(WriteConfig(
+                    Action(office, "getvacation", sender, "get", after: "<VacationFrom>2025-01-01T00:00:00</VacationFrom>")
+                    + Action(office, "setvacation", sender, "set", after: "<VacationList/>"), office.Address));
+
+                Assert.Null(result("get").Errors);
+                Assert.Empty(result("get").OutMessage.VacationList);
+                Assert.Null(result("set").Errors);
+                Assert.Empty(result("set").OutMessage.VacationList);
+            }
+        }
+
         /// <summary>
         /// The lawyers' directory answers from the stand-in's participants: a search by name, one participant by code,
         /// and nothing for a wrong password.
