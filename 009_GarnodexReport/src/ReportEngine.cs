@@ -570,40 +570,7 @@ namespace Garnodex.Report
                     {
                         if (ts.Header.Count > 0)
                         {
-                            //load and store table template
-                            if (ts.HeaderRows.Count<1) {
-                                foreach(TableRow tr in ts.Header){
-                                    ts.HeaderRows.Add(XamlWriter.Save(tr));
-                                    ts.HeaderMC.Add(r.Matches(ts.HeaderRows[ts.HeaderRows.Count-1]));
-                                }
-                            }
-                            for (int i = 0; i < ts.HeaderRows.Count; i++)
-                            {
-                                try {
-                                    string sTr =ts.HeaderRows[i];
-                                    foreach (Match m in ts.HeaderMC[i])
-                                    {
-                                        string sTabelField = TableStruct.TableName + m.Groups["Id"].Value;
-                                        for (XmlNode node = TableStruct.Table.FirstChild; node != null; node = node.NextSibling)
-                                        {
-                                            if (node.Name == sTabelField)
-                                            {
-                                                // Values are HTML-encoded before they go into the
-                                                // XAML text, so characters like '<' or '&' in the
-                                                // data do not break XamlReader.Parse.
-                                                sTr = sTr.Replace(m.Value, HttpUtility.HtmlEncode(node.InnerText));
-                                                break;
-                                            }
-                                        }
-                                    }
-                                    TableRow ntr = (TableRow)XamlReader.Parse(sTr);
-                                    // The pre-increment puts each new row right after the last
-                                    // inserted one, and the updated position is what the method
-                                    // returns.
-                                    trg.Rows.Insert(insertPos = insertPos + 1, ntr);
-                                }
-                                catch (Exception ex) { }
-                            }
+                            insertPos = AddFixedTableRows(TableStruct, trg, insertPos, r, ts.Header, ts.HeaderRows, ts.HeaderMC);
                         }
                         if (ts.Content.Count > 0)
                         {
@@ -667,36 +634,7 @@ namespace Garnodex.Report
                         }
                         if (ts.Footer.Count > 0)
                         {
-                            //load and store table template
-                            if (ts.FooterRows.Count < 1)
-                            {
-                                foreach (TableRow tr in ts.Footer)
-                                {
-                                    ts.FooterRows.Add(XamlWriter.Save(tr));
-                                    ts.FooterMC.Add(r.Matches(ts.FooterRows[ts.FooterRows.Count-1]));
-                                }
-                            }
-                            for (int i = 0; i < ts.FooterRows.Count; i++)
-                            {
-                                try {
-                                    string sTr = ts.FooterRows[i];
-                                    foreach (Match m in ts.FooterMC[i])
-                                    {
-                                        string sTabelField = TableStruct.TableName + m.Groups["Id"].Value;
-                                        for (XmlNode node = TableStruct.Table.FirstChild; node != null; node = node.NextSibling)
-                                        {
-                                            if (node.Name == sTabelField)
-                                            {
-                                                sTr = sTr.Replace(m.Value, HttpUtility.HtmlEncode(node.InnerText));
-                                                break;
-                                            }
-                                        }
-                                    }
-                                    TableRow ntr = (TableRow)XamlReader.Parse(sTr);
-                                    trg.Rows.Insert(insertPos = insertPos + 1, ntr);
-                                }
-                                catch (Exception ex) { }
-                            }
+                            insertPos = AddFixedTableRows(TableStruct, trg, insertPos, r, ts.Footer, ts.FooterRows, ts.FooterMC);
                         }
                         // Only the first template table with a matching name is filled for each
                         // data table.
@@ -708,6 +646,48 @@ namespace Garnodex.Report
             finally 
             {
                 r = null;
+            }
+            return insertPos;
+        }
+        /// <summary>
+        /// Inserts the header or footer template rows once, filled from the data table's own
+        /// fields, and returns the position of the last inserted row.
+        /// </summary>
+        private int AddFixedTableRows(XmlTableStruct TableStruct, TableRowGroup trg, int insertPos, Regex r, List<TableRow> template, List<string> rows, List<MatchCollection> matches)
+        {
+            //load and store table template
+            if (rows.Count<1) {
+                foreach(TableRow tr in template){
+                    rows.Add(XamlWriter.Save(tr));
+                    matches.Add(r.Matches(rows[rows.Count-1]));
+                }
+            }
+            for (int i = 0; i < rows.Count; i++)
+            {
+                try {
+                    string sTr =rows[i];
+                    foreach (Match m in matches[i])
+                    {
+                        string sTabelField = TableStruct.TableName + m.Groups["Id"].Value;
+                        for (XmlNode node = TableStruct.Table.FirstChild; node != null; node = node.NextSibling)
+                        {
+                            if (node.Name == sTabelField)
+                            {
+                                // Values are HTML-encoded before they go into the
+                                // XAML text, so characters like '<' or '&' in the
+                                // data do not break XamlReader.Parse.
+                                sTr = sTr.Replace(m.Value, HttpUtility.HtmlEncode(node.InnerText));
+                                break;
+                            }
+                        }
+                    }
+                    TableRow ntr = (TableRow)XamlReader.Parse(sTr);
+                    // The pre-increment puts each new row right after the last
+                    // inserted one, and the updated position is what the method
+                    // returns.
+                    trg.Rows.Insert(insertPos = insertPos + 1, ntr);
+                }
+                catch (Exception ex) { }
             }
             return insertPos;
         }
