@@ -207,9 +207,7 @@ namespace Garnodex.EmbeddableViewer
                 var viewer = GetViewer<IViewer>(closeViewer.ViewerId);
                 if (viewer is ViewerWrapper wrapper)
                 {
-                    wrapper.PrintRequested -= Viewer_PrintRequested;
-                    wrapper.TextSelected -= Viewer_TextSelected;
-                    wrapper.ZoomChanged -= Viewer_ZoomChanged;
+                    Unsubscribe(wrapper);
 
                     await InvokeOnDispatcher.InvokeAsync(() =>
                      {
@@ -222,13 +220,7 @@ namespace Garnodex.EmbeddableViewer
                 }
                 else if (viewer is ImageViewer imageViewer)
                 {
-                    imageViewer.PrintRequested -= Viewer_PrintRequested;
-                    imageViewer.Back -= ImageViewer_Back;
-                    imageViewer.BackDisabledChanged -= ImageViewer_BackDisabledChanged;
-                    imageViewer.Cropped -= ImageViewer_Cropped;
-                    imageViewer.MagnificationChanged -= ImageViewer_Magnificationchanged;
-                    imageViewer.SelectionDisabledChanged -= ImageViewer_SelectionDisabledChanged;
-                    imageViewer.MouseWheelChanged -= ImageViewer_MouseWheelChanged;
+                    Unsubscribe(imageViewer);
                     
                     await InvokeOnDispatcher.InvokeAsync(imageViewer.Close);
                 }
@@ -242,6 +234,24 @@ namespace Garnodex.EmbeddableViewer
             {
                 return new CloseViewerResponse() { Exception = new SubException(e) };
             }
+        }
+
+        private void Unsubscribe(ViewerWrapper wrapper)
+        {
+            wrapper.PrintRequested -= Viewer_PrintRequested;
+            wrapper.TextSelected -= Viewer_TextSelected;
+            wrapper.ZoomChanged -= Viewer_ZoomChanged;
+        }
+
+        private void Unsubscribe(ImageViewer imageViewer)
+        {
+            imageViewer.PrintRequested -= Viewer_PrintRequested;
+            imageViewer.Back -= ImageViewer_Back;
+            imageViewer.BackDisabledChanged -= ImageViewer_BackDisabledChanged;
+            imageViewer.Cropped -= ImageViewer_Cropped;
+            imageViewer.MagnificationChanged -= ImageViewer_Magnificationchanged;
+            imageViewer.SelectionDisabledChanged -= ImageViewer_SelectionDisabledChanged;
+            imageViewer.MouseWheelChanged -= ImageViewer_MouseWheelChanged;
         }
 
         private BaseResponse Reset(Reset reset)
@@ -484,9 +494,7 @@ namespace Garnodex.EmbeddableViewer
                              }
                              catch
                              {
-                                 viewer.PrintRequested -= Viewer_PrintRequested;
-                                 viewer.TextSelected -= Viewer_TextSelected;
-                                 viewer.ZoomChanged -= Viewer_ZoomChanged;
+                                 Unsubscribe(viewer);
                                  viewer.InternalViewer.Close();
                                  throw;
                              }
@@ -525,13 +533,7 @@ namespace Garnodex.EmbeddableViewer
                              }
                              catch
                              {
-                                 viewer.PrintRequested -= Viewer_PrintRequested;
-                                 viewer.Back -= ImageViewer_Back;
-                                 viewer.BackDisabledChanged -= ImageViewer_BackDisabledChanged;
-                                 viewer.Cropped -= ImageViewer_Cropped;
-                                 viewer.MagnificationChanged -= ImageViewer_Magnificationchanged;
-                                 viewer.SelectionDisabledChanged -= ImageViewer_SelectionDisabledChanged;
-                                 viewer.MouseWheelChanged -= ImageViewer_MouseWheelChanged;
+                                 Unsubscribe(viewer);
                                  viewer.Close();
                                  throw;
                              }
