@@ -45,12 +45,6 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml
         #endregion
 
         #region IExcerptRequester Members
-        /// <summary>
-        /// Fields hold the clients of the last call; concurrent calls on one instance overwrite
-        /// each other's clients here.
-        /// </summary>
-        private Object uvstPortClient;
-        private Object uvstFdbPortClient;
         private Binding binding;
 
         /// <summary>
@@ -78,9 +72,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml
             String fdbUrl = LxApp.Instance.Settings.GetValue<String>(userId, testSystem ? FirmenbuchXTestPortAddressId : FirmenbuchXPortAddressId);
             String uvstUrl = RENROTROSystemMethodsV2.GetCommonPortUrl(testSystem, userId);
             uvstFdbPortClient client = new uvstFdbPortClient(binding, new EndpointAddress(fdbUrl));
-            uvstFdbPortClient = client;
             uvstPortClient portClient = new uvstPortClient(binding, new EndpointAddress(uvstUrl));
-            this.uvstPortClient = portClient;
             // With tracing on, one inspector is shared by both endpoints so their messages are
             // recorded together.
             if (MessageViewerInspector.TraceActive())

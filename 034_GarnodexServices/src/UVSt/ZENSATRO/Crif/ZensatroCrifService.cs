@@ -38,21 +38,6 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
     [Export("2174184e-7c71-43a2-aa08-ade6b603b290", typeof(IExcerptRequester))]
     public class ZensatroCrifService : IExcerptRequester
     {
-        #region Fields
-
-        /// <summary>
-        /// RENROTRO service port
-        /// </summary>
-        private uvstPortClient _UvstPortClient;
-        private Binding _UvstBinding;
-
-        /// <summary>
-        ///  Crif service port
-        /// </summary>
-        private OrderCheckServicePortClient _CrifClient;
-        private Binding _CrifBinding;
-        #endregion Fields
-
         #region Public Methods
 
         /// <summary>
@@ -100,13 +85,13 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
             // One test-server flag selects both the gateway endpoint and the bureau endpoint.
             var testSystem = LxApp.Instance.Settings.GetValue<bool>(RENROTROModule.RenrotroTestserverSettingId);
 
-            var uvstBinding = _UvstBinding = RENROTROBindingFactory.Create(false);
-            var uvstClient = _UvstPortClient = new uvstPortClient(uvstBinding, new EndpointAddress(RENROTROSystemMethodsV2.GetCommonPortUrl(testSystem, userId)));
+            var uvstBinding = RENROTROBindingFactory.Create(false);
+            var uvstClient = new uvstPortClient(uvstBinding, new EndpointAddress(RENROTROSystemMethodsV2.GetCommonPortUrl(testSystem, userId)));
             
-            var crifBinding = _CrifBinding = CrifBindingFactory.Create();            
+            var crifBinding = CrifBindingFactory.Create();            
             var fallbackUriId = testSystem ? ZensatroCrifModule.CrifTestPortAddressId : ZensatroCrifModule.CrifPortAddressId;
             string crifPortUri = LxApp.Instance.Settings.GetValue<string>(fallbackUriId);
-            var crifClient = _CrifClient = new OrderCheckServicePortClient(crifBinding, new EndpointAddress(crifPortUri));
+            var crifClient = new OrderCheckServicePortClient(crifBinding, new EndpointAddress(crifPortUri));
 
             // Certificate revocation checks are switched off only while message tracing is active.
             if (MessageViewerInspector.TraceActive())
