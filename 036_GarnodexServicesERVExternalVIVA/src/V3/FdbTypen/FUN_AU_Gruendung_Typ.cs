@@ -180,7 +180,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
                 lastNs = reader.NamespaceURI;
 
                 // decode element kEY
-                if (hasMoreContent && XBQualifiedName.namesMatch(particleInfo[0], lastNs, lastName))
+                if (hasMoreContent && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], lastNs, lastName))
                 {
                     // A new instance replaces any KEY from an earlier decode of this object.
                     kEY = new KEY_FUN_Gruendung_Typ();
@@ -205,7 +205,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
                 }
 
                 // decode element fUN_FUNKTIONSDATEN
-                if (hasMoreContent && XBQualifiedName.namesMatch(particleInfo[1], lastNs, lastName))
+                if (hasMoreContent && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], lastNs, lastName))
                 {
                     fUN_FUNKTIONSDATEN = new FU_DKZ10_AU_Typ();
                     xbContext.decodeSchemaLocationAttrs(reader);
@@ -235,7 +235,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
                 {
                     // Stops at the first element that is not RECHTSTATSACHE and leaves the reader
                     // on it.
-                    while (XBQualifiedName.namesMatch(particleInfo[2], lastNs, lastName))
+                    while (XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[2], lastNs, lastName))
                     {
                         RECHTSTATSACHE_Gruendung_Typ rECHTSTATSACHE_value = new RECHTSTATSACHE_Gruendung_Typ();
                         xbContext.decodeSchemaLocationAttrs(reader);
