@@ -335,9 +335,10 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 					localName = reader.LocalName;
 					namespaceURI = reader.NamespaceURI;
  
-					// Each step follows the same pattern: if the expected name matches, read it
-					// and advance. If another element is present, throw unexpected-element. If
-					// content has ended, throw an occurrence error.
+					// Each required step follows the same pattern: if the expected name matches,
+					// read it and advance. If another element is present, throw unexpected-element.
+					// If content has ended, throw an occurrence error. Optional steps are skipped
+					// when the expected name does not match.
 					if (done && XBQualifiedName.namesMatch(((XBQualifiedName) (particleInfo[0])),
 						namespaceURI, localName))
 					{
@@ -392,14 +393,6 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 							namespaceURI = reader.NamespaceURI;
 						}
 					}
-					else if (done)
-					{
-						throw new XBUnexpectedElementException(namespaceURI, localName);
-					}
-					else
-					{
-						throw new XBOccurrencesException(0, "dATVON");
-					}
 					if (done && XBQualifiedName.namesMatch(((XBQualifiedName) (particleInfo[2])),
 						namespaceURI, localName))
 					{
@@ -427,14 +420,6 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 							localName = reader.LocalName;
 							namespaceURI = reader.NamespaceURI;
 						}
-					}
-					else if (done)
-					{
-						throw new XBUnexpectedElementException(namespaceURI, localName);
-					}
-					else
-					{
-						throw new XBOccurrencesException(0, "dATBIS");
 					}
 					if (done && XBQualifiedName.namesMatch(((XBQualifiedName) (particleInfo[3])),
 						namespaceURI, localName))
@@ -520,38 +505,36 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 			string textValue = FBGross1.encode(vERTRETUNGSART, xbContext);
 			encoder.encodeChars(textValue);
 			encoder.encodeEndElement();
-			// Encoding needs both date fields set. Set a nilled XBNillableElem to write the
+			// Unset date fields are omitted. Set a nilled XBNillableElem to write the
 			// element with xsi:nil="true" instead of a date.
-			if (null == dATVON)
+			if (null != dATVON)
 			{
-				throw new XBException("field dATVON not set");
+				encoder.encodeStartElement("DATVON", _FdbTypen.NS_URI, _FdbTypen.NS_PREFIX);
+				if (dATVON.isNilled)
+				{
+					encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
+				}
+				else
+				{
+					textValue = dATVON.elemValue;
+					encoder.encodeChars(textValue);
+				}
+				encoder.encodeEndElement();
 			}
-			encoder.encodeStartElement("DATVON", _FdbTypen.NS_URI, _FdbTypen.NS_PREFIX);
-			if (dATVON.isNilled)
+			if (null != dATBIS)
 			{
-				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
+				encoder.encodeStartElement("DATBIS", _FdbTypen.NS_URI, _FdbTypen.NS_PREFIX);
+				if (dATBIS.isNilled)
+				{
+					encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
+				}
+				else
+				{
+					textValue = dATBIS.elemValue;
+					encoder.encodeChars(textValue);
+				}
+				encoder.encodeEndElement();
 			}
-			else
-			{
-				textValue = dATVON.elemValue;
-				encoder.encodeChars(textValue);
-			}
-			encoder.encodeEndElement();
-			if (null == dATBIS)
-			{
-				throw new XBException("field dATBIS not set");
-			}
-			encoder.encodeStartElement("DATBIS", _FdbTypen.NS_URI, _FdbTypen.NS_PREFIX);
-			if (dATBIS.isNilled)
-			{
-				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
-			}
-			else
-			{
-				textValue = dATBIS.elemValue;
-				encoder.encodeChars(textValue);
-			}
-			encoder.encodeEndElement();
 			encoder.encodeStartElement("VSBEIDE", _FdbTypen.NS_URI, _FdbTypen.NS_PREFIX);
 			textValue = FBGross1.encode(vSBEIDE, xbContext);
 			encoder.encodeChars(textValue);
