@@ -78,7 +78,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
 				nsAtI = reader.NamespaceURI;
 				// HOMEPAGE is the only child and is required; a different first element is
 				// reported as unexpected, none at all as missing.
-				if (found == true && XBQualifiedName.namesMatch (particleInfo [0], nsAtI, localNameAtI))
+				if (found == true && XBQualifiedName.namesMatch ((XBQualifiedName) particleInfo [0], nsAtI, localNameAtI))
 				{
 					xbContext.decodeSchemaLocationAttrs (reader);
 					System.String text_hOMEPAGE = reader.ReadString();
