@@ -308,7 +308,7 @@ namespace Garnodex.DbPersistence
             else
             {
                 // Any extension other than .uxd or .binxml is read as text XML.
-                using (FileStream stream = new FileStream(path, FileMode.Open))
+                using (FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                     traverseUpdateInfos(installedDataset, stream, extension.Equals(".binxml", StringComparison.InvariantCultureIgnoreCase), action);
 
             }
@@ -360,10 +360,12 @@ namespace Garnodex.DbPersistence
             // passed to closeCriticalTask.
             LxId criticalTaskId = startCriticalTask(DatasetUpdater.GetDatasetRequirements());
             setProgress(0);
+            bool success = false;
 
             try
             {
                 traverseUpdateInfos((dui, ds) => updateDataset(dui, ds));
+                success = true;
             }
             catch (Exception e)
             {
@@ -371,9 +373,8 @@ namespace Garnodex.DbPersistence
             }
             finally
             {
-                // The task is closed with success true even when the update throws, since the
-                // default argument is used.
-                closeCriticalTask(criticalTaskId);
+                // The task is closed with success false when the update throws.
+                closeCriticalTask(criticalTaskId, success);
             }
         }
 
@@ -454,6 +455,7 @@ namespace Garnodex.DbPersistence
                 }
 
             }
+            Exception updateError = null;
             objectPersistence.BeginTransaction(out isTransaction);
             try
             {
@@ -533,11 +535,11 @@ namespace Garnodex.DbPersistence
             {
                 if (isTransaction)
                     objectPersistence.RollbackTransaction();
-                throw new Exception("UpdateDataset failed", e);
+                updateError = new Exception("UpdateDataset failed", e);
             }
 
-            // Indexes are resumed only on success; an exception above rethrows before this point,
-            // so the stopped indexes stay stopped.
+            // Indexes are resumed on success and on failure; a failed import is rethrown after
+            // resuming.
             if (tableIndexesStopped != null)
             {
                 objectPersistence.BeginTransaction(out isTransaction);
@@ -559,6 +561,8 @@ namespace Garnodex.DbPersistence
                 }
 
             }
+            if (updateError != null)
+                throw updateError;
         }
 
         private LxId startCriticalTask(DatasetRequirements reqs)
