@@ -134,13 +134,14 @@ namespace Garnodex.DbPersistence
 
 		public void BackupDatabase(string connectionString, string targetPath)
 		{
-			// All connections are closed before the backup, including the Read connection, but
-			// only the Default lock is taken. ensureOpenConnection reopens them on their next use.
-			foreach (var conn in Connections.Values)
-				conn?.Close();
-
+			// All connections are closed before the backup, including the Read connection, while
+			// both locks are held. ensureOpenConnection reopens them on their next use.
 			lock (Locks[Default])
+			lock (Locks[Read])
 			{
+				foreach (var conn in Connections.Values)
+					conn?.Close();
+
 				Updater?.BackupDatabase(connectionString, targetPath);
 			}
 		}
@@ -1141,11 +1142,16 @@ namespace Garnodex.DbPersistence
 		{
 			// The connections are closed before the restore for the same reason as before a
 			// backup; they reopen on their next use.
-			foreach (var conn in Connections.Values)
-				conn?.Close();
-
 			lock (Locks[Default])
+			lock (Locks[Read])
 			{
+				foreach (var transaction in Transactions.Values)
+					transaction?.Dispose();
+				Transactions.Clear();
+
+				foreach (var conn in Connections.Values)
+					conn?.Close();
+
 				Updater?.RestoreDatabase(connectionString, sourcePath);
 			}
 		}

@@ -349,23 +349,29 @@ namespace Garnodex.DbPersistence
 
 		public void BackupDatabase(string connectionString, string targetPath)
 		{
-			// All connections are closed before backup or restore. They reopen lazily at the next
-			// ensureOpenConnection.
-			foreach (DbConnection conn in Connections.Values)
-				conn?.Close();
+			// All connections are closed before backup or restore, while both locks are held. They
+			// reopen lazily at the next ensureOpenConnection.
 			lock (Locks[Default])
+			lock (Locks[Read])
 			{
+				foreach (DbConnection conn in Connections.Values)
+					conn?.Close();
 				this.Updater?.BackupDatabase(connectionString, targetPath);
             }
 		}
 
 		public void RestoreDatabase(string connectionString, string sourcePath)
 		{
-			foreach (DbConnection conn in Connections.Values)
-				conn?.Close();
-
 			lock (Locks[Default])
+			lock (Locks[Read])
 			{
+				foreach (DbTransaction transaction in Transactions.Values)
+					transaction?.Dispose();
+				Transactions.Clear();
+
+				foreach (DbConnection conn in Connections.Values)
+					conn?.Close();
+
 				this.Updater?.RestoreDatabase(connectionString, sourcePath);
 			}
 		}
