@@ -251,6 +251,11 @@ namespace Garnodex.DbPersistence
     /// </summary>
     public static bool UpdateVitalSigns(LxId sessionId)
     {
+      if(op == null)
+      {
+        return false;
+      }
+
       var session = op.GetBaseObject<Session>(sessionId);
       if(session != null && session.State == SessionState.Open)
       {
