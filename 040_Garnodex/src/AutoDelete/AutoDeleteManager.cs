@@ -48,7 +48,7 @@ namespace Garnodex.AutoDelete {
                                 // Oldest first, limited to the remaining budget, so once the
                                 // budget is used up the job only reaches newer objects on later
                                 // runs. Archived and already deleted objects are excluded.
-                                foreach (LxId lxId in DrariLixApp.Instance.ObjectAccess.GetIdList<LxObject>("LastModificationDate ASC", (LxObject a) => a.LastModificationDate.Value <= maxMarkDate && a.ByType(type) && a.ObjectState != ObjectState.Deleted && a.ObjectState != ObjectState.Archived, 0, new int?(num)))
+                                foreach (LxId lxId in DrariLixApp.Instance.ObjectAccess.GetIdList<LxObject>("LastModificationDate ASC", (LxObject a) => a.LastModificationDate.Value <= maxMarkDate && a.ByType(type) && a.ObjectState != ObjectState.Deleted && a.ObjectState != ObjectState.Archived, 0, new int?(num - 1)))
                                 {
                                     DrariLixApp.Instance.ObjectAccess.DeleteObject(lxId, DependentObjects.All, null);
                                     num--;
@@ -65,10 +65,10 @@ namespace Garnodex.AutoDelete {
                                 dateTime2 = DateTime.Now;
                                 dateTime2 = dateTime2.Date;
                                 DateTime maxDeleteDate = dateTime2.AddDays((double)((num7 > 0 ? num7 : value2) * -1));
-                                // This query has no type filter and no limit, so it purges every
-                                // deleted object past the cutoff regardless of its type, and can
-                                // drive the budget below zero.
-                                using (IEnumerator<LxId> enumerator3 = DrariLixApp.Instance.ObjectAccess.GetIdList<LxObject>("LastModificationDate ASC", (LxObject a) => a.LastModificationDate.Value <= maxDeleteDate && a.ObjectState == ObjectState.Deleted, null, null).GetEnumerator())
+                                // This query is limited to the current type and to the remaining
+                                // budget, so it purges only deleted objects of this type past the
+                                // cutoff and cannot drive the budget below zero.
+                                using (IEnumerator<LxId> enumerator3 = DrariLixApp.Instance.ObjectAccess.GetIdList<LxObject>("LastModificationDate ASC", (LxObject a) => a.LastModificationDate.Value <= maxDeleteDate && a.ByType(type) && a.ObjectState == ObjectState.Deleted, null, new int?(num - 1)).GetEnumerator())
                                 {
                                     while (enumerator3.MoveNext())
                                     {
