@@ -46,8 +46,8 @@ namespace Garnodex.Composition
         }
 
         /// <summary>
-        /// Every failure is swallowed, giving default(T). The GetExportedValues overloads give null
-        /// instead of an empty sequence.
+        /// Every lookup failure is swallowed, giving default(T); a NonShared IDisposable result throws
+        /// NotSupportedException. The GetExportedValues overloads give null instead of an empty sequence.
         /// </summary>
         public T GetExportedValue<T>(string contractName)
         {
@@ -62,6 +62,7 @@ namespace Garnodex.Composition
             catch (Exception)
             {
             }
+            ThrowIfDisposableNonShared(result);
             return result;
         }
 
@@ -73,13 +74,16 @@ namespace Garnodex.Composition
                 using (var temporaryContainer = CreateTemporaryDisposableContainer(_Container))
                 {
                     // The result is taken before the temporary container is disposed, so NonShared
-                    // instances in it may already be disposed when the caller uses them.
+                    // IDisposable instances in it are rejected below.
                     result = temporaryContainer.GetExportedValues<T>();
                 }
             }
             catch (Exception)
             {
             }
+            if (result != null)
+                foreach (var item in result)
+                    ThrowIfDisposableNonShared(item);
             return result;
         }
 
@@ -96,6 +100,9 @@ namespace Garnodex.Composition
             catch (Exception)
             {
             }
+            if (result != null)
+                foreach (var item in result)
+                    ThrowIfDisposableNonShared(item);
             return result;
         }
 
