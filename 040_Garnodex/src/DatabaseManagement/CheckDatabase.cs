@@ -35,7 +35,7 @@ namespace Garnodex.DatabaseManagement
 
                 if (createdLocally)
                 {
-                    if (LxApp.Instance.DocStoreAccess == dsp) (dsp as IDisposable)?.Dispose();
+                    if (LxApp.Instance.DocStoreAccess != dsp) (dsp as IDisposable)?.Dispose();
                     if (comp != null) comp.Dispose();
                     dsp = null;
                 }
@@ -70,7 +70,7 @@ namespace Garnodex.DatabaseManagement
 
                 if (createdLocally)
                 {
-                    if (LxApp.Instance.ObjectAccess == op) (op as IDisposable)?.Dispose();
+                    if (LxApp.Instance.ObjectAccess != op) (op as IDisposable)?.Dispose();
                     if (comp != null) comp.Dispose();
                     op = null;
                 }
