@@ -12,6 +12,7 @@ namespace Garnodex.DatabaseManagement
     [DataContract(Namespace = "http://contracts.example/app/DatabaseManagement")]
     public class CleanUpDatabase : DatabaseMaintenanceEntry
     {
+        [DataMember(Name = "ConnectionString", IsRequired = true)]
         private string _ConnectionString;
 
         private string _ProviderName;
@@ -19,7 +20,6 @@ namespace Garnodex.DatabaseManagement
         /// <summary>
         /// The main operation connection string.
         /// </summary>
-        [DataMember(IsRequired = true)]
         public string ConnectionString
         {
             get { return DatabaseMaintenance.Decrypt(_ConnectionString); }
