@@ -262,11 +262,12 @@ namespace Garnodex.DatabaseManagement
 		{
 			// The whole list is rebuilt, so any setting field not copied below is lost on every
 			// Ok.
+			var previousDatabases = this.Settings.Databases.ToList();
 			this.Settings.Databases.Clear();
 			foreach (var vm in _DatabaseSettings)
 			{
-				// Document-store values are not copied, so they do not survive a round trip
-				// through this method.
+				// Document-store values are taken over from the previous entry with the same Id.
+				var previous = previousDatabases.FirstOrDefault(d => d.Id == vm.Id);
 				var odbcDatabaseSetting = new DatabaseSettings
 				{
 					// Id must be handled differently, because of backup/restore request Id is never set
@@ -277,6 +278,12 @@ namespace Garnodex.DatabaseManagement
 					ProviderName = vm.ProviderName,
 					TablePrefix = vm.TablePrefix
 				};
+				if (previous != null)
+				{
+					odbcDatabaseSetting.ExternalDocStore = previous.ExternalDocStore;
+					odbcDatabaseSetting.DocStoreSettings = previous.DocStoreSettings;
+					odbcDatabaseSetting.FileBasedDocStorePath = previous.FileBasedDocStorePath;
+				}
 				this.Settings.Databases.Add(odbcDatabaseSetting);
 			}
 		}
