@@ -9,6 +9,7 @@ namespace Garnodex.DatabaseManagement
     [DataContract(Namespace="http://schemas.example/app/DatabaseManagement")]
     public class ImportDatabase : DatabaseMaintenanceEntry
     {
+        [DataMember(Name = "ConnectionString", IsRequired = true)]
         private string _ConnectionString;
         private string _ProviderName;
         private string _ExportFilePath;
@@ -16,10 +17,9 @@ namespace Garnodex.DatabaseManagement
 
 
         /// <summary>
-        /// The data members sit on properties, so serialization goes through Encrypt and Decrypt on
-        /// each round trip.
+        /// The data member sits on the encrypted field, so serialization stores only the encrypted
+        /// value.
         /// </summary>
-        [DataMember(IsRequired = true)]
         public string ConnectionString
         {
             // The value is kept encrypted in the field and decrypted on every read, so the plain

@@ -7,13 +7,14 @@ namespace Garnodex.DatabaseManagement
     [DataContract(Namespace="http://schemas.example/app/DatabaseManagement")]
     public class RestoreDatabase : DatabaseMaintenanceEntry
     {
+        [DataMember(Name = "ConnectionString", IsRequired = true)]
         private string _ConnectionString;
+        [DataMember(Name = "DocStoreConnectionString", IsRequired = true)]
         private string _DocStoreConnectionString;
         private string _ProviderName;
         private string _BackupFilePath;
         private string _DocStoreFilePath;
 
-        [DataMember(IsRequired = true)]
         public string ConnectionString 
         {
             // Both connection strings are stored encrypted and decrypted on read, matching
@@ -22,7 +23,6 @@ namespace Garnodex.DatabaseManagement
             set { _ConnectionString = DatabaseMaintenance.Encrypt(value); }
         }
 
-        [DataMember(IsRequired = true)]
         public string DocStoreConnectionString
         {
             get { return DatabaseMaintenance.Decrypt(_DocStoreConnectionString); }
