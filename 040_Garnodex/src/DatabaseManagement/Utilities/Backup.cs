@@ -327,9 +327,12 @@ namespace Garnodex.DatabaseManagement.Utilities
             {
                 bool createdLocally = false;
                 ILxDisposableComposition comp = null;
+                IObjectAccess accessLocal = null;
+                try
+                {
                 //Create new connection, as the global one might not match the connection in use.
                 comp = LxApp.Instance.Composition.GetDisposableComposition();
-                IObjectAccess accessLocal = comp.GetExportedValue<IObjectAccess>();
+                accessLocal = comp.GetExportedValue<IObjectAccess>();
                 accessLocal.Initialize(connectionString, providerName);
                 createdLocally = true;
                 //
@@ -367,7 +370,9 @@ namespace Garnodex.DatabaseManagement.Utilities
                         {
                             strippedName = strippedName.Substring(1);
                         }
-                        strippedName = Path.Combine(LxApp.Instance.TempDir, strippedName);
+                        strippedName = Path.GetFullPath(Path.Combine(LxApp.Instance.TempDir, strippedName));
+                        if (!strippedName.StartsWith(Path.GetFullPath(LxApp.Instance.TempDir).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
+                            continue;
                         //
                         string targetDir = Path.GetDirectoryName(strippedName);
                         if (!Directory.Exists(targetDir))
@@ -393,6 +398,9 @@ namespace Garnodex.DatabaseManagement.Utilities
                     IOHelper.DirectoryCopy(tempDocStoreFiles, docstorePath, true);
                     Directory.Delete(tempDocStoreFiles, true);
                 }
+                }
+                finally
+                {
                 pbar.Close();
                 if (createdLocally)
                 {
@@ -401,6 +409,7 @@ namespace Garnodex.DatabaseManagement.Utilities
                     if (comp != null)
                         comp.Dispose();
                     accessLocal = null;
+                }
                 }
             });
             if (start)
