@@ -518,7 +518,7 @@ namespace Garnodex.DatabaseManagement.Utilities
             MatchesStaticId(guid, GarnodexBaseConsts.GuestGroupId, infos.GuestGroupMerge, groupHashSet) ||
             MatchesStaticId(guid, GarnodexBaseConsts.AdminGroupId, infos.AdminGroupMerge, groupHashSet) ||
             MatchesStaticId(guid, GarnodexBaseConsts.UserGroupId, infos.UserGroupMerge, groupHashSet) ||
-            MatchesStaticId(guid, GarnodexBaseConsts.ManagerGroupId, infos.UserGroupMerge, groupHashSet);
+            MatchesStaticId(guid, GarnodexBaseConsts.ManagerGroupId, infos.ManagerGroupMerge, groupHashSet);
         }
 
         private static bool MatchesStaticId(Guid id, Guid staticId, DataBaseMergeMethod method, Dictionary<Guid, string> hastSet)
