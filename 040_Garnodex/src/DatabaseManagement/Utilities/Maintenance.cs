@@ -114,12 +114,13 @@ namespace Garnodex.DatabaseManagement.Utilities
                 }
 
                 // Runs the first entry inline. Later entries are started from continuations, so
-                // the progress bar may close and the file may be deleted before the chain ends. If
-                // there are no entries, nothing runs and no finished message appears.
+                // the file may be deleted before the chain ends; the progress bar is closed where
+                // the chain ends. If there are no entries, nothing runs and no finished message
+                // appears.
                 if (firstTask != null)
                     firstTask.RunSynchronously();
-
-                pbar.Close();
+                else
+                    pbar.Close();
 
                 File.Delete(filePath);
             });
@@ -138,6 +139,8 @@ namespace Garnodex.DatabaseManagement.Utilities
         {
             if (task.IsFaulted)
             {
+                if (pgb != null)
+                    pgb.Close();
 				LxApp.Instance.UserInteraction.ShowWarningBox(String.Format(GarnodexRes.DbMaintenanceEntryFailedP1, ExceptionMessageHelper.GetAllMessages(task.Exception)));
             }
             else
@@ -156,6 +159,8 @@ namespace Garnodex.DatabaseManagement.Utilities
                 }
                 else
                 {
+                    if (pgb != null)
+                        pgb.Close();
                     LxApp.Instance.UserInteraction.ShowMessageBox(GarnodexRes.DbMaintenanceFinishedText, GarnodexRes.DbMaintenanceFinishedCaption, MessageBoxButton.OK);
                 }
             }
