@@ -142,9 +142,9 @@ namespace Garnodex.Dialog
                         {
                             LxApp.Instance.Navigation.Close(revobj);
                         }
-                        // The back-to info points at the revision object's Id and is labelled as
+                        // The back-to info points at the current object's Id and is labelled as
                         // the current version.
-                        var rememberedState = new BackToInfo("Aktuelle Version", null, 0, revobj.Id);
+                        var rememberedState = new BackToInfo("Aktuelle Version", null, 0, Object.Id);
                         LxApp.Instance.Navigation.Show(revobj, rememberedState);
                         // The dialog closes after navigating so the opened revision is not hidden
                         // behind it.
