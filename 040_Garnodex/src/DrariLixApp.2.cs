@@ -33,11 +33,11 @@ namespace Garnodex
                 string traceFilePath = null;
                 (string sourceName, GarnodexTraceSourceLevel level)[] garnodexTraceSourceLevel = new[] { ((string)null, GarnodexTraceSourceLevel.Warning) };
 
-                // Matching is by prefix, so "--tracelevel" also starts with "--trace". The first
+                // Matching is by prefix, but "--tracelevel" is not taken as "--trace". The first
                 // matching argument in list order is used.
-                if (arguments.Any(a => a.Argument.StartsWith("--trace", StringComparison.InvariantCultureIgnoreCase)))
+                if (arguments.Any(a => a.Argument.StartsWith("--trace", StringComparison.InvariantCultureIgnoreCase) && !a.Argument.StartsWith("--tracelevel", StringComparison.InvariantCultureIgnoreCase)))
                 {
-                    var arg = arguments.First(a => a.Argument.StartsWith("--trace", StringComparison.InvariantCultureIgnoreCase));
+                    var arg = arguments.First(a => a.Argument.StartsWith("--trace", StringComparison.InvariantCultureIgnoreCase) && !a.Argument.StartsWith("--tracelevel", StringComparison.InvariantCultureIgnoreCase));
                     // Only arguments typed by the user go into UserArguments. Arguments read from
                     // the startup file are not added.
                     if (!arg.SetByStartUpFile)
@@ -240,7 +240,7 @@ namespace Garnodex
                 }
 
                 // 6 is the length of "--REM:". The path comes from the same argument, or, when
-                // that is empty, from the next one. The next argument is skipped in both cases.
+                // that is empty, from the next one. The next argument is skipped only when used.
                 if (argument.StartsWith("--REM:", StringComparison.InvariantCultureIgnoreCase))
                 {
                     if (i + 1 < arguments.Count || argument.Length > 6)
@@ -254,9 +254,9 @@ namespace Garnodex
                         if (string.IsNullOrEmpty(_CLRemotePath) && i + 1 < arguments.Count)
                         {
                             _CLRemotePath = arguments[i + 1].Argument;
+                            i++;
                         }
                         isValidArgument = true;
-                        i++;
                     }
                 }
 
