@@ -50,7 +50,7 @@ namespace Garnodex
             if(ParamDocStoreMode != null)
             {
                 docStoreMode = ParamDocStoreMode.Value;
-                Settings.SetValue(GarnodexBaseConsts.DocStoreModeSi, DocStoreMode.External);
+                Settings.SetValue(GarnodexBaseConsts.DocStoreModeSi, ParamDocStoreMode.Value);
                 Settings.CommitAll();
             }
             else 
