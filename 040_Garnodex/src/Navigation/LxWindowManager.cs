@@ -1159,7 +1159,7 @@ namespace Garnodex.Navigation {
                 await _NavbarSemaphore.WaitAsync();
                 // The start page is skipped when the runtime flag DONTLOADSTARTUPPAGE is set.
                 if (ActiveWindow != null && !LxApp.Instance.RuntimeFlags.GetFlag(DontLoadStartPageRunTimeFlag)) {
-                    ActiveWindow.NavBarCollection.FirstOrDefault().Selected(false);
+                    ActiveWindow.NavBarCollection.FirstOrDefault()?.Selected(false);
                 }
                 _NavbarSemaphore.Release();
 
@@ -1860,7 +1860,7 @@ namespace Garnodex.Navigation {
                 }
             }
             // Anything that could not be matched shows its ToString as a message and returns null.
-            LxApp.Instance.UserInteraction.ShowMessageBox(anything.ToString(), GarnodexRes.NoShowPossibilityFound);
+            LxApp.Instance.UserInteraction.ShowMessageBox(Convert.ToString(anything), GarnodexRes.NoShowPossibilityFound);
             return null;
         }
 
@@ -1988,7 +1988,7 @@ namespace Garnodex.Navigation {
                     if (LxApp.Instance.ObjectAccess.IsLxObjectTypeRegistered(id)) {
                         var obj = LxApp.Instance.ObjectAccess.GetObject(id);
                         // Objects already in the Delete state show a message and are not opened.
-                        if (checkForDeletion(obj)) {
+                        if (obj != null && checkForDeletion(obj)) {
                             // Opening needs both read access to the object and the Open right for
                             // its type. If either is missing, a warning is shown.
                             if (LxApp.Instance.UsersAndRights.CheckAccessReadRightsCurrentUser(obj, false) &&
