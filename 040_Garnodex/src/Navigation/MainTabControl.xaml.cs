@@ -25,6 +25,13 @@ namespace Garnodex.Navigation
         {
             PART_ItemHostBackGround.SizeChanged += PART_ItemHostBackGround_SizeChanged;
             PART_ItemHostBackGround.Unloaded += PART_ItemHostBackGround_Unloaded;
+            Unloaded -= MainTabControl_Unloaded;
+            Unloaded += MainTabControl_Unloaded;
+            if (_OldCollection != null)
+            {
+                _OldCollection.CollectionChanged -= observable_CollectionChanged;
+                _OldCollection.CollectionChanged += observable_CollectionChanged;
+            }
         }
 
         void PART_ItemHostBackGround_SizeChanged(object sender, SizeChangedEventArgs e)
@@ -306,6 +313,7 @@ namespace Garnodex.Navigation
                     Items.Clear();
                     if (PART_ItemHost != null)
                         PART_ItemHost.Children.Clear();
+                    SetNewSelected(null);
                     break;
 
             }
