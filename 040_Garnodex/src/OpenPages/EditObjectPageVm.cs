@@ -310,11 +310,11 @@ namespace Garnodex.OpenPages {
                                 }
                         }
                         set {
-                                var ownerObject = value.Id.Object;
+                                var ownerObject = value.Id?.Object;
                                 // A folder may not be moved into one of its own descendants,
                                 // because that would make the folder tree a cycle. The selection
                                 // is refused and Owner stays unchanged.
-                                if (IsFolder && LxObject.IsTransitiveOwnerOf(ownerObject)) {
+                                if (IsFolder && ownerObject != null && LxObject.IsTransitiveOwnerOf(ownerObject)) {
                                         LxApp.Instance.UserInteraction.ShowMessageBox(
                                                 string.Format(GarnodexRes.ErrorIsSubfolderP2,
                                                         value.Name,
@@ -555,7 +555,10 @@ namespace Garnodex.OpenPages {
                                                                         });
                                                                         t.Start();
                                                                 }
+                                                        } else {
+                                                                LxUiMethods.RollbackObject(LxObject, true);
                                                         }
+                                                        LxUiMethods.UnlockObject(LxObject);
                                                 }
                                         }, () => {
                                                 // Changing rights requires both the Administrate
