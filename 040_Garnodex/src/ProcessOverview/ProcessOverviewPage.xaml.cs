@@ -31,12 +31,26 @@ namespace Garnodex.ProcessOverview
             :base (page, initializationObject)
         {
             fillprocesslist(LxApp.Instance.ProcessServer.ListProcesses());
-            // The handler is never removed, so the process server keeps this page alive after it
-            // closes.
+            // The handler is removed when the page unloads and added again when it loads, so the
+            // process server does not keep this page alive after it closes.
             LxApp.Instance.ProcessServer.ProcessListChanged += ProcessServer_ProcessListChanged;
+            page.Loaded += Page_Loaded;
+            page.Unloaded += Page_Unloaded;
             page.DataContext = this;
             View = page;
             Name = "Prozesse";
+        }
+
+        private void Page_Loaded(object sender, RoutedEventArgs e)
+        {
+            LxApp.Instance.ProcessServer.ProcessListChanged -= ProcessServer_ProcessListChanged;
+            LxApp.Instance.ProcessServer.ProcessListChanged += ProcessServer_ProcessListChanged;
+            fillprocesslist(LxApp.Instance.ProcessServer.ListProcesses());
+        }
+
+        private void Page_Unloaded(object sender, RoutedEventArgs e)
+        {
+            LxApp.Instance.ProcessServer.ProcessListChanged -= ProcessServer_ProcessListChanged;
         }
 
         void ProcessServer_ProcessListChanged(object sender)
