@@ -409,7 +409,7 @@ namespace Garnodex.Remoting.CLRemoting
 
 
         /// <summary>
-        /// Loads the record by id; if loading throws, a new record of the given type is created
+        /// Loads the record by id; if loading throws or finds nothing, a new record of the given type is created
         /// with that same id and committed.
         /// </summary>
         public LxObject GetObject(Guid typeid, Guid objectId)
@@ -420,6 +420,11 @@ namespace Garnodex.Remoting.CLRemoting
                 try
                 {
                     _lxObject = LxApp.Instance.ObjectAccess.GetObject(objectId);
+                    if (_lxObject == null)
+                    {
+                        _lxObject = NewObject(typeid, objectId);
+                        LxApp.Instance.ObjectAccess.Commit(_lxObject);
+                    }
                 }
                 catch
                 {
