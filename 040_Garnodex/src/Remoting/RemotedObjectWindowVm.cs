@@ -34,8 +34,6 @@ namespace Garnodex.Remoting
             // window's live values.
             _View.Closing += (o, e) =>
             {
-                e.Cancel = false;
-
                 if (!e.Cancel)
                 {
                     LxApp.Instance.Settings.SetValue<double>(GarnodexConsts.WindowTopSettingId, ownerName, _View.Top);
