@@ -101,6 +101,7 @@ namespace Garnodex.Remoting
                 var user = DrariLixApp.Instance.GetUserFromCredentials(isGuestLogin, username, password, out isLdap);
                 if (user == null)
                 {
+                    DrariLixApp.Instance.IsLoggedIn = false;
                     DrariLixApp.Instance.CurrentUser = null;
                     if (DrariLixApp.Instance.LoginTrys >= 3)
                     {
@@ -963,9 +964,9 @@ namespace Garnodex.Remoting
                         {
                             typedvalue = TimeSpan.Parse(value);
                         }
-                        else if (prop.PropertyType == typeof(byte[]) && !string.IsNullOrWhiteSpace(value))
+                        else if (prop.PropertyType == typeof(byte[]))
                         {
-                            typedvalue = Convert.FromBase64String(value);
+                            typedvalue = value == null ? null : Convert.FromBase64String(value);
                         }
                         else if (prop.PropertyType == typeof(Guid))
                         {
@@ -1004,7 +1005,7 @@ namespace Garnodex.Remoting
                             deserializeCollection(value, collection);
                             shouldSetTheValueAfterSwitch = false;
                         }
-                        else if (!prop.PropertyType.IsValueType)
+                        else if (!prop.PropertyType.IsValueType && value != null)
                         {
                             var singleso = prop.GetValue(obj, null);
                             var lxsinglesubobject = singleso as ILxSingleSubObject;
@@ -1017,7 +1018,7 @@ namespace Garnodex.Remoting
                         }
                         else
                         {
-                            shouldSetTheValueAfterSwitch = false;
+                            shouldSetTheValueAfterSwitch = value == null && Nullable.GetUnderlyingType(prop.PropertyType) != null;
                         }
 
                         if (shouldSetTheValueAfterSwitch)
