@@ -13,6 +13,7 @@ namespace Garnodex.Remoting
     {
         private BackgroundWorker remoteServerWorker;
         private string _PipeName;
+        private volatile bool _workerRunning;
 
         private RemotingServer _Server;
 
@@ -38,6 +39,7 @@ namespace Garnodex.Remoting
         {
             if (!remoteServerWorker.IsBusy)
             {
+                _workerRunning = true;
                 remoteServerWorker.RunWorkerAsync();
             }
         }
@@ -54,7 +56,7 @@ namespace Garnodex.Remoting
                 // returns even if the worker is still busy.
                 bool _timedOut = false;
                 DateTime _after = DateTime.Now;
-                while (remoteServerWorker.IsBusy && !_timedOut)
+                while (_workerRunning && !_timedOut)
                 {
                     System.Threading.Thread.Sleep(100);
                     if (_after.AddMinutes(1) < DateTime.Now)
@@ -97,6 +99,10 @@ namespace Garnodex.Remoting
                 }
                 catch (Exception)
                 { }
+                finally
+                {
+                    _workerRunning = false;
+                }
         }
 
         private void remoteServerWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
