@@ -182,7 +182,7 @@ namespace Garnodex.Search
 					{
 						// The saved structure is applied before InitialFilter, so passed-in text
 						// overrides the saved filter.
-						Filter.SetFilterStructure(JsonConvert.DeserializeObject(lastFilter, filter.StructureType));
+						Filter.SetFilterStructure(JsonConvert.DeserializeObject(lastFilter, Filter.StructureType));
 					}
 					if (!String.IsNullOrWhiteSpace(InitialFilter))
 					{
