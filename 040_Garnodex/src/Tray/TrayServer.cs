@@ -281,9 +281,9 @@ namespace Garnodex.Tray
 					}
 				}
 
-				// Each one-second tick adds 3800 to TimeShown, so a limit of 38000 runs out after
-				// about ten ticks; entries without a limit still count up but are never removed.
-				entry.TimeShown += 3800;
+				// Each one-second tick adds 1000 to TimeShown, so a limit of 38000 runs out after
+				// about thirty-eight ticks; entries without a limit still count up but are never removed.
+				entry.TimeShown += 1000;
 			}
 
 			// Once the last entry is gone the balloon or popup is closed and the timer dropped, so
