@@ -88,7 +88,7 @@ namespace Garnodex.UserManagement
             }
 
             // Snapshot of existing users, used to skip accounts whose SID is already assigned and
-            // to mark them in the list; users committed by this dialog are not added to it.
+            // to mark them in the list; users committed by ImportCommand are added to it.
             _Users = new List<UserG>();
             foreach (IUserInformation usr in LxApp.Instance.UsersAndRights.GetUsers())
             {
@@ -134,8 +134,8 @@ namespace Garnodex.UserManagement
 
         /// <summary>
         /// Imports the same way as ImportCommand, for any closing option other than Undefined; if
-        /// both run, users already committed are not in _Users, so the SID check does not catch
-        /// them.
+        /// both run, users already committed by ImportCommand are in _Users, so the SID check
+        /// skips them.
         /// </summary>
         public override void Close(ClosingOption closingOption)
         {
@@ -540,6 +540,7 @@ namespace Garnodex.UserManagement
                                         userobj.Groups.Add(new Base.Users.UserGroupCompound { UserGroupId = SelectedMaingroup });
                                     }
                                     LxApp.Instance.ObjectAccess.Commit(userobj);
+                                    _Users.Add(userobj);
 
                                     importedNames.Add(userobj.Name);
                                 }
