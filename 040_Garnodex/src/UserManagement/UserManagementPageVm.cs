@@ -409,7 +409,7 @@ namespace Garnodex.UserManagement
                 // Writes to the user only when the id actually differs, so re-selecting the same
                 // main group while loading a user does not raise PropertyChanged and mark the user
                 // as changed.
-                if (value != null && ActiveUser != null && !ActiveUser.MainGroup.Equals(value.Id))
+                if (value != null && ActiveUser != null && (ActiveUser.MainGroup == null || !ActiveUser.MainGroup.Equals(value.Id)))
                 {
                     ActiveUser.MainGroup = value.Id;
                 }
@@ -545,7 +545,7 @@ namespace Garnodex.UserManagement
                             // The main group is looked up in the loaded list rather than in the
                             // user's groups, so a main group that is hidden here (the system group
                             // for non-system users) never matches.
-                            UserGroup mainGroup = AllUsersAndGroups.FirstOrDefault(a => a.IsGroup && a.Id == user.MainGroup.Guid)?.Data as UserGroup;
+                            UserGroup mainGroup = AllUsersAndGroups.FirstOrDefault(a => a.IsGroup && a.Id == user.MainGroup?.Guid)?.Data as UserGroup;
                             if (mainGroup != null && mainGroup.Name.IndexOf(filter, StringComparison.InvariantCultureIgnoreCase) >= 0)
                                 return true;
                             else
@@ -1500,6 +1500,10 @@ namespace Garnodex.UserManagement
                 MainGroup = ActiveUser.GroupObjects
                     .Where(a => a.Id.Guid == ActiveUser.MainGroup.Guid)
                     .FirstOrDefault();
+            }
+            else
+            {
+                MainGroup = null;
             }
 
             if (MainGroup == null && ActiveUser.GroupObjects.Count() > 0)
