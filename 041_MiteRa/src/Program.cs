@@ -111,7 +111,7 @@ namespace MiteRa
 
         static int Main(string[] args)
         {
-            HashSet<string> noInitswitch = new HashSet<string> { "testparse" };
+            HashSet<string> noInitswitch = new HashSet<string> { "testparse", "version" };
 
             if (args.Length == 0 || args[0] == "--help")
             {
