@@ -79,9 +79,6 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
             get
             {
                 if (_whichField != Choice.nAME) {
-                    throw new XBException("field nAME not set");
-                }
-                if (_whichField != Choice.nAME) {
                     nAME = new System.Collections.Generic.List<string>();
                     _whichField = Choice.nAME;
                 }
