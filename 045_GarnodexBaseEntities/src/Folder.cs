@@ -91,13 +91,13 @@ namespace Garnodex.BaseEntities
       if (owner!=null && !previousIds.Contains(owner))
       {
         previousIds.Add(owner.Guid);
-        // FirstOrDefault gives null when no object matches, and the next line then fails on
-        // ownerObjectInfo.Name.
+        // FirstOrDefault gives null when no object matches, and the name and owner are then
+        // skipped.
         LxObjectInfo ownerObjectInfo = LxApp.Instance.ObjectAccess.GetInfoList<LxObject>(null, x => x.Id == owner).FirstOrDefault();
-        sb.Append(ownerObjectInfo.Name);
+        sb.Append(ownerObjectInfo?.Name);
 
         // cyclic owner relation can exist in data, check this and break the cycle if it loops
-        if (ownerObjectInfo.Owner != null)
+        if (ownerObjectInfo?.Owner != null)
           sb.Insert(0, $"{getPath(ownerObjectInfo.Owner, previousIds)}/");
       }
       return sb.ToString();
