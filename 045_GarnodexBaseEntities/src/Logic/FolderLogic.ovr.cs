@@ -83,8 +83,8 @@ namespace Garnodex.BaseEntities.Logic
         }
 
         /// <summary>
-        /// Resolves segment by segment from the root; the root match uses a null owner, so a
-        /// missing ancestor makes the lower levels look for top-level folders.
+        /// Resolves segment by segment from the root; the root match uses a null owner, and a
+        /// missing ancestor makes the whole lookup return null.
         /// </summary>
         public static LxId Find(FolderPath path)
         {
@@ -92,7 +92,11 @@ namespace Garnodex.BaseEntities.Logic
             {
                 LxId parentId = null;
                 if (path.ParentPath != null)
+                {
                     parentId = Find(path.ParentPath);
+                    if (parentId == null)
+                        return null;
+                }
                 // Returns the first match only; duplicate names under one parent are not
                 // distinguished.
                 return (LxId)LxApp.Instance.ObjectAccess.GetInfoList<Folder>(orderby: "Name",criteria: f => f.Name == path.FolderName && f.Owner == parentId).FirstOrDefault();
