@@ -97,12 +97,11 @@ namespace Garnodex.BaseEntities.Logic
             if (givenName != null)
             {
                 expr = p => (p.GivenName.SqlUpperLike(givenName.ToUpper()));
-                // Combining with an empty parameter list is expected to be rebound by the generic
-                // Find.
-                predicate = Expression.Lambda<Func<Person, bool>>(Expression.AndAlso(predicate, expr), Array.Empty<ParameterExpression>());
+                // Both conditions are combined on the parameter of the existing predicate.
+                predicate = Expression.Lambda<Func<Person, bool>>(Expression.AndAlso(predicate.Body, ReplaceParameter(expr, predicate.Parameters[0])), predicate.Parameters[0]);
 
                 propExpr2 = p => ", " + p.GivenName;
-                propExpr = Expression.Lambda<Func<Person, object>>(Expression.Add(propExpr, propExpr2), Array.Empty<ParameterExpression>());
+                propExpr = Expression.Lambda<Func<Person, object>>(Expression.Add(propExpr.Body, ReplaceParameter(propExpr2, propExpr.Parameters[0]), typeof(string).GetMethod("Concat", new[] { typeof(object), typeof(object) })), propExpr.Parameters[0]);
 
             }
 
@@ -110,14 +109,36 @@ namespace Garnodex.BaseEntities.Logic
             {
                 // Only the date part of dateOfBirth is compared.
                 expr = p => (p.DateOfBirth.Value == dateOfBirth.Value.Date);
-                predicate = Expression.Lambda<Func<Person, bool>>(Expression.AndAlso(predicate, expr), Array.Empty<ParameterExpression>());
+                predicate = Expression.Lambda<Func<Person, bool>>(Expression.AndAlso(predicate.Body, ReplaceParameter(expr, predicate.Parameters[0])), predicate.Parameters[0]);
 
                 propExpr2 = p => " (geb. " + p.DateOfBirth.Value + ")";
-                propExpr = Expression.Lambda<Func<Person, object>>(Expression.Add(propExpr, propExpr2), Array.Empty<ParameterExpression>());
+                propExpr = Expression.Lambda<Func<Person, object>>(Expression.Add(propExpr.Body, ReplaceParameter(propExpr2, propExpr.Parameters[0]), typeof(string).GetMethod("Concat", new[] { typeof(object), typeof(object) })), propExpr.Parameters[0]);
 
             }
 
             return Find<Person>(predicate, propExpr);
+        }
+
+        private static Expression ReplaceParameter(LambdaExpression lambda, ParameterExpression param)
+        {
+            return new ParameterReplacer(lambda.Parameters[0], param).Visit(lambda.Body);
+        }
+
+        private class ParameterReplacer : ExpressionVisitor
+        {
+            private readonly ParameterExpression from;
+            private readonly ParameterExpression to;
+
+            public ParameterReplacer(ParameterExpression from, ParameterExpression to)
+            {
+                this.from = from;
+                this.to = to;
+            }
+
+            protected override Expression VisitParameter(ParameterExpression node)
+            {
+                return node == from ? to : base.VisitParameter(node);
+            }
         }
 
         protected override void AddTemplates(List<string> templateList)
@@ -253,8 +274,8 @@ namespace Garnodex.BaseEntities.Logic
                     parts = parts.Skip(titles.Count());
                 }
                 givenName = string.Join(" ", parts.Take(parts.Count() - 1));
-                // Throws when no words remain, e.g. for blank input or input made only of titles.
-                name = parts.ElementAt(parts.Count() - 1);
+                // Stays null when no words remain, e.g. for blank input or input made only of titles.
+                name = parts.LastOrDefault();
                 result = true;
             }
             return result;
