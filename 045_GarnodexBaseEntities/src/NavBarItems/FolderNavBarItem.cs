@@ -40,7 +40,7 @@ namespace Garnodex.BaseEntities.NavBarItems
             if (_NavBarItems?.Count > 0)
             {
                 // Trees are refreshed one after another, each awaited before the next starts.
-                foreach (FolderNavBarItem navBarItem in _NavBarItems)
+                foreach (FolderNavBarItem navBarItem in _NavBarItems.ToList())
                     await navBarItem._FolderTreeViewModel.RefreshAsync();
             }
         }
