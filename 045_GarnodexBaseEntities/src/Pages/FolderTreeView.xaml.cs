@@ -89,7 +89,7 @@ namespace Garnodex.BaseEntities.Pages
                         if (treeViewModel.SelectionChanged != null)
                         {
                             //Folder has been selected by left click -> Open Folder
-                            if (treeViewModel.SelectedItem == folderView)
+                            if (e.ChangedButton == MouseButton.Left && treeViewModel.SelectedItem == folderView)
                             {
                                 var folder = LxApp.Instance?.ObjectAccess?.GetObject<Folder>(folderView.Id);
                                 if (folder != null)
