@@ -689,16 +689,22 @@ namespace Garnodex.BaseEntities.Pages
 			}
 			_RefreshCancellationTokenSource = new System.Threading.CancellationTokenSource();
 			FolderLoading = true;
-			await System.Threading.Tasks.Task.Run(() =>
+			try
 			{
-				try
+				await System.Threading.Tasks.Task.Run(() =>
 				{
-					DoRefresh(_RefreshCancellationTokenSource.Token);
-				}
-				catch (Exception)
-				{
-				}
-			}, _RefreshCancellationTokenSource.Token);
+					try
+					{
+						DoRefresh(_RefreshCancellationTokenSource.Token);
+					}
+					catch (Exception)
+					{
+					}
+				}, _RefreshCancellationTokenSource.Token);
+			}
+			catch (OperationCanceledException)
+			{
+			}
 			// The source is cleared afterwards because IsRefreshing and the re-entrancy check both
 			// read it as the in-progress flag.
 			_RefreshCancellationTokenSource?.Dispose();
