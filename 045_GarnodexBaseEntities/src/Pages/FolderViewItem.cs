@@ -99,9 +99,9 @@ namespace Garnodex.BaseEntities.Pages
         public void Filter(string filterText)
         {
             _FilterText = filterText;
-            // The filter work is started on a task, but every change to the view or to child items
-            // is posted back through the dispatcher.
-            Task.Factory.StartNew(() =>
+            // The filter work is posted to the dispatcher, and every change to the view or to child
+            // items is posted through the dispatcher as well.
+            InvokeOnDispatcher.BeginInvoke(() =>
             {
                 // The view is read once into a local so that all posted actions work on the same
                 // instance.
