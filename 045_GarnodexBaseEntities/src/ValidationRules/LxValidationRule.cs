@@ -159,7 +159,7 @@ namespace Garnodex.BaseEntities.ValidationRules
 					text = errorContent.Error;
 				}
 				else
-					text = result.ToString();
+					text = result.ErrorContent?.ToString();
 			}
 			return text;
 		}
