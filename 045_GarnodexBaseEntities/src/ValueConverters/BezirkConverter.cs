@@ -14,10 +14,9 @@ namespace Garnodex.BaseEntities.ValueConverters
     {
         protected override LxObjectInfo StringToObjectInfo(string str, object parameter, CultureInfo culture)
         {
-            // The lookup runs over every Verwaltungseinheit and takes the first number match,
-            // while the reverse direction reads a Bezirk, so numbers shared across levels can
-            // resolve to another kind of unit.
-            return GetFirstObjectInfo((Expression<Func<Verwaltungseinheit, bool>>)(bezirk => bezirk.Number == str));
+            // The lookup runs over Bezirk only and takes the first number match,
+            // matching the reverse direction, which also reads a Bezirk.
+            return GetFirstObjectInfo((Expression<Func<Bezirk, bool>>)(bezirk => bezirk.Number == str));
         }
 
         protected override string ObjectInfoToString(LxObjectInfo objectInfo, object parameter, CultureInfo culture)
