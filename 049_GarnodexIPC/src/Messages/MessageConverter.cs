@@ -20,7 +20,7 @@ namespace Garnodex.IPC.Messages
 		{
 			if (_KnownTypes == null)
 			{
-				_KnownTypes = new Dictionary<string, Type>();
+				Dictionary<string, Type> knownTypes = new Dictionary<string, Type>();
 				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
 				{
 					Type[] types;
@@ -29,9 +29,10 @@ namespace Garnodex.IPC.Messages
 					foreach (Type myType in types
 						.Where(myType => myType != null && myType.IsClass && !myType.IsAbstract && myType.IsSubclassOf(typeof(Message))))
 					{
-						_KnownTypes.Add(myType.Name, myType);
+						knownTypes.Add(myType.Name, myType);
 					}
 				}
+				_KnownTypes = knownTypes;
 			}
 
 			if (!_KnownTypes.ContainsKey(type))
