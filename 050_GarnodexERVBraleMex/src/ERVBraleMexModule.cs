@@ -137,11 +137,14 @@ namespace Garnodex.ERV.BraleMex
                                             // Splits "host:path" at the first colon, so a Windows
                                             // drive letter in the path stays in the path; for
                                             // example "srv:C:\db\x.fdb" gives host "srv" and
-                                            // database "C:\db\x.fdb". A value with no colon makes
-                                            // IndexOf return -1, which Substring rejects.
+                                            // database "C:\db\x.fdb". A local path such as
+                                            // "C:\db\x.fdb" is used whole with host "localhost".
+                                            // A value with no colon makes IndexOf return -1,
+                                            // which Substring rejects.
                                             var index = dbValue.IndexOf(':');
-                                            retVal.DataSource = dbValue.Substring(0, index);
-                                            retVal.Database = dbValue.Substring(index + 1);
+                                            var isLocalPath = index == 1 && dbValue.Length > 2 && (dbValue[2] == '\\' || dbValue[2] == '/');
+                                            retVal.DataSource = isLocalPath ? "localhost" : dbValue.Substring(0, index);
+                                            retVal.Database = isLocalPath ? dbValue : dbValue.Substring(index + 1);
                                             break;
                                     }
                                 }
@@ -201,7 +204,7 @@ namespace Garnodex.ERV.BraleMex
                             var indexOfSpace = x.IndexOf(' ', 2);
                             if (indexOfSpace > 1)
                             {
-                                startingFolder = x.Substring(1, indexOfSpace - 1);
+                                startingFolder = x.Substring(0, indexOfSpace);
                             }
                         }
 
@@ -251,8 +254,8 @@ namespace Garnodex.ERV.BraleMex
 
         public void Initialize()
         {
-            // Argument names and values are lowercased before being stored, so paths and the
-            // database password reach the handlers in lowercase.
+            // Argument names and values are lowercased before being stored, so paths reach the
+            // handlers in lowercase; the database password keeps its case.
             this._Parameters = new Dictionary<string, string>();
 
             foreach (var argument in LxApp.Instance.GetUnknownArguments())
@@ -276,7 +279,7 @@ namespace Garnodex.ERV.BraleMex
                 }
                 else if (lowerargument.StartsWith("-dbpassword="))
                 {
-                    this._Parameters[DatabasePassword] = lowerargument.Replace("-dbpassword=", string.Empty);
+                    this._Parameters[DatabasePassword] = argument.Substring("-dbpassword=".Length);
                 }
             }
 
