@@ -253,8 +253,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.AdoptionDefinitions
                 }
             }
 
-            // Reuses the current entryCounter for every row because it is never incremented here,
-            // so all of these share one index.
+            // Each row takes the next entryCounter index.
             foreach (var uebersicht in antwort.Vollzugsuebersichten)
             {
                 builder.Clear();
@@ -268,6 +267,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.AdoptionDefinitions
                 var adoptionSource = new AdoptionSource(Constants.FirmenEintragAdoptionId, entryCounter, display);
                 adoptionSource.SourceValues["Aktenzeichen"] = uebersicht.Aktenzeichen;
                 adoptionSources.Add(adoptionSource);
+                entryCounter++;
             }
         }
     }
