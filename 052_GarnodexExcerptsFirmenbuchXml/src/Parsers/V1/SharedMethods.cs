@@ -19,7 +19,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Parsers.V1
         /// </summary>
         public static DateTime ParseDate(this string date)
         {
-            return DateTime.ParseExact(date, _DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None);
+            return DateTimeOffset.ParseExact(date, _DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None).DateTime;
         }
     }
 }

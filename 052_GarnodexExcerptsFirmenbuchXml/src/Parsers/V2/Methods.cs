@@ -29,7 +29,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Parsers.V2
     /// </summary>
     public static DateTime ParseDate( this string date )
     {
-      return DateTime.ParseExact( date, _DateFormats, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None );
+      return DateTimeOffset.ParseExact( date, _DateFormats, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None ).DateTime;
     }
   }
 
