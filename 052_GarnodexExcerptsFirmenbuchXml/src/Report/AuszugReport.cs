@@ -397,6 +397,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Report
             }
 
             Dictionary<string, string> personenKennungNamesMap = new Dictionary<string, string>();
+            Dictionary<string, string> personenKennungHistoricNamesMap = new Dictionary<string, string>();
             foreach (var person in antwort.Personen)
             {
                       
@@ -433,6 +434,8 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Report
                         // happens when one person has two current name attributes.
                         if(attr.Aufrecht)
                             personenKennungNamesMap.Add(person.Personenkennung, name);
+                        else
+                            personenKennungHistoricNamesMap[person.Personenkennung] = name;
                         // Only the first name attribute of a person carries the person key. This
                         // lets the template link function rows to the person's first row.
                         if (!personAdded)
@@ -498,11 +501,13 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Report
                     funktionRow.SetXmlElementWithValueIfNotNull("FunktionLang", funktion.FunktionskennungLang);
                     currentFunctionKeyword = funktion.Funktionskennung;
                 }
-                // This indexer throws KeyNotFoundException when a function refers to a person key
-                // that was never added. Only persons whose name attribute is current (Aufrecht)
-                // are added. So a function that points to a person whose name is not current also
-                // fails here. The person loop must therefore run before this loop.
-                funktionRow.SetXmlElementWithValueIfNotNull("Name", personenKennungNamesMap[funktion.PersonenKennung]);
+                // The current (Aufrecht) name is preferred. If a person has only historic names,
+                // the last historic name is used instead. An unknown person key writes no name.
+                // The person loop must therefore run before this loop.
+                string personName;
+                if (!personenKennungNamesMap.TryGetValue(funktion.PersonenKennung, out personName))
+                    personenKennungHistoricNamesMap.TryGetValue(funktion.PersonenKennung, out personName);
+                funktionRow.SetXmlElementWithValueIfNotNull("Name", personName);
 
                 bool kapitalExists = false;
                 bool einbezahltExists = false;
