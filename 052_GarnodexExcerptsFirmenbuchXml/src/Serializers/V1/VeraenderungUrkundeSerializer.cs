@@ -1,6 +1,6 @@
 using com.objsys.xbinder.runtime;
 using Garnodex.Excerpts.FirmenbuchXml.Entities;
-using Garnodex.Services.External.FB.V2.veraenderungenUrkundenRequest;
+using Garnodex.Services.External.FB.V1.veraenderungenUrkundenRequest;
 using System.IO;
 
 namespace Garnodex.Excerpts.FirmenbuchXml.Serializers.V1
