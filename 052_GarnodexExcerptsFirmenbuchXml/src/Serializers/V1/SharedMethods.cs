@@ -55,7 +55,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Serializers.V1
                 case Rechtsform.EuropaeischeGenossenschaft:
                     return "SCE";
                 case Rechtsform.EuropaeischeGesellschaft:
-                    return "SC";
+                    return "SE";
                 case Rechtsform.EuropaeischeWirtschaftlicheInteressenvereinigung:
                     return "EWI";
                 case Rechtsform.GesellschaftMitBeschraenkterHaftung:

@@ -45,7 +45,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Serializers.V2
                 case Rechtsform.EuropaeischeGenossenschaft:
                     return "SCE";
                 case Rechtsform.EuropaeischeGesellschaft:
-                    return "SC";
+                    return "SE";
                 case Rechtsform.EuropaeischeWirtschaftlicheInteressenvereinigung:
                     return "EWI";
                 case Rechtsform.GesellschaftMitBeschraenkterHaftung:
