@@ -323,6 +323,7 @@ namespace Garnodex.DocumentHelper
 				_PrintResult.PrinterSettings = printerSettings;
 				LxApp.Instance.UserInteraction.ShowErrorBox(ex);
 			}
+			_IsBusy = false;
 			PrintCompleted?.Invoke(this, new PrintCompletedEventArgs(_PrintResult));
 		}
 
