@@ -74,9 +74,9 @@ namespace Garnodex.DocumentHelper
 					{
 						rootUser.Add(owner);
 
-						// The walk ends only when an owner has no Owner. If GetObject returns
-						// null, owner is not replaced, so the loop repeats the same lookup.
-						while (owner.Owner != null)
+						// The walk ends when an owner has no Owner or when GetObject returns
+						// null for it.
+						while (owner != null && owner.Owner != null)
 						{
 							owner = LxApp.Instance.ObjectAccess.GetObject(owner.Owner);
 							if (owner != null)
@@ -293,7 +293,7 @@ namespace Garnodex.DocumentHelper
 							sublayout = layout.Layout.RegularPage.SubObject.VerticalItems;
 						}
 					}
-					else if (pos == pageCount &&
+					else if (pos == pageCount - 1 - (layout.Layout.IsBackPageSet && layout.Layout.ForceBackPage ? 1 : 0) &&
 					         layout.Layout.IsLastPageSet && layout.Layout.ForceLastPage)
 					{
 						sublayout = layout.Layout.LastPage.SubObject.VerticalItems;
