@@ -79,8 +79,7 @@ namespace Garnodex.DocumentHelper
 
         /// <summary>
         /// Walks up from fce itself, nearest first, so fce is yielded when it is already a T. The
-        /// walk ends when Parent is null, and each parent must be a content element for the cast to
-        /// succeed.
+        /// walk ends when Parent is null or is not a content element.
         /// </summary>
         public static IEnumerable<T> ListAncestors<T>(FrameworkContentElement fce)
             where T : FrameworkContentElement
@@ -92,7 +91,7 @@ namespace Garnodex.DocumentHelper
                     yield return fce as T;
                 }
 
-                fce = (FrameworkContentElement)fce.Parent;
+                fce = fce.Parent as FrameworkContentElement;
             }
         }
         /// <summary>
