@@ -50,7 +50,7 @@ namespace Garnodex.Services.External.RENROTRO.Responses.edikte.V1.insolvenzBasis
         {
             // This pattern is the only content check made on VerfahrensArt, and it is made in both
             // directions.
-            verfahrensArt_patval.addPattern("A-Z{3}");
+            verfahrensArt_patval.addPattern("[A-Z]{3}");
         }
 
         // instance fields
