@@ -34,7 +34,7 @@ public class MetadatenTyp : com.objsys.xbinder.runtime.XBComplexType {
 		
 		// One shared static validator, used both when decoding and when encoding VerfahrensArt.
 		verfahrensArt_patval = new com.objsys.xbinder.runtime.XBPatternValidator();
-		verfahrensArt_patval.addPattern("A-Z{3}");
+		verfahrensArt_patval.addPattern("[A-Z]{3}");
 		
 	}
 	public String getLink_() {
