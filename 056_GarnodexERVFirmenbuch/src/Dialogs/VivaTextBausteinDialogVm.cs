@@ -52,21 +52,38 @@ namespace Garnodex.ERV.Firmenbuch.Dialogs
             // dispatcher, so bound lists change only on the UI thread.
             Task.Run(async () =>
             {
-                _InternalTextBausteine = await VivaFbAntragLogic.GetSachverhaltTextbausteineAsync();
-
-                List<string> cats = _InternalTextBausteine.Select(a => a.Kategorie).Distinct().ToList();
-                // "Alle" is put first so that Categories setting SelectedCategory to the first
-                // entry selects no category filter.
-                cats.Insert(0, _AllCategory);
-
-                await InvokeOnDispatcher.InvokeAsync(() =>
+                try
                 {
-                    // Categories must be set before UpdateTextBausteine, because its setter picks
-                    // SelectedCategory, which itself triggers a filter run.
-                    Categories = cats;
-                    UpdateTextBausteine();
-                    Loading = false;
-                });
+                    _InternalTextBausteine = await VivaFbAntragLogic.GetSachverhaltTextbausteineAsync();
+
+                    List<string> cats = _InternalTextBausteine.Select(a => a.Kategorie).Distinct().ToList();
+                    // "Alle" is put first so that Categories setting SelectedCategory to the first
+                    // entry selects no category filter.
+                    cats.Insert(0, _AllCategory);
+
+                    await InvokeOnDispatcher.InvokeAsync(() =>
+                    {
+                        // Categories must be set before UpdateTextBausteine, because its setter picks
+                        // SelectedCategory, which itself triggers a filter run.
+                        Categories = cats;
+                        UpdateTextBausteine();
+                        Loading = false;
+                    });
+                }
+                catch (Exception ex)
+                {
+                    await InvokeOnDispatcher.InvokeAsync(() =>
+                    {
+                        TextBausteine = new List<WerteTextbaustein>
+                        {
+                            new WerteTextbaustein
+                            {
+                                Beschreibung = "Fehler beim Laden: " + ex.Message
+                            }
+                        };
+                        Loading = false;
+                    });
+                }
             });
         }
 
