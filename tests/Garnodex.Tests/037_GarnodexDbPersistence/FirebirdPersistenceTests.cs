@@ -7,12 +7,14 @@ using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using FirebirdSql.Data.FirebirdClient;
 using Garnodex.DbPersistence;
 using Garnodex.DbPersistence.Firebird;
 using Garnodex.DbPersistence.Firebird.Migrations;
 using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.DatasetUpdates;
 using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
 using Xunit;
@@ -343,6 +345,37 @@ namespace Garnodex.Tests.DbPersistence
             Assert.NotEqual(CheckUpdateResult.DatabaseNewer, Op.CheckUpdate(new List<string>()));
             // A database created on Firebird 3 needs no FB 2.5 boolean migration.
             Assert.Equal(CheckUpdateResult.UpdateNotNeeded, Op.CheckForMigration());
+        }
+
+        [Fact]
+        public void FailedDatasetUpdateIsClosedAsFailedWithIndexesActive()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "gx-dataset-" + Guid.NewGuid().ToString("N") + ".xml");
+            var info = new DatasetUpdateInfo { Name = "TestSet", LastChange = DateTime.Now };
+            var entry = new UpdateEntry { LastChange = DateTime.Now };
+            var table = new UpdateTableInfo { TableName = "LxObject" };
+            table.Fields.Add(new UpdateFieldInfo { FieldName = "NoSuchColumn", StringValue = "x" });
+            entry.TableInfos.Add(table);
+            info.Entries.Add(entry);
+            using (var stream = File.Create(file))
+                new DataContractSerializer(typeof(DatasetUpdateInfo)).WriteObject(stream, info);
+            var requirements = new DatasetRequirements { VersionName = "test", VersionTimeStamp = DateTime.Now };
+            requirements.Items.Add(new DatasetRequiredItem { Id = Guid.NewGuid(), DatasetName = "TestSet", FileName = "TestSet.xml", TimeStamp = DateTime.Now, Path = file });
+            try
+            {
+                Op.ResetDatasetRequirements(false);
+                Op.AddDatasetRequirements(requirements);
+                Assert.ThrowsAny<Exception>(() => Op.UpdateDatasets(null));
+            }
+            finally
+            {
+                Op.ResetDatasetRequirements(false);
+                File.Delete(file);
+            }
+
+            Assert.Empty(column0("SELECT RDB$INDEX_NAME FROM RDB$INDICES WHERE RDB$RELATION_NAME = 'LxObject' AND RDB$INDEX_INACTIVE = 1"));
+            var task = Op.GetFirstObject<CriticalTask>(x => x.Type == "DatasetUpdate");
+            Assert.Equal(CriticalTaskState.Failed, task.State);
         }
 
         [Fact]
