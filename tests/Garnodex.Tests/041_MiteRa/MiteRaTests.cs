@@ -71,6 +71,12 @@ namespace Garnodex.Tests.MiteRa
         }
 
         [Fact]
+        public void VersionIsPrintedWithoutCertificateArguments()
+        {
+            Assert.Equal(0, (int)typeof(MiteRaProgram).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { "version" } }));
+        }
+
+        [Fact]
         public void SignExpandsVariablesAndDecryptRestoresAVerifiableDocument()
         {
             Environment.SetEnvironmentVariable("GX_MITERA_DIR", this._Dir);
