@@ -28,13 +28,13 @@ namespace Garnodex.Tests.BraleMex
     /// talravo.ini in the roaming AppData folder (a temporary one here) and its Firebird database on the test
     /// server (GARNODEX_FB_* of firebird-setup.sh) with the tables and columns the module reads (an application
     /// ANTRAG over FBHINVERKEHR, SCHRIFTSATZ and OBJEKT; its file AKT through ZUORDNUNG). braleMex logs in as a
-    /// user of its own with a lower-case password, as the module lower-cases -dbpassword=.
+    /// user of its own with a password in mixed case, which the module keeps as given in -dbpassword=.
     /// </summary>
     public sealed class BraleMexInstallation : IDisposable
     {
         private const string User = "GX050_BRALEMEX";
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "gx050_" + Guid.NewGuid().ToString("N"));
-        public readonly string Database, Password = Guid.NewGuid().ToString("N").Substring(0, 20);
+        public readonly string Database, Password = "Gx" + Guid.NewGuid().ToString("N").Substring(0, 18);
         private readonly string _Admin, _ConfigHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
 
         public BraleMexInstallation()
@@ -239,6 +239,11 @@ namespace Garnodex.Tests.BraleMex
                 "DB_Param3=Database=srv:C:\\daten\\akt.fdb", "=x", "DB_Param4" });
             var settings = module.ParseConnectionString(ini);
             Assert.Equal(("masterkey", "MANDANT", "UTF8", "srv", "C:\\daten\\akt.fdb"), (settings.Password, settings.Role, settings.Charset, settings.DataSource, settings.Database));
+
+            // a local path keeps its drive letter
+            File.WriteAllLines(ini, new[] { "DB_Param1=Database=C:\\daten\\akt.fdb" });
+            settings = module.ParseConnectionString(ini);
+            Assert.Equal(("localhost", "C:\\daten\\akt.fdb"), (settings.DataSource, settings.Database));
 
             File.WriteAllLines(ini, new[] { "DB_Treiber=MSSQL" });
             Assert.Throws<NotSupportedException>(() => module.ParseConnectionString(ini));
