@@ -66,6 +66,24 @@ namespace Garnodex.Tests.FirmenbuchXml
             Assert.Single(auszug.DataFingerprints);
         }
 
+        private static Auszug ParsedExtract(string xml)
+        {
+            var auszug = new Auszug { Nummer = "123456a" };
+            var result = new ExcerptRequestResult();
+            Assert.True(new Garnodex.Excerpts.FirmenbuchXml.Parsers.V1.AuszugParser(auszug).ParseFrom(new MemoryStream(Encoding.UTF8.GetBytes(xml)), result));
+            Assert.Equal(new string[0], result.GetWarnings().Select(w => w.Details));
+            return auszug;
+        }
+
+        [Fact]
+        public void AnExtractDateWithAZoneIsThatDay()
+        {
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            var auszug = ParsedExtract(Extract.Replace("fb:STICHTAG=\"2024-05-01\"", "fb:STICHTAG=\"2024-05-01+02:00\""));
+
+            Assert.Equal(new DateTime(2024, 5, 1), auszug.Antwort.SubObject.Stichtag);
+        }
+
         // a V1 company search answer with three hits, the second one deleted
         private static string Search(params (string fnr, string status, string name)[] hits) =>
             "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" +
