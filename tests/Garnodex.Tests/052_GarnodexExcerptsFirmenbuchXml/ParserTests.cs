@@ -84,6 +84,21 @@ namespace Garnodex.Tests.FirmenbuchXml
             Assert.Equal(new DateTime(2024, 5, 1), auszug.Antwort.SubObject.Stichtag);
         }
 
+        [Fact]
+        public void EachCompletedEntryOfAnExtractIsAdoptedOnItsOwn()
+        {
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            var auszug = ParsedExtract(Extract.Replace("</fb:VOLLZ>", "</fb:VOLLZ><fb:VOLLZ><fb:VNR>2</fb:VNR><fb:VOLLZUGSDATUM>2021-03-04</fb:VOLLZUGSDATUM>" +
+                "<fb:HG><fb:CODE>068</fb:CODE><fb:TEXT>HG Wien</fb:TEXT></fb:HG><fb:AZ>2 Fr 2/21</fb:AZ><fb:ANTRAGSTEXT>Änderung</fb:ANTRAGSTEXT></fb:VOLLZ>"));
+            var sources = new List<IAdoptionItem>();
+
+            new CreateAuszugAdoptionSources().CreateAdoptionSources(auszug, sources);
+
+            var entries = sources.Cast<AdoptionSource>().Where(s => s.SourceValues["Aktenzeichen"] != null).ToList();
+            Assert.Equal(new[] { "1 Fr 1/20", "2 Fr 2/21" }, entries.Select(s => s.SourceValues["Aktenzeichen"]));
+            Assert.NotEqual(entries[0].Occurence, entries[1].Occurence);
+        }
+
         // a V1 company search answer with three hits, the second one deleted
         private static string Search(params (string fnr, string status, string name)[] hits) =>
             "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" +
