@@ -99,6 +99,25 @@ namespace Garnodex.Tests.FirmenbuchXml
             Assert.NotEqual(entries[0].Occurence, entries[1].Occurence);
         }
 
+        [Fact]
+        public void TheReportNamesAFunctionWhosePersonHasOnlyAFormerName()
+        {
+            var host = ExcerptsTestHost.Install(Guid.NewGuid());
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "Template"));
+            File.WriteAllText(Path.Combine(dir, "Template", typeof(Auszug).FullName + ".xaml"), "");
+            host.Values["ProgramDir"] = dir;
+            var auszug = ParsedExtract(Extract.Replace(" <fb:VOLLZ>",
+                " <fb:PER fb:PNR=\"A\"><fb:PE_DKZ02 fb:VNR=\"002\" fb:AUFRECHT=\"false\"><fb:PE_NAME><fb:NAME>Alt</fb:NAME><fb:NAME>GmbH</fb:NAME></fb:PE_NAME></fb:PE_DKZ02></fb:PER>\n" +
+                " <fb:PER fb:PNR=\"B\"><fb:PE_DKZ02 fb:VNR=\"003\" fb:AUFRECHT=\"true\"><fb:PE_NAME><fb:NAME>Neu</fb:NAME><fb:NAME>AG</fb:NAME></fb:PE_NAME></fb:PE_DKZ02></fb:PER>\n <fb:VOLLZ>"));
+
+            var report = new Garnodex.Excerpts.FirmenbuchXml.Report.AuszugReport().GetExcerptReport(auszug, null);
+
+            var rows = report.XmlDocument.DocumentElement.ChildNodes.OfType<System.Xml.XmlElement>()
+                .Where(t => t.GetAttribute("TableName") == nameof(Funktion)).SelectMany(t => t.ChildNodes.OfType<System.Xml.XmlElement>());
+            Assert.Equal(new[] { "Alt GmbH", "Neu AG" }, rows.Select(r => r["Name"]?.InnerText));
+        }
+
         // a V1 company search answer with three hits, the second one deleted
         private static string Search(params (string fnr, string status, string name)[] hits) =>
             "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" +
