@@ -118,6 +118,20 @@ namespace Garnodex.Tests.FirmenbuchXml
             Assert.Equal(new[] { "Alt GmbH", "Neu AG" }, rows.Select(r => r["Name"]?.InnerText));
         }
 
+        [Fact]
+        public void ACompanySearchForTheEuropeanCompanyFormSendsItsCode()
+        {
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            var suche = new SucheFirma { Firmenwortlaut = "Muster", Rechtsform = Rechtsform.EuropaeischeGesellschaft };
+            var stream = new MemoryStream();
+
+            Garnodex.Excerpts.FirmenbuchXml.Serializers.RequestSerializer.Create(suche).SerializeTo(stream);
+
+            var request = new System.Xml.XmlDocument();
+            request.Load(stream);
+            Assert.Equal("SE", request.DocumentElement.GetElementsByTagName("RECHTSFORM", "ns://firmenbuch.justiz.gv.at/Abfrage/SucheFirmaRequest")[0].InnerText);
+        }
+
         // a V1 company search answer with three hits, the second one deleted
         private static string Search(params (string fnr, string status, string name)[] hits) =>
             "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" +
