@@ -47,6 +47,14 @@ namespace Garnodex.Tests.BaseEntities
         }
 
         [Fact]
+        public void PathUnderAMissingFolderFindsNothing()
+        {
+            var name = "Oben" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            newFolder(name);
+            Assert.Null(FolderLogic.Find(@"Fehlt\" + name));
+        }
+
+        [Fact]
         public void FolderNeedsANameThatNoSiblingHas()
         {
             var root = newFolder("Mandanten" + Guid.NewGuid().ToString("N").Substring(0, 8));

@@ -43,6 +43,31 @@ namespace Garnodex.Tests.BaseEntities
         }
 
         [Fact]
+        public void FindByNameGivenNameAndBirthDateListsTheMatchingPerson()
+        {
+            var name = "Suche" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            var person = LxApp.Instance.ObjectAccess.NewObject<Person>();
+            person.Kind = PersonKind.Female;
+            person.Name = name;
+            person.GivenName = "Anna";
+            person.DateOfBirth = new System.DateTime(1980, 5, 17);
+            commit(person);
+
+            var found = PersonLogic.Find(name, "anna", new System.DateTime(1980, 5, 17, 14, 30, 0)).ToList();
+            Assert.Equal(person.Id, Assert.Single(found).Id);
+            Assert.StartsWith(name + ", Anna (geb. ", found[0].Name);
+        }
+
+        [Fact]
+        public void FullNameOfTitlesOnlyLeavesTheNameEmpty()
+        {
+            var person = new Person { Kind = PersonKind.Male, Name = "Muster" };
+            PersonLogic.SetFullName(person, "Dr. Mag.");
+            Assert.Equal("Dr. Mag.", person.TitlePrefixed);
+            Assert.Null(person.Name);
+        }
+
+        [Fact]
         public void DomesticAddressNeedsAKnownPostcodeAndForeignOneAPlace()
         {
             var austria = commit(NewCountry("AUT", "Österreich"));
