@@ -4,6 +4,7 @@ using System.Linq.Expressions;
 using System.Collections.Generic;
 using System.Text;
 using Garnodex.Infrastructure.Interfaces;
+using Garnodex.Helpers.ExpressionToolbox;
 using System.Xml;
 using Garnodex.Infrastructure.Logic;
 using Garnodex.Infrastructure.Attributes;
@@ -98,10 +99,10 @@ namespace Garnodex.BaseEntities.Logic
             {
                 expr = p => (p.GivenName.SqlUpperLike(givenName.ToUpper()));
                 // Both conditions are combined on the parameter of the existing predicate.
-                predicate = Expression.Lambda<Func<Person, bool>>(Expression.AndAlso(predicate.Body, ReplaceParameter(expr, predicate.Parameters[0])), predicate.Parameters[0]);
+                predicate = Expression.Lambda<Func<Person, bool>>(Expression.AndAlso(predicate.Body, ExpressionToolbox<Person>.ReplaceParameter(expr, predicate.Parameters[0])), predicate.Parameters[0]);
 
                 propExpr2 = p => ", " + p.GivenName;
-                propExpr = Expression.Lambda<Func<Person, object>>(Expression.Add(propExpr.Body, ReplaceParameter(propExpr2, propExpr.Parameters[0]), typeof(string).GetMethod("Concat", new[] { typeof(object), typeof(object) })), propExpr.Parameters[0]);
+                propExpr = Expression.Lambda<Func<Person, object>>(Expression.Add(propExpr.Body, ExpressionToolbox<Person>.ReplaceParameter(propExpr2, propExpr.Parameters[0]), typeof(string).GetMethod("Concat", new[] { typeof(object), typeof(object) })), propExpr.Parameters[0]);
 
             }
 
@@ -109,36 +110,14 @@ namespace Garnodex.BaseEntities.Logic
             {
                 // Only the date part of dateOfBirth is compared.
                 expr = p => (p.DateOfBirth.Value == dateOfBirth.Value.Date);
-                predicate = Expression.Lambda<Func<Person, bool>>(Expression.AndAlso(predicate.Body, ReplaceParameter(expr, predicate.Parameters[0])), predicate.Parameters[0]);
+                predicate = Expression.Lambda<Func<Person, bool>>(Expression.AndAlso(predicate.Body, ExpressionToolbox<Person>.ReplaceParameter(expr, predicate.Parameters[0])), predicate.Parameters[0]);
 
                 propExpr2 = p => " (geb. " + p.DateOfBirth.Value + ")";
-                propExpr = Expression.Lambda<Func<Person, object>>(Expression.Add(propExpr.Body, ReplaceParameter(propExpr2, propExpr.Parameters[0]), typeof(string).GetMethod("Concat", new[] { typeof(object), typeof(object) })), propExpr.Parameters[0]);
+                propExpr = Expression.Lambda<Func<Person, object>>(Expression.Add(propExpr.Body, ExpressionToolbox<Person>.ReplaceParameter(propExpr2, propExpr.Parameters[0]), typeof(string).GetMethod("Concat", new[] { typeof(object), typeof(object) })), propExpr.Parameters[0]);
 
             }
 
             return Find<Person>(predicate, propExpr);
-        }
-
-        private static Expression ReplaceParameter(LambdaExpression lambda, ParameterExpression param)
-        {
-            return new ParameterReplacer(lambda.Parameters[0], param).Visit(lambda.Body);
-        }
-
-        private class ParameterReplacer : ExpressionVisitor
-        {
-            private readonly ParameterExpression from;
-            private readonly ParameterExpression to;
-
-            public ParameterReplacer(ParameterExpression from, ParameterExpression to)
-            {
-                this.from = from;
-                this.to = to;
-            }
-
-            protected override Expression VisitParameter(ParameterExpression node)
-            {
-                return node == from ? to : base.VisitParameter(node);
-            }
         }
 
         protected override void AddTemplates(List<string> templateList)

@@ -100,7 +100,15 @@ namespace Garnodex.Helpers.ExpressionToolbox
                 return expression;
             if (lambda.Parameters.Count != 1 || !lambda.Parameters[0].Type.IsAssignableFrom(typeof(T)))
                 throw new ArgumentException("Only filters of the form " + typeof(T).Name + " => bool can be joined.");
-            return new ParameterReplacer(lambda.Parameters[0], _Parameter).Visit(lambda.Body);
+            return ReplaceParameter(lambda, _Parameter);
+        }
+
+        /// <summary>
+        /// The body of a one-parameter lambda, with that parameter replaced by to.
+        /// </summary>
+        public static Expression ReplaceParameter(LambdaExpression lambda, Expression to)
+        {
+            return new ParameterReplacer(lambda.Parameters[0], to).Visit(lambda.Body);
         }
 
         private class ParameterReplacer : ExpressionVisitor
