@@ -35,6 +35,8 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Parsers
             {
                 using (XmlTextReader encoder = new XmlTextReader(input))
                 {
+                    encoder.XmlResolver = null;
+                    encoder.DtdProcessing = DtdProcessing.Prohibit;
                     fbAktenzeichenRueckmeldung.decodeDocument(encoder);
                 }
             }
