@@ -31,7 +31,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V2.Parsers
 
             using (var fs = new System.IO.FileStream(data.Payload.FilePath, FileMode.Open, FileAccess.Read))
             {
-                using (var tr = new System.Xml.XmlTextReader(fs))
+                using (var tr = new System.Xml.XmlTextReader(fs) { XmlResolver = null })
                 {
                     // Decoding fails if the payload root does not match the generated
                     // FBAktenzeichenRueckmeldung schema.

@@ -280,7 +280,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V2.Parsers
 
                         using (var fileStream = new FileStream(attachment.FilePath, FileMode.Open, FileAccess.Read))
                         {
-                            using (var xmlReader = new XmlTextReader(fileStream))
+                            using (var xmlReader = new XmlTextReader(fileStream) { XmlResolver = null })
                             {
                                 archivreferenzListResponse.decodeDocument(xmlReader);
                             }
@@ -304,7 +304,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V2.Parsers
 
                         using (var fileStream = new FileStream(attachment.MetaData.FilePath, FileMode.Open, FileAccess.Read))
                         {
-                            using (var xmlReader = new XmlTextReader(fileStream))
+                            using (var xmlReader = new XmlTextReader(fileStream) { XmlResolver = null })
                             {
                                 metadatenListResponse.decodeDocument(xmlReader);
                             }

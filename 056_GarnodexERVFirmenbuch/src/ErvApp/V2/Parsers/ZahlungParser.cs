@@ -28,7 +28,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V2.Parsers
 
             using (var fileStream = new FileStream(data.Payload.FilePath, FileMode.Open, FileAccess.Read))
             {
-                using (var xmlReader = new XmlTextReader(fileStream))
+                using (var xmlReader = new XmlTextReader(fileStream) { XmlResolver = null })
                 {
                     responseListResponse.decodeDocument(xmlReader);
                 }

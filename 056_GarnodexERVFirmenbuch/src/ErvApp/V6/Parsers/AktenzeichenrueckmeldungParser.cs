@@ -31,6 +31,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Parsers
             {
                 using (var xmlrd = new System.Xml.XmlTextReader(fsin))
                 {
+                    xmlrd.XmlResolver = null;
                     ae_cc.decodeDocument(xmlrd);
                 }
             }

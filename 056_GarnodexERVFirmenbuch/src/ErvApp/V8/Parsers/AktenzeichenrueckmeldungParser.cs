@@ -30,7 +30,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Parsers
             var cc = new FBAktenzeichenRueckmeldung_CC();
 
             using (var stream = new FileStream(data.Payload.FilePath, FileMode.Open, FileAccess.Read))
-            using (var reader = new XmlTextReader(stream))
+            using (var reader = new XmlTextReader(stream) { XmlResolver = null })
             {
                 cc.decodeDocument(reader);
             }
