@@ -393,8 +393,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Parsers
 		private AttachmentInfo[] _AttachmentInfos;
 
 		/// <summary>
-		/// This result parser is registered under V8, while SonstigerBeschlussParserInfo is
-		/// registered under V7.
+		/// This result parser is registered under V8, as is SonstigerBeschlussParserInfo.
 		/// </summary>
 		public Guid ErvAppVersionInfoId => ErvAppConstants.FbErvAppV8Id;
 
@@ -464,7 +463,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Parsers
 
 		private AttachmentInfo[] _AttachmentInfos;
 
-		public Guid ErvAppVersionInfoId => ErvAppConstants.FbErvAppV7Id;
+		public Guid ErvAppVersionInfoId => ErvAppConstants.FbErvAppV8Id;
 
 		public IEnumerable<AttachmentInfo> AttachmentInfos => _AttachmentInfos;
 
