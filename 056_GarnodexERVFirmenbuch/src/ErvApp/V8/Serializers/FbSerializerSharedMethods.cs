@@ -14,6 +14,7 @@ using Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbArchivreferenz;
 using Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbMetadaten;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Serializers
@@ -345,13 +346,13 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Serializers
                     {
                         StatistischeDatenJahr attr = new StatistischeDatenJahr();
                         if (daten.Umsatzerloese.HasValue)
-                            attr.Umsatzerloese = Math.Round(daten.Umsatzerloese.Value, 2).ToString();
+                            attr.Umsatzerloese = Math.Round(daten.Umsatzerloese.Value, 2).ToString(CultureInfo.InvariantCulture);
 
                         if (daten.Jahr.HasValue)
                             attr.Jahr = daten.Jahr.Value.ToXmlDateString(false);
 
                         if (daten.Mitarbeiteranzahl.HasValue)
-                            attr.Mitarbeiteranzahl = Math.Round(daten.Mitarbeiteranzahl.Value, 2).ToString();
+                            attr.Mitarbeiteranzahl = Math.Round(daten.Mitarbeiteranzahl.Value, 2).ToString(CultureInfo.InvariantCulture);
 
                         jahre.Add(attr);
                     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using com.objsys.xbinder.runtime;
@@ -354,9 +355,9 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
                     if (statData.Umsatzerloese != null)
                     {
                         // Values are rounded to two decimals before being turned into text.
-                        // ToString uses the current culture, so the decimal separator depends on
-                        // it. Example: 1234.567 gives "1234.57" under an invariant culture.
-                        jahr.Umsatzerloese = Math.Round(statData.Umsatzerloese.Value, 2).ToString();
+                        // ToString uses the invariant culture, so the decimal separator is always
+                        // a dot. Example: 1234.567 gives "1234.57".
+                        jahr.Umsatzerloese = Math.Round(statData.Umsatzerloese.Value, 2).ToString(CultureInfo.InvariantCulture);
                     }
                     if (statData.Jahr != null)
                     {
@@ -364,7 +365,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Serializers
                     }
                     if (statData.Mitarbeiteranzahl != null)
                     {
-                        jahr.Mitarbeiteranzahl = Math.Round(statData.Mitarbeiteranzahl.Value, 2).ToString();
+                        jahr.Mitarbeiteranzahl = Math.Round(statData.Mitarbeiteranzahl.Value, 2).ToString(CultureInfo.InvariantCulture);
                     }
                     jahre.Add(jahr);
                 }
