@@ -72,9 +72,9 @@ namespace Garnodex.ERV.Firmenbuch.Logic
 					if (firmenbuchFolder != null)
 					{
 						var folderExtension = firmenbuchFolder.Extension<FolderExtension>();
-						// If the extension is null this test is still true and the assignment
-						// below would fail on it.
-						if (string.IsNullOrWhiteSpace(folderExtension?.Fn))
+						// A folder without an extension is skipped, since there is nothing to
+						// assign the number to.
+						if (folderExtension != null && string.IsNullOrWhiteSpace(folderExtension.Fn))
 						{
 							folderExtension.Fn = antrag.Fn;
 							ObjectLogic.Commit(firmenbuchFolder, this);
@@ -273,7 +273,7 @@ namespace Garnodex.ERV.Firmenbuch.Logic
 				char pz;
 				bool success = AnalyzeGz(gz, out ds, out ga, out lnr, out jahr, out pz);
 				if (success)
-					gz = $"{ds:D3} {ga} Fr {lnr}/{(jahr % 100):D2} {pz}";
+					gz = $"{ds:D3} {ga} Fr {lnr}/{(jahr % 100):D2}" + (pz != '\0' ? $" {pz}" : "");
 			}
 			return gz;
 		}

@@ -175,7 +175,7 @@ namespace Garnodex.ERV.Firmenbuch.Logic
                     if (folder != null)
                     {
                         var ext = folder.Extension<FolderExtension>();
-                        if (string.IsNullOrWhiteSpace(ext.Fn))
+                        if (ext != null && string.IsNullOrWhiteSpace(ext.Fn))
                         {
                             ext.Fn = antrag.Fn;
                             ObjectLogic.Commit(folder, this);
