@@ -191,7 +191,7 @@ namespace Garnodex.ERV.Firmenbuch.Logic
                     Behoerde = ToBenoetigt(a.Behoerde),
                     Geburtsdatum = ToBenoetigt(a.Geb),
                     ZeileBis = Convert.ToInt32(a.ZeileBis),
-                    ZeileVon = Convert.ToInt32(a.ZeileBis)
+                    ZeileVon = Convert.ToInt32(a.ZeileVon)
                 }).ToArray();
             }
             return result;
@@ -416,14 +416,15 @@ namespace Garnodex.ERV.Firmenbuch.Logic
                 return;
             }
             // The empty-key entry lets a blank selection resolve to a "none" definition.
-            _RechtstatsachenDefinitions = new Dictionary<string, RechtstatsachenDefinition>()
+            var definitions = new Dictionary<string, RechtstatsachenDefinition>()
             {
                 { string.Empty, new RechtstatsachenDefinition() { Bezeichnung = ErvFirmenbuchRes.None} }
             };
             foreach (var entry in MultithreadingHelper.Synchronize(VivaFbAntragLogic.GetWerteTabelleAsync).Rechtstatsachen)
             {
-                _RechtstatsachenDefinitions.Add(entry.Kennung, FromURKType(entry));
+                definitions.Add(entry.Kennung, FromURKType(entry));
             }
+            _RechtstatsachenDefinitions = definitions;
         }
         /// <summary>
         /// Returns a new list, including the empty "none" entry; changing the list does not affect
