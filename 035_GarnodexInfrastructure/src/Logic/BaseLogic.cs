@@ -1062,6 +1062,8 @@ namespace Garnodex.Infrastructure.Logic
 					if( sourceCollection != null )
 					{
 						var targetCollection = tpi.GetValue( target ) as IList;
+						// A list the target lacks, such as the owning list of a sub-object not yet added, is skipped.
+						if( targetCollection != null )
 						foreach( var item in sourceCollection )
 						{
 							targetCollection.Add( item );

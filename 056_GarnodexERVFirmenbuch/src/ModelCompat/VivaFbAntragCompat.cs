@@ -433,6 +433,7 @@ namespace Garnodex.ERV.Firmenbuch.ModelCompat
             Name = vivaRechtstatsacheCompat.Name,
             Zusatztext = vivaRechtstatsacheCompat.Zusatztext
           });
+        vivaFbAntrag.Rechtstatsache.Add(vivaRechtstatsache);
       }
       return vivaFbAntrag;
     }
