@@ -32,7 +32,7 @@ namespace Garnodex.ERV.Firmenbuch.Validation
                         RuleSet(
                             a => FbAnhangLogic.TypesRequiringStatisticalData.Any(t => t == a.Typ),
                             ErrorRule(
-                                a => a.StatistischeDaten?.Count <= 0 || a.StatistischeDaten.Count <= 3,
+                                a => (a.StatistischeDaten?.Count ?? 0) <= 3,
                                 "Es dürfen nicht mehr als 3 Statistik Datensätze angegeben werden!"
                             )
                         ),
