@@ -63,6 +63,8 @@ namespace Garnodex.ERV.Firmenbuch.Validation {
             AddRules(
                 RuleSet(
                     p => ValidationRequired(p),
+                    RuleSet(
+                    p => p.Name.SubObject.JuristischePerson is true,
                     ErrorRule(
                         nameof(VivaPerson.AuslaendischeRechtsform),
                         p => !string.IsNullOrWhiteSpace(p.AuslaendischeRechtsform),
@@ -92,6 +94,7 @@ namespace Garnodex.ERV.Firmenbuch.Validation {
                         ErrorRule(
                             p => p.AuslaendischesHandelsgericht.MaxLineLength() <= 52,
                             ErvFirmenbuchRes.AuslaendischesHandelsgerichtToLongLineRule)
+                    )
                     ),
                     RuleSet(
                         p => p.Staatsbuergerschaften?.Any() is true || p.WohnsitzStaat is not null,
