@@ -59,7 +59,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                              ? String.Format(
                                              "{0} (unterzeichnet von {1})",
                                              base.GetText(),
-                                             anhang.Unterzeichnende)
+                                             String.Join(", ", anhang.Unterzeichnende))
                              : String.Format("{0}", base.GetText())
                        : "(FBAnhang == null)";
         }
