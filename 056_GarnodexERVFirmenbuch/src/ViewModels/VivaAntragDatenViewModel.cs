@@ -100,7 +100,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                 {
                     // This uses the same construction and visibility rule as JahresAbschluss, with
                     // labels and help resources for the group accounts.
-                    _KonzernAbschluss = new ExtendedProperty<System.DateTime?>(this, "JahresAbschluss");
+                    _KonzernAbschluss = new ExtendedProperty<System.DateTime?>(this, "KonzernAbschluss");
                     _KonzernAbschluss.LabelContent = ResErv.VivaAntragDatenKonzernAbschlussLabel;
                     _KonzernAbschluss.ResourceNameText = "AntragDatenKonzernAbschlussHelp";
                     _KonzernAbschluss.ResourceNameUri = "AntragDatenKonzernAbschlussHelpUri";
