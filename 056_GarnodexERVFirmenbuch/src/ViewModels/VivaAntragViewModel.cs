@@ -386,6 +386,8 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                                         else
                                         {
                                             VivaFbAntragLogic.RemoveAuszugFromAntrag(Antrag);
+                                            Antrag.UpdateObjectName();
+                                            this.CommitObject();
                                             LxApp.Instance.UserInteraction.ShowMessageBox(parsingError
                                                 , ErvFirmenbuchRes.IWGAuszugParsingError
                                                 , MessageBoxButton.OK, LxMessageBoxImage.Warning);
