@@ -97,12 +97,12 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
                         ResourceType = typeof(ErvFirmenbuchRes)
                     };
 
-                    // Inside a filing the birth date appears only for companies, and only when the
+                    // Inside a filing the birth date appears only for persons, and only when the
                     // chosen kind of fact does not forbid it. Elsewhere it is shown for persons
-                    // instead. This reverses the person/company split used by the name fields.
+                    // too. This follows the person/company split used by the name fields.
                     if (ParentRechtstatsacheVieModel != null)
                     {
-                        _Geburtsdatum.GetIsCollapsed = () => JuristischePerson.Value == false ||
+                        _Geburtsdatum.GetIsCollapsed = () => JuristischePerson.Value.GetValueOrDefault() ||
                                                              ParentRechtstatsacheVieModel.Code?.Value?.Geburtsdatum ==
                                                              VivaRechtstatsacheLogic.Benoetigt.Verboten;
                         // Registering both sources makes the collapse state re-evaluate when
