@@ -51,7 +51,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 			base.OnShowObject();
 			// The subscription is only made while the filing can still be edited, so later contact
 			// edits never rewrite a filing in a closed state.
-			if (_VivaPersonSelectViewModel.Person.Value != null && SchriftsatzLogic.IsStateEditable(FbSchriftsatz.State))
+			if (_VivaPersonSelectViewModel.Person.Value != null && FbSchriftsatz != null && SchriftsatzLogic.IsStateEditable(FbSchriftsatz.State))
 				NotificationManager.Subscribe(this, "AfterCommit", _VivaPersonSelectViewModel.Person.Value, (s, e) => UpdatePersonData());
 		}
 
