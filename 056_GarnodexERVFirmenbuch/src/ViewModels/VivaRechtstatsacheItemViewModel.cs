@@ -54,7 +54,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 			_AdresseViewModel.VisibilityDependsOn(RechtstatsacheViewModel, nameof(RechtstatsacheViewModel.Code));
 			_AdresseViewModel.GetIsVisiblePredicate = IsSingleRts;
 			
-			AddChildren(RechtstatsacheViewModel, _MultiRechtstatsachen);
+			AddChildren(RechtstatsacheViewModel, _MultiRechtstatsachen, _NameViewModel, _AdresseViewModel);
 		}
 
 		public override bool ForceGroupListView => _ForceGroupListView;
