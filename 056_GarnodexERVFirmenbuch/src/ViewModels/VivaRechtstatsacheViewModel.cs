@@ -111,7 +111,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 						ResourceType = typeof(ErvFirmenbuchRes),
 						GetIsCollapsed = () => (Bezug!=BezugAuf.Person),
 					};
-					_BezugPerson.DependsOn(_Bezug);
+					_BezugPerson.DependsOn(Bezug);
 				}
 				return _BezugPerson;
 			}
@@ -140,7 +140,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 						ResourceType = typeof(ErvFirmenbuchRes),
 						GetIsCollapsed = () => (Bezug!=BezugAuf.Funktion),
 					};
-					_BezugFunktion.DependsOn(_Bezug);
+					_BezugFunktion.DependsOn(Bezug);
 				}
 				return _BezugFunktion;
 			}
@@ -169,7 +169,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 						ResourceType = typeof(ErvFirmenbuchRes),
 						GetIsCollapsed = () => (Bezug!=BezugAuf.Zweigniederlassung),
 					};
-					_BezugZweigniederlassung.DependsOn(_Bezug);
+					_BezugZweigniederlassung.DependsOn(Bezug);
 				}
 				return _BezugZweigniederlassung;
 			}
