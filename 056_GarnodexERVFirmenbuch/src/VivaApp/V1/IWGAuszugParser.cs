@@ -454,12 +454,17 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
                         {
                             foreach (var vtg2 in fun10.VERTRETUNGSBEFUGTNURFUER)
                             {
-                                // One representation entry is added for each branch number the
-                                // holder may represent only.
+                                // One representation entry is added for each transferred branch
+                                // number the holder may represent only.
+                                var zweig = antrag.Zweigniederlassungen
+                                    .FirstOrDefault(a => a.Niederlassungskennung == vtg2);
+                                if (zweig == null)
+                                {
+                                    continue;
+                                }
                                 funktion.VivaVertretungsbefugnis.Add(new VivaVertretungsbefugnis
                                 {
-                                    Zweigniederlassung = antrag.Zweigniederlassungen
-                                        .FirstOrDefault(a => a.Niederlassungskennung == vtg2).Id
+                                    Zweigniederlassung = zweig.Id
                                 });
                             }
                         }
