@@ -371,7 +371,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
       {
         firma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ
         {
-          JJZUM = antrag.JahresAbschluss.Value.ToXmlDateString()
+          JJZUM = antrag.JahresAbschluss?.ToXmlDateString()
         };
 
         fbAntrag.FIRMA = firma;
@@ -422,7 +422,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
       {
         firma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ
         {
-          KOZUM = antrag.KonzernAbschluss.Value.ToXmlDateString()
+          KOZUM = antrag.KonzernAbschluss?.ToXmlDateString()
         };
 
         fbAntrag.FIRMA = firma;
