@@ -152,9 +152,8 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
 
                 foreach (var rts in antrag.Rechtstatsache.Where(a => a.Bezug == BezugAuf.Zweigniederlassung && a.BezugZweigniederlassung == current.Id))
                 {
-                    // Each current legal fact is paired with the original's first fact linked to
-                    // the original branch's Id.
-                    var originalRts = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Zweigniederlassung && a.BezugZweigniederlassung == original.Id);
+                    // A new branch has no original, so its legal facts have none either.
+                    var originalRts = originalAntrag.Rechtstatsache.FirstOrDefault(a => original != null && a.Bezug == BezugAuf.Zweigniederlassung && a.BezugZweigniederlassung == original.Id);
 
                     RECHTSTATSACHE_Typ newRts;
                     if (ToRechtstatsache(rts, originalRts, out newRts))
@@ -219,7 +218,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
 
                 foreach (var rts in antrag.Rechtstatsache.Where(a => a.Bezug == BezugAuf.Zweigniederlassung && a.BezugZweigniederlassung == current.Id))
                 {
-                    var originalRts = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Zweigniederlassung && a.BezugZweigniederlassung == original.Id);
+                    var originalRts = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Zweigniederlassung && a.BezugZweigniederlassung == original.Id && a.Kennung == rts.Kennung);
 
                     RECHTSTATSACHE_Typ newRts;
                     if (ToRechtstatsache(rts, originalRts, out newRts))
@@ -291,8 +290,8 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
                 foreach (var rts in antrag.Rechtstatsache.Where(c => c.Bezug == BezugAuf.Funktion && c.BezugFunktion == current.Id))
                 {
                     // For each current legal fact, the original counterpart is looked up by the
-                    // original function's Id.
-                    var originalRts = originalAntrag.Rechtstatsache.FirstOrDefault(c => c.Bezug == BezugAuf.Funktion && c.BezugFunktion == original.Id);
+                    // original function's Id and the fact's Kennung.
+                    var originalRts = originalAntrag.Rechtstatsache.FirstOrDefault(c => original != null && c.Bezug == BezugAuf.Funktion && c.BezugFunktion == original.Id && c.Kennung == rts.Kennung);
 
                     RECHTSTATSACHE_Typ newRts;
                     if (ToRechtstatsache(rts, originalRts, out newRts))
@@ -816,7 +815,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
 
                 foreach (var rts in antrag.Rechtstatsache.Where(a => a.Bezug == BezugAuf.Person && a.BezugPerson == current.Id))
                 {
-                    var originalRts = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Person && a.BezugPerson == original.Id);
+                    var originalRts = originalAntrag.Rechtstatsache.FirstOrDefault(a => original != null && a.Bezug == BezugAuf.Person && a.BezugPerson == original.Id);
                     
                     RECHTSTATSACHE_Typ newRts;
                     if (ToRechtstatsache(rts, originalRts, out newRts))
@@ -859,8 +858,8 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
                 }
 
                 // The register code is compared as raw text, so a change in formatting alone also
-                // resends PER_JURISTISCH.
-                if (current.Name.SubObject.Code != original.Name.SubObject.Code)
+                // resends PER_JURISTISCH. A cleared code is not sent: PE_FNR must hold a number.
+                if (current.Name.SubObject.Code != original.Name.SubObject.Code && string.IsNullOrWhiteSpace(current.Name.SubObject.Code) == false)
                 {
                     typ.PER_JURISTISCH = new PE_DKZ09_E_Typ
                                              {
@@ -885,7 +884,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
 
                 foreach (var rts in antrag.Rechtstatsache.Where(a => a.Bezug == BezugAuf.Person && a.BezugPerson == current.Id))
                 {
-                    var originalRts = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Person && a.BezugPerson == original.Id);
+                    var originalRts = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Person && a.BezugPerson == original.Id && a.Kennung == rts.Kennung);
                     RECHTSTATSACHE_Typ newRts;
                     if (ToRechtstatsache(rts, originalRts, out newRts))
                     {
