@@ -51,7 +51,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
             }
 
             // Legal facts stay null when the block carries no elements.
-            if (response.FBURKT.isSetURKTElement() && response.FBURKT.isSetURKTElement())
+            if (response.isSetFBURKT() && response.FBURKT.isSetURKTElement())
             {
                 // Only rows with line number "01" are taken, so each legal fact appears once per
                 // code.
@@ -97,7 +97,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
                 res.Rechtsformen = new WerteRechtsform[0];
             }
 
-            if (response.FBGELD.isSetGELDElement() && response.FBGELD.isSetGELDElement())
+            if (response.isSetFBGELD() && response.FBGELD.isSetGELDElement())
             {
                 // Currencies are de-duplicated and sorted ordinally by code, e.g. EUR, CHF, EUR
                 // gives CHF, EUR.
