@@ -585,9 +585,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
 
                     if (rts50.isSetABSCDE())
                     {
-                        // ABSCDE only acts as a switch here; the value stored as the name code is
-                        // the legal fact's CODE.
-                        multi.Name.SubObject.Code = rts50.CODE;
+                        multi.Name.SubObject.Code = rts50.ABSCDE;
                     }
 
                     if (rts50.isSetRTS_ADRESSE())

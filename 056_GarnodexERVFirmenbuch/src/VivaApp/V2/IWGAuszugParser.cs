@@ -402,6 +402,10 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
                         // Matches on the branch identifier (ZNR) of the branches already added to
                         // the form.
                         var zw = antrag.Zweigniederlassungen.FirstOrDefault(a => a.Niederlassungskennung == filiale);
+                        if (zw == null)
+                        {
+                            continue;
+                        }
                         funktion.VivaVertretungsbefugnis.Add(new VivaVertretungsbefugnis()
                         {
                             Zweigniederlassung = zw.Id
@@ -516,7 +520,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
 
                 if (rechtstatsache.isSetABSCDE())
                 {
-                    vivaMultiRechtsache.Name.SubObject.Code = rechtstatsache.CODE;
+                    vivaMultiRechtsache.Name.SubObject.Code = rechtstatsache.ABSCDE;
                 }
 
                 if (rechtstatsache.isSetRTS_ADRESSE())

@@ -500,9 +500,8 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 
                 if (result.isSetABSCDE())
                 {
-                    // Puts the fact CODE into the name code when ABSCDE is present. A later
-                    // RTS_NAME may overwrite other name fields but not this code.
-                    multi.Name.SubObject.Code = result.CODE;
+                    // A later RTS_NAME may overwrite other name fields but not this code.
+                    multi.Name.SubObject.Code = result.ABSCDE;
                 }
 
 
