@@ -377,7 +377,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
       {
         firmaAenderung.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ()
         {
-          JJZUM = antrag.JahresAbschluss.Value.ToXmlDateString()
+          JJZUM = antrag.JahresAbschluss?.ToXmlDateString()
         };
         fbAntrag.FIRMA = firmaAenderung;
       }
@@ -387,7 +387,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
       {
         firmaAenderung.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ()
         {
-          KOZUM = antrag.KonzernAbschluss.Value.ToXmlDateString()
+          KOZUM = antrag.KonzernAbschluss?.ToXmlDateString()
         };
         fbAntrag.FIRMA = firmaAenderung;
       }
