@@ -1026,10 +1026,13 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
                                      }
                                  };
 
-            // The delete test runs before the "new" test. An entry marked deleted becomes a
-            // deletion as long as the original was not already deleted. original is only
-            // dereferenced when current.Deleted is true, so original may be null only for entries
-            // that are not deleted.
+            // A new entry marked deleted was never registered, so nothing is sent for it. The
+            // delete test runs before the "new" test. An entry marked deleted becomes a
+            // deletion as long as the original was not already deleted.
+            if (current.Deleted && isNewListEntry)
+            {
+                return false;
+            }
             if (current.Deleted && original.Deleted == false)
             {
                 // -> delete

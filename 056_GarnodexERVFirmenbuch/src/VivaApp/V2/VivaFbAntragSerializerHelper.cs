@@ -165,7 +165,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
                 }
                 foreach (var vivaRechtstatsache in antrag.Rechtstatsache.Where(a => a.Bezug == BezugAuf.Zweigniederlassung && a.BezugZweigniederlassung == current.Id))
                 {
-                    var org = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Zweigniederlassung && a.BezugZweigniederlassung == original.Id);
+                    var org = original == null ? null : originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Zweigniederlassung && a.BezugZweigniederlassung == original.Id);
                     FdbTypen.RECHTSTATSACHE_Typ rechtstatsache;
                     if (ToRechtstatsache(vivaRechtstatsache, org, out rechtstatsache))
                     {
@@ -258,7 +258,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
 
                 foreach (var vivaRechtstatsache in antrag.Rechtstatsache.Where(a => a.Bezug == BezugAuf.Zweigniederlassung && a.BezugZweigniederlassung == current.Id))
                 {
-                    var org = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Zweigniederlassung && a.BezugZweigniederlassung == original.Id);
+                    var org = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Zweigniederlassung && a.BezugZweigniederlassung == original.Id && a.Kennung == vivaRechtstatsache.Kennung);
                     FdbTypen.RECHTSTATSACHE_Typ rechtstatsache;
                     if (ToRechtstatsache(vivaRechtstatsache, org, out rechtstatsache))
                     {
@@ -312,7 +312,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
                 var rechtstatsachen = rechtstatsacheProp.GetValue(typ) as IList<FdbTypen.RECHTSTATSACHE_Typ>;
                 foreach (var vivaRechtstatsache in antrag.Rechtstatsache.Where(c => c.Bezug == BezugAuf.Funktion && c.BezugFunktion == current.Id))
                 {
-                    var org = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Funktion && a.BezugFunktion == original.Id);
+                    var org = original == null ? null : originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Funktion && a.BezugFunktion == original.Id && a.Kennung == vivaRechtstatsache.Kennung);
                     FdbTypen.RECHTSTATSACHE_Typ rechtstatsache;
                     if (ToRechtstatsache(vivaRechtstatsache, org, out rechtstatsache))
                     {
@@ -817,7 +817,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
                 }
                 foreach (var vivaRechtstatsache in antrag.Rechtstatsache.Where(a => a.Bezug == BezugAuf.Person && a.BezugPerson == current.Id))
                 {
-                    var org = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Person && a.BezugPerson == original.Id);
+                    var org = original == null ? null : originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Person && a.BezugPerson == original.Id);
                     FdbTypen.RECHTSTATSACHE_Typ rechtstatsache;
                     if (ToRechtstatsache(vivaRechtstatsache, org, out rechtstatsache))
                     {
@@ -859,7 +859,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
                 }
                 // The register number is compared separately from the name, so a changed number is
                 // sent even when the name is unchanged.
-                if (current.Name.SubObject.Code != original.Name.SubObject.Code)
+                if (current.Name.SubObject.Code != original.Name.SubObject.Code && !String.IsNullOrWhiteSpace(current.Name.SubObject.Code))
                 {
                     typ.PER_JURISTISCH = new FdbTypen.PE_DKZ09_E_Typ
                     {
@@ -882,7 +882,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
 
                 foreach (var vivaRechtstatsache in antrag.Rechtstatsache.Where(a => a.Bezug == BezugAuf.Person && a.BezugPerson == current.Id))
                 {
-                    var org = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Person && a.BezugPerson == original.Id);
+                    var org = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Person && a.BezugPerson == original.Id && a.Kennung == vivaRechtstatsache.Kennung);
                     FdbTypen.RECHTSTATSACHE_Typ rechtstatsache;
                     if (ToRechtstatsache(vivaRechtstatsache, org , out rechtstatsache))
                     {
@@ -1016,6 +1016,10 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
                 }
             };
 
+            if (current.Deleted && isNew)
+            {
+                return false;
+            }
             if (current.Deleted && !original.Deleted)
             {
                 rechtstatsache.KEY.KEY_RTS_Typ_1.UNR = current.Kennung;

@@ -1015,10 +1015,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
         }
 
         /// <summary>
-        /// The deletion check comes first and needs a non-null original. A new fact whose original
-        /// is null only reaches the new-entry branch if the Deleted check short-circuits, that is
-        /// when current.Deleted is false. A changed fact starts with all fields empty or nil, and
-        /// only the parts that differ are filled in.
+        /// A new fact marked deleted is skipped. The deletion check comes next and needs a
+        /// non-null original. A changed fact starts with all fields empty or nil, and only the
+        /// parts that differ are filled in.
         /// </summary>
         internal static bool ToRechtstatsache(VivaRechtstatsache current, VivaRechtstatsache original, out RECHTSTATSACHE_Typ rechtstatsache)
         {
@@ -1031,6 +1030,10 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                     KEY_RTS_Typ_1 = new KEY_RTS_Typ_1()
                 }
             };
+            if (current.Deleted && isNew)
+            {
+                return false;
+            }
             if (current.Deleted && !original.Deleted)
             {
                 rechtstatsache.KEY.KEY_RTS_Typ_1.UNR = current.Kennung;

@@ -202,9 +202,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                 foreach (var rechtstatsache in antrag.Rechtstatsache.Where(c => c.Bezug == BezugAuf.Zweigniederlassung && c.BezugZweigniederlassung == current.Id))
                 {
                     // The original legal fact is matched by the original branch Id and the same
-                    // Kennung; it stays null when there is none.
+                    // Kennung; it stays null when there is none, as for a new branch.
                     var originalRts = originalAntrag.Rechtstatsache
-                        .FirstOrDefault(r => r.Bezug == BezugAuf.Zweigniederlassung
+                        .FirstOrDefault(r => original != null && r.Bezug == BezugAuf.Zweigniederlassung
                         && r.BezugZweigniederlassung == original.Id
                         && r.Kennung == rechtstatsache.Kennung);
                     if (ToRechtstatsache(rechtstatsache, originalRts, out var newRecht))
@@ -949,7 +949,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                 foreach (var rechtstatsache in antrag.Rechtstatsache.Where(c => c.Bezug == BezugAuf.Person && c.BezugPerson == current.Id))
                 {
                     var originalRts = originalAntrag.Rechtstatsache
-                        .FirstOrDefault(r => r.Bezug == BezugAuf.Person && r.BezugPerson == original.Id 
+                        .FirstOrDefault(r => original != null && r.Bezug == BezugAuf.Person && r.BezugPerson == original.Id 
                         && r.Kennung == rechtstatsache.Kennung);
                     if (ToRechtstatsache(rechtstatsache, originalRts, out var newRecht))
                     {
@@ -1169,9 +1169,8 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
         }
 
         /// <summary>
-        /// Builds a legal-fact change and returns false when nothing is to be sent. Deletion is
-        /// checked first and dereferences original, so original must not be null for a deleted
-        /// entry.
+        /// Builds a legal-fact change and returns false when nothing is to be sent, as for a new
+        /// entry marked deleted. Deletion of an existing entry dereferences original.
         /// </summary>
         internal static bool ToRechtstatsache(VivaRechtstatsache current, VivaRechtstatsache original, out RECHTSTATSACHE_Typ rechtstatsache)
         {
@@ -1184,6 +1183,10 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                 },
             };
 
+            if (current.Deleted && isListEntryNew)
+            {
+                return false;
+            }
             if (current.Deleted && !original.Deleted)
             {
                 rechtstatsache.KEY.KEY_RTS_Typ_1.UNR = current.Kennung;
