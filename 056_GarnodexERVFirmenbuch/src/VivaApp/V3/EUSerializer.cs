@@ -233,7 +233,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 							result.FBBegehrenEUAenderung.FBAntrag.FUNKTION.MASSEVERWALTER.Add(mw);
 						}
 						break;
-					case "AU":
+					case "PA":
 						if (VivaFbAntragSerializerHelper.ToFunktion(funktion, funRef, antrag, original, out FUN_PA_Typ pa))
 						{
 							FuerFunktionSicherstellen();
@@ -275,7 +275,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 							result.FBBegehrenEUAenderung.FBAntrag.FUNKTION.TREUHAENDER.Add(tr);
 						}
 						break;
-					case "AM":
+					case "VN":
 						if (VivaFbAntragSerializerHelper.ToFunktion(funktion, funRef, antrag, original, out FUN_VN_Typ vn))
 						{
 							FuerFunktionSicherstellen();
