@@ -142,14 +142,13 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 fbAntrag.FIRMA = firma;
             }
 
-            // Reads .Value without a null check. A value that was set in the original and then
-            // cleared throws InvalidOperationException here, so this path only supports setting or
-            // changing the date. The group-accounts date further down has the same behaviour.
+            // A value that was set in the original and then cleared is sent without a date. The
+            // group-accounts date further down has the same behaviour.
             if (antrag.JahresAbschluss != original.JahresAbschluss)
             {
                 firma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ
                 {
-                    JJZUM = antrag.JahresAbschluss.Value.ToXmlDateString()
+                    JJZUM = antrag.JahresAbschluss?.ToXmlDateString()
                 };
                 fbAntrag.FIRMA = firma;
             }
@@ -191,7 +190,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             {
                 firma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ()
                 {
-                    KOZUM = antrag.KonzernAbschluss.Value.ToXmlDateString()
+                    KOZUM = antrag.KonzernAbschluss?.ToXmlDateString()
                 };
                 fbAntrag.FIRMA = firma;
             }
