@@ -386,6 +386,10 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                         // Each listed branch key becomes its own authorisation entry, which refers
                         // to that branch's Id.
                         var zweigId = antrag.Zweigniederlassungen.FirstOrDefault(a => a.Niederlassungskennung == fkenk);
+                        if (zweigId == null)
+                        {
+                            continue;
+                        }
                         funktion.VivaVertretungsbefugnis.Add(new VivaVertretungsbefugnis
                             {
                                 Zweigniederlassung = zweigId.Id,
