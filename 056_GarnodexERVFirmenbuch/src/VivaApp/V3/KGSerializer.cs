@@ -134,11 +134,11 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             if (antrag.JahresAbschluss != original.JahresAbschluss)
             {
                 // Reached when the dates differ, which includes the case where the new value is
-                // empty while the original still had one. In that case Value throws
-                // InvalidOperationException, so clearing this date is not supported on this path.
+                // empty while the original still had one. In that case the date is sent without
+                // a value.
                 firma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ()
                 {
-                    JJZUM = antrag.JahresAbschluss.Value.ToXmlDateString(false),
+                    JJZUM = antrag.JahresAbschluss?.ToXmlDateString(false),
                 };
                 fbAntrag.FIRMA = firma;
             }
@@ -162,11 +162,11 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             // Konzernabschluss
             if (antrag.KonzernAbschluss != original.KonzernAbschluss)
             {
-                // The same empty-value rule as for the Jahresabschluss applies: KonzernAbschluss
-                // must hold a value whenever it differs from the original.
+                // The same empty-value rule as for the Jahresabschluss applies: an empty
+                // KonzernAbschluss is sent without a value.
                 firma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ()
                 {
-                    KOZUM = antrag.KonzernAbschluss.Value.ToXmlDateString(false),
+                    KOZUM = antrag.KonzernAbschluss?.ToXmlDateString(false),
                 };
                 fbAntrag.FIRMA = firma;
             }
