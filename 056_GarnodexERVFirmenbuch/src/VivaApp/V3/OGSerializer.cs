@@ -95,7 +95,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             }
             if (antrag.JahresAbschluss != original.JahresAbschluss)
             {
-                firma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ { JJZUM = antrag.JahresAbschluss.Value.ToXmlDateString(false) };
+                firma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ { JJZUM = antrag.JahresAbschluss?.ToXmlDateString(false) };
                 fbAntrag.FIRMA = firma;
             }
             if (antrag.KonzernStichtag != original.KonzernStichtag)
@@ -107,7 +107,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             }
             if (antrag.KonzernAbschluss != original.KonzernAbschluss)
             {
-                firma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ { KOZUM = antrag.KonzernAbschluss.Value.ToXmlDateString(false) };
+                firma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ { KOZUM = antrag.KonzernAbschluss?.ToXmlDateString(false) };
                 fbAntrag.FIRMA = firma;
             }
             if (antrag.SonstigeBestimmungen != original.SonstigeBestimmungen)
