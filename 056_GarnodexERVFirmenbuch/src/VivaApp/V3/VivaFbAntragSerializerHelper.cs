@@ -199,9 +199,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 
                 foreach (var r in antrag.Rechtstatsache.Where(c => c.Bezug == BezugAuf.Zweigniederlassung && c.BezugZweigniederlassung == current.Id))
                 {
-                    // For a new branch, original may be null; original.Id would then throw once a
-                    // linked legal fact exists.
-                    var originalR = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Zweigniederlassung && a.BezugZweigniederlassung == original.Id && a.Kennung == r.Kennung);
+                    // For a new branch, original may be null; then no original legal fact is
+                    // looked up.
+                    var originalR = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Zweigniederlassung && original != null && a.BezugZweigniederlassung == original.Id && a.Kennung == r.Kennung);
                     if (ToRechtstatsache(r, originalR, out var rType))
                     {
                         typ.RECHTSTATSACHE.Add(rType);
@@ -346,9 +346,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 var rechtstatsache = rechtstatsacheProperty.GetValue(typ) as IList<RECHTSTATSACHE_Typ>;
                 foreach (var r in antrag.Rechtstatsache.Where(c => c.Bezug == BezugAuf.Funktion && c.BezugFunktion == current.Id))
                 {
-                    // original may be null for a new function; original.Id would then throw once a
-                    // linked legal fact exists.
-                    var originalR = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Funktion && a.BezugFunktion == original.Id && a.Kennung == r.Kennung);
+                    // original may be null for a new function; then no original legal fact is
+                    // looked up.
+                    var originalR = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Funktion && original != null && a.BezugFunktion == original.Id && a.Kennung == r.Kennung);
                     if (ToRechtstatsache(r, originalR, out var rTyp))
                     {
                         rechtstatsache.Add(rTyp);
@@ -844,9 +844,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 
                 foreach (var r in antrag.Rechtstatsache.Where(c => c.Bezug == BezugAuf.Person && c.BezugPerson == current.Id))
                 {
-                    // original may be null for a new person; original.Id would then throw once a
-                    // linked legal fact exists.
-                    var originalR = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Person && a.BezugPerson == original.Id && a.Kennung == r.Kennung);
+                    // original may be null for a new person; then no original legal fact is
+                    // looked up.
+                    var originalR = originalAntrag.Rechtstatsache.FirstOrDefault(a => a.Bezug == BezugAuf.Person && original != null && a.BezugPerson == original.Id && a.Kennung == r.Kennung);
                     if (ToRechtstatsache(r, originalR, out var rType))
                     {
                         typ.RECHTSTATSACHE.Add(rType);
@@ -889,12 +889,14 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                     }
                 }
 
-                // Any change of the code sends it. An empty code would make FormatCode throw.
+                // Any change of the code sends it. An empty code is sent as nil.
                 if (current.Name.SubObject.Code != original.Name.SubObject.Code)
                 {
                     typ.PER_JURISTISCH = new PE_DKZ09_E_Typ
                     {
-                        PE_FNR = new com.objsys.xbinder.runtime.XBNillableElem<string>(FormatCode(current.Name.SubObject.Code), false)
+                        PE_FNR = string.IsNullOrWhiteSpace(current.Name.SubObject.Code)
+                            ? new com.objsys.xbinder.runtime.XBNillableElem<string>(null, true)
+                            : new com.objsys.xbinder.runtime.XBNillableElem<string>(FormatCode(current.Name.SubObject.Code), false)
                     };
                 }
 
