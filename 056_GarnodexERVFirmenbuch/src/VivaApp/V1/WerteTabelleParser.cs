@@ -112,17 +112,16 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
         }
 
         /// <summary>
-        /// Builds an array sized to the input count, with a single "none" entry first when any code
-        /// is empty, followed by the non-empty codes in input order.
+        /// Builds an array with a single "none" entry first when any code is empty, followed by the
+        /// non-empty codes in input order.
         /// </summary>
         private static WerteKeyValue[] ToWerteKeyValue(System.Collections.Generic.IList<FUNK_Typ_VSBALLE_VSBEIDE> vsbeide)
         {
             var vals = new WerteKeyValue[vsbeide.Count];
             int i = 0;
 
-            // One blank entry is added however many empty codes exist, so the array can end with
-            // null slots. For example, three entries with two empty codes give "none", the one
-            // coded entry and a trailing null.
+            // One blank entry is added however many empty codes exist. For example, three entries
+            // with two empty codes give "none" and the one coded entry.
             if (vsbeide.Any(a => string.IsNullOrEmpty(a.CODE)))
             {
                 vals[i] = new WerteKeyValue(null, ErvFirmenbuchRes.None);
@@ -142,6 +141,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
                 j++;
             }
 
+            Array.Resize(ref vals, i);
             return vals;
         }
     }

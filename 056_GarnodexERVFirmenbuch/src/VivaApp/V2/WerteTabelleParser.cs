@@ -40,7 +40,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
          }
 
          // 01 : Handlungssparten - Rechtstatsachen
-         if (xmlDoc.FBURKT.isSetURKTElement() && xmlDoc.FBURKT.isSetURKTElement())
+         if (xmlDoc.isSetFBURKT() && xmlDoc.FBURKT.isSetURKTElement())
          {
             // Only rows with ZLNR "01" are register entry types; other rows in FBURKT are dropped
             // here.
@@ -88,9 +88,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
 
          // Currencies are reduced to distinct codes in sorted order, so repeated GELD rows yield
          // one entry each.
-         wt.Waehrungen = xmlDoc.FBGELD.isSetGELDElement() && xmlDoc.FBGELD.isSetGELDElement() ? xmlDoc.FBGELD.GELDElement.Select(a => a.WAEHRUNG).Distinct().OrderBy(a => a).ToArray() : new string[0];
+         wt.Waehrungen = xmlDoc.isSetFBGELD() && xmlDoc.FBGELD.isSetGELDElement() ? xmlDoc.FBGELD.GELDElement.Select(a => a.WAEHRUNG).Distinct().OrderBy(a => a).ToArray() : new string[0];
 
-         if (xmlDoc.FBTTXT.isSetTTXTElement() && xmlDoc.FBTTXT.isSetTTXTElement())
+         if (xmlDoc.isSetFBTTXT() && xmlDoc.FBTTXT.isSetTTXTElement())
          {
             wt.Textbausteine = ToTextbausteine(xmlDoc.FBTTXT.TTXTElement);
          }

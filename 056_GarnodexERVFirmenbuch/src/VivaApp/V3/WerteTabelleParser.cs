@@ -39,7 +39,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 }).ToArray();
             }
 
-            if (response.FBURKT.isSetURKTElement() && response.FBURKT.isSetURKTElement())
+            if (response.isSetFBURKT() && response.FBURKT.isSetURKTElement())
             {
                 // Only rows whose ZLNR is "01" become entries; every other row is dropped.
                 wert.Rechtstatsachen = response.FBURKT.URKTElement
@@ -84,7 +84,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 wert.Rechtsformen = new WerteRechtsform[0];
             }
 
-            if (response.FBGELD.isSetGELDElement() && response.FBGELD.isSetGELDElement())
+            if (response.isSetFBGELD() && response.FBGELD.isSetGELDElement())
             {
                 // Duplicate currencies are removed and the rest sorted with the default string
                 // comparer. Example: EUR, CHF, EUR give CHF, EUR.
@@ -95,7 +95,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 wert.Waehrungen = new string[0];
             }
 
-            if (response.FBTTXT.isSetTTXTElement() && response.FBTTXT.isSetTTXTElement())
+            if (response.isSetFBTTXT() && response.FBTTXT.isSetTTXTElement())
             {
                 wert.Textbausteine = ToTextbausteine(response.FBTTXT.TTXTElement);
             }
@@ -161,6 +161,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 }
             }
 
+            System.Array.Resize(ref ret, j);
             return ret;
         }
     }

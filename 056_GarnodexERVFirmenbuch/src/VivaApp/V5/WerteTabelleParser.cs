@@ -153,9 +153,8 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
         /// </summary>
         private static WerteKeyValue[] ToWerteKeyValue(IList<FUNK_Typ_VSBALLE_VSBEIDE> vsbeide)
         {
-            // The array is sized to the input count. When two or more entries have empty codes,
-            // the trailing slots stay at their default; for example, 4 entries with 2 empty codes
-            // fill 3 slots.
+            // The array is sized to the input count and trimmed to the entries written; for
+            // example, 4 entries with 2 empty codes give 3 entries.
             WerteKeyValue[] vsbElements = new WerteKeyValue[vsbeide.Count];
             int i = 0;
 
@@ -173,6 +172,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
                 i++;
             }
 
+            Array.Resize(ref vsbElements, i);
             return vsbElements;
         }
 
