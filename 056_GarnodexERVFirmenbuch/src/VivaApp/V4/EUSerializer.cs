@@ -274,7 +274,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                             fbAntrag.FUNKTION.MASSEVERWALTER.Add(fktMW);
                         }
                         break;
-                    case "AU":
+                    case "PA":
                         if (VivaFbAntragSerializerHelper.ToFunktion<FUN_PA_Typ>(funktion, originalFunktion, antrag, originalPerson, out var fktPA)) 
                         {
                             xx();
@@ -328,7 +328,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                             fbAntrag.FUNKTION.TREUHAENDER.Add(fktTR);
                         }
                         break;
-                    case "AM":
+                    case "VN":
                         if (VivaFbAntragSerializerHelper.ToFunktion<FUN_VN_Typ>(funktion, originalFunktion, antrag, originalPerson, out var fktVN)) 
                         {
                             xx();
