@@ -87,9 +87,8 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
 			}
 
 			if (antrag.JahresAbschluss != original.JahresAbschluss) {
-				// This assumes JahresAbschluss has a value once it differs. If it was cleared to
-				// null, .Value throws InvalidOperationException.
-				firma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ { JJZUM = antrag.JahresAbschluss.Value.ToXmlDateString() };
+				// If JahresAbschluss was cleared to null, JJZUM is passed on as null.
+				firma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ { JJZUM = antrag.JahresAbschluss?.ToXmlDateString() };
 				fbAntrag.FIRMA = firma;
 			}
 
@@ -108,9 +107,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
 			}
 
 			if (antrag.KonzernAbschluss != original.KonzernAbschluss) {
-				// Like JahresAbschluss, .Value throws when KonzernAbschluss differs because it
-				// became null.
-				firma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ { KOZUM = antrag.KonzernAbschluss.Value.ToXmlDateString() };
+				// Like JahresAbschluss, KOZUM is passed on as null when KonzernAbschluss became
+				// null.
+				firma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ { KOZUM = antrag.KonzernAbschluss?.ToXmlDateString() };
 				fbAntrag.FIRMA = firma;
 			}
 
