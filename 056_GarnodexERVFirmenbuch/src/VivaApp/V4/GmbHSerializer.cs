@@ -111,13 +111,13 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                 fbAntrag.FIRMA = firma;
             }
             
-            // JahresAbschluss is dereferenced with .Value. If it changed from a value to null,
-            // this throws InvalidOperationException. KonzernAbschluss below behaves the same way.
+            // JahresAbschluss is read null-safely. If it changed from a value to null, the date
+            // is sent empty. KonzernAbschluss below behaves the same way.
             if (antrag.JahresAbschluss != original.JahresAbschluss)
             {
                 firma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ
                 {
-                    JJZUM = antrag.JahresAbschluss.Value.ToXmlDateString(false)
+                    JJZUM = antrag.JahresAbschluss?.ToXmlDateString(false)
                 };
                 fbAntrag.FIRMA = firma;
             }
@@ -156,7 +156,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
             {
                 firma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ
                 {
-                    KOZUM = antrag.KonzernAbschluss.Value.ToXmlDateString(false)
+                    KOZUM = antrag.KonzernAbschluss?.ToXmlDateString(false)
                 };
                 fbAntrag.FIRMA = firma;
             }
