@@ -127,7 +127,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
 			{
 				firmaTyp.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ
 				{
-					JJZUM = antrag.JahresAbschluss.Value.ToXmlDateString(false)
+					JJZUM = antrag.JahresAbschluss?.ToXmlDateString(false)
 				};
 				fbAntrag.FIRMA = firmaTyp;
 			}
@@ -151,7 +151,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
 			{
 				firmaTyp.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ
 				{
-					KOZUM = antrag.KonzernAbschluss.Value.ToXmlDateString(false)
+					KOZUM = antrag.KonzernAbschluss?.ToXmlDateString(false)
 				};
 				fbAntrag.FIRMA = firmaTyp;
 			}
