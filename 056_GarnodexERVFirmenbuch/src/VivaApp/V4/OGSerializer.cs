@@ -120,7 +120,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
             {
                 firma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ()
                 {
-                    JJZUM = antrag.JahresAbschluss.Value.ToXmlDateString(),
+                    JJZUM = antrag.JahresAbschluss?.ToXmlDateString(),
                 };
                 fb_antrag.FIRMA = firma;
             }
@@ -144,7 +144,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
             {
                 firma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ()
                 {
-                    KOZUM = antrag.KonzernAbschluss.Value.ToXmlDateString(),
+                    KOZUM = antrag.KonzernAbschluss?.ToXmlDateString(),
                 };
                 fb_antrag.FIRMA = firma;
             }
