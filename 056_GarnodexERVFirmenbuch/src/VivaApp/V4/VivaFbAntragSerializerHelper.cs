@@ -849,8 +849,8 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
         #region Person
 
         /// <summary>
-        /// With an own register number, the number is sent as nil together with EIGENEFNR;
-        /// otherwise the formatted Code is sent.
+        /// With an own register number, the number is sent as nil together with EIGENEFNR; a
+        /// blank Code is also sent as nil; otherwise the formatted Code is sent.
         /// </summary>
         private static PE_DKZ09_E_Typ ToJuritischeFirmenbuchnummer(VivaName name)
         {
@@ -858,7 +858,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
             {
                 PE_DKZ09_E_Typ_1 = new PE_DKZ09_E_Typ_1()
                 {
-                    PE_FNR = name.EigeneFirmenbuchnummer ? new XBNillableElem<string>(null, true) : new XBNillableElem<string>(FormatCode(name.Code), false),
+                    PE_FNR = name.EigeneFirmenbuchnummer || String.IsNullOrWhiteSpace(name.Code) ? new XBNillableElem<string>(null, true) : new XBNillableElem<string>(FormatCode(name.Code), false),
                 }
             };
             if (name.EigeneFirmenbuchnummer)
