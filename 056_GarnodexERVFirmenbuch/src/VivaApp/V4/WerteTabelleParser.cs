@@ -36,7 +36,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                 }).ToArray();
             }
 
-            if (xml.FBURKT.isSetURKTElement() && xml.FBURKT.isSetURKTElement())
+            if (xml.isSetFBURKT() && xml.FBURKT.isSetURKTElement())
             {
                 // Only entries whose ZLNR equals "01" become entries here. Per-line variants reach
                 // the result only through each entry's FBURKT_MULTI list.
@@ -87,7 +87,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                 werteTabelle.Rechtsformen = new WerteRechtsform[0];
             }
 
-            if (xml.FBGELD.isSetGELDElement() && xml.FBGELD.isSetGELDElement())
+            if (xml.isSetFBGELD() && xml.FBGELD.isSetGELDElement())
             {
                 // Currencies are deduplicated and sorted with the default string comparer, so the
                 // list is stable for display.
@@ -99,7 +99,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
                 werteTabelle.Waehrungen = new string[0];
             }
 
-            if (xml.FBTTXT.isSetTTXTElement() && xml.FBTTXT.isSetTTXTElement())
+            if (xml.isSetFBTTXT() && xml.FBTTXT.isSetTTXTElement())
             {
                 werteTabelle.Textbausteine = ToTextbausteine(xml.FBTTXT.TTXTElement);
             }
