@@ -108,13 +108,12 @@ internal class AGSerializer : IVivaSerializer
             fbAntrag.FIRMA = firma;
         }
 
-        // The date is read with a null-forgiving Value, so clearing a previously set annual
-        // statement date makes this line throw rather than send an empty element.
+        // Clearing a previously set annual statement date sends an empty element.
         if (antrag.JahresAbschluss != original.JahresAbschluss)
         {
             firma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ
             {
-                JJZUM = antrag.JahresAbschluss!.Value.ToXmlDateString(false)
+                JJZUM = antrag.JahresAbschluss?.ToXmlDateString(false)
             };
             fbAntrag.FIRMA = firma;
         }
@@ -156,7 +155,7 @@ internal class AGSerializer : IVivaSerializer
         {
             firma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ
             {
-                KOZUM = antrag.KonzernAbschluss!.Value.ToXmlDateString(false)
+                KOZUM = antrag.KonzernAbschluss?.ToXmlDateString(false)
             };
             fbAntrag.FIRMA = firma;
         }
@@ -176,9 +175,8 @@ internal class AGSerializer : IVivaSerializer
             fbAntrag.FIRMA = firma;
         }
 
-        // Share fields are compared one by one inside this block, but unlike the other company
-        // fields they never assign fbAntrag.FIRMA themselves, so a change here appears in the
-        // output only if another company field also attaches FIRMA.
+        // Share fields are compared one by one inside this block, and like the other company
+        // fields each changed one attaches FIRMA.
         if (VivaAktienLogic.AktieDiffers(antrag.Aktien.SubObject, original.Aktien.SubObject))
         {
             var aktien = antrag.Aktien.SubObject;
@@ -191,6 +189,7 @@ internal class AGSerializer : IVivaSerializer
                     AKTANZ = aktien.AktienAnzahl ?? 0,
                     AKTART = aktien.AktienArt == Models.Viva.AktienArt.Namen ? "N" : "S"
                 };
+                fbAntrag.FIRMA = firma;
             }
 
             if (aktien.BoersenNotiert != originalAktien.BoersenNotiert)
@@ -199,6 +198,7 @@ internal class AGSerializer : IVivaSerializer
                 {
                     BOERSE = aktien.BoersenNotiert ? "J" : "N"
                 };
+                fbAntrag.FIRMA = firma;
             }
 
             if (aktien.OrganisationsForm != originalAktien.OrganisationsForm)
@@ -207,6 +207,7 @@ internal class AGSerializer : IVivaSerializer
                 {
                     ORGANISATIONSFORM = aktien.OrganisationsForm == Models.Viva.OrganisationsForm.MonistischesSystem ? "M" : "D"
                 };
+                fbAntrag.FIRMA = firma;
             }
         }
 
