@@ -109,11 +109,10 @@ internal class FlexKapGSerializer : IVivaSerializer
 
         if (antrag.JahresAbschluss != original.JahresAbschluss)
         {
-            // The null-forgiving access throws when the date was cleared; only a change to another
-            // date is serialized here.
+            // A cleared date is serialized without a value so the registered date is removed.
             firma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ
             {
-                JJZUM = antrag.JahresAbschluss!.Value.ToXmlDateString(false)
+                JJZUM = antrag.JahresAbschluss?.ToXmlDateString(false)
             };
             fbAntrag.FIRMA = firma;
         }
@@ -153,11 +152,11 @@ internal class FlexKapGSerializer : IVivaSerializer
 
         if (antrag.KonzernAbschluss != original.KonzernAbschluss)
         {
-            // As with the annual statement date, this throws if the group statement date was
-            // removed rather than changed.
+            // As with the annual statement date, a removed group statement date is serialized
+            // without a value.
             firma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ
             {
-                KOZUM = antrag.KonzernAbschluss!.Value.ToXmlDateString(false)
+                KOZUM = antrag.KonzernAbschluss?.ToXmlDateString(false)
             };
             fbAntrag.FIRMA = firma;
         }
