@@ -113,13 +113,13 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
                 fbAntrag.FIRMA = firma;
             }
 
-            // A change is only detected here if the new value differs, and the code assumes a set
-            // value; a cleared year-end date would throw at Value.
+            // A change is only detected here if the new value differs; a cleared year-end date is
+            // sent without a value.
             if (antrag.JahresAbschluss != original.JahresAbschluss)
             {
                 firma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ
                 {
-                    JJZUM = DateTimeExtensions.ToXmlDateString(antrag.JahresAbschluss!.Value),
+                    JJZUM = antrag.JahresAbschluss.HasValue ? DateTimeExtensions.ToXmlDateString(antrag.JahresAbschluss.Value) : null,
                 };
                 fbAntrag.FIRMA = firma;
             }
@@ -155,13 +155,13 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
                 fbAntrag.FIRMA = firma;
             }
 
-            // Same pattern as JahresAbschluss: this assumes the changed group-accounts date has a
+            // Same pattern as JahresAbschluss: a cleared group-accounts date is sent without a
             // value.
             if (antrag.KonzernAbschluss != original.KonzernAbschluss)
             {
                 firma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ
                 {
-                    KOZUM = DateTimeExtensions.ToXmlDateString(antrag.KonzernAbschluss!.Value),
+                    KOZUM = antrag.KonzernAbschluss.HasValue ? DateTimeExtensions.ToXmlDateString(antrag.KonzernAbschluss.Value) : null,
                 };
                 fbAntrag.FIRMA = firma;
             }
