@@ -112,13 +112,12 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
                 antragTyp.FIRMA = firmaTyp;
             }
 
-            // Value is read without a null check, so a change from a date to no date throws here
-            // instead of producing an element.
+            // A change from a date to no date produces an element with no date value.
             if (antrag.JahresAbschluss != original.JahresAbschluss)
             {
                 firmaTyp.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ()
                 {
-                   JJZUM = antrag.JahresAbschluss.Value.ToXmlDateString()
+                   JJZUM = antrag.JahresAbschluss?.ToXmlDateString()
                 }; 
                 antragTyp.FIRMA = firmaTyp;
             }
@@ -156,12 +155,12 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
                 antragTyp.FIRMA = firmaTyp;
             }
 
-            // As with the annual accounts, a change to no date throws on Value.
+            // As with the annual accounts, a change to no date produces an element with no date value.
             if (antrag.KonzernAbschluss != original.KonzernAbschluss)
             {
                 firmaTyp.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ
                 {
-                   KOZUM = antrag.KonzernAbschluss.Value.ToXmlDateString()
+                   KOZUM = antrag.KonzernAbschluss?.ToXmlDateString()
                 }; 
                 antragTyp.FIRMA = firmaTyp;
             }
