@@ -96,7 +96,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
             {
                 xmlFirma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ()
                 {
-                    JJZUM = antrag.JahresAbschluss!.Value.ToXmlDateString(),
+                    JJZUM = antrag.JahresAbschluss?.ToXmlDateString(),
                 };
                 xmlAntrag.FIRMA = xmlFirma;
             }
@@ -120,7 +120,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
             {
                 xmlFirma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ()
                 {
-                    KOZUM = antrag.KonzernAbschluss!.Value.ToXmlDateString(),
+                    KOZUM = antrag.KonzernAbschluss?.ToXmlDateString(),
                 };
                 xmlAntrag.FIRMA = xmlFirma;
             }
