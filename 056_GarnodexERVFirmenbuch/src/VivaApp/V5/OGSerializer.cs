@@ -146,7 +146,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
 			{
 				firma.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ
 				{
-					JJZUM = antrag.JahresAbschluss.Value.ToXmlDateString(false)
+					JJZUM = antrag.JahresAbschluss?.ToXmlDateString(false)
 				};
 
 				objFbAntrag.FIRMA = firma;
@@ -177,7 +177,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
 			{
 				firma.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ
 				{
-					KOZUM = antrag.KonzernAbschluss.Value.ToXmlDateString(false)
+					KOZUM = antrag.KonzernAbschluss?.ToXmlDateString(false)
 				};
 
 				objFbAntrag.FIRMA = firma;
