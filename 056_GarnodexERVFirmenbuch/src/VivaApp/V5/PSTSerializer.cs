@@ -101,9 +101,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
 
       if (antrag.JahresAbschluss != original.JahresAbschluss)
       {
-        // .Value throws if the date was removed while the excerpt had one, since null differs from
+        // A date removed while the excerpt had one leaves JJZUM null, since null differs from
         // a value here.
-        eintragung.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ { JJZUM = antrag.JahresAbschluss.Value.ToXmlDateString() };
+        eintragung.JAHRESABSCHLUSS = new FI_DKZ30_E_Typ { JJZUM = antrag.JahresAbschluss?.ToXmlDateString() };
         fbAntrag.FIRMA = eintragung;
       }
 
@@ -139,7 +139,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
 
       if (antrag.KonzernAbschluss != original.KonzernAbschluss)
       {
-        eintragung.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ { KOZUM = antrag.KonzernAbschluss.Value.ToXmlDateString() };
+        eintragung.KONZERNABSCHLUSS = new FI_DKZ32_E_Typ { KOZUM = antrag.KonzernAbschluss?.ToXmlDateString() };
         fbAntrag.FIRMA = eintragung;
       }
       if (antrag.SonstigeBestimmungen != original.SonstigeBestimmungen)
