@@ -43,9 +43,8 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
                                        }).ToArray();
             }
 
-            // Unlike the function block, this accesses FBURKT without first checking that it is
-            // set.
-            if (wt.FBURKT.isSetURKTElement() && wt.FBURKT.isSetURKTElement())
+            // Like the function block, this checks that FBURKT is set before accessing it.
+            if (wt.isSetFBURKT() && wt.FBURKT.isSetURKTElement())
             {
                 werte.Rechtstatsachen = (from c in wt.FBURKT.URKTElement
                                          where c.ZLNR == "01"
@@ -93,7 +92,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
             else
                 werte.Rechtsformen = new WerteRechtsform[] { };
 
-            if (wt.FBGELD.isSetGELDElement() && wt.FBGELD.isSetGELDElement())
+            if (wt.isSetFBGELD() && wt.FBGELD.isSetGELDElement())
             {
                 // A currency can appear in several rows, so the codes are de-duplicated and sorted
                 // ordinally, for example "USD","EUR","USD" becomes "EUR","USD".
@@ -102,7 +101,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
             else
                 werte.Waehrungen = new string[] { };
 
-            if (wt.FBTTXT.isSetTTXTElement() && wt.FBTTXT.isSetTTXTElement())
+            if (wt.isSetFBTTXT() && wt.FBTTXT.isSetTTXTElement())
             {
                 werte.Textbausteine = ToTextbausteine(wt.FBTTXT.TTXTElement);
             }
