@@ -15,7 +15,7 @@ namespace Garnodex.Helpers.Behaviors
         public static readonly DependencyProperty DropCommandProperty =
             DependencyProperty.Register("DropCommand", typeof(ICommand), typeof(DropBehavior), new PropertyMetadata(null));
 
-        public static readonly DependencyProperty AllowedDataTypeProperty = DependencyProperty.Register("AllowedDataType",
+        public static readonly DependencyProperty AllowedDataTypeProperty = DependencyProperty.Register("AllowedDataTypes",
             typeof(string), typeof(DropBehavior), new PropertyMetadata(null));
 
         public static readonly DependencyProperty DropEffectProperty = DependencyProperty.Register("DropEffect", typeof(DragDropEffects), typeof(DropBehavior), new PropertyMetadata(DragDropEffects.Move));
