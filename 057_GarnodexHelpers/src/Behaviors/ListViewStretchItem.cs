@@ -57,6 +57,15 @@ namespace Garnodex.Helpers.Behaviors
 
         private ItemsControl _ItemsControl => AssociatedObject;
 
+        private INotifyCollectionChanged _collection;
+
+        private void ItemsSource_Changed(object sender, EventArgs e)
+        {
+            if (_collection != null) _collection.CollectionChanged -= ListViewStretchItem_CollectionChanged;
+            _collection = _ItemsControl?.ItemsSource as INotifyCollectionChanged;
+            if (_collection != null) _collection.CollectionChanged += ListViewStretchItem_CollectionChanged;
+        }
+
         protected override void OnAttached()
         {
             base.OnAttached();
@@ -65,10 +74,8 @@ namespace Garnodex.Helpers.Behaviors
             var propertyDescriptor = DependencyPropertyDescriptor.FromProperty(ItemsControl.ItemsSourceProperty, typeof(Control));
             // ItemsSource may be replaced after attaching, so each new collection is subscribed to
             // and adding or removing items resizes them again.
-            propertyDescriptor?.AddValueChanged(_ItemsControl, (a, b) =>
-            {
-                if (_ItemsControl.ItemsSource is INotifyCollectionChanged collection) collection.CollectionChanged += ListViewStretchItem_CollectionChanged;
-            });
+            propertyDescriptor?.AddValueChanged(_ItemsControl, ItemsSource_Changed);
+            ItemsSource_Changed(_ItemsControl, EventArgs.Empty);
             
             // Before the first layout, ActualWidth and ActualHeight are 0, so items get 0 until
             // SizeChanged fires.
@@ -134,7 +141,10 @@ namespace Garnodex.Helpers.Behaviors
         protected override void OnDetaching()
         {
             _ItemsControl.SizeChanged -= AssociatedObject_SizeChanged;
-            if (_ItemsControl.ItemsSource is INotifyCollectionChanged collection) collection.CollectionChanged -= ListViewStretchItem_CollectionChanged;
+            var propertyDescriptor = DependencyPropertyDescriptor.FromProperty(ItemsControl.ItemsSourceProperty, typeof(Control));
+            propertyDescriptor?.RemoveValueChanged(_ItemsControl, ItemsSource_Changed);
+            if (_collection != null) _collection.CollectionChanged -= ListViewStretchItem_CollectionChanged;
+            _collection = null;
             base.OnDetaching();
         }
     }
