@@ -48,7 +48,7 @@ namespace Garnodex.Helpers.Behaviors
     }
 
     /// <summary>
-    /// Set while this behavior writes ListBox changes into the bound list, so the CollectionChanged
+    /// Set while this behavior copies changes between the ListBox and the bound list, so the
     /// events that follow are ignored instead of being echoed back.
     /// </summary>
     private bool _IsUpdating;
@@ -70,6 +70,7 @@ namespace Garnodex.Helpers.Behaviors
 
       if (listBox != null)
       {
+        IsUpdating = true;
         // A Reset carries no item lists, so every generated container is deselected.
         if (e.Action == NotifyCollectionChangedAction.Reset)
         {
@@ -108,6 +109,7 @@ namespace Garnodex.Helpers.Behaviors
             }
           }
         }
+        IsUpdating = false;
       }
     }
 
@@ -121,6 +123,7 @@ namespace Garnodex.Helpers.Behaviors
 
       if (listBox != null)
       {
+        IsUpdating = true;
         if (listBox.ItemsSource != null)
         {
           foreach (var obj in listBox.ItemsSource)
@@ -145,6 +148,7 @@ namespace Garnodex.Helpers.Behaviors
             }
           }
         }
+        IsUpdating = false;
       }
     }
 
@@ -181,7 +185,7 @@ namespace Garnodex.Helpers.Behaviors
       // is not copied.
       var selectedItems = SelectedItems as IList;
 
-      if (selectedItems != null)
+      if (selectedItems != null && !IsUpdating)
       {
         IsUpdating = true;
 
