@@ -38,7 +38,7 @@ namespace Garnodex.Helpers.Behaviors
       if (_ParentWindow == null)
       {
         DependencyObject parent = VisualTreeHelper.GetParent(AssociatedObject);
-        while (!(parent is Window))
+        while (parent != null && !(parent is Window))
         {
           parent = VisualTreeHelper.GetParent(parent);
         }
@@ -46,7 +46,10 @@ namespace Garnodex.Helpers.Behaviors
         _ParentWindow = parent as Window;
       }
 
-      _ParentWindow.DragMove();
+      if (_ParentWindow != null)
+      {
+        _ParentWindow.DragMove();
+      }
     }
   }
 }
