@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Security;
 using System.Text;
 
 namespace Garnodex.Helpers
@@ -43,7 +44,7 @@ namespace Garnodex.Helpers
                 foreach (DataColumn c in table.Columns) {
                     object val = r[c];
 
-                    wr.WriteLine("\t\t<{0}>{1}</{0}>", c.ColumnName, val);
+                    wr.WriteLine("\t\t<{0}>{1}</{0}>", c.ColumnName, SecurityElement.Escape(Convert.ToString(val)));
                 }
 
                 wr.WriteLine("\t</{0}>", table.TableName);
@@ -155,7 +156,7 @@ namespace Garnodex.Helpers
             foreach (DataColumn c in table.Columns) {
                 object val = row[c];
 
-                wr.WriteLine("      <{0}>{1}</{0}>", c.ColumnName, val);
+                wr.WriteLine("      <{0}>{1}</{0}>", c.ColumnName, SecurityElement.Escape(Convert.ToString(val)));
             }
             wr.WriteLine("    </EINTRAG>");
         }
