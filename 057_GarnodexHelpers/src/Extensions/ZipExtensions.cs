@@ -51,7 +51,7 @@ namespace Garnodex.Helpers.Extensions
 
         public static void CompressInto(this ZipArchiveEntry zipArchiveEntry, Stream sourceStream, bool overwrite = false)
         {
-            if (overwrite && zipArchiveEntry.CompressedLength > 0L)
+            if (!overwrite && zipArchiveEntry.CompressedLength > 0L)
                 throw new Exception("ZipArchiveEntry is not empty");
             if (!sourceStream.CanSeek)
                 throw new NotSupportedException("sourceStream cannot Seek");
