@@ -33,7 +33,7 @@ namespace Garnodex.Helpers
                 {
                     // Polls every 25 ms on a pool thread, so the UI thread is not blocked while
                     // waiting.
-                    while (!uie.IsVisible) {
+                    while (!uie.Dispatcher.Invoke(() => uie.IsVisible)) {
                         Thread.Sleep(25);
                     }
                     // Use Send priority, because the new content needs to be loaded first before the focus can be set.
