@@ -41,24 +41,25 @@ namespace Garnodex.Helpers {
                     _Actions.Add(id, new RunOnceContainer(
                         new Timer((object state) => {
                             string key = (string)state;
+                            RunOnceContainer container;
+                            lock (_Actions) {
+                                if (!_Actions.TryGetValue(key, out container)) {
+                                    return;
+                                }
+                                _Actions.Remove(key);
+                            }
                             try {
-                                // The action runs outside the lock, so a RunOnce call for the same
-                                // id from inside the action can reach the existing entry, and the
-                                // finally block then removes it.
-                                _Actions[key].Action.Invoke();
+                                // The action runs outside the lock; its entry is already removed, so a
+                                // RunOnce call for the same id from inside the action creates a fresh entry.
+                                container.Action.Invoke();
                             } catch (Exception ex) {
                                 // This is thrown on a thread-pool timer thread, where nothing
                                 // shown catches it.
                                 throw new RunOnceException("Failed to run once: " + ex.Message, ex);
                             } finally {
-                                // The entry is removed even when the action throws, so the next
-                                // call with this id creates a fresh timer.
-                                lock (_Actions) {
-                                    if (_Actions.ContainsKey(key)) {
-                                        _Actions[key].Timer?.Dispose();
-                                        _Actions.Remove(key);
-                                    }
-                                }
+                                // The timer is disposed even when the action throws; the entry was
+                                // removed before running, so the next call with this id creates a fresh timer.
+                                container.Timer?.Dispose();
                             }
                         }, id, delay, -1), action));
                 }
