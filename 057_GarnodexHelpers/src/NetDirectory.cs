@@ -47,7 +47,7 @@ namespace Garnodex.Helpers {
                         // The buffer starts with a pointer to the string, so the text is read one
                         // pointer-size after the start; everything from the first NUL on is cut
                         // off.
-                        string uncPath = Marshal.PtrToStringAuto(new IntPtr(pMem.ToInt64() + IntPtr.Size), length);
+                        string uncPath = Marshal.PtrToStringAuto(new IntPtr(pMem.ToInt64() + IntPtr.Size), (length - IntPtr.Size) / sizeof(char));
                         path = uncPath.Substring(0, uncPath.IndexOf('\0'));
                         retVal = IsUNCPathResult.UNCPath;
                     } else if (result == ERROR_NOT_CONNECTED) {
@@ -89,7 +89,7 @@ namespace Garnodex.Helpers {
                     result = WNetGetUniversalName(localPath, UNIVERSAL_NAME_INFO_LEVEL, pMem, ref length);
 
                     if (result == NOERROR) {
-                        retVal = Marshal.PtrToStringAuto(new IntPtr(pMem.ToInt64() + IntPtr.Size), length);
+                        retVal = Marshal.PtrToStringAuto(new IntPtr(pMem.ToInt64() + IntPtr.Size), (length - IntPtr.Size) / sizeof(char));
                         retVal = retVal.Substring(0, retVal.IndexOf('\0'));
                         retVal2 = true;
                     } else {
