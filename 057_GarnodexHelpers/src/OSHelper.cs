@@ -22,7 +22,7 @@ namespace Garnodex.Helpers {
 
     public static class OSHelper {
         [DllImport("ntdll.dll", SetLastError = true)]
-        static extern string wine_get_version();
+        static extern IntPtr wine_get_version();
 
         public static OS GetOS() {
             // Without a compatibility manifest Windows may report an older version here than the
@@ -47,7 +47,7 @@ namespace Garnodex.Helpers {
                     switch (os.Version.Minor) {
                         case 0:
                             // Windows 11 still reports 10.0 and differs only by build number.
-                            if (os.Version.Build > 22000) { return OS.Windows11; }
+                            if (os.Version.Build >= 22000) { return OS.Windows11; }
                             return OS.Windows10;
                     }
                     break;
@@ -70,7 +70,7 @@ namespace Garnodex.Helpers {
         [DebuggerNonUserCode]
         public static String GetWineVersion() {
             try {
-                return wine_get_version();
+                return Marshal.PtrToStringAnsi(wine_get_version());
             } catch {
                return null;
             }
