@@ -55,7 +55,7 @@ namespace Garnodex.Helpers.Tracing
 					try
 					{
 						var directory = Path.GetDirectoryName(_LogFilePath);
-						if (!Directory.Exists(directory))
+						if (!string.IsNullOrEmpty(directory) && !Directory.Exists(directory))
 						{
 							Directory.CreateDirectory(directory);
 						}
@@ -119,6 +119,8 @@ namespace Garnodex.Helpers.Tracing
 				var name = Path.GetFileNameWithoutExtension(LogFilePath);
 				var ext = Path.GetExtension(LogFilePath);
 				FlushCloseDisposeWriterIfNeeded();
+				try
+				{
 				// Maps each file to its next name: the log goes to .1, .1 goes to .2, and so on,
 				// until a free slot is found or 10 entries exist.
 				var dtFileList = new Dictionary<string, string> { { LogFilePath, Path.Combine(directory, name + ".1" + ext) } };
@@ -151,6 +153,10 @@ namespace Garnodex.Helpers.Tracing
 					File.Move(info.Key, info.Value);
 				}
 				#endregion
+				}
+				catch (Exception)
+				{
+				}
 				// Reopens the original path, which is now free after the move.
 				InitializeLogStream();
 			}
