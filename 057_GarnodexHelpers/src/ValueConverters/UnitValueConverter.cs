@@ -13,9 +13,9 @@ namespace Garnodex.Helpers.ValueConverters
     public class UnitValueConverter : BaseConverter
     {
         /// <summary>
-        /// Strips every character except digits and commas before parsing.
+        /// Strips every character except digits, commas, points and minus signs before parsing.
         /// </summary>
-        private static readonly Regex regex = new Regex("[^\\d,]");
+        private static readonly Regex regex = new Regex("[^\\d,.\\-]");
 
         public override object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
