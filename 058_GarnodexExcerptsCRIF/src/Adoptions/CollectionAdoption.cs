@@ -3,6 +3,7 @@ using Garnodex.Excerpts.CRIF.Entities;
 using Garnodex.Excerpts.Entities;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.ComponentModel.Composition;
 
 namespace Garnodex.Excerpts.CRIF.Adoptions
@@ -26,9 +27,9 @@ namespace Garnodex.Excerpts.CRIF.Adoptions
             var allKeys = new HashSet<string>(target.Parameters.AllKeys);
             if (allKeys.Contains("InvoiceAmount"))
             {
-                // decimal.Parse uses the current culture and throws FormatException on an empty or
+                // decimal.Parse uses the invariant culture and throws FormatException on an empty or
                 // malformed value, failing the whole excerpt.
-                adoption.Amount = decimal.Parse(target.Parameters["InvoiceAmount"]);
+                adoption.Amount = decimal.Parse(target.Parameters["InvoiceAmount"], CultureInfo.InvariantCulture);
             }
             else
             {
@@ -38,7 +39,7 @@ namespace Garnodex.Excerpts.CRIF.Adoptions
 
             if (allKeys.Contains("InvoiceOpen"))
             {
-                adoption.AmountOpen = decimal.Parse(target.Parameters["InvoiceOpen"]);
+                adoption.AmountOpen = decimal.Parse(target.Parameters["InvoiceOpen"], CultureInfo.InvariantCulture);
             }
             else
             {
