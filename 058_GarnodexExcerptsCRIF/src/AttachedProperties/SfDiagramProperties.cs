@@ -184,9 +184,9 @@ namespace Garnodex.Excerpts.CRIF.AttachedProperties
             DependencyProperty.RegisterAttached("ZoomInCommand", typeof(ICommand), typeof(SfDiagramProperties),
                 new PropertyMetadata(new RelayCommand<SfDiagram>((SfDiagram d) =>
                 {
-                    // Assumes a layout is set; with LayoutManager.Layout null this throws before
-                    // any zoom.
-                    d.LayoutManager.Layout.UpdateLayout();
+                    // Re-runs the layout when one is set; with LayoutManager.Layout null the
+                    // zoom still runs.
+                    d.LayoutManager.Layout?.UpdateLayout();
                     if (d.Info is IGraphInfo graphInfo)
                     {
                         // Each click changes the zoom by a fixed delta of 20.
@@ -216,8 +216,8 @@ namespace Garnodex.Excerpts.CRIF.AttachedProperties
             DependencyProperty.RegisterAttached("ZoomOutCommand", typeof(ICommand), typeof(SfDiagramProperties),
                 new PropertyMetadata(new RelayCommand<SfDiagram>((SfDiagram d) =>
                 {
-                    // Same layout assumption as ZoomIn: a null layout throws here.
-                    d.LayoutManager.Layout.UpdateLayout();
+                    // As in ZoomIn, the layout is re-run only when one is set.
+                    d.LayoutManager.Layout?.UpdateLayout();
                     if (d.Info is IGraphInfo graphInfo)
                     {
                         graphInfo.Commands.Zoom.Execute(new ZoomPositionParameter()
