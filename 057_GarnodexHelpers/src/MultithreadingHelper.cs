@@ -80,6 +80,21 @@ namespace Garnodex.Helpers {
             return thread;
         }
         /// <summary>
+        /// Runs the function on a new STA thread, as StartSTAThread does; the task ends with the
+        /// function's result or exception.
+        /// </summary>
+        public static Task<TResult> RunSTA<TResult>(Func<TResult> func) {
+            var tcs = new TaskCompletionSource<TResult>();
+            StartSTAThread(() => {
+                try {
+                    tcs.SetResult(func());
+                } catch (Exception ex) {
+                    tcs.SetException(ex);
+                }
+            });
+            return tcs.Task;
+        }
+        /// <summary>
         /// Starts the async function on the default scheduler so its continuations do not need the
         /// caller's synchronization context, then blocks until it completes. Exceptions surface
         /// unwrapped rather than as AggregateException.

@@ -54,7 +54,7 @@ namespace Garnodex.Controls
             // Every WPF document object below is created and serialized on this worker thread and
             // must stay there. Dispatcher.FromThread returns null when the thread has no
             // dispatcher.
-            var filePath = await Task.Run<string>(() =>
+            var filePath = await MultithreadingHelper.RunSTA<string>(() =>
             {
                 var progressBar = LxApp.Instance.ProgressInformation.CreateProgressBar();
                 progressBar.Text = ControlResource.CreateGridItemsDocumentText;

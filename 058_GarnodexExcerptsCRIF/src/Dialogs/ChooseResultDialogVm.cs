@@ -155,7 +155,7 @@ namespace Garnodex.Excerpts.CRIF.Dialogs
         private async Task<(bool Success, string Item)> CreateXpsAsync()
         {
             IProgressBar pbar = null;
-            return await Task.Run(() =>
+            return await MultithreadingHelper.RunSTA<(bool Success, string Item)>(() =>
             {
                 try
                 {
@@ -405,7 +405,7 @@ namespace Garnodex.Excerpts.CRIF.Dialogs
                     var tempUri = new Uri(tempPath);
                     // The 50-unit margins on landscape A4 bound the width the star columns share.
                     var pageDefinition = new PageDefinition {PageSize = Garnodex.DocumentHelper.Constants.Print.A4_LandScape, Margins = new Thickness(50.0)};
-                    // The document is built on this pool thread, so the dispatcher of this thread,
+                    // The document is built on this worker thread, so the dispatcher of this thread,
                     // not the UI thread, is passed for the XPS write.
                     DocumentHelper.DocumentHelper.CreateXpsDocument(Dispatcher.FromThread(System.Threading.Thread.CurrentThread), document, pageDefinition, CompressionOption.NotCompressed, tempUri, true);
                     // Runs after the XPS file is written and before its path is handed to the
