@@ -198,7 +198,7 @@ namespace Garnodex.Excerpts.CRIF.Parsers
                             continue;
                         }
 
-                        string name = cell.InnerText.Trim();
+                        string name = DecodeText(cell.InnerText);
                         if(String.IsNullOrWhiteSpace(name) || names.Contains(name))
                         {
                             continue;
