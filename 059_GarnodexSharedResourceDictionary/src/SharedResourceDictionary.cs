@@ -131,7 +131,7 @@ namespace Garnodex.SharedResourceDictionary
             }
             try
             {
-                string[] path = uri.Replace("pack://application:,,,/", string.Empty).Replace("component/", string.Empty).Split(';');
+                string[] path = uri.Replace("pack://application:,,,/", string.Empty).Replace("component/", string.Empty).TrimStart('/').Split(';');
                 if (!_KnownDictionaries.ContainsKey(path[0]))
                 {
                    LoadDictionaries(path[0]);
@@ -220,7 +220,7 @@ namespace Garnodex.SharedResourceDictionary
                         string suffix = Uri.Replace(".xaml", string.Empty) + Prefix[i] + ".xaml";
                         if (Exists(suffix))
                         {
-                            _sourceUri = new Uri(suffix);
+                            _sourceUri = new Uri(suffix, UriKind.RelativeOrAbsolute);
                             break;
                         }
                     }
@@ -229,6 +229,9 @@ namespace Garnodex.SharedResourceDictionary
                 {
                     _sourceUri = value;
                 }
+
+                if (_sourceUri == null)
+                    return;
 
                     
                 // Design mode returns before touching _sharedDictionaries, so designer instances
