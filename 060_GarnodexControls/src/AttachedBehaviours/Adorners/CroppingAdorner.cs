@@ -158,7 +158,7 @@ namespace Garnodex.Controls.AttachedBehaviours.Adorners
 			{
 				// Only drags raised by a CropThumb are applied.
 				if (sender is CropThumb)
-					HandleThumb(0, 0, -1, 1, args.HorizontalChange, args.VerticalChange);
+					HandleThumb(1, 0, -1, 1, args.HorizontalChange, args.VerticalChange);
 			}
 			else
 			{
@@ -194,7 +194,7 @@ namespace Garnodex.Controls.AttachedBehaviours.Adorners
 			if (_HandleTop && _HandleRight)
 			{
 				if (sender is CropThumb)
-					HandleThumb(0, 0, 1, -1, args.HorizontalChange, args.VerticalChange);
+					HandleThumb(0, 1, 1, -1, args.HorizontalChange, args.VerticalChange);
 			}
 			else
 			{
@@ -212,7 +212,7 @@ namespace Garnodex.Controls.AttachedBehaviours.Adorners
 			if (_HandleTop && _HandleLeft)
 			{
 				if (sender is CropThumb)
-					HandleThumb(0, 0, -1, -1, args.HorizontalChange, args.VerticalChange);
+					HandleThumb(1, 1, -1, -1, args.HorizontalChange, args.VerticalChange);
 			}
 			else
 			{
@@ -230,7 +230,7 @@ namespace Garnodex.Controls.AttachedBehaviours.Adorners
 			// The edge handlers ignore drags when their flag is off or the sender is not a
 			// CropThumb.
 			if (_HandleTop && sender is CropThumb)
-				HandleThumb(0, 0, 0, -1, args.HorizontalChange, args.VerticalChange);
+				HandleThumb(0, 1, 0, -1, args.HorizontalChange, args.VerticalChange);
 		}
 		/// <summary>
 		/// Left center thumb changed.
@@ -240,7 +240,7 @@ namespace Garnodex.Controls.AttachedBehaviours.Adorners
 		private void DragDeltaLeft(object sender, System.Windows.Controls.Primitives.DragDeltaEventArgs args)
 		{
 			if (_HandleLeft && sender is CropThumb)
-				HandleThumb(0, 0, -1, 0, args.HorizontalChange, args.VerticalChange);
+				HandleThumb(1, 0, -1, 0, args.HorizontalChange, args.VerticalChange);
 		}
 		/// <summary>
 		/// Right center thumb changed.
@@ -506,6 +506,11 @@ namespace Garnodex.Controls.AttachedBehaviours.Adorners
 			_crtBottom.DragDelta += new System.Windows.Controls.Primitives.DragDeltaEventHandler(DragDeltaBottom);
 			_crtRight.DragDelta += new System.Windows.Controls.Primitives.DragDeltaEventHandler(DragDeltaRight);
 			_crtLeft.DragDelta += new System.Windows.Controls.Primitives.DragDeltaEventHandler(DragDeltaLeft);
+
+			// Keep the interior inside the adorned element when its size changes.
+			FrameworkElement feAd = adornedElement as FrameworkElement;
+			if (feAd != null)
+				feAd.SizeChanged += new SizeChangedEventHandler(AdornedElement_SizeChanged);
 		}
 		#endregion
 
