@@ -12,8 +12,8 @@ namespace Garnodex.Controls.CalloutHelpHelper
     {
         /// <summary>
         /// Each array holds three slots: [0] is the original value, [1] is the edited value, and
-        /// [2] is the effective value from the compiled resource. OriText and OriUri are never set
-        /// here, so the Unsaved flags compare against null.
+        /// [2] is the effective value from the compiled resource. OriText and OriUri are set on each
+        /// load, so the Unsaved flags compare against the resx file.
         /// </summary>
         public class HelpItem : INotifyPropertyChanged
         {
@@ -144,6 +144,8 @@ namespace Garnodex.Controls.CalloutHelpHelper
                 // Text and Uri come from the resx source file and are null when no unique file is
                 // found.
                 HelpManager.LoadFromResourceFile(Control, out text, out uri);
+                OriText = text;
+                OriUri = uri;
                 Text = text;
                 Uri = uri;
                 // The effective values are read only on the first load. After a save they keep the
