@@ -70,9 +70,9 @@ namespace Garnodex.Controls
             {
                 var col = AttachedGrid.Columns[i];
 
-                Type colType = getTypeFromString(DataGridColumnType.GetType(AttachedGrid.Columns[i]).ToString());
+                Type colType = getTypeFromString(Convert.ToString(DataGridColumnType.GetType(AttachedGrid.Columns[i])));
 
-                var colName = DataGridColumnType.GetPropertyName(AttachedGrid.Columns[i]).ToString();
+                var colName = Convert.ToString(DataGridColumnType.GetPropertyName(AttachedGrid.Columns[i]));
 
                 if(colType != null)
                     dialog.TypePageVm.ColumnNames.Add(col.Header.ToString(), colType);
