@@ -194,6 +194,11 @@ namespace Garnodex.Controls
                     PageConfiguration = PageConfiguration,
                 }, (state, error) =>
                 {
+                    if (error != null)
+                    {
+                        LxApp.Instance.UserInteraction.ShowErrorBox(error);
+                    }
+
                     done = true;
                 });
 
