@@ -110,7 +110,7 @@ namespace Garnodex.Controls
 			}
 			catch (Exception ex)
 			{
-				throw ex;
+				FailedCommand?.Execute(ex);
 			}
 			finally
 			{
@@ -252,7 +252,7 @@ namespace Garnodex.Controls
 					{
 						// Text written by AddPercent or by the user has the percent sign removed
 						// before parsing.
-						var parsedString = ViewerZoom.Replace("%", string.Empty).Trim();
+						var parsedString = (ViewerZoom ?? string.Empty).Replace("%", string.Empty).Trim();
 						var connectionZoom = await ViewerConnector.Instance.GetZoom(_ViewerId.Value);
 						// Only numeric values of at least 5 reach the viewer. The value is
 						// compared after rounding to a whole number. For example, "120 %" parses
@@ -345,11 +345,12 @@ namespace Garnodex.Controls
 					_Handle = IntPtr.Zero;
 					_CurrentWindow = IntPtr.Zero;
 					_InternalSetDocumentPath = null;
-					ViewerConnector.Instance.ViewerEvent -= Instance_ViewerEvent;
+					if (!IsLoaded)
+						ViewerConnector.Instance.ViewerEvent -= Instance_ViewerEvent;
 				}
 				catch (Exception ex)
 				{
-					throw ex;
+					FailedCommand?.Execute(ex);
 				}
 				finally
 				{

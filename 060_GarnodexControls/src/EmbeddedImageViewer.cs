@@ -270,7 +270,7 @@ namespace Garnodex.Controls
             }
             catch (Exception e)
             {
-                throw e;
+                this.FailedCommand?.Execute(e);
             }
             finally
             {
@@ -707,7 +707,7 @@ namespace Garnodex.Controls
                 }
                 catch (Exception e)
                 {
-                    throw e;
+                    this.FailedCommand?.Execute(e);
                 }
                 finally
                 {
