@@ -651,9 +651,15 @@ namespace Garnodex.Controls
                     {
                         return;
                     }
-                    // Only ShowViewer runs on a visibility change. It returns early when the
-                    // viewer is already marked visible.
-                    await this.ShowViewer();
+                    // ShowViewer returns early when the viewer is already marked visible.
+                    if (this.Visibility == System.Windows.Visibility.Visible)
+                    {
+                        await this.ShowViewer();
+                    }
+                    else
+                    {
+                        this.HideViewer();
+                    }
                     break;
                 case "ImagePath":
                     // Clearing the path closes the viewer entirely rather than hiding it.
@@ -668,6 +674,13 @@ namespace Garnodex.Controls
                         if (Garnodex.Controls.EmbeddedViewer.ViewerConnector.Instance.Initialized)
                         {
                             await EmbeddedViewer.ViewerConnector.Instance.Preload();
+                        }
+                        if (this.IsLoaded && this._PART_Content != null)
+                        {
+                            ViewerConnector.Instance.ViewerEvent -= Instance_ViewerEvent;
+                            ViewerConnector.Instance.ViewerEvent += Instance_ViewerEvent;
+                            LxApp.Instance.Navigation.ModalChanged -= this.ModalChanged;
+                            LxApp.Instance.Navigation.ModalChanged += this.ModalChanged;
                         }
                         await SetImage();
                     }
@@ -700,6 +713,7 @@ namespace Garnodex.Controls
                     // Resetting the id makes the next SetImage request a new viewer. Resetting the
                     // handles makes UpdateViewerSize a no-op until then.
                     this._ViewerId = null;
+                    this._InternalSetImagePath = null;
                     this._Handle = IntPtr.Zero;
                     this._CurrentWindow = IntPtr.Zero;
 
