@@ -172,7 +172,7 @@ namespace Garnodex.Controls.FlagEnumComboBox
             #region Private
 
             // Static Definition
-            private static readonly Type _UInt32 = typeof(Int64);
+            private static readonly Type _UInt32 = typeof(UInt32);
             private static readonly Type _UInt64 = typeof(UInt64);
 
             #endregion
