@@ -300,9 +300,9 @@ namespace Garnodex.Controls
         }
 
         /// <summary>
-        /// Mirrors an external change of SelectedItems into the grid. It runs on a task that waits,
-        /// polling every 200 ms, until items are loaded. The id list is copied first, so later
-        /// changes do not affect this run.
+        /// Mirrors an external change of SelectedItems into the grid. It runs on a task that does
+        /// nothing while items are not loaded; the next Refresh then restores the selection from
+        /// SelectedItems. The id list is copied first, so later changes do not affect this run.
         /// </summary>
         void _SelectedItems_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -312,9 +312,9 @@ namespace Garnodex.Controls
                 var newSelecteditems = SelectedItems.ToList();
                 var t = new Task(()=>
                                  {
-                                     while (!_AllowLoading)
+                                     if (!_AllowLoading)
                                      {
-                                         System.Threading.Thread.Sleep(200);
+                                         return;
                                      }
                                      _SeletedItemsBeingSet = true;
                                      // In row mode the grid selection is cleared synchronously,
@@ -721,7 +721,7 @@ namespace Garnodex.Controls
                                     case "Double":
                                     case "Decimal":
                                         col.CellStyle = _RightCellStyle;
-                                        b.StringFormat = "{0:C}";
+                                        b.StringFormat = "{0}";
                                         break;
                                     default:
                                         col.CellStyle = _DefaultTextCellStyle;
@@ -1286,7 +1286,7 @@ namespace Garnodex.Controls
                 mainGrid.ContextMenu.Items.Add(item);
                 _Commands.Add(item);
             }
-            // Loading of row details is allowed only from here on. The selection task waits on
+            // Loading of row details is allowed only from here on. The selection task checks
             // this flag before it matches ids to rows.
             _AllowLoading = true;
             _CheckItemsTimer.Start();
