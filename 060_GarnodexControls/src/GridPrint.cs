@@ -62,6 +62,11 @@ namespace Garnodex.Controls
                 progressBar.Show();
 
                 DataTable dataTable = getDataTable(printAll ? allItems : selectedItems, columns);
+                if (dataTable == null)
+                {
+                    progressBar.Close();
+                    return null;
+                }
 
                 FlowDocument doc = new FlowDocument()
                 {
@@ -175,12 +180,13 @@ namespace Garnodex.Controls
                     DocumentHelper.DocumentHelper.CreateXpsDocument(Dispatcher.FromThread(Thread.CurrentThread), doc, d1, CompressionOption.NotCompressed, fileUrl, true);
                     DocumentHelper.DocumentHelper.Clear(fileUrl);
                     progressBar.Close();
-                    return fileUrl.AbsolutePath;
+                    return fileUrl.LocalPath;
                 }
             });
 
             // After the await, the code resumes on the captured synchronization context, so the
             // viewer opens on the calling thread.
+            if (filePath == null) return;
             var documentViewer = StandardDialogVm.CreateDialog(typeof(DocumentViewerDialog), typeof(DocumentViewerDialogVm));
             var documentViewerVm = documentViewer.PageVm as DocumentViewerDialogVm;
 
