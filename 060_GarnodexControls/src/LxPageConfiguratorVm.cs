@@ -240,11 +240,11 @@ namespace Garnodex.Controls
       {
         case PrintOrder.ContentLayoutConfig:
         case PrintOrder.ConfigLayoutContent:
-          return index < (contentLocked ? 0 : 1) || index >= this.PageConfigurationItems.Count;
+          return index < 0 || index >= this.PageConfigurationItems.Count;
         case PrintOrder.LayoutContentConfig:
-          // Example: with 3 config items and contentLocked false, indexes 1 to 4 are not locked, 0
-          // and 5 and above are.
-          return index >= (contentLocked ? 0 : 1) + this.PageConfigurationItems.Count + 1 || index <= (contentLocked ? 0 : -1);
+          // Example: with 3 config items and contentLocked false, indexes 0 to 3 are not locked, 4
+          // and above are.
+          return index >= this.PageConfigurationItems.Count + 1 || index <= (contentLocked ? 0 : -1);
         case PrintOrder.LayoutConfigContent:
           return index >= (contentLocked ? 0 : 1) && index <= this.LayoutItems.Count;
         case PrintOrder.ConfigContentLayout:
