@@ -378,11 +378,11 @@ namespace Garnodex.Controls.LxPageDesigner
                 double deltaHorizontal = e.HorizontalChange;
 
                 // The start value depends on alignment: Top and Bottom read their own margin,
-                // Center starts from half the page height, and Stretch leaves it at zero.
+                // Center starts from the element's current edge, and Stretch leaves it at zero.
                 switch (adornedElement.VerticalAlignment)
                 {
                     case VerticalAlignment.Center:
-                        top = _Parent.ActualHeight / 2;
+                        top = GetPosition().Y;
                         break;
 
                     case VerticalAlignment.Bottom:
@@ -397,7 +397,7 @@ namespace Garnodex.Controls.LxPageDesigner
                 switch (adornedElement.HorizontalAlignment)
                 {
                     case HorizontalAlignment.Center:
-                        left = _Parent.ActualWidth / 2;
+                        left = GetPosition().X;
                         break;
 
                     case HorizontalAlignment.Left:
@@ -447,7 +447,7 @@ namespace Garnodex.Controls.LxPageDesigner
                     // A Left element grows its left margin with the drag, and a Right element
                     // shrinks its right margin. The margin that is not used is written as 0, so
                     // only one side ever holds a value.
-                    if (adornedElement.HorizontalAlignment == HorizontalAlignment.Left)
+                    if (_AdornedItem.HorizontalAlignment == HorizontalAlignment.Left)
                     {
                         left = deltaHorizontal + left;
                         l = left;
@@ -481,7 +481,7 @@ namespace Garnodex.Controls.LxPageDesigner
                     double b = 0;
                     deltaVertical *= _AdornedItem.Scale;
 
-                    if (adornedElement.VerticalAlignment == VerticalAlignment.Top)
+                    if (_AdornedItem.VerticalAlignment == VerticalAlignment.Top)
                     {
                         top = deltaVertical + top;
                         t = top;
