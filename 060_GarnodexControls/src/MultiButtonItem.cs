@@ -125,6 +125,7 @@ namespace Garnodex.Controls
 
           if (this._PART_Button != null)
           {
+            this._PART_Button.Click -= this._PART_Button_Click;
             this._PART_Button.Click += this._PART_Button_Click;
             // Copies the current Content into the button at load time; later changes reach it
             // through OnContentChanged.
