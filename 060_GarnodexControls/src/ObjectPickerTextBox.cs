@@ -101,7 +101,7 @@ namespace Garnodex.Controls
 			DependencyProperty.Register("ValidSelection",
 				typeof(bool),
 				typeof(ObjectPickerTextBox),
-				new FrameworkPropertyMetadata(null)
+				new FrameworkPropertyMetadata(false)
 				);
 
 		public static readonly DependencyProperty SelectedItemProperty =
@@ -594,12 +594,13 @@ namespace Garnodex.Controls
 							{
 								if (count == 0)
 								{
+									SelectedItem = null;
+									SetSelectedItem();
+
 									if (!string.IsNullOrEmpty(filterText))
 										setInfoText(String.Format(getInfoTextZeroItems(), filterText));
 									else
 										setInfoText("*Keine Zuordnung");
-
-									SetSelectedItem();
 								}
 								else
 								{
@@ -907,7 +908,7 @@ namespace Garnodex.Controls
 								e.Handled = true;
 							}
 							//Falls noch nichts selektiert ist, wird keine Aktion unternommen.
-							else
+							else if (listBox.SelectedIndex > 0)
 							{
 								listBox.SelectedIndex--;
 								var listBoxItem = listBox.ItemContainerGenerator.ContainerFromIndex(listBox.SelectedIndex) as ListBoxItem;
