@@ -356,7 +356,7 @@ namespace Garnodex.Controls
                     _StartedEditWithButtonPressed = true;
                 }
             }
-            else if (Mouse.LeftButton == MouseButtonState.Pressed && _WorkMode == WorkMode.None && DrawMode != DrawMode.Circle)
+            else if (Mouse.LeftButton == MouseButtonState.Pressed && _WorkMode == WorkMode.None && DrawMode != DrawMode.Circle && _CursorDownPos != null)
             {
                 _StartedDrawingWithButtonPressed = true;
                 e.Handled = true;
@@ -381,6 +381,7 @@ namespace Garnodex.Controls
             _PART_Canvas.PreviewMouseUp += _PART_Canvas_PreviewMouseUp;
             _PART_Canvas.PreviewMouseDown += _PART_Canvas_PreviewMouseDown;
             _PART_BackgroundImage.SourceUpdated += _PART_BackgroundImage_SourceUpdated;
+            _PART_BackgroundImage.SizeChanged += (s, args) => ImageSize = new Size(_PART_BackgroundImage.ActualWidth, _PART_BackgroundImage.ActualHeight);
             _PART_Canvas.Cursor = Cursors.Cross;
 
             // Key handling hooks the window found when the template is applied. If the control is
@@ -392,6 +393,7 @@ namespace Garnodex.Controls
                 w.PreviewKeyUp += ActiveWindow_KeyUp;
             }
             setupBackgroundImage();
+            SyncToInternalShapes();
         }
         protected override void OnPropertyChanged(DependencyPropertyChangedEventArgs e)
         {
@@ -427,7 +429,14 @@ namespace Garnodex.Controls
                     break;
                 case nameof(DrawMode):
                     // it does not really make sense to change DrawMode while drawing or editing
-                    cancelDrawing();
+                    if (_WorkMode == WorkMode.Editing)
+                    {
+                        endEdititing();
+                    }
+                    else
+                    {
+                        cancelDrawing();
+                    }
                     break;
                 case nameof(Shapes):
                     // Only the last bound collection is unsubscribed, so changes in a collection
@@ -441,6 +450,10 @@ namespace Garnodex.Controls
                     {
                         incc.CollectionChanged += Incc_CollectionChanged;
                         _OldCollection = incc;
+                    }
+                    if (_PART_Canvas != null)
+                    {
+                        SyncToInternalShapes();
                     }
                     break;
             }
@@ -761,7 +774,7 @@ namespace Garnodex.Controls
                         if (polygon != null)
                         {
                             pc = polygon.Points;
-                            if (pc.Count < 3) break;
+                            if (pc.Count < 3) { cancelDrawing(); break; }
                         }
                         else
                         {
@@ -769,7 +782,7 @@ namespace Garnodex.Controls
                             if (polyline != null)
                             {
                                 pc = polyline.Points;
-                                if (pc.Count < 2) break;
+                                if (pc.Count < 2) { cancelDrawing(); break; }
                             }
                         }
                         if (pc != null)
