@@ -109,7 +109,11 @@ namespace Garnodex.Controls
 
     private void Refresh()
     {
+      if (PART_ListView != null)
+        PART_ListView.SelectionChanged -= SelectionChanged;
       setUpGroups();
+      if (PART_ListView != null)
+        PART_ListView.SelectionChanged += SelectionChanged;
     }
 
     private void setUpGroups()
