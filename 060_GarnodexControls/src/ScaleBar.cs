@@ -30,6 +30,7 @@ namespace Garnodex.Controls
 
             this._PART_Bar = Template.FindName("PART_Bar", this) as Canvas;
             this._PART_Label = Template.FindName("PART_Label", this) as TextBlock;
+            CalculateScalebar();
         }
         public static readonly DependencyProperty DefaultScaleProperty = DependencyProperty.Register("DefaultScale", typeof(double), typeof(ScaleBar), new PropertyMetadata(10.0));
 
