@@ -32,7 +32,7 @@ namespace Garnodex.Controls
 
         /// <summary>
         /// Computed once on first read and cached, from shape type, radius and point coordinates
-        /// joined without separators.
+        /// joined with separators.
         /// </summary>
         public String Hash
         {
@@ -40,7 +40,7 @@ namespace Garnodex.Controls
             {
                 if (_Hash == null)
                 {
-                    var text = String.Format("{0}{1}{2}", ShapeType, Radius, String.Join(String.Empty, Points.Select(a => String.Format("{0}{1}", a.X, a.Y))));
+                    var text = String.Format("{0}|{1}|{2}", ShapeType, Radius, String.Join("|", Points.Select(a => String.Format("{0};{1}", a.X, a.Y))));
                     using (MD5 md5 = System.Security.Cryptography.MD5.Create())
                     {
                         var hashData = md5.ComputeHash(UTF8Encoding.ASCII.GetBytes(text));
