@@ -39,6 +39,7 @@ namespace Garnodex.Controls
         TextBlock _PART_Message;
 
         bool _QueryRunning;
+        int _QueryVersion;
         /// <summary>
         /// Starts true and is set again after a pick. The Return key-up that follows a Return pick
         /// then does not also run Command. Any key-up in the box clears it, except the early return
@@ -330,8 +331,9 @@ namespace Garnodex.Controls
 
         private void ShowSuggestionWindow(string word)
         {
-            // A request that arrives while a lookup is still running is dropped, not queued.
-            if (_QueryRunning) return;
+            // Each request supersedes any lookup still running; only the latest one updates the list.
+            var version = ++_QueryVersion;
+            _QueryRunning = true;
 
 
             var hits = new List<ISuggestion>();
@@ -343,7 +345,6 @@ namespace Garnodex.Controls
             Task.Run(async () =>
             { 
 
-                _QueryRunning = true;
                 try
                 {
                     switch (s)
@@ -385,6 +386,7 @@ namespace Garnodex.Controls
                     // dispatcher.
                     await InvokeOnDispatcher.InvokeAsync(() =>
                     {
+                        if (version != _QueryVersion) return;
                         _PART_Items.Items.Clear();
                         foreach( var hit in hits) _PART_Items.Items.Add(hit);
 
@@ -409,6 +411,7 @@ namespace Garnodex.Controls
                 {
                     await InvokeOnDispatcher.InvokeAsync(() =>
                     {
+                        if (version != _QueryVersion) return;
                         _PART_Message.Text = ex.Message;
                         StopLoadingAnimation();
                     });
@@ -416,7 +419,10 @@ namespace Garnodex.Controls
                 }
                 finally
                 {
-                    _QueryRunning = false;
+                    await InvokeOnDispatcher.InvokeAsync(() =>
+                    {
+                        if (version == _QueryVersion) _QueryRunning = false;
+                    });
                 }
             });
 
