@@ -186,6 +186,9 @@ namespace Garnodex.Controls
 
             double starttop = TicksToRange(StartDateTime);
             double endtop = TicksToRange(EndDateTime);
+            if (endtop > this.barcanvas.ActualWidth) {
+                endtop = this.barcanvas.ActualWidth;
+            }
 
             this.myThumb.Margin = new Thickness(starttop, 0, 0, 0);
             this.bar1.Width = starttop;
