@@ -272,8 +272,10 @@ namespace Garnodex.ERV.BackgroundTasks
 
             // The wait is bounded: a check that is still running after the timeout keeps going,
             // but it sees TaskState Stopped and skips any accounts it has not started yet.
-            if ( CurrentOutgoingTask != null ) { Garnodex.Helpers.InvokeOnDispatcher.WaitUntil( () => CurrentOutgoingTask.IsCompleted, 1000 ); }
-            if ( CurrentIncomingTask != null ) { Garnodex.Helpers.InvokeOnDispatcher.WaitUntil( () => CurrentIncomingTask.IsCompleted, 1000 ); }
+            Task outgoingTask = CurrentOutgoingTask;
+            Task incomingTask = CurrentIncomingTask;
+            if ( outgoingTask != null ) { Garnodex.Helpers.InvokeOnDispatcher.WaitUntil( () => outgoingTask.IsCompleted, 1000 ); }
+            if ( incomingTask != null ) { Garnodex.Helpers.InvokeOnDispatcher.WaitUntil( () => incomingTask.IsCompleted, 1000 ); }
 
             return true;
         }
