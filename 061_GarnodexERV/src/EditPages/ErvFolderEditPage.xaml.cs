@@ -35,6 +35,7 @@ namespace Garnodex.ERV.EditPages
     public class ErvFolderEditPageVm : EditPageViewModelBase ,IGroupVmParent
     {
         private Expression _BaseExpression;
+        private Expression _UserFilterExpression;
         public IGroupVm GroupParent { get; set; } = null;
         private Expression _Expression;
 
@@ -78,9 +79,8 @@ namespace Garnodex.ERV.EditPages
                     e is Schriftsatz && e.Owner == this.Folder.Id));
             }
             
-            // Setting Expression here drops any user filter already joined in; filterChanged joins
-            // it again only when the filter next changes.
-            Expression = _BaseExpression;
+            // The current user filter, if any, is joined in again with the new base expression.
+            filterChanged(_UserFilterExpression);
             
         }
 
@@ -159,6 +159,7 @@ namespace Garnodex.ERV.EditPages
 
         private void filterChanged(Expression expression)
         {
+            _UserFilterExpression = expression;
             if (expression != null)
             {
                 var eb = ExpressionToolbox.Create(typeof(Schriftsatz));
