@@ -468,6 +468,13 @@ namespace Garnodex.ERV.ErvAppVersions
             List<AttachmentInfo> aiList = attachmentInfos.ToList();
             int aiCount = aiList.Count;
 
+            // eine einzelne ParserInfo muss ebenfalls auf eines der attachmentInfos passen
+            if (parserInfos.Count() == 1)
+            {
+                parserInfos = parserInfos.Where(ifo => ifo.AttachmentInfos == null
+                                                       || ifo.AttachmentInfos.Any(ai => aiList.Any(x => x.Kind == ai.Kind && x.StartTag == ai.StartTag)));
+            }
+
             // alle Parser durchgehen, die auf eines der attachmentInfos passen
             // alle ParserInfos, die KEIN passendes attachmentInfo haben, wieder rausnehmen,
             // bis höchstens eine ParserInfo verbleibt
