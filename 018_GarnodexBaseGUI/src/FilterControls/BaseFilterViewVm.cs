@@ -74,6 +74,8 @@ namespace Garnodex.Base.GUI.FilterControls
             Comment = null;
             ObjectName = null;
             SelectedTimeSpan = TimeSpans.All;
+            DatumSet = false;
+            TimeRoomSet = false;
             TimeSpanSet = true;
             Or = true;
         }

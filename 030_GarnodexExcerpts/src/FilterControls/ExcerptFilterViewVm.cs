@@ -523,6 +523,8 @@ namespace Garnodex.Excerpts.FilterControls
             Comment = null;
             QueryDateChecked = true;
             SelectedState = States.FirstOrDefault();
+            DatumSet = false;
+            TimeRoomSet = false;
             TimeSpanSet = true;
             Or = true;
         }

@@ -310,7 +310,7 @@ namespace Garnodex.ERV.FilterControls
 		}
 
 		/// <summary>
-		/// The date-mode flags other than TimeSpanSet are not cleared here.
+		/// DatumSet and TimeRoomSet are cleared so that only TimeSpanSet stays active.
 		/// </summary>
 		public override void DoSetNoFilter()
 		{
@@ -323,6 +323,8 @@ namespace Garnodex.ERV.FilterControls
 			this.Datum = DateTime.Now;
 			this.SelectedTimeSpan = TimeSpans.All;
 
+            this.DatumSet = false;
+            this.TimeRoomSet = false;
             this.TimeSpanSet = true;
 			this.Or = true;
 		}
