@@ -143,7 +143,7 @@ namespace Garnodex.ERV.Logic
                             checksum = result.Substring(17);
                             result = result.Substring(0, 17);
                         }
-                        if (purpose == NormalizeArchiveIdPurpose.NiceLook)
+                        if (purpose == NormalizeArchiveIdPurpose.NiceLook && result.Length == 17)
                         {
                             // The 17 characters are split 8/5/4, so "ABCD1234EFGHIJKLM" becomes
                             // "ABCD1234 EFGHI JKLM".
