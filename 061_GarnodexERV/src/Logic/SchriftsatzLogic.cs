@@ -695,7 +695,10 @@ namespace Garnodex.ERV.Logic
                 // The copied history is cleared first, so the clone starts with a single Created
                 // entry.
                 schriftsatz.History.Clear();
-                SchriftsatzLogic.UpdateState(schriftsatz, State.Created, additionalInfo: "Created by cloning");
+                if (schriftsatz.State == State.Created)
+                    AddHistoryEntry(schriftsatz, State.Created, additionalInfo: "Created by cloning");
+                else
+                    SchriftsatzLogic.UpdateState(schriftsatz, State.Created, additionalInfo: "Created by cloning");
             }
         }
 
