@@ -268,7 +268,7 @@ namespace Garnodex.ERV.Services
 
         /// <summary>
         /// The action is attached to the entry only when a detail kind is given. The entry is added
-        /// to the protocol and a snapshot is written in both cases.
+        /// to the protocol if it is not already there, and a snapshot is written in both cases.
         /// </summary>
         private static ErvProtocolAction ProtocolAddInfo(ErvProtocol protocol, ErvProtocolEntry entry,
             string actionDescription, DetailKind detailKind = DetailKind.None, string detailCode = null, string detailMessage = null, string detailDetails = null)
@@ -295,7 +295,8 @@ namespace Garnodex.ERV.Services
                     }
                     entry.Actions.Add(action);
                 }
-                protocol.Entries.Add(entry);
+                if (!protocol.Entries.Contains(entry))
+                    protocol.Entries.Add(entry);
                 ProtocolSaveTemporarily(protocol);
             }
 
