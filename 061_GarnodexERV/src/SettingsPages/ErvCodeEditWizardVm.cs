@@ -1060,6 +1060,11 @@ namespace Garnodex.ERV.SettingsPages
 
 
             result = serviceInstance.UploadCertificate();
+            if (result.HasErrors)
+            {
+                CommonMethods.ShowErvErrors(result);
+                return false;
+            }
 
             if (serviceInstance.Info.IsGetUserInfoAvailable)
             {
@@ -1292,14 +1297,14 @@ namespace Garnodex.ERV.SettingsPages
                 case Step.CodeAndCertificate:
                     if (CheckCodeAndCertificateSyntax())
                     {
-                        if(Service.CanUploadCertificate)
+                        if(Service?.CanUploadCertificate != false)
                             CurrentStep = Step.UsernamePassword;
                         else
                             CurrentStep = Step.Finished;
                     }
                     break;
                 case Step.UsernamePassword:
-                    if (CheckUsernamePasswordSyntax())
+                    if (CheckUsernamePasswordSyntax() && ServiceChecks())
                     {
                         CurrentStep = Step.Finished;
                     }
@@ -1317,7 +1322,7 @@ namespace Garnodex.ERV.SettingsPages
                 case Step.Finished:
                     // Mirrors the branch in Next. Going back from Finished returns to the username
                     // page only when that page was shown on the way forward.
-                    CurrentStep = (Service.CanUploadCertificate)? Step.UsernamePassword : Step.CodeAndCertificate;
+                    CurrentStep = (Service?.CanUploadCertificate != false)? Step.UsernamePassword : Step.CodeAndCertificate;
                     break;
             }
         }
