@@ -344,13 +344,30 @@ namespace Garnodex.ERV.SettingsPages
 
 							ParallelOptions options = new ParallelOptions() { CancellationToken = cancelTokenSource.Token };
 							var start = DateTime.Now;
-							Parallel.Invoke(options, actions.ToArray());
+							Exception error = null;
+							try
+							{
+								Parallel.Invoke(options, actions.ToArray());
+							}
+							catch (OperationCanceledException ex)
+							{
+								error = ex;
+							}
+							catch (AggregateException ex)
+							{
+								error = ex;
+							}
+							finally
+							{
+								bar.Hide();
+								bar.Close();
+							}
 							var stop = DateTime.Now;
-							bar.Hide();
-							bar.Close();
 
 							System.Text.StringBuilder output = new StringBuilder();
 							output.AppendLine("Fertig!");
+							if (error != null)
+								output.AppendLine(error.Message);
 							foreach (var item in results)
 							{
 								output.AppendLine(string.Format("{0}: {1}", item.Item1, item.Item2));
