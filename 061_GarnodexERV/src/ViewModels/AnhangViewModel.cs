@@ -180,6 +180,9 @@ namespace Garnodex.ERV.ViewModels
                                 return;
                             }
 
+                            if (LxFile == null)
+                                return;
+
                             // The extension comes from the MIME type, not from the stored
                             // filename, so the associated program is chosen by the declared type.
                             var path = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, MimeTypesAndExtensions.GetExtensionFromMimeType(LxFile.MimeType), Path.GetFileNameWithoutExtension(LxFile.Filename));
