@@ -869,6 +869,8 @@ namespace Garnodex.Excerpts.EditPages
                         // A cancelled dialog returns false or null, and nothing is saved.
                         if (res != null && res == true)
                         {
+                            // The overwrite was confirmed in the dialog; the zip is created new.
+                            File.Delete(fileName);
                             RelayCommand<CommandExecution> comm = ExcerptsCommandFactory.GetSaveFilesCommand();
                             CommandExecution ex = new CommandExecution(Excerpt, 
                                 delegate (CommandExecution comEx)

@@ -613,7 +613,7 @@ namespace Garnodex.ERV.ViewModels
         /// Looks for the first child collection whose item type is IAnhangViewModel. If there is
         /// none, an empty sequence is returned instead of null.
         /// </summary>
-        public IEnumerable<IAnhangViewModel> AnhangVms => Children.FirstOrDefault(v => v is ICollectionVm && ((ICollectionVm)v).ItemVmType is IAnhangViewModel) is ICollectionVm vm
+        public IEnumerable<IAnhangViewModel> AnhangVms => Children.FirstOrDefault(v => v is ICollectionVm && typeof(IAnhangViewModel).IsAssignableFrom(((ICollectionVm)v).ItemVmType)) is ICollectionVm vm
             ? vm.GetChildren().Select(c => c as IAnhangViewModel)
             : Enumerable.Empty<IAnhangViewModel>();
 
@@ -653,7 +653,8 @@ namespace Garnodex.ERV.ViewModels
             {
                 // ZipArchiveMode.Create makes a new archive at the chosen path; ZipFile.Open
                 // throws if the file cannot be created. The user has already confirmed the target
-                // in the save dialog.
+                // in the save dialog, so an existing file there is replaced.
+                File.Delete(fileName);
                 using (var zip = ZipFile.Open(fileName, ZipArchiveMode.Create))
                 {
                     foreach (var file in Object.LxFiles)
