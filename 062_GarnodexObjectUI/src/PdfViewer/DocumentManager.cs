@@ -249,8 +249,8 @@ namespace Garnodex.ObjectUI.PdfViewer
 
 				if (pageVm != null)
 				{
-					// The document may be null, for example for HTML or a failed PDF copy, and is
-					// still added.
+					// The document may be null, for example for HTML or a failed PDF copy; the
+					// dialog then adds none.
 					DocumentInfo newInfo = GetDocumentInfo(lxFile.BaseObject as LxObject, lxFile);
 					pageVm.AddDocument(newInfo);
 					pageVm.LxObject = lxFile.BaseObject as LxObject;

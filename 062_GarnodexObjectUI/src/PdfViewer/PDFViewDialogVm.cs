@@ -151,7 +151,8 @@ namespace Garnodex.ObjectUI.PdfViewer
 		{
 			if (_AddedDocuments == null)
 				_AddedDocuments = new List<DocumentInfo>();
-			_AddedDocuments.Add(info);
+			if (info != null)
+				_AddedDocuments.Add(info);
 			this.UpdateDocuments();
 		}
 
