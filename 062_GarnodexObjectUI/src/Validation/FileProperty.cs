@@ -145,10 +145,9 @@ namespace Garnodex.ObjectUI.Validation
 			if (InitializeOpenFileDialog != null)
 				InitializeOpenFileDialog(dlg);
 
-			// The dialog result is ignored, so a cancelled dialog is recognised only by an empty
-			// FileName.
-			dlg.ShowDialog();
-			string newFilename = dlg.FileName;
+			// A cancelled dialog leaves no file name, so nothing is loaded.
+			bool? confirmed = dlg.ShowDialog();
+			string newFilename = confirmed == true ? dlg.FileName : null;
 
 			if (!string.IsNullOrWhiteSpace(newFilename))
 			{
