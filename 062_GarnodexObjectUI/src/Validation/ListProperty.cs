@@ -53,20 +53,15 @@ namespace Garnodex.ObjectUI.Validation
 			private set
 			{
 				// A null value keeps the default converter; a non-null one must convert from
-				// string and to T or it throws.
+				// string into T or it throws.
 				if (value != null)
 				{
 					if (value.CanConvertFrom(typeof(string)))
 					{
-						if (value.CanConvertTo(typeof(T)))
-						{
-							_Converter = value;
-						}
-						else
-							throw new Exception(string.Format("Assigned type converter cannot convert to type {0}.", typeof(T).Name));
+						_Converter = value;
 					}
 					else
-						throw new Exception("Assigned type converter cannot convert from type string.");
+						throw new Exception(string.Format("Assigned type converter cannot convert from type string to type {0}.", typeof(T).Name));
 				}
 			}
 		}
