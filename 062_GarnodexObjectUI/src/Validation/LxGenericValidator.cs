@@ -54,7 +54,7 @@ namespace Garnodex.ObjectUI.Validation
 
         public LxRule<T> Rule(string propertyName, Func<T, string> predicate, ValidationState severity, string message, params IGenericRule<T>[] dependentRules)
         {
-            return new LxRule<T>(propertyName, null, severity, message, dependentRules);
+            return new LxRule<T>(propertyName, o => predicate(o) == null, severity, message, dependentRules);
         }
 
         /// <summary>
