@@ -177,8 +177,8 @@ namespace Garnodex.ObjectUI.Validation
                 // A placeholder is {Name} with optional whitespace. The property is tried first,
                 // then a public field, on the runtime type. For example, "{ Code }" with Code 7
                 // becomes "7". An unknown name becomes "{!***Name***!}", which the pattern no
-                // longer matches, so the loop ends. Replace changes every copy of a placeholder at
-                // once.
+                // longer matches, so the loop ends. Each placeholder is replaced where it stands and
+                // the search resumes after the inserted text.
                 Regex rx = new Regex(@"\{\s*\w+\s*\}");
                 string m, p;
                 Match match = rx.Match(msg);
@@ -199,15 +199,12 @@ namespace Garnodex.ObjectUI.Validation
                             p = fi.GetValue(obj)?.ToString();
                         }
                     }
-                    if (p != null)
+                    if (p == null)
                     {
-                        msg = msg.Replace(match.Value, p);
+                        p = "{!***" + m + "***!}";
                     }
-                    else
-                    {
-                        msg = msg.Replace(match.Value, "{!***" + m + "***!}");
-                    }
-                    match = rx.Match(msg);
+                    msg = msg.Substring(0, match.Index) + p + msg.Substring(match.Index + match.Length);
+                    match = rx.Match(msg, match.Index + p.Length);
                 }
             }
 
