@@ -149,9 +149,8 @@ namespace Garnodex.ObjectUI.Validation
             // Preparation runs before any rule, even when there are no rules.
             this.PrepareForValidationUntyped(obj);
 
-            // Reads the field, not the property, so this never triggers InitializeRules. Rules run
-            // only if Rules was read earlier.
-            if (_Rules != null)
+            // Reads the property, so InitializeRules runs on first use if it has not run yet.
+            if (this.Rules != null)
             {
                 foreach (IRule rule in this.Rules)
                 {
