@@ -30,7 +30,7 @@ namespace Garnodex.ObjectUI.Validation
         {
             Type type = typeof(T);
 
-            // The converter casts the parsed number into T, including its Nullable form.
+            // The converter yields null for a Nullable T.
             TypeConverter converter = System.ComponentModel.TypeDescriptor.GetConverter(typeof(T));
 
             //Null check
@@ -43,7 +43,7 @@ namespace Garnodex.ObjectUI.Validation
                 }
                 else
                 {
-                    this.Value = (T)converter.ConvertFrom(0);
+                    this.Value = default(T);
                 }
             }
 
@@ -56,7 +56,7 @@ namespace Garnodex.ObjectUI.Validation
                 // unchanged.
                 if (decimal.TryParse(value, NumberStyles.Any, CultureInfo.CurrentUICulture, out result))
                 {
-                    this.Value = (T)converter.ConvertFrom(result);
+                    this.Value = (T)(object)result;
                 }
             }
             else if (type == typeof(float) || type == typeof(float?))
@@ -64,7 +64,7 @@ namespace Garnodex.ObjectUI.Validation
                 float result;
                 if (float.TryParse(value, NumberStyles.Any, CultureInfo.CurrentUICulture, out result))
                 {
-                    this.Value = (T)converter.ConvertFrom(result);
+                    this.Value = (T)(object)result;
                 }
             }
             else if (type == typeof(byte) || type == typeof(byte?))
@@ -72,7 +72,7 @@ namespace Garnodex.ObjectUI.Validation
                 byte result;
                 if (byte.TryParse(value, NumberStyles.Any, CultureInfo.CurrentUICulture, out result))
                 {
-                    this.Value = (T)converter.ConvertFrom(result);
+                    this.Value = (T)(object)result;
                 }
             }
             else if (type == typeof(double) || type == typeof(double?))
@@ -80,7 +80,7 @@ namespace Garnodex.ObjectUI.Validation
                 double result;
                 if (double.TryParse(value, NumberStyles.Any, CultureInfo.CurrentUICulture, out result))
                 {
-                    this.Value = (T)converter.ConvertFrom(result);
+                    this.Value = (T)(object)result;
                 }
             }
             else if (type == typeof(short) || type == typeof(short?))
@@ -88,7 +88,7 @@ namespace Garnodex.ObjectUI.Validation
                 short result;
                 if (short.TryParse(value, NumberStyles.Any, CultureInfo.CurrentUICulture, out result))
                 {
-                    this.Value = (T)converter.ConvertFrom(result);
+                    this.Value = (T)(object)result;
                 }
             }
             else
