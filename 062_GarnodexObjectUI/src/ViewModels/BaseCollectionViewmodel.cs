@@ -143,8 +143,8 @@ namespace Garnodex.ObjectUI.ViewModels
 
 			result.IsCompleted = true;
 
-			// The stored result is only replaced when it switches between empty and non-empty.
-			if (ValidationResult.IsEmpty != result.IsEmpty) ValidationResult = result;
+			// The stored result is replaced whenever it differs, as in GroupViewModel.Validate.
+			if (!LxValidationResult.Identical(ValidationResult, result)) ValidationResult = result;
 
 			return result;
 		}
@@ -375,9 +375,8 @@ namespace Garnodex.ObjectUI.ViewModels
 							if (grp != null)
 							{
 								var index = Children.IndexOf(grp);
-								// Also true when the current item is not found (index -1) and the
-								// list has no items.
-								if (index + 1 >= Children.Count) return;
+								// Also true when the current item is not found (index -1).
+								if (index < 0 || index + 1 >= Children.Count) return;
 
 								Children.Move(index, index + 1);
 								CurrentItemVm.Move(Children[index] as ICollectionItemVm);
@@ -394,7 +393,7 @@ namespace Garnodex.ObjectUI.ViewModels
 							if (grp != null)
 							{
 								var index = Children.IndexOf(grp);
-                                if (index + 1 >= Children.Count) return false;
+                                if (index < 0 || index + 1 >= Children.Count) return false;
 
 								return CurrentItemVm.CanMove(Children[index + 1] as ICollectionItemVm);
 							}
