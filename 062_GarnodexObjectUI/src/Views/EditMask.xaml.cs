@@ -39,8 +39,14 @@ namespace Garnodex.ObjectUI.Views
         /// </summary>
         private void EditMask_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
+            if (e.OldValue is GroupViewModel oldVm)
+            {
+                oldVm.PropertyChanged -= GroupViewModel_PropertyChanged;
+            }
+
             if (this.GroupVm != null)
             {
+                this.GroupVm.PropertyChanged -= GroupViewModel_PropertyChanged;
                 this.GroupVm.PropertyChanged += GroupViewModel_PropertyChanged;
                 if (this.GroupVm.IsEditMode)
                 {
