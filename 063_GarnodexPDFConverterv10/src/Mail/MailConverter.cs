@@ -303,9 +303,10 @@ namespace Garnodex.PDFConverter.v10.Mail
             doc.LoadHtml(container.HtmlBody);
 
             var headerNode = HtmlNode.CreateNode(headerBuilder.ToString());
-            // Assumes the body's first node is the root (html) element with at least one child, as
-            // FixupHtmlBody and PlainBodyToHtml produce; otherwise this throws.
-            doc.DocumentNode.FirstChild.InsertBefore(headerNode, doc.DocumentNode.FirstChild.FirstChild);
+            // The header goes first into the body element, or the html element or document when
+            // there is no body.
+            var targetNode = doc.DocumentNode.SelectSingleNode("//body") ?? doc.DocumentNode.SelectSingleNode("//html") ?? doc.DocumentNode;
+            targetNode.PrependChild(headerNode);
 
             container.HtmlBody = doc.DocumentNode.OuterHtml;
         }
@@ -384,8 +385,8 @@ namespace Garnodex.PDFConverter.v10.Mail
             // Carriage returns are dropped so both CRLF and LF line breaks become one break each.
             foreach( var line in plainBody.Replace("\r", String.Empty).Split('\n'))
             {
-                // Each line, including the last, gets a break; the text is not HTML-encoded.
-                builder.AppendFormat("{0}</br>", line);
+                // Each line, including the last, gets a break; the text is HTML-encoded.
+                builder.AppendFormat("{0}</br>", HttpUtility.HtmlEncode(line));
             }
             builder.AppendLine("</body>");
             builder.AppendLine("</html>");
