@@ -114,7 +114,10 @@ namespace Garnodex.PDFConverter.v10
             foreach (var dict in FindByKeys(pdf, keyMatch))
             {
                 f = FindByKey(dict, "/F") as PdfString;
-                r = (FindByKey(FindByKey(dict, "/EF") as PdfDictionary, "/F") as PdfReference);
+                var ef = FindByKey(dict, "/EF") as PdfDictionary;
+                if (f == null || ef == null) continue;
+                r = (FindByKey(ef, "/F") as PdfReference);
+                if (r == null) continue;
                 embeddedFiles.Add(new EmbeddedFile { FileName = f.Value, Reference = r });
             }
 
@@ -142,7 +145,7 @@ namespace Garnodex.PDFConverter.v10
             foreach (var o in document.Internals.GetAllObjects())
             {
                 var pdfDictionary = o as PdfDictionary;
-                if (pdfDictionary != null && KeysMatch(pdfDictionary.Elements.Keys, keys))
+                if (pdfDictionary != null && KeysMatch(keys, pdfDictionary.Elements.Keys))
                 {
                     yield return pdfDictionary;
                 }
