@@ -769,11 +769,14 @@ namespace Garnodex.Persons.NavBarItems
 			// new PersonViewItem instances.
 			LxId currentId = null;
 
-			if (SelectedItem != null)
-            {
-				currentId = SelectedItem.Id;
-				SelectedItem = null;
-            }
+			InvokeOnDispatcher.Invoke(() =>
+			{
+				if (SelectedItem != null)
+				{
+					currentId = SelectedItem.Id;
+					SelectedItem = null;
+				}
+			});
 
 			DoRefresh();
 
@@ -853,6 +856,12 @@ namespace Garnodex.Persons.NavBarItems
 			lock (workers)
 			{
 				workers.Remove(worker);
+			}
+
+			if (e.Error != null)
+			{
+				refreshing = false;
+				PersonLoading = false;
 			}
 
 			worker.DoWork -= new DoWorkEventHandler(worker_DoWork);
