@@ -60,6 +60,9 @@ namespace Garnodex.Persons.NavBarItems
         /// </summary>
         private void PART_Header_PreviewMouseUp(object sender, MouseButtonEventArgs e)
         {
+            if (e.ChangedButton == MouseButton.Right)
+                return;
+
             FrameworkElement element = sender as FrameworkElement;
 
             if (element != null)
