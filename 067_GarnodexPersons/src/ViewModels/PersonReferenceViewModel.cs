@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows;
+using System.Windows.Data;
 using System.Windows.Media;
 using Garnodex.Persons.Resources;
 
@@ -101,6 +102,7 @@ namespace Garnodex.Persons.ViewModels
                     // instance stays bound.
                     this.ReferenceIds.Clear();
                     this.ReferenceIds.AddRange((IEnumerable<LxObjectInfo>) ids);
+                    CollectionViewSource.GetDefaultView(this.ReferenceIds)?.Refresh();
                     // CanExecute depends on the list count, so it has to be re-queried after the
                     // reload.
                     this.RedactAllCommand.RaiseCanExecuteChanged();
