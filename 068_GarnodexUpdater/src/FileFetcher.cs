@@ -152,11 +152,11 @@ namespace Garnodex.Updater
                             continue;
 
                         // Try step 2: Lookup in cache dir
-                        if (LookupCache)
+                        if (LookupCache && !String.IsNullOrEmpty(CacheDir)
+                            && File.Exists(Path.Combine(CacheDir, UriToFilePath(SourceUri))))
                         {
-                            // When the cached file does not exist, opening it throws. The outer
-                            // catch records that exception, and this attempt ends before the local
-                            // or HTTP step.
+                            // The cache is read only when the cached file exists. Otherwise the
+                            // attempt goes on to the local or HTTP step.
                             using (FileStream source = new FileStream(
                                 Path.Combine(CacheDir, UriToFilePath(SourceUri)),
                                 FileMode.Open, FileAccess.Read))
@@ -232,6 +232,7 @@ namespace Garnodex.Updater
                         using (HttpResponseMessage response = await client.GetAsync(SourceUri,
                             HttpCompletionOption.ResponseHeadersRead))
                         {
+                            response.EnsureSuccessStatusCode();
                             // ContentLength is null when the server sends no length header.
                             long? contentLength = response.Content.Headers.ContentLength;
                             double GetProgressPercentage()
