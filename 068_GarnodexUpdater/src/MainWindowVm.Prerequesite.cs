@@ -265,8 +265,9 @@ namespace Garnodex.Updater
                         }
                         InvokeOnDispatcher.Invoke(() => { return _ProgressPageVmInstance.ProgressPos = (i * 2 + 1) * 100; });
 
-                        ok = fetcher.Status == FileFetcherStatus.FinishedOk;
-                        cancelled = fetcher.Status == FileFetcherStatus.FinishedCancelled;
+                        var fetchedOk = fetcher.Status == FileFetcherStatus.FinishedOk;
+                        ok = ok && fetchedOk;
+                        cancelled = cancelled || fetcher.Status == FileFetcherStatus.FinishedCancelled;
 
                         if (fetcher.Status == FileFetcherStatus.FinishedError)
                         {
@@ -274,7 +275,7 @@ namespace Garnodex.Updater
                         }
 
                         // Installieren
-                        if (ok)
+                        if (fetchedOk)
                         {
                             InvokeOnDispatcher.Invoke(() => { return ProgressPageVmInstance.CurrentAction = string.Format("Installiere Voraussetzung {0}", info.Caption); });
 
