@@ -487,6 +487,11 @@ namespace Garnodex.Updater
                                 {
                                     ok = false;
                                 }
+                                if (t.IsCanceled)
+                                {
+                                    cancelled = true;
+                                    ok = false;
+                                }
 
                                 // Ende der Funktion, Ergebnisse auswerten
                                 if (ok)

@@ -372,6 +372,11 @@ namespace Garnodex.Updater
                                 {
                                     ok = false;
                                 }
+                                if (t.IsCanceled)
+                                {
+                                    cancelled = true;
+                                    ok = false;
+                                }
 
                                 if (ok)
                                 {

@@ -315,6 +315,12 @@ namespace Garnodex.UpdaterCopier
                     // are logged here.
                     App.WriteExceptionToLocalAppDataDir(t.Exception.ToString());
                     Trace.TraceError(t.Exception.ToString());
+                    ok = false;
+                }
+                if (t.IsCanceled)
+                {
+                    cancelled = true;
+                    ok = false;
                 }
                 Garnodex.Helpers.InvokeOnDispatcher.Invoke(() =>
                 {
