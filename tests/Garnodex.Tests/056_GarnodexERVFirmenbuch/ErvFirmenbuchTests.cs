@@ -223,6 +223,37 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
             Assert.Equal(new DateTime(1980, 2, 3), gesellschafterin.PER_NAME.PE_NAME_E_Typ_1.GEBURTSDATUM.ParseXmlDateTimeString());
         }
 
+        [Fact]
+        public void TheNewestErvAppWritesTheStatisticalFiguresOfAnAttachmentWithAPointUnderAGermanCulture()
+        {
+            var host = CreateHost();
+            host.AddCode("R123456");
+            // annual accounts kept in an archive, with the figures of one year as the attachment page fills them
+            var antrag = NewAntrag();
+            var anhang = new FbAnhang { Typ = AnhangTyp.Jahresabschluss, Archiv = Archiv.Archivium, ArchivId = "AB1234XY", Datum = new DateTime(2025, 6, 30) };
+            anhang.StatistischeDaten.Add(new Garnodex.ERV.Firmenbuch.Models.AnhangMetadata.FbAnhangStatistischeDaten { Jahr = new DateTime(2024, 12, 31), Umsatzerloese = 1234.567m, Mitarbeiteranzahl = 12.5m });
+            antrag.FbAnhaenge.Add(anhang);
+
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-AT");
+            MessageData message;
+            try
+            {
+                var version = ErvAppVersionManager.Instance.GetVersionInfo(V.ErvAppConstants.AppInfo.Id, timeStamp: DateTime.Now);
+                message = ErvAppVersionManager.Instance.GetSerializerInfo(version.Id, typeof(Antrag)).CreateSerializer().Serialize(antrag);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            // the schema's decimals take a point whatever the user's culture
+            var attachment = Assert.IsType<Attachment>(Assert.Single(message.Attachments));
+            var jahr = Assert.Single(Decode<Metadaten.FBMetadaten_CC>(attachment.MetaData.FilePath).FBMetadaten.StatistischeAngaben.StatistischeDaten);
+            Assert.Equal("1234.57", jahr.Umsatzerloese);
+            Assert.Equal("12.5", jahr.Mitarbeiteranzahl);
+        }
+
         /// <summary>
         /// An incoming document parsed as the ERV service does it: the parser chosen by the root
         /// element of the payload, from today's ErvApp version or, where that has none, an older one.
@@ -288,6 +319,23 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
         }
 
         [Fact]
+        public void TheV8ErvAppFindsItsParserForAnIncomingOtherDecision()
+        {
+            var host = CreateHost();
+            host.Host.Values["Composition"] = new TestComposition(new TypeCatalog(Versions.Concat(new[]
+            {
+                typeof(V.V7.Parsers.SonstigerBeschlussParserInfo), typeof(V.V8.Parsers.SonstigerBeschlussParserInfo),
+            })));
+            ErvAppVersionManager.Instance.Update();
+
+            // a decision of the V8 schema is read by the V8 parser, under V8 alone
+            var infos = new[] { new AttachmentInfo(AttachmentInfoKind.Payload, XName.Get("FBSonstigerBeschluss", "ns://erv.justiz.gv.at/Fdb/Ausgang/V1_7")) };
+            Assert.IsType<V.V8.Parsers.SonstigerBeschlussParserInfo>(ErvAppVersionManager.Instance.GetParserInfo(new V.V8.VersionInfo().Id, infos));
+            Assert.IsType<V.V7.Parsers.SonstigerBeschlussParserInfo>(ErvAppVersionManager.Instance.GetParserInfo(new V.V7.VersionInfo().Id,
+                new[] { new AttachmentInfo(AttachmentInfoKind.MainDocument, XName.Get("FBSonstigerBeschluss", "ns://erv.justiz.gv.at/Fdb/Ausgang/V1_4")) }));
+        }
+
+        [Fact]
         public void TheValidatorRefusesAnAntragWithoutAMandatoryField()
         {
             CreateHost();
@@ -300,6 +348,46 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
             Assert.Equal(ErvFirmenbuchRes.AntragFirmenbuchnummerRule, error.Message);
             antrag.AntragArt = AntragArt.None;
             Assert.Contains(new FBAntragValidator().Validate(antrag).Errors, e => e.Severity == ValidationState.Error && e.PropertyName == nameof(Antrag.AntragArt));
+        }
+
+        [Fact]
+        public void TheValidatorNormalisesACaseNumberWithoutCheckLetter()
+        {
+            CreateHost();
+            var antrag = NewAntrag();
+            antrag.AntragArt = AntragArt.Folgeantrag;
+            antrag.Gz = "12 3 fr 45/2019";
+            new FBAntragValidator().Validate(antrag);
+            Assert.Equal("012 3 Fr 45/19", antrag.Gz);
+        }
+
+        [Fact]
+        public void ANewNaturalPersonWithAResidenceNeedsNoForeignCompanyData()
+        {
+            CreateHost();
+            var antrag = new VivaFbAntrag { FirmenArt = VivaFirmenArt.GmbH, AntragArt = VivaAntragArt.Neueintragung };
+            var person = new VivaPerson { PersKennung = Garnodex.ERV.Firmenbuch.Logic.VivaPersonLogic.GetNextPersonenKennung(antrag), WohnsitzStaat = new Country { Iso3 = "AUT" }.Id };
+            person.Name.SubObject.Vorname = "Eva";
+            person.Name.SubObject.Nachname = "Muster";
+            antrag.Personen.Add(person);
+
+            // only the citizenship that goes with the residence is asked for
+            var errors = new VivaPersonValidator().Validate(person).Errors.Where(e => e.Severity == ValidationState.Error).ToList();
+            Assert.Contains(errors, e => e.Message == ErvFirmenbuchRes.VivaPersonStaatsbuergerschaftRequired);
+            Assert.DoesNotContain(errors, e => e.PropertyName?.StartsWith("Auslaendisch") == true);
+        }
+
+        [Fact]
+        public void AStoredLegacyVivaApplicationKeepsItsFactsWhenRead()
+        {
+            var legacy = new Garnodex.ERV.Firmenbuch.ModelCompat.VivaFbAntragCompat { Fn = "301122k" };
+            legacy.Rechtstatsache.Add(new Garnodex.ERV.Firmenbuch.ModelCompat.VivaRechtstatsacheCompat { Code = "B01", Kennung = "1", Beschreibung = "Prokura", Zusatztext = "gemeinsam" });
+
+            var antrag = Assert.IsType<VivaFbAntrag>(legacy.ConvertToCurrent());
+            var fact = Assert.Single(antrag.Rechtstatsache);
+            Assert.Equal("B01", fact.Code);
+            var multi = Assert.Single(fact.MultiRechtstatsachen);
+            Assert.Equal(("Prokura", "gemeinsam"), (multi.Beschreibung, multi.Zusatztext));
         }
     }
 }
