@@ -7,9 +7,11 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Xml;
+using com.objsys.xbinder.runtime;
 using Garnodex.Base;
 using Garnodex.ERV.Firmenbuch.Logic;
 using Garnodex.ERV.Firmenbuch.Models;
+using Garnodex.ERV.Firmenbuch.Models.Viva;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.FirmenbuchXml.Entities;
 using Garnodex.Excerpts.FirmenbuchXml.Parsers;
@@ -24,6 +26,7 @@ using Garnodex.Tests.Excerpts;
 using Garnodex.Tests.ZensatroFirmenbuchXml;
 using Xunit;
 using Begehren = Garnodex.Services.ERV.External.VIVA.V4.FdbBegehrenGmbH;
+using BegehrenEU = Garnodex.Services.ERV.External.VIVA.V4.FdbBegehrenEU;
 using ZensatroConstants = Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Constants;
 
 namespace Garnodex.Tests.ErvFirmenbuchModule
@@ -183,6 +186,91 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
             {
                 handler.SetValue(null, previousHandler);
             }
+        }
+
+        /// <summary>
+        /// A change application of FN 301122k against the extract with the given register entries after its company
+        /// name, as the excerpt command applies it, changed by the user and serialised by today's VIVA version.
+        /// </summary>
+        private static T SerialiseChange<T>(VivaFirmenArt firmenArt, string entries, Action<VivaFbAntrag> change) where T : XBDocumentCodec, new()
+        {
+            var files = new FileStore();
+            var handler = typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static);
+            var previousHandler = handler.GetValue(null);
+            handler.SetValue(null, files);
+            try
+            {
+                var host = ExcerptsTestHost.Install(Guid.NewGuid(), ExcerptsTestHost.Export<IFileOperations>(files));
+                host.Values["SoftwareName"] = "Garnodex";
+                host.Values["SoftwareVersion"] = "1.0";
+                var antrag = new VivaFbAntrag { FirmenArt = firmenArt, AntragArt = VivaAntragArt.Aenderung, Fn = "301122k" };
+                var auszug = LxApp.Instance.ObjectAccess.NewObject<IWGAuszug>();
+                files.AddFile(auszug, "Auszug", "auszug.xml", "application/xml", null, new MemoryStream(Encoding.UTF8.GetBytes(Extract.Replace("</fb:FI_DKZ02>", "</fb:FI_DKZ02>" + entries))));
+                Assert.True(VivaFbAntragLogic.ApplyAuszugToAntrag(antrag, auszug, out var parsingError), parsingError);
+                change(antrag);
+
+                var vivaApp = Garnodex.ERV.Firmenbuch.VivaApp.GetVivaApp.GetApp();
+                var document = new T();
+                using (var stream = new MemoryStream())
+                {
+                    var encoder = vivaApp.GetEncoder(stream, antrag);
+                    vivaApp.SerizalizeAntrag(antrag).encodeDocument(encoder);
+                    encoder.Flush();
+                    stream.Position = 0;
+                    document.decodeDocument(new XmlTextReader(stream));
+                }
+                return document;
+            }
+            finally
+            {
+                handler.SetValue(null, previousHandler);
+            }
+        }
+
+        [Fact]
+        public void AnAccountsDateClearedInAChangeApplicationIsSentWithoutADate()
+        {
+            const string Dates =
+                "<fb:FI_DKZ30 fb:VNR=\"001\" fb:AUFRECHT=\"true\"><fb:JJZUM>2025-06-30</fb:JJZUM></fb:FI_DKZ30>" +
+                "<fb:FI_DKZ32 fb:VNR=\"001\" fb:AUFRECHT=\"true\"><fb:KOZUM>2025-06-30</fb:KOZUM></fb:FI_DKZ32>";
+            var firma = SerialiseChange<Begehren.FBBegehrenGmbHAenderung_CC>(VivaFirmenArt.GmbH, Dates, antrag =>
+            {
+                Assert.Equal(new DateTime(2025, 6, 30), antrag.JahresAbschluss);
+                Assert.Equal(new DateTime(2025, 6, 30), antrag.KonzernAbschluss);
+                antrag.JahresAbschluss = null;
+                antrag.KonzernAbschluss = null;
+            }).FBBegehrenGmbHAenderung.FBAntrag.FIRMA;
+
+            // both registered dates are named as changed, with no date left
+            Assert.Equal("", firma.JAHRESABSCHLUSS.JJZUM);
+            Assert.Equal("", firma.KONZERNABSCHLUSS.KOZUM);
+            Assert.False(firma.isSetFIRMENNAME());
+        }
+
+        [Fact]
+        public void ALesseeAndAnEstateRepresentativeAddedInAChangeApplicationAreSent()
+        {
+            var funktion = SerialiseChange<BegehrenEU.FBBegehrenEUAenderung_CC>(VivaFirmenArt.EU, "", antrag =>
+            {
+                // two new persons: one entered as lessee and as representative of the estate of the other, with the
+                // codes that the function list of a sole trader offers
+                VivaPerson NewPerson(string vorname)
+                {
+                    var person = new VivaPerson { PersKennung = VivaPersonLogic.GetNextPersonenKennung(antrag) };
+                    person.Name.SubObject.Vorname = vorname;
+                    person.Name.SubObject.Nachname = "Muster";
+                    person.Name.SubObject.Geburtsdatum = new DateTime(1950, 2, 3);
+                    antrag.Personen.Add(person);
+                    return person;
+                }
+                var eva = NewPerson("Eva");
+                var karl = NewPerson("Karl");
+                antrag.Funktionen.Add(new VivaFunktion { Funktion = "PA", Person = eva.Id, Von = new DateTime(2026, 1, 2) });
+                antrag.Funktionen.Add(new VivaFunktion { Funktion = "VN", Person = eva.Id, BezugPerson = karl.Id, Von = new DateTime(2026, 1, 2) });
+            }).FBBegehrenEUAenderung.FBAntrag.FUNKTION;
+
+            Assert.Single(funktion.PAECHTER);
+            Assert.Single(funktion.VERTRETERDESRUHENDENNACHLASSES);
         }
     }
 }
