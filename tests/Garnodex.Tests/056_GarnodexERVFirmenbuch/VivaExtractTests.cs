@@ -146,6 +146,151 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
             return host;
         }
 
+        // a register extract (schema v2) of a GmbH: a registered company (A) with its register number and a legal fact
+        // with a sender code, a managing director (B) who may represent branch 1 only, and branch 1, since deleted
+        private const string ExtractWithPersons =
+            "<fb:AUSZUG_V2_RESPONSE xmlns:fb=\"ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse\" fb:FNR=\"301122 k\" fb:STICHTAG=\"2026-01-02\">" +
+            "<fb:FIRMA><fb:FI_DKZ02 fb:VNR=\"001\" fb:AUFRECHT=\"true\"><fb:BEZEICHNUNG>Muster GmbH</fb:BEZEICHNUNG></fb:FI_DKZ02></fb:FIRMA>" +
+            "<fb:FUN fb:FKEN=\"GF\" fb:PNR=\"  B\"><fb:FU_DKZ10 fb:VNR=\"003\" fb:AUFRECHT=\"true\"><fb:VERTRETUNGSBEFUGTNURFUER>1</fb:VERTRETUNGSBEFUGTNURFUER></fb:FU_DKZ10></fb:FUN>" +
+            "<fb:ZWL fb:ZNR=\"1\"><fb:ZW_DKZ02 fb:VNR=\"002\" fb:AUFRECHT=\"true\" fb:MIT_ZWL_GELOESCHT_DURCH_VNR=\"004\"><fb:BEZEICHNUNG>Filiale Graz</fb:BEZEICHNUNG></fb:ZW_DKZ02></fb:ZWL>" +
+            "<fb:PER fb:PNR=\"  A\"><fb:PE_DKZ02 fb:VNR=\"001\" fb:AUFRECHT=\"true\"><fb:BEZEICHNUNG>Holding GmbH</fb:BEZEICHNUNG></fb:PE_DKZ02>" +
+            "<fb:PE_DKZ09 fb:VNR=\"001\" fb:AUFRECHT=\"true\"><fb:PE_FNR>123456 a</fb:PE_FNR></fb:PE_DKZ09>" +
+            "<fb:RECHTSTATSACHE fb:UNR=\"1\"><fb:RTS_DKZ50 fb:VNR=\"001\" fb:AUFRECHT=\"true\"><fb:CODE>VSV</fb:CODE><fb:MULTI><fb:ABSCDE>W123</fb:ABSCDE></fb:MULTI></fb:RTS_DKZ50></fb:RECHTSTATSACHE></fb:PER>" +
+            "<fb:PER fb:PNR=\"  B\"><fb:PE_DKZ02 fb:VNR=\"003\" fb:AUFRECHT=\"true\"><fb:VORNAME>Max</fb:VORNAME><fb:NACHNAME>Muster</fb:NACHNAME><fb:GEBURTSDATUM>1970-01-01</fb:GEBURTSDATUM></fb:PE_DKZ02></fb:PER>" +
+            "<fb:VOLLZ><fb:VNR>1</fb:VNR><fb:VOLLZUGSDATUM>2020-01-02</fb:VOLLZUGSDATUM><fb:HG><fb:CODE>001</fb:CODE><fb:TEXT>HG Wien</fb:TEXT></fb:HG><fb:AZ>1 Fr 1/20</fb:AZ><fb:ANTRAGSTEXT>Neueintragung</fb:ANTRAGSTEXT></fb:VOLLZ>" +
+            "</fb:AUSZUG_V2_RESPONSE>";
+
+        /// <summary>
+        /// A change application of FN 301122k with the extract applied as the excerpt command applies a fetched one
+        /// (VivaFbAntragLogic.ApplyAuszugToAntrag, which stores it on the application and parses it), run on the
+        /// program's document store.
+        /// </summary>
+        private static void WithExtract(string extract, Action<VivaFbAntrag> test)
+        {
+            var files = new FileStore();
+            var handler = typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static);
+            var previousHandler = handler.GetValue(null);
+            handler.SetValue(null, files);
+            try
+            {
+                var host = ExcerptsTestHost.Install(Guid.NewGuid(), ExcerptsTestHost.Export<IFileOperations>(files));
+                host.Values["GetTypeInfo"] = (Func<object[], object>)(a => ExcerptsTestHost.NewTypeInfo(Guid.NewGuid(), ((Type)a[0]).Name, (Type)a[0]));
+                host.Values["SoftwareName"] = "Garnodex";
+                host.Values["SoftwareVersion"] = "1.0";
+                var antrag = new VivaFbAntrag { FirmenArt = VivaFirmenArt.GmbH, AntragArt = VivaAntragArt.Aenderung, Fn = "301122k" };
+                var auszug = LxApp.Instance.ObjectAccess.NewObject<IWGAuszug>();
+                auszug.AddFile("Auszug", "Auszug.xml", "application/xml", content: new MemoryStream(Encoding.UTF8.GetBytes(extract)));
+                Assert.True(VivaFbAntragLogic.ApplyAuszugToAntrag(antrag, auszug, out var parsingError), parsingError);
+                test(antrag);
+            }
+            finally
+            {
+                handler.SetValue(null, previousHandler);
+            }
+        }
+
+        /// <summary>The change application as the VIVA filing carries it, read back.</summary>
+        private static Begehren.FBBegehrenGmbHAenderung_ELEM Serialise(VivaFbAntrag antrag)
+        {
+            var vivaApp = Garnodex.ERV.Firmenbuch.VivaApp.GetVivaApp.GetApp();
+            var aenderung = new Begehren.FBBegehrenGmbHAenderung_CC();
+            using (var stream = new MemoryStream())
+            {
+                var encoder = vivaApp.GetEncoder(stream, antrag);
+                vivaApp.SerizalizeAntrag(antrag).encodeDocument(encoder);
+                encoder.Flush();
+                stream.Position = 0;
+                aenderung.decodeDocument(new XmlTextReader(stream));
+            }
+            return aenderung.FBBegehrenGmbHAenderung;
+        }
+
+        [Fact]
+        public void AnExtractWhoseManagerMayRepresentOnlyADeletedBranchIsApplied()
+        {
+            WithExtract(ExtractWithPersons, antrag =>
+            {
+                Assert.DoesNotContain(antrag.Zweigniederlassungen, z => z.Niederlassungskennung == "1");
+                Assert.Empty(antrag.Funktionen.Single(f => f.Funktion == "GF").VivaVertretungsbefugnis);
+            });
+        }
+
+        [Fact]
+        public void ALegalFactOfTheExtractKeepsItsSenderCode()
+        {
+            WithExtract(ExtractWithPersons, antrag =>
+            {
+                var fact = antrag.Rechtstatsache.Single();
+                Assert.Equal("VSV", fact.Code);
+                Assert.Equal("W123", fact.MultiRechtstatsachen.Single().Name.SubObject.Code);
+            });
+        }
+
+        [Fact]
+        public void AClearedRegisterNumberOfARegisteredCompanyIsFiledAsNil()
+        {
+            WithExtract(ExtractWithPersons, antrag =>
+            {
+                antrag.Personen.Single(p => p.PersKennung == "  A").Name.SubObject.Code = null;
+
+                var person = Serialise(antrag).FBAntrag.PERSON.Single();
+                Assert.Equal("  A", person.KEY.KEY_PER_Typ_1.PNR);
+                Assert.True(person.PER_JURISTISCH.PE_DKZ09_E_Typ_1.PE_FNR.isNilled);
+            });
+        }
+
+        [Fact]
+        public void ANewCompanyWithALegalFactIsFiledBesideTheRegisteredOnesFacts()
+        {
+            // the legal-fact definitions come from the value table: one without them allows every field of a fact
+            var tabelle = typeof(VivaFbAntragLogic).GetField("_WerteTabelle", BindingFlags.NonPublic | BindingFlags.Static);
+            var definitionen = typeof(VivaRechtstatsacheLogic).GetField("_RechtstatsachenDefinitions", BindingFlags.NonPublic | BindingFlags.Static);
+            tabelle.SetValue(null, new Garnodex.ERV.Firmenbuch.VivaApp.WerteTabelle { Rechtstatsachen = new Garnodex.ERV.Firmenbuch.VivaApp.WerteRechtstatsache[0] });
+            try
+            {
+                WithExtract(ExtractWithPersons, antrag =>
+                {
+                    var person = new VivaPerson { PersKennung = VivaPersonLogic.GetNextPersonenKennung(antrag) };
+                    person.Name.SubObject.JuristischePerson = true;
+                    person.Name.SubObject.Bezeichnung = "Beteiligungs GmbH";
+                    antrag.Personen.Add(person);
+                    var fact = new VivaRechtstatsache { Code = "VSV", Bezug = BezugAuf.Person, BezugPerson = person.Id, Kennung = VivaRechtstatsacheLogic.GetNextRechtstatsacheKennung(antrag) };
+                    fact.MultiRechtstatsachen.Add(new VivaMultiRechtstatsache());
+                    antrag.Rechtstatsache.Add(fact);
+
+                    var filed = Serialise(antrag).FBAntrag.PERSON.Single();
+                    Assert.Equal(person.PersKennung, filed.KEY.KEY_PER_Typ_1.PNRneu);
+                    Assert.Equal(fact.Kennung, filed.RECHTSTATSACHE.Single().KEY.KEY_RTS_Typ_1.UNRneu);
+                });
+            }
+            finally
+            {
+                tabelle.SetValue(null, null);
+                definitionen.SetValue(null, null);
+            }
+        }
+
+        [Fact]
+        public void AValueTableReplyWithoutLegalFactsCurrenciesAndTextBlocksIsRead()
+        {
+            // an update of the value table that changed none of these tables
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            var file = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(file, "<wt:WERTETABELLEN_V2_RESPONSE xmlns:wt=\"ns://firmenbuch.justiz.gv.at/Abfrage/v2/FBWertetabellen\" wt:ABFRAGEZEITPUNKT=\"2026-01-02T10:00:00\"/>");
+
+                var tabelle = Garnodex.ERV.Firmenbuch.VivaApp.GetVivaApp.GetApp().ReadLocalWerteTabelle(file);
+                Assert.Equal(new DateTime(2026, 1, 2, 10, 0, 0), tabelle.Abfragezeitpunkt);
+                Assert.Empty(tabelle.Waehrungen);
+                Assert.Empty(tabelle.Textbausteine);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         [Fact]
         public void AChangeApplicationIsSerialisedAgainstTheExtractItsExcerptCommandFetched()
         {
