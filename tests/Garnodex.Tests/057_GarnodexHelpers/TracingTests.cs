@@ -67,5 +67,21 @@ namespace Garnodex.Tests.Helpers
                 listener.Dispose();
             }
         }
+
+        [Fact]
+        public void A_bare_file_name_logs_to_the_current_folder()
+        {
+            var name = "garnodex-trace-" + Guid.NewGuid().ToString("N") + ".log";
+            try
+            {
+                using (var listener = new GarnodexTraceListener("bare", name))
+                    listener.WriteLine("hello bare");
+                Assert.Contains("hello bare", File.ReadAllText(name));
+            }
+            finally
+            {
+                File.Delete(name);
+            }
+        }
     }
 }
