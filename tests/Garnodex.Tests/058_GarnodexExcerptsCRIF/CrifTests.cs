@@ -108,6 +108,17 @@ namespace Garnodex.Tests.CRIF
         }
 
         [Fact]
+        public void AFunctionaryNameWithAnEntityIsStoredDecodedAndNotRepeatedAmongTheRelatedCompanies()
+        {
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            var check = new CrifCreditCheck { LastName = "Muster & Handel KG" };
+
+            Parse(check, IndividualReport.Replace("Muster Beteiligungs GmbH", "Muster &amp; Handel KG"));
+
+            Assert.Equal(new[] { "Muster & Handel KG" }, check.Antwort.SubObject.Persons.OfType<CrifCompany>().Select(c => c.Name));
+        }
+
+        [Fact]
         public void AnOwnerFromTheReplyIsAdoptedIntoANewCreditCheck()
         {
             var host = ExcerptsTestHost.Install(Guid.NewGuid(), ExcerptsTestHost.Export<IAdoptionDefinition>(new BeneficialOwnerCheckAdoptions()),
@@ -129,6 +140,26 @@ namespace Garnodex.Tests.CRIF
             var adopted = Assert.IsType<CrifCreditCheck>(target.Defintion.CreateExcerpt(target));
             Assert.Equal((CrifType.Person, "Huber", "Karl", new DateTime(1960, 3, 4), "55"), (adopted.SearchType, adopted.LastName, adopted.FirstName, adopted.BirthDate, adopted.CRIFID));
             Assert.Equal(("Ring", "1", "1010", "Wien"), (adopted.Streetname, adopted.Number, adopted.PostalCode, adopted.City));
+        }
+
+        [Fact]
+        public void AnInvoiceAmountWithADecimalPointIsReadAlikeUnderACommaCulture()
+        {
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            var target = new AdoptionTarget(new CollectionAdoption(), "Inkasso", 0, 0);
+            target.Parameters["PersonName"] = "Huber";
+            target.Parameters["InvoiceAmount"] = "250.50";
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-AT");
+            try
+            {
+                var adopted = Assert.IsType<CrifCollectionCheck>(target.Defintion.CreateExcerpt(target));
+                Assert.Equal((250.50m, 250.50m), (adopted.Amount, adopted.AmountOpen));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
