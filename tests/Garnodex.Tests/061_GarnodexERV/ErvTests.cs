@@ -1,10 +1,16 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
+using Garnodex.ERV.ErvAppVersions;
+using Garnodex.ERV.ErvAttachments;
 using Garnodex.ERV.Logic;
 using Garnodex.ERV.Models;
 using Garnodex.ERV.Services;
 using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.Interfaces;
+using Garnodex.Infrastructure.Logic;
+using Garnodex.Tests.Infrastructure;
 using Garnodex.Services.ERV.RENROTRO;
 using Xunit;
 
@@ -131,6 +137,47 @@ namespace Garnodex.Tests.ERV
             Assert.Null(cert);
             Assert.True(Check(ErvTestHost.Certificate(DateTime.Now.AddYears(-1), DateTime.Now.AddYears(1), "pw"), "falsch", out cert).HasErrors);
             Assert.Null(cert);
+        }
+    }
+
+    [Collection("LxApp")]
+    public class SchriftsatzLogicTests
+    {
+        [Fact]
+        public void ACloneOfAFilingInStateCreatedStartsWithOneCreatedEntry()
+        {
+            var host = new ErvTestHost();
+            host.Host.Values["ObjectAccess"] = new Fake<IObjectAccess>().On("NewObject", a => new Schriftsatz()).Object;
+            var original = new Schriftsatz();
+            SchriftsatzLogic.UpdateState(original, State.Created);
+            SchriftsatzLogic.AddHistoryEntry(original, State.Committed);
+
+            var clone = (Schriftsatz)ObjectLogic.CloneObject(original);
+
+            Assert.Equal(State.Created, Assert.Single(clone.History).State);
+        }
+    }
+
+    [Collection("LxApp")]
+    public class ErvAppVersionManagerTests
+    {
+        /// <summary>
+        /// A version with a single parser that does not read the incoming document is passed over
+        /// for the version whose parser does (ERV Firmenbuch: V8 reads only the file-number reply).
+        /// </summary>
+        [Fact]
+        public void AnIncomingResultIsParsedByTheVersionWhoseParserReadsItAndNotByTheOnlyParserOfTheAskedVersion()
+        {
+            new ErvTestHost(typeof(Garnodex.ERV.Firmenbuch.ErvApp.V8.VersionInfo), typeof(Garnodex.ERV.Firmenbuch.ErvApp.V9.VersionInfo),
+                typeof(Garnodex.ERV.Firmenbuch.ErvApp.V8.Parsers.AktenzeichenrueckmeldungParserInfo), typeof(Garnodex.ERV.Firmenbuch.ErvApp.V9.Parsers.FbErgebnisParserInfo));
+            ErvAppVersionManager.Instance.Update();
+            var v8 = new Garnodex.ERV.Firmenbuch.ErvApp.V8.VersionInfo();
+
+            var version = ErvAppVersionManager.Instance.GetVersionAndParserInfo(v8.AppInfo.Id,
+                new[] { new AttachmentInfo(AttachmentInfoKind.Payload, XName.Get("FBErgebnis", "ns://erv.justiz.gv.at/Fdb/V1_0")) }, out var parserInfo, v8.Id);
+
+            Assert.Equal(new Garnodex.ERV.Firmenbuch.ErvApp.V9.VersionInfo().Id, version.Id);
+            Assert.IsType<Garnodex.ERV.Firmenbuch.ErvApp.V9.Parsers.FbErgebnisParserInfo>(parserInfo);
         }
     }
 
