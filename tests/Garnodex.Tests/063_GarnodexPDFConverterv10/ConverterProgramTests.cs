@@ -114,6 +114,47 @@ namespace Garnodex.Tests.PDFConverter
             }
         }
 
+        private string[] MailWords(MimeMessage message)
+        {
+            message.Subject = "Bericht";
+            message.From.Add(new MailboxAddress("Anna", "anna@example.org"));
+            message.WriteTo(PathOf("mail.eml"));
+            Assert.Equal((0, "", ""), Run("--method", "mailtopdf", "--source", PathOf("mail.eml"), "--target", PathOf("mail.pdf")));
+            using (var pdf = PdfReader.Open(PathOf("mail.pdf"), PdfDocumentOpenMode.Import))
+                return Words(ContentReader.ReadContent(pdf.Pages[0])).ToArray();
+        }
+
+        [Fact]
+        public void APlainTextMailKeepsItsAngleBracketsAsText()
+        {
+            var words = MailWords(new MimeMessage { Body = new TextPart("plain") { Text = "Preis <netto> & Steuer" } });
+
+            Assert.Equal(new[] { "Preis", "<netto>", "&", "Steuer" }, words.SkipWhile(w => w != "Preis"));
+        }
+
+        [Fact]
+        public void AnHtmlMailThatStartsWithADoctypeGetsTheHeaderTable()
+        {
+            var words = MailWords(new MimeMessage { Body = new TextPart("html") { Text = "<!DOCTYPE html><html><head><title>t</title></head><body><p>Hallo</p></body></html>" } });
+
+            Assert.Equal(new[] { "Betreff:", "Bericht", "Hallo" }, words.Where(new[] { "Betreff:", "Bericht", "Hallo" }.Contains));
+        }
+
+        [Fact]
+        public void AnAttachmentWhoseFileSpecificationHasADescriptionIsListed()
+        {
+            File.WriteAllText(PathOf("x.txt"), "x");
+            Assert.Equal(0, Run("--method", "attach", "--source", MakePdf("doc.pdf", 100), "--target", PathOf("one.pdf"), "--attachments", PathOf("x.txt")).Code);
+            using (var pdf = PdfReader.Open(PathOf("one.pdf"), PdfDocumentOpenMode.Modify))
+            {
+                foreach (var spec in pdf.Internals.GetAllObjects().OfType<PdfDictionary>().Where(d => d.Elements.GetName("/Type") == "/Filespec"))
+                    spec.Elements.SetString("/Desc", "Beschreibung");
+                pdf.Save(PathOf("desc.pdf"));
+            }
+
+            Assert.Equal("x.txt" + Environment.NewLine, Run("--method", "listattachments", "--source", PathOf("desc.pdf")).Out);
+        }
+
         [Fact]
         public void AttachedFilesAreListedBackAndKeptWhenMoreAreAdded()
         {
