@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
+using Garnodex.Infrastructure.Attributes;
 using Garnodex.ObjectUI.Interfaces;
 using Garnodex.ObjectUI.Validation;
 using Xunit;
@@ -46,6 +48,34 @@ namespace Garnodex.Tests.ObjectUI
         }
     }
 
+    /// <summary>
+    /// A validator that builds its rules only when they are first needed.
+    /// </summary>
+    public class ParcelValidator : LxGenericValidator<Parcel>
+    {
+        protected override void InitializeRules()
+        {
+            base.InitializeRules();
+            AddRules(ErrorRule("Weight", p => p.Weight > 0, "Gewicht fehlt"));
+        }
+    }
+
+    [Validator(typeof(ParcelValidator))]
+    public class Parcel
+    {
+        public int Weight { get; set; }
+    }
+
+    public class NoteValidator : LxGenericValidator<Order>
+    {
+        public NoteValidator()
+        {
+            AddRules(
+                Rule("Name", o => o.Name == "" ? "leer" : null, ValidationState.Error, "Name ist leer"),
+                ErrorRule("Name", o => !o.Name.Contains("{"), "Name {Name} enthält Klammern"));
+        }
+    }
+
     public class ValidationRuleTests
     {
         private static LxValidationResult validate(Order order, string property = null, object tag = null, ValidationOptions options = ValidationOptions.Default)
@@ -78,6 +108,28 @@ namespace Garnodex.Tests.ObjectUI
             // Validating one property leaves the rules of the others out.
             var onlyName = validate(new Order { Code = 0, Express = true }, "Name");
             Assert.Equal(new[] { "Name" }, onlyName.Errors.Select(e => e.PropertyName).Distinct());
+        }
+
+        [Fact]
+        public void AValidatorFromGetChecksTheRulesItBuildsOnFirstUse()
+        {
+            var result = LxValidator.Get(typeof(Parcel)).Validate(new Parcel());
+            Assert.Equal("Gewicht fehlt", Assert.Single(result.Errors).Message);
+        }
+
+        [Fact]
+        public void ARuleWhoseFunctionReturnsAMessageFailsOnlyWhenItReturnsOne()
+        {
+            Assert.Equal("Name ist leer", Assert.Single(new NoteValidator().Validate(new Order { Name = "" }).Errors).Message);
+            Assert.True(new NoteValidator().Validate(new Order { Name = "A" }).IsEmpty);
+        }
+
+        [Fact]
+        public void AValueThatLooksLikeItsOwnPlaceholderIsPutIntoTheMessageOnce()
+        {
+            var run = Task.Run(() => new NoteValidator().Validate(new Order { Name = "{ Name }" }));
+            Assert.True(run.Wait(10000), "filling the message did not end");
+            Assert.Equal("Name { Name } enthält Klammern", Assert.Single(run.Result.Errors).Message);
         }
 
         [Fact]
