@@ -38,7 +38,6 @@ namespace Garnodex.Controls
         ListView _PART_Items;
         TextBlock _PART_Message;
 
-        bool _QueryRunning;
         int _QueryVersion;
         /// <summary>
         /// Starts true and is set again after a pick. The Return key-up that follows a Return pick
@@ -333,7 +332,6 @@ namespace Garnodex.Controls
         {
             // Each request supersedes any lookup still running; only the latest one updates the list.
             var version = ++_QueryVersion;
-            _QueryRunning = true;
 
 
             var hits = new List<ISuggestion>();
@@ -416,13 +414,6 @@ namespace Garnodex.Controls
                         StopLoadingAnimation();
                     });
 
-                }
-                finally
-                {
-                    await InvokeOnDispatcher.InvokeAsync(() =>
-                    {
-                        if (version == _QueryVersion) _QueryRunning = false;
-                    });
                 }
             });
 
