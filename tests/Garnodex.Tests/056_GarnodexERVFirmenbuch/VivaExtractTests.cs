@@ -165,7 +165,7 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
         /// (VivaFbAntragLogic.ApplyAuszugToAntrag, which stores it on the application and parses it), run on the
         /// program's document store.
         /// </summary>
-        private static void WithExtract(string extract, Action<VivaFbAntrag> test)
+        private static void WithExtract(string extract, Action<VivaFbAntrag> test, VivaFirmenArt firmenArt = VivaFirmenArt.GmbH)
         {
             var files = new FileStore();
             var handler = typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static);
@@ -177,7 +177,7 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
                 host.Values["GetTypeInfo"] = (Func<object[], object>)(a => ExcerptsTestHost.NewTypeInfo(Guid.NewGuid(), ((Type)a[0]).Name, (Type)a[0]));
                 host.Values["SoftwareName"] = "Garnodex";
                 host.Values["SoftwareVersion"] = "1.0";
-                var antrag = new VivaFbAntrag { FirmenArt = VivaFirmenArt.GmbH, AntragArt = VivaAntragArt.Aenderung, Fn = "301122k" };
+                var antrag = new VivaFbAntrag { FirmenArt = firmenArt, AntragArt = VivaAntragArt.Aenderung, Fn = "301122k" };
                 var auszug = LxApp.Instance.ObjectAccess.NewObject<IWGAuszug>();
                 auszug.AddFile("Auszug", "Auszug.xml", "application/xml", content: new MemoryStream(Encoding.UTF8.GetBytes(extract)));
                 Assert.True(VivaFbAntragLogic.ApplyAuszugToAntrag(antrag, auszug, out var parsingError), parsingError);
@@ -190,20 +190,23 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
         }
 
         /// <summary>The change application as the VIVA filing carries it, read back.</summary>
-        private static Begehren.FBBegehrenGmbHAenderung_ELEM Serialise(VivaFbAntrag antrag)
+        private static T Serialise<T>(VivaFbAntrag antrag) where T : XBDocumentCodec, new()
         {
             var vivaApp = Garnodex.ERV.Firmenbuch.VivaApp.GetVivaApp.GetApp();
-            var aenderung = new Begehren.FBBegehrenGmbHAenderung_CC();
+            var document = new T();
             using (var stream = new MemoryStream())
             {
                 var encoder = vivaApp.GetEncoder(stream, antrag);
                 vivaApp.SerizalizeAntrag(antrag).encodeDocument(encoder);
                 encoder.Flush();
                 stream.Position = 0;
-                aenderung.decodeDocument(new XmlTextReader(stream));
+                document.decodeDocument(new XmlTextReader(stream));
             }
-            return aenderung.FBBegehrenGmbHAenderung;
+            return document;
         }
+
+        private static Begehren.FBBegehrenGmbHAenderung_ELEM Serialise(VivaFbAntrag antrag) =>
+            Serialise<Begehren.FBBegehrenGmbHAenderung_CC>(antrag).FBBegehrenGmbHAenderung;
 
         [Fact]
         public void AnExtractWhoseManagerMayRepresentOnlyADeletedBranchIsApplied()
@@ -309,19 +312,8 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
                 Assert.True(VivaFbAntragLogic.AuszugRequested(antrag));
                 antrag.Firmenwortlaut = "Muster Handels GmbH";
 
-                var vivaApp = Garnodex.ERV.Firmenbuch.VivaApp.GetVivaApp.GetApp();
-                var aenderung = new Begehren.FBBegehrenGmbHAenderung_CC();
-                using (var stream = new MemoryStream())
-                {
-                    var encoder = vivaApp.GetEncoder(stream, antrag);
-                    vivaApp.SerizalizeAntrag(antrag).encodeDocument(encoder);
-                    encoder.Flush();
-                    stream.Position = 0;
-                    aenderung.decodeDocument(new XmlTextReader(stream));
-                }
-
                 // the extract goes along, the change names the company by its number and carries only what changed
-                var begehren = aenderung.FBBegehrenGmbHAenderung;
+                var begehren = Serialise(antrag);
                 Assert.Equal("301122 k", begehren.FBAuszug.FNR);
                 Assert.Equal("301122 k", begehren.FBAntrag.FNR);
                 Assert.Equal(new[] { "Muster Handels GmbH" }, begehren.FBAntrag.FIRMA.FIRMENNAME.BEZEICHNUNG);
@@ -339,37 +331,13 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
         /// </summary>
         private static T SerialiseChange<T>(VivaFirmenArt firmenArt, string entries, Action<VivaFbAntrag> change) where T : XBDocumentCodec, new()
         {
-            var files = new FileStore();
-            var handler = typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static);
-            var previousHandler = handler.GetValue(null);
-            handler.SetValue(null, files);
-            try
+            T document = null;
+            WithExtract(Extract.Replace("</fb:FI_DKZ02>", "</fb:FI_DKZ02>" + entries), antrag =>
             {
-                var host = ExcerptsTestHost.Install(Guid.NewGuid(), ExcerptsTestHost.Export<IFileOperations>(files));
-                host.Values["SoftwareName"] = "Garnodex";
-                host.Values["SoftwareVersion"] = "1.0";
-                var antrag = new VivaFbAntrag { FirmenArt = firmenArt, AntragArt = VivaAntragArt.Aenderung, Fn = "301122k" };
-                var auszug = LxApp.Instance.ObjectAccess.NewObject<IWGAuszug>();
-                files.AddFile(auszug, "Auszug", "auszug.xml", "application/xml", null, new MemoryStream(Encoding.UTF8.GetBytes(Extract.Replace("</fb:FI_DKZ02>", "</fb:FI_DKZ02>" + entries))));
-                Assert.True(VivaFbAntragLogic.ApplyAuszugToAntrag(antrag, auszug, out var parsingError), parsingError);
                 change(antrag);
-
-                var vivaApp = Garnodex.ERV.Firmenbuch.VivaApp.GetVivaApp.GetApp();
-                var document = new T();
-                using (var stream = new MemoryStream())
-                {
-                    var encoder = vivaApp.GetEncoder(stream, antrag);
-                    vivaApp.SerizalizeAntrag(antrag).encodeDocument(encoder);
-                    encoder.Flush();
-                    stream.Position = 0;
-                    document.decodeDocument(new XmlTextReader(stream));
-                }
-                return document;
-            }
-            finally
-            {
-                handler.SetValue(null, previousHandler);
-            }
+                document = Serialise<T>(antrag);
+            }, firmenArt);
+            return document;
         }
 
         [Fact]
