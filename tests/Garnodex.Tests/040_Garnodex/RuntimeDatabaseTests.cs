@@ -213,6 +213,8 @@ namespace Garnodex.Tests.Runtime
                     var ben = source.NewObject<Person>();
                     ben.Name = "Beispiel";
                     Assert.True(source.Commit(ben));
+                    // his newest revision matches his stored row, as after a commit whose time has no digits below the column's
+                    Revision.SaveRevision(source, source.GetObject<Person>(ben.Id, CachingOption.Disabled));
                     Assert.True(SpinWait.SpinUntil(() => docStore.Store.GetLxDocStoreFileMeta(anna.LxFiles.Single().DocStoreId) != null, 10000));
 
                     // what BackupDatabaseXml runs once its save dialog has given the file

@@ -762,7 +762,11 @@ namespace Garnodex.DatabaseManagement.Utilities
                                             AppendImportSuffix(lxObject, infos, userHashSet, userGroupHashSet);
                                             // The object is committed before its files are
                                             // attached, and again afterwards so that whatever
-                                            // UpdateFile changed on it is also stored.
+                                            // UpdateFile changed on it is also stored. Its revisions come
+                                            // first in the file, and a commit writes nothing for an object
+                                            // that matches its newest one: the target lacks it then.
+                                            if (!objectAccess.Touched(lxObject) && !objectAccess.ExistsBaseObject(lxObject))
+                                                objectAccess.CommitBaseObject(lxObject, KindOfCommit.Insert);
                                             objectAccess.Commit(lxObject, true, false, false);
 
                                             foreach (var file in lxObject.LxFiles)
