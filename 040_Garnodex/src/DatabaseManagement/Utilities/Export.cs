@@ -764,7 +764,7 @@ namespace Garnodex.DatabaseManagement.Utilities
                                             // attached, and again afterwards so that whatever
                                             // UpdateFile changed on it is also stored. Its revisions come
                                             // first in the file, and a commit writes nothing for an object
-                                            // that matches its newest one: the target lacks it then.
+                                            // that matches its newest one, so such an object is inserted here.
                                             if (!objectAccess.Touched(lxObject) && !objectAccess.ExistsBaseObject(lxObject))
                                                 objectAccess.CommitBaseObject(lxObject, KindOfCommit.Insert);
                                             objectAccess.Commit(lxObject, true, false, false);
