@@ -839,15 +839,21 @@ namespace Garnodex.Excerpts.EditPages
                         this.UpdateTargetTiles();
                     }
                 });
-            }).Unwrap().ContinueWith(task =>
-            {
-                if (task.IsFaulted)
-                {
-                    Trace.WriteLine(task.Exception);
-                    InvokeOnDispatcher.Invoke(() => this.IsUpdatingSource = false);
-                }
-            });
+            }).Unwrap().ContinueWith(ClearBusyOnFault(() => this.IsUpdatingSource = false));
         }
+
+        /// <summary>
+        /// Continuation for a source or target update: a failed update is traced and its busy flag
+        /// cleared on the dispatcher, so the page does not stay busy.
+        /// </summary>
+        private static Action<Task> ClearBusyOnFault(System.Action clearBusy) => task =>
+        {
+            if (task.IsFaulted)
+            {
+                Trace.WriteLine(task.Exception);
+                InvokeOnDispatcher.Invoke(clearBusy);
+            }
+        };
 
         private void UpdateTargetTiles()
         {
@@ -905,14 +911,7 @@ namespace Garnodex.Excerpts.EditPages
                                 this.OnPropertyChanged(nameof(this.TargetHintString));
 
                             });
-                        }).Unwrap().ContinueWith(task =>
-                        {
-                            if (task.IsFaulted)
-                            {
-                                Trace.WriteLine(task.Exception);
-                                InvokeOnDispatcher.Invoke(() => this.IsUpdatingTarget = false);
-                            }
-                        });
+                        }).Unwrap().ContinueWith(ClearBusyOnFault(() => this.IsUpdatingTarget = false));
                     }
                     else
                     {
@@ -993,14 +992,7 @@ namespace Garnodex.Excerpts.EditPages
                         this.IsUpdatingTarget = false;
 
                     });
-                }).Unwrap().ContinueWith(task =>
-                {
-                    if (task.IsFaulted)
-                    {
-                        Trace.WriteLine(task.Exception);
-                        InvokeOnDispatcher.Invoke(() => this.IsUpdatingTarget = false);
-                    }
-                });
+                }).Unwrap().ContinueWith(ClearBusyOnFault(() => this.IsUpdatingTarget = false));
 
                 return;
             }
