@@ -6,7 +6,8 @@ namespace Garnodex.Helpers
 {
     /// <summary>
     /// File and folder dialogs (the chosen path comes back through the ref/out parameter; the
-    /// result is the dialog's: true = confirmed) and folder copying.
+    /// result is the dialog's: true = confirmed), folder copying and the check that a path lies
+    /// inside a folder.
     /// </summary>
     public static class IOHelper
     {
@@ -116,6 +117,20 @@ namespace Garnodex.Helpers
                 foreach (var subdir in dir.GetDirectories())
                     DirectoryCopy(subdir.FullName, Path.Combine(destDirName, subdir.Name), true);
             }
+        }
+
+        /// <summary>
+        /// Case-insensitive prefix check on full paths; the trailing separator keeps "C:\tmp2\x"
+        /// from counting as inside "C:\tmp".
+        /// </summary>
+        public static bool IsInsideDirectory(string baseDir, string path)
+        {
+            // A null or empty base means the current directory.
+            var basePath = Path.GetFullPath(string.IsNullOrEmpty(baseDir) ? Directory.GetCurrentDirectory() : baseDir);
+            if (!basePath.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                basePath += Path.DirectorySeparatorChar;
+            var fullPath = Path.GetFullPath(path);
+            return fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase);
         }
 
         private static void prepare(FileDialog dialog, string fileName, string filter, string initialDirectory, string title, string defaultExtension)

@@ -1,3 +1,4 @@
+using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.Advanced;
@@ -71,7 +72,7 @@ namespace Garnodex.PDFConverter.v10
                         var embeddedPath = Path.Combine(tempPath, embeddedFile.FileName);
                         // Names that would resolve outside the temp directory are left out rather
                         // than re-added.
-                        if (IsInsideDirectory(tempPath, embeddedPath))
+                        if (IOHelper.IsInsideDirectory(tempPath, embeddedPath))
                             attachList.Add(embeddedPath);
                     }
                 }
@@ -178,20 +179,6 @@ namespace Garnodex.PDFConverter.v10
         }
 
         /// <summary>
-        /// Case-insensitive prefix check on full paths; the trailing separator keeps "C:\tmp2\x"
-        /// from counting as inside "C:\tmp".
-        /// </summary>
-        private static bool IsInsideDirectory(string baseDir, string path)
-        {
-            // A null or empty base means the current directory.
-            var basePath = Path.GetFullPath(string.IsNullOrEmpty(baseDir) ? Directory.GetCurrentDirectory() : baseDir);
-            if (!basePath.EndsWith(Path.DirectorySeparatorChar.ToString()))
-                basePath += Path.DirectorySeparatorChar;
-            var fullPath = Path.GetFullPath(path);
-            return fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase);
-        }
-
-        /// <summary>
         /// Lazy iterator: nothing is written until it is enumerated. A null attachmentNames writes
         /// every attachment; files already present are overwritten.
         /// </summary>
@@ -205,7 +192,7 @@ namespace Garnodex.PDFConverter.v10
                     if (pdfDictionary != null && pdfDictionary.Stream != null)
                     {
                         var file = Path.Combine(targetDir, embeddedFile.FileName);
-                        if (!IsInsideDirectory(targetDir, file))
+                        if (!IOHelper.IsInsideDirectory(targetDir, file))
                             continue;
                         using (var fileStream = new FileStream(file, FileMode.Create, FileAccess.ReadWrite))
                         {

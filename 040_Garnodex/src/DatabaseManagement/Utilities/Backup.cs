@@ -371,7 +371,7 @@ namespace Garnodex.DatabaseManagement.Utilities
                             strippedName = strippedName.Substring(1);
                         }
                         strippedName = Path.GetFullPath(Path.Combine(LxApp.Instance.TempDir, strippedName));
-                        if (!strippedName.StartsWith(Path.GetFullPath(LxApp.Instance.TempDir).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
+                        if (!IOHelper.IsInsideDirectory(LxApp.Instance.TempDir, strippedName))
                             continue;
                         //
                         string targetDir = Path.GetDirectoryName(strippedName);
