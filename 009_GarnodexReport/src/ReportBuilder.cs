@@ -295,7 +295,8 @@ namespace Garnodex.Report
 			}
 			else
 			{
-				elementInfo = (GetElementInfo(template) != null) ? ElementInfo.Merge(GetElementInfo(template)) : null;
+				var templateInfo = GetElementInfo(template);
+				elementInfo = (templateInfo != null) ? ElementInfo.Merge(templateInfo) : null;
 			}
 
 			if ( elementInfo != null )
