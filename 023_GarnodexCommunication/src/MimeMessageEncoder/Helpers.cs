@@ -611,12 +611,12 @@ namespace Garnodex.Communication.MimeMessageEncoder
             {
                 source.CopyTo(bufStream, copyToBufferLength);
 
-                // FlushFinalBlock writes the last decoded bytes before the position is reset.
+                // FlushFinalBlock writes the last decoded bytes.
                 bufStream.FlushFinalBlock();
                 rslt.Flush();
-                rslt.Position = 0;
             }
 
+            // Disposing the crypto stream closed rslt, so the file is opened again, at position 0.
             return new FileStream(rsltPath, FileMode.Open, FileAccess.ReadWrite);
         }
 
