@@ -421,7 +421,7 @@ namespace Garnodex.Excerpts
 
             // Entries whose object was deleted in the meantime are dropped before any request is
             // made.
-            foreach (InternalExcerpt excerpt in snapshot(a => true).Where(a => LxApp.Instance.ObjectAccess.GetObjectInfo(a.Excerpt.Id).ObjectState == LxObjectState.Deleted).ToList())
+            foreach (InternalExcerpt excerpt in snapshot(a => true).Where(a => LxApp.Instance.ObjectAccess.GetObjectInfo(a.Excerpt.Id).ObjectState == LxObjectState.Deleted))
             {
                 lock (listLock) InternalExcerpts.Remove(excerpt);
             }

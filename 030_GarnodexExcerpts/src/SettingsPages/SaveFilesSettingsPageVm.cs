@@ -179,7 +179,7 @@ namespace Garnodex.Excerpts.SettingsPages
                             // non-network drive, or when the lookup text is exactly one of these
                             // two messages, English or German. Any other text is treated as a
                             // failure and shown to the user.
-                            if (targetResourceConnected || (!targetResourceConnected && IsLocalDrivePath(newPath)) || (!targetResourceConnected && (universalName == "This network connection does not exist"
+                            if (targetResourceConnected || IsLocalDrivePath(newPath) || (!targetResourceConnected && (universalName == "This network connection does not exist"
                                                                                          || universalName == "Diese Netzwerkverbindung ist nicht vorhanden")))
                             {
                                 if (targetResourceConnected)
