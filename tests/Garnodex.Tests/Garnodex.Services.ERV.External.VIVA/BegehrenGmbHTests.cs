@@ -12,11 +12,11 @@ using Auszug = Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2;
 
 namespace Garnodex.Tests.VIVA
 {
-    // VIVA V4 (interface 5.0, what 056 picks by default): the three GmbH filings 056 builds,
+    // VIVA V4 (interface 5.0, what Garnodex.ERV.Firmenbuch picks by default): the three GmbH filings Garnodex.ERV.Firmenbuch builds,
     // encoded and decoded back through the generated codecs.
     public class BegehrenGmbHTests
     {
-        // the register extract 056 decodes from the stored AUSZUG file and puts into change and deletion filings
+        // the register extract Garnodex.ERV.Firmenbuch decodes from the stored AUSZUG file and puts into change and deletion filings
         private const string Extract =
             "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" +
             "<fb:AUSZUG_V2_RESPONSE xmlns:fb=\"ns://firmenbuch.justiz.gv.at/Abfrage/v2/AuszugResponse\" fb:FNR=\"123456 a\" fb:STICHTAG=\"2024-05-01\">\n" +
@@ -32,7 +32,7 @@ namespace Garnodex.Tests.VIVA
             return cc.AUSZUG_V2_RESPONSE;
         }
 
-        // as 056 hands a filing on: through XBDocumentCodec into a UTF-8 encoder
+        // as Garnodex.ERV.Firmenbuch hands a filing on: through XBDocumentCodec into a UTF-8 encoder
         private static byte[] Encode(XBDocumentCodec codec)
         {
             using (var stream = new MemoryStream())

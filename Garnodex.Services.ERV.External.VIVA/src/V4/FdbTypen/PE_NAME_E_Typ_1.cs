@@ -1,5 +1,5 @@
 // Written for V4 from its V3 twin (Garnodex/Services/ERV/External/QUAVERIA/V3/FdbTypen/PE_NAME_E_Typ_1.cs), in the FBTypen v3 namespace:
-// V4's PER_Typ and PER_Gruendung_Typ use it (056 VivaApp/V4 fills it) and no V4 file defined it.
+// V4's PER_Typ and PER_Gruendung_Typ use it (VivaApp/V4 in Garnodex.ERV.Firmenbuch fills it) and no V4 file defined it.
 using System;
 using System.Xml;
 using System.Xml.XPath;
