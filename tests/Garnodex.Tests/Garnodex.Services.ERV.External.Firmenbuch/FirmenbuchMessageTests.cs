@@ -15,7 +15,7 @@ namespace Garnodex.Tests.ErvFirmenbuch
 {
     public class FirmenbuchMessageTests
     {
-        // as 056 ErvApp/V9 reads a document: a fresh reader without resolver
+        // as ErvApp/V9 in Garnodex.ERV.Firmenbuch reads a document: a fresh reader without resolver
         private static XmlTextReader Reader(byte[] xml) => new XmlTextReader(new MemoryStream(xml)) { XmlResolver = null };
 
         private static byte[] Utf8(string xml) => Encoding.UTF8.GetBytes(xml);
