@@ -1,5 +1,5 @@
 // The supreme-court ERV bindings (GH V1.2 and V1.22) are missing from the code base; they are written here as the
-// project's own code from 025's callers, on the XML runtime (com.objsys.xbinder.runtime). Each generated type lists
+// project's own code from the callers in Garnodex.ERV.Gerichtshoefe, on the XML runtime (com.objsys.xbinder.runtime). Each generated type lists
 // its content model (GhParticle: element name, namespace, value type, repeated or not; a particle without a name is a
 // group whose elements stand inline), and this base encodes and decodes that content in schema order.
 using System;

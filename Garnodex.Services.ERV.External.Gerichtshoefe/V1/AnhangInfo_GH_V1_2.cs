@@ -1,4 +1,4 @@
-// Binding of the supreme-court ERV schema AnhangInfo_GH V1.2 (namespace ns://brz.gv.at/erv/AnhangInfo_GH/V1_2), written for 025 (see GhBinding.cs).
+// Binding of the supreme-court ERV schema AnhangInfo_GH V1.2 (namespace ns://brz.gv.at/erv/AnhangInfo_GH/V1_2), written for Garnodex.ERV.Gerichtshoefe (see GhBinding.cs).
 using System.Collections.Generic;
 using System.Linq;
 using com.objsys.xbinder.runtime;

@@ -1,4 +1,4 @@
-// Binding of the supreme-court ERV schema Ausgang_GH V1.22 (namespace ns://brz.gv.at/erv/Ausgang_GH/V1_22), written for 025 (see GhBinding.cs).
+// Binding of the supreme-court ERV schema Ausgang_GH V1.22 (namespace ns://brz.gv.at/erv/Ausgang_GH/V1_22), written for Garnodex.ERV.Gerichtshoefe (see GhBinding.cs).
 using System.Collections.Generic;
 using System.Linq;
 using com.objsys.xbinder.runtime;
