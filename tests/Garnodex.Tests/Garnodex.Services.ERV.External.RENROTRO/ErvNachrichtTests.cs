@@ -63,9 +63,9 @@ namespace Garnodex.Tests.ErvRenrotro
         static UebermittlungsstellenInfoTyp Info() => new UebermittlungsstellenInfoTyp { ErvSoftwareId = "SW1", ErvSoftware = "talravo4", ErvSoftwareVersion = "4.0" };
 
         [Fact]
-        public void V2Requests_046Sends_CarryTheContractsElementNames()
+        public void V2Requests_AsErvRenrotroSendsThem_CarryTheContractsElementNames()
         {
-            // NachrichtEinbringen as 046 SendMessage builds it: sender, recipient by choice, one payload part
+            // NachrichtEinbringen as SendMessage (Garnodex.Services.ERV.RENROTRO) builds it: sender, recipient by choice, one payload part
             var einbringen = new NachrichtEinbringenRequest
             {
                 UebermittlungsstellenInfo = Info(),
@@ -196,7 +196,7 @@ namespace Garnodex.Tests.ErvRenrotro
         [Fact]
         public void ErvBoxAttachmentMetadata_WrittenByTheCodec_ReadsBack()
         {
-            // as 046 GenerateERVBoxAttachments writes the metadata document and GetAttachmentsFromERVBox reads it
+            // as GenerateERVBoxAttachments (Garnodex.Services.ERV.RENROTRO) writes the metadata document and GetAttachmentsFromERVBox reads it
             var doc = new AnhangMetadatenERVBoxTransfer_CC { AnhangMetadatenERVBoxTransfer = new AnhangMetadatenERVBoxTransferTyp() };
             var meta = new XBByteArray();
             meta.setInternalArray(new sbyte[] { 60, 109, 47, 62 }, 4);

@@ -1,6 +1,6 @@
 // ERV service V1 (ns://ervuest.justiz.gv.at/ErvService/V1_1): the data types, message contracts and clients the generated
 // proxy in ErvService.V1.cs lacked (svcutil/XmlSerializer shape). No WSDL is in the repository: written from the callers
-// (046 and 022 ErvRenrotroService) and the contracts beside them; only the members those callers use.
+// (Garnodex.Services.ERV.RENROTRO and ERVClient's ErvRenrotroService) and the contracts beside them; only the members those callers use.
 namespace Garnodex.Services.ERV.External.RENROTRO.ErvService.V1 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]

@@ -1,6 +1,6 @@
 // ERV message service V3 (http://ust.erv.justiz.gv.at/ERVNachrichtService/V3_0): the data types, message contracts and
 // client the generated contract in ERVNachrichtPortType.cs lacked (svcutil/XmlSerializer shape). No WSDL is in the
-// repository: written from the callers (046 and 022 ErvRenrotroServiceV2); only the members those callers use.
+// repository: written from the callers (Garnodex.Services.ERV.RENROTRO and ERVClient's ErvRenrotroServiceV2); only the members those callers use.
 namespace Garnodex.Services.ERV.External.RENROTRO.ErvService.V2 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]

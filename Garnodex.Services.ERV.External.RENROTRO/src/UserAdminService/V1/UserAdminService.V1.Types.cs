@@ -1,6 +1,6 @@
 // User admin service V1 (ns://weberv.telekom.at/UserAdminService/V1_0): the data types, message contracts and client the
 // generated contracts beside them lacked (svcutil/XmlSerializer shape). No WSDL is in the repository: written from the only
-// caller (022 ERVClient UserAdminService: GetLogs, GetVacation, SetVacation); only the members it uses.
+// caller (ERVClient's UserAdminService: GetLogs, GetVacation, SetVacation); only the members it uses.
 namespace Garnodex.Services.ERV.External.RENROTRO.UserAdminService.V1 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]

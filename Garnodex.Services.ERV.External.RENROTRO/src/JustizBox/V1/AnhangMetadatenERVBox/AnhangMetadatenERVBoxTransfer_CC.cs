@@ -5,7 +5,7 @@ namespace Garnodex.Services.ERV.External.RENROTRO.JustizBox.V1.AnhangMetadatenER
 {
 	/// <summary>
 	/// Document codec for a standalone AnhangMetadatenERVBoxTransfer root element (written like ERVBoxReferenz_CC;
-	/// 046 and 022 read and write the attachment metadata of an ERV-Box transfer with it).
+	/// Garnodex.Services.ERV.RENROTRO and ERVClient read and write the attachment metadata of an ERV-Box transfer with it).
 	/// </summary>
 	public class AnhangMetadatenERVBoxTransfer_CC: XBDocumentCodec
 	{
