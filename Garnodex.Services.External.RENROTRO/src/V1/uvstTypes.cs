@@ -1,5 +1,5 @@
 // Data types of the UVSt V1 service (svcutil/XmlSerializer shape) that the generated proxy lacked. No WSDL is in the
-// repository: written from their callers (019 V1) and the contracts beside them; only the members those use.
+// repository: written from their callers (Garnodex.Services.UVST.RENROTRO, V1) and the contracts beside them; only the members those use.
 namespace Garnodex.Services.External.RENROTRO.V1 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]

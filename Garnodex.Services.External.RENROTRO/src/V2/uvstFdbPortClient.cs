@@ -1,4 +1,4 @@
-// Client of the UVSt V2 Firmenbuch port (svcutil shape, like uvstPortClient beside it); 026 calls it with (Binding, EndpointAddress).
+// Client of the UVSt V2 Firmenbuch port (svcutil shape, like uvstPortClient beside it); Garnodex.Services.UVST.ZENSATRO.FirmenbuchXml calls it with (Binding, EndpointAddress).
 namespace Garnodex.Services.External.RENROTRO.V2 {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

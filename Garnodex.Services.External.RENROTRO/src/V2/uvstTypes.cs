@@ -1,5 +1,5 @@
 // Data types of the UVSt V2 service (svcutil/XmlSerializer shape) that the generated proxy lacked. No WSDL is in the
-// repository: written from their callers (019, 022, 026, 046); only the members those callers use.
+// repository: written from their callers (Garnodex.Services.UVST.RENROTRO, ERVClient, Garnodex.Services.UVST.ZENSATRO.FirmenbuchXml, Garnodex.Services.ERV.RENROTRO); only the members those callers use.
 namespace Garnodex.Services.External.RENROTRO.V2 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]

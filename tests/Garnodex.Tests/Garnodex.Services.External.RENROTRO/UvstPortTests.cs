@@ -66,9 +66,9 @@ namespace Garnodex.Tests.RENROTRO
         };
 
         [Fact]
-        public void V2Requests_019And046Send_CarryTheContractsElementNames()
+        public void V2Requests_AsUvstRenrotroAndErvRenrotroSendThem_CarryTheContractsElementNames()
         {
-            // getTeilnehmerInfo as 019 GetOrRequestUserSysId builds it
+            // getTeilnehmerInfo as GetOrRequestUserSysId (Garnodex.Services.UVST.RENROTRO) builds it
             XElement x = ContractBody.Write(typeof(getTeilnehmerInfoRequest), Anfrage("UVST_USERID", new TeilnehmerInfoErweitert { GetAnwendungen = true }));
             Assert.Equal(T + "TeilnehmerInfoRequest", x.Name);
             Assert.Equal(new[] { "Login", "AbfrageZeitpunkt", "AnfrageArt", "UvstInfo" }, x.Elements().Select(e => e.Name.LocalName));
@@ -81,7 +81,7 @@ namespace Garnodex.Tests.RENROTRO
 
             Assert.Equal(T + "NtxKundenInfoRequest", ContractBody.Write(typeof(getNtxKundenInfoRequest), Anfrage("NTXID", null)).Name);
 
-            // accountEntgelt (019 AccountExtraUseware): the wrapper's field "...Request1" goes out under the element name
+            // accountEntgelt (AccountExtraUseware in Garnodex.Services.UVST.RENROTRO): the wrapper's field "...Request1" goes out under the element name
             var useware = Anfrage("UVST_ETG", new Entgelte { Entgelt = new[] { new EntgelteEntgelt { EntgeltId = "eid:MDX1", Betrag = 1.5m, EntgeltArt = EntgeltArt.USEWARE, EntgeltProdukt = "MDX" } } });
             useware.UvstInfo.UsewareKosten = 2.4m;
             useware.UvstInfo.UsewareKostenSpecified = true;
@@ -92,20 +92,20 @@ namespace Garnodex.Tests.RENROTRO
             Assert.Null(entgelt.Element(T + "LeistungszeitraumVon"));
             Assert.Equal("2.4", (string)x.Element(T + "UvstInfo").Element(T + "UsewareKosten"));
 
-            // manageCertificate (046): the certificate travels as a MIME part, the body names its content id
+            // manageCertificate (Garnodex.Services.ERV.RENROTRO): the certificate travels as a MIME part, the body names its content id
             x = ContractBody.Write(typeof(manageCertificateRequest), Anfrage("UVST_CRT", new ManageCertificate { action = ActionTyp.RENEW, FileStream = Encoding.UTF8.GetBytes("cid-1") }));
             Assert.Equal(T + "ManageCertificateRequest", x.Name);
             XElement mc = x.Element(T + "AnfrageArt").Element(T + "ManageCertificate");
             Assert.Equal(("RENEW", "Y2lkLTE="), ((string)mc.Element(T + "action"), (string)mc.Element(T + "FileStream")));
 
-            // getTransactionUnfetched (046, both ERV versions)
+            // getTransactionUnfetched (Garnodex.Services.ERV.RENROTRO, both ERV versions)
             x = ContractBody.Write(typeof(getTransactionUnfetchedRequest), Anfrage("UVST_TAU", new TransactionUnfetched { TeilnehmerRolle = TeilnehmerRolleTyp.tEinbringer }));
             Assert.Equal(T + "TransactionUnfetchedRequest", x.Name);
             Assert.Equal("tEinbringer", (string)x.Element(T + "AnfrageArt").Element(T + "TransactionUnfetched").Element(T + "TeilnehmerRolle"));
         }
 
         [Fact]
-        public void FdbRequest_Of026_NamesItsQueryByTheChoiceItSets()
+        public void FdbRequest_OfZensatroFirmenbuchXml_NamesItsQueryByTheChoiceItSets()
         {
             var anfrage = new UvstAbfrageDaten { Login = new Login { Username = "u1" }, TransactionId = "tid://1", Kostenstelle = "K7", UvstInfo = new UvstInfo() };
             anfrage.AbfrageArt = new AbfrageArt { Item = new AbfrageTyp { Produkt = "FB_FAS_X", XmlStream = new byte[] { 1, 2 } }, ItemElementName = ItemChoiceType1.AbfrageTyp };
@@ -122,14 +122,14 @@ namespace Garnodex.Tests.RENROTRO
         [Fact]
         public void V2Responses_WrittenByHand_ReadBackIntoWhatCallersRead()
         {
-            // getTeilnehmerInfo: 019 reads TeilnehmerId, 046 the role and the participant code
+            // getTeilnehmerInfo: Garnodex.Services.UVST.RENROTRO reads TeilnehmerId, Garnodex.Services.ERV.RENROTRO the role and the participant code
             var ti = ContractBody.Read<UvstAntwortDaten>(typeof(getTeilnehmerInfoResponse),
                 "<TeilnehmerInfoResponse xmlns='http://uvst.at/sws/typen'><ErgebnisArt><TeilnehmerInfo><TeilnehmerId>S-42</TeilnehmerId>" +
                 "<TeilnehmerKennung>R123456</TeilnehmerKennung><TeilnehmerRolle>rA</TeilnehmerRolle></TeilnehmerInfo></ErgebnisArt></TeilnehmerInfoResponse>");
             var info = Assert.IsType<TeilnehmerInfo>(ti.ErgebnisArt.Item);
             Assert.Equal(("S-42", "R123456", TeilnehmerRolleTyp.rA), (info.TeilnehmerId, info.TeilnehmerKennung, info.TeilnehmerRolle));
 
-            // accountEntgelt: 019/022 match the answers to their entries by id
+            // accountEntgelt: Garnodex.Services.UVST.RENROTRO and ERVClient match the answers to their entries by id
             var ae = ContractBody.Read<UvstAntwortDaten>(typeof(accountEntgeltResponse),
                 "<AccountEntgeltResponse xmlns='http://uvst.at/sws/typen'><ErgebnisArt><EntgelteInfo>" +
                 "<EntgeltInfo><EntgeltId>eid:a</EntgeltId><Verrechnet>true</Verrechnet></EntgeltInfo>" +
@@ -140,13 +140,13 @@ namespace Garnodex.Tests.RENROTRO
             Assert.Equal((true, null), (entries[0].Verrechnet, entries[0].UvstFault));
             Assert.Equal(("UVST-1", "nein", null), (entries[1].UvstFault.faultCode, entries[1].UvstFault.faultMessage, entries[1].UvstFault.faultDetail));
 
-            // getTransactionUnfetched: 046 takes the content id of the container part from the first XmlStream
+            // getTransactionUnfetched: Garnodex.Services.ERV.RENROTRO takes the content id of the container part from the first XmlStream
             var tu = ContractBody.Read<UvstAntwortDaten>(typeof(getTransactionUnfetchedResponse),
                 "<TransactionUnfetchedResponse xmlns='http://uvst.at/sws/typen'><ErgebnisArt><Uft><XmlStream>Y2lkLTc=</XmlStream></Uft></ErgebnisArt></TransactionUnfetchedResponse>");
             Assert.Equal(ItemChoiceType.Uft, tu.ErgebnisArt.ItemElementName);
             Assert.Equal("cid-7", Encoding.UTF8.GetString(Assert.IsType<ErgebnisTyp>(tu.ErgebnisArt.Item).XmlStream[0]));
 
-            // getFdbAnfrage (026): the result, its time and only the cost parts the service marks as given
+            // getFdbAnfrage (Garnodex.Services.UVST.ZENSATRO.FirmenbuchXml): the result, its time and only the cost parts the service marks as given
             var fdb = ContractBody.Read<UvstErgebnisDaten>(typeof(getFdbAnfrageResponse),
                 "<FdbAbfrageResponse xmlns='http://uvst.at/sws/typen'><ErgebnisZeitpunkt>2024-05-06T07:08:09</ErgebnisZeitpunkt><ErgebnisArt><Fdb>" +
                 "<XmlStream>PGEvPg==</XmlStream><PDFDokument><Bezeichnung>Auszug</Bezeichnung><PdfStream>JVBERg==</PdfStream></PDFDokument></Fdb></ErgebnisArt>" +
@@ -158,7 +158,7 @@ namespace Garnodex.Tests.RENROTRO
         }
 
         [Fact]
-        public void CourtDocumentsContainer_Of046_DecodesTheDocumentsOfAnUnfetchedTransaction()
+        public void CourtDocumentsContainer_OfErvRenrotro_DecodesTheDocumentsOfAnUnfetchedTransaction()
         {
             const string doc = "<?xml version='1.0' encoding='UTF-8'?>\n<CourtDocumentsContainer xmlns='http://uvst.at/typen/transaction'>" +
                 "<CourtDocument><Id>1</Id><ERVCode>R123456</ERVCode><MessageId>mid://1</MessageId><Bereitgestellt>2024-01-02</Bereitgestellt></CourtDocument>" +
