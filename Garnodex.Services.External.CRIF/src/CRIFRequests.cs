@@ -1,7 +1,7 @@
 namespace Garnodex.Services.External.CRIF.CRIF36 {
     using System.Xml.Serialization;
 
-    // The requests of OrderCheckServicePort and their parts, with the members 034's CrifSoapHelpers and requesters set.
+    // The requests of OrderCheckServicePort and their parts, with the members CrifSoapHelpers and the requesters (Garnodex.Services.UVST.ZENSATRO.Crif) set.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.deltavista.at/schema/creditcheck")]

@@ -1,7 +1,7 @@
 namespace Garnodex.Services.External.CRIF.CRIF36 {
     using System.Xml.Serialization;
 
-    // Types the reply classes and the requests reference, with the members 034 and 058 read and set.
+    // Types the reply classes and the requests reference, with the members Garnodex.Services.UVST.ZENSATRO.Crif and Garnodex.Excerpts.CRIF read and set.
     // A company or a person with its address, as the requests send it and the replies return it.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,6 +1,6 @@
 namespace Garnodex.Services.External.CRIF.CRIF36 {
     
-    // The client of OrderCheckServicePort; 034 builds it with its binding and the address of its settings and passes
+    // The client of OrderCheckServicePort; Garnodex.Services.UVST.ZENSATRO.Crif builds it with its binding and the address of its settings and passes
     // the request messages below.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
