@@ -15,7 +15,7 @@ namespace Garnodex.Services.External.WiEReG.WiEReGManagment
         ERJ,
         KUR,
 
-        // The names another generation of this enum gave the same four keys (029's AuszugParser reads them).
+        // The names another generation of this enum gave the same four keys (AuszugParser in Garnodex.Excerpts.WiEReG reads them).
         [XmlIgnore] Item0 = FBN,
         [XmlIgnore] Item1 = ZVR,
         [XmlIgnore] Item2 = ERJ,

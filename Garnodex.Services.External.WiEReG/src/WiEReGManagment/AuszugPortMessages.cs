@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 
 // The request and response elements of AuszugPort (see AuszugPort.cs) that the neighbouring files lack,
-// with the members their callers use (001 AuszugRequester/WiEReGLoginTest/WiEReGModule, 029 AuszugParser).
+// with the members their callers use (AuszugRequester/WiEReGLoginTest/WiEReGModule in Garnodex.Services.UVST.ZENSATRO.WiEReG, AuszugParser in Garnodex.Excerpts.WiEReG).
 namespace Garnodex.Services.External.WiEReG.WiEReGManagment
 {
     [XmlType(Namespace = "http://brz.gv.at/namespace/wiereg")]

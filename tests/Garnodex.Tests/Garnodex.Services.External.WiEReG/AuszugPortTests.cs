@@ -101,7 +101,7 @@ namespace Garnodex.Tests.WiEReG
             Assert.Equal(new DateTime(1970, 5, 6), restricted.Geburtsdatum);
             var verein = Assert.IsType<RechtstraegerInlandInAuszugType>(auszug.Personen[2]);
             Assert.Equal("987654321", verein.Identification.Value);
-            Assert.Equal(ArtSchluesselRechtstraegerInlandType.Item1, verein.Identification.Type);   // the name 029 reads
+            Assert.Equal(ArtSchluesselRechtstraegerInlandType.Item1, verein.Identification.Type);   // the name Garnodex.Excerpts.WiEReG reads
 
             // stored as AuszugRequester stores it and read again as AuszugParser reads it: the key keeps its wire name
             var serializer = new XmlSerializer(typeof(GetAuszugResponse));
