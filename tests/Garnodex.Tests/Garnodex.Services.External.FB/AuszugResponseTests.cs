@@ -30,7 +30,7 @@ namespace Garnodex.Tests.FB
             "  <fb:IDENT><fb:IDENTNUMMER>X-1</fb:IDENTNUMMER></fb:IDENT>\n" +
             "</fb:AUSZUGRESPONSE>\n";
 
-        // as 052's V1 AuszugParser decodes an answer
+        // as the V1 AuszugParser of Garnodex.Excerpts.FirmenbuchXml decodes an answer
         private static AUSZUGRESPONSE_CC Decode(byte[] xml)
         {
             var cc = new AUSZUGRESPONSE_CC();
