@@ -1,206 +1,245 @@
-namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen {
-using System;
-using System.Xml;
-using System.Xml.Serialization;
 using com.objsys.xbinder.runtime;
 
-
-/// <summary>
-/// Holds one branch of a two-way choice: function data of type FU_DKZ10_EV_Typ or a deletion
-/// marker. _whichField decides which branch is live, so the unused field may hold a stale value.
-/// </summary>
-public class FUN_EV_Typ_2
+namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
 {
-    public enum Choice {
-        None         = 0,
-        fUN_FUNKTIONSDATEN       = 1,
-        fUN_LOESCHUNG = 2,
-    }
+	using System.Xml;
 
-    public static readonly XBQualifiedName XSD_TYPE =
-        new XBQualifiedName ("ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen", "FUN_EV_Typ_2");
+	/// <summary>
+	///  Typ (Element) für die Löschung Geschäftsführer bzw. persönlich haftende Gescllschafter.
+	/// </summary>
+	/// <remarks>
+	///  Mapped from XML schema definition:
+	///  <pre>
+	///   &lt;xsd:complexType name="FUN_EV_Typ_2"&gt;
+	///     &lt;xsd:annotation&gt;
+	///       &lt;xsd:documentation&gt;Typ (Element) für die Löschung Geschäftsführer bzw. persönlich haftende Gescllschafter.&lt;/xsd:documentation&gt;
+	///     &lt;/xsd:annotation&gt;
+	///     &lt;xsd:sequence&gt;
+	///       &lt;xsd:choice&gt;
+	///        &lt;xsd:element name="FUN_FUNKTIONSDATEN" type="ns1:FU_DKZ10_EV_Typ"/&gt;
+	///        &lt;xsd:element name="FUN_LOESCHUNG" type="ns1:DKZ99_Typ"/&gt;
+	///       &lt;/xsd:choice&gt;
+	///     &lt;/xsd:sequence&gt;
+	///   &lt;/xsd:complexType&gt;
+	///  </pre>
+	/// </remarks>
+	public class FUN_EV_Typ_2 : XBComplexType
+	{
+		public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen", "FUN_EV_Typ_2");
 
-    protected Choice _whichField;
-    protected bool elementEmpty;
-    protected FU_DKZ10_EV_Typ fUN_FUNKTIONSDATEN;
-    protected String fUN_LOESCHUNG;
-    static protected Object[] particleInfo = new Object[] {
-    new XBQualifiedName ("ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen", "FUN_FUNKTIONSDATEN"),
-    new XBQualifiedName ("ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen", "FUN_LOESCHUNG"),
-    };
+		/// <summary>
+		/// Index 0 is FUN_FUNKTIONSDATEN and index 1 is FUN_LOESCHUNG. Both acceptsElem and decode
+		/// read them by position.
+		/// </summary>
+		private static readonly object[] particleInfo = new object[] { new XBQualifiedName("ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen", "FUN_FUNKTIONSDATEN"), new XBQualifiedName("ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen", "FUN_LOESCHUNG") };
+
+		public enum Choice
+		{
+			None,
+			fUN_FUNKTIONSDATEN,
+			fUN_LOESCHUNG
+		}
+
+		/// <summary>
+		/// Records which branch of the choice holds a value. The getters check this tag, not the
+		/// fields, so a field assigned through one setter stays hidden once the other setter is
+		/// called.
+		/// </summary>
+		protected Choice _whichField = Choice.None;
+
+		/*
+		Mapped from XML Schema element "FUN_FUNKTIONSDATEN":
+		<xsd:element name="FUN_FUNKTIONSDATEN" type="ns1:FU_DKZ10_EV_Typ">
+		 <xsd:annotation>
+		   <xsd:documentation>Funktionsdaten Typ für Geschäftsführer bzw. persönlich haftende Gescllschafter.</xsd:documentation>
+		 </xsd:annotation>
+		</xsd:element>
+		*/
+		protected internal FU_DKZ10_EV_Typ fUN_FUNKTIONSDATEN;
+
+		/*
+		Mapped from XML Schema element "FUN_LOESCHUNG":
+		<xsd:element name="FUN_LOESCHUNG" type="ns1:DKZ99_Typ">
+		 <xsd:annotation>
+		   <xsd:documentation>Code Löschung.</xsd:documentation>
+		 </xsd:annotation>
+		</xsd:element>
+		*/
+		protected internal string fUN_LOESCHUNG;
+
+		protected internal bool elementEmpty = false;
+
+		/// <summary>
+		/// Lets the enclosing type decide whether the current element begins this group. The group
+		/// has no element of its own.
+		/// </summary>
+		public static bool acceptsElem(string elemNs, string elemLocalName)
+		{
+			if (XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], elemNs, elemLocalName))
+			{
+				return true;
+			}
+			if (XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], elemNs, elemLocalName))
+			{
+				return true;
+			}
+			return false;
+		}
+		public virtual FU_DKZ10_EV_Typ getFUN_FUNKTIONSDATEN()
+		{
+			if (_whichField != Choice.fUN_FUNKTIONSDATEN)
+			{
+				throw new XBException("field fUN_FUNKTIONSDATEN not set");
+			}
+			return fUN_FUNKTIONSDATEN;
+		}
+
+		public virtual bool isSetFUN_FUNKTIONSDATEN()
+		{
+			return (_whichField == Choice.fUN_FUNKTIONSDATEN);
+		}
 
 
-    /// <summary>
-    /// The enclosing type's decoder tests this before creating an instance. It must list the same
-    /// names that decode matches.
-    /// </summary>
-    public static bool acceptsElem (String elemNs, String elemLocalName)
-    {
-        if (XBQualifiedName.namesMatch ((XBQualifiedName) particleInfo[0], elemNs, elemLocalName)) return true;
-        if (XBQualifiedName.namesMatch ((XBQualifiedName) particleInfo[1], elemNs, elemLocalName)) return true;
-        return false;
-    } // acceptsElem
+		public virtual void setFUN_FUNKTIONSDATEN(FU_DKZ10_EV_Typ value)
+		{
+			this.fUN_FUNKTIONSDATEN = value;
+			_whichField = Choice.fUN_FUNKTIONSDATEN;
+		}
 
-    public FU_DKZ10_EV_Typ getFUN_FUNKTIONSDATEN ()
-    {
-        if (_whichField != Choice.fUN_FUNKTIONSDATEN) {
-            throw new XBException ("field fUN_FUNKTIONSDATEN not set");
-        }
-        return fUN_FUNKTIONSDATEN;
-    } // getFUN_FUNKTIONSDATEN
+		public virtual FU_DKZ10_EV_Typ FUN_FUNKTIONSDATEN
+		{
+			get
+			{
+				if (_whichField != Choice.fUN_FUNKTIONSDATEN)
+				{
+					throw new XBException("field fUN_FUNKTIONSDATEN not set");
+				}
+				return fUN_FUNKTIONSDATEN;
+			}
+			set
+			{
+				this.fUN_FUNKTIONSDATEN = value;
+				_whichField = Choice.fUN_FUNKTIONSDATEN;
+			}
+		}
 
-    public bool isSetFUN_FUNKTIONSDATEN ()
-    {
-        return (_whichField == Choice.fUN_FUNKTIONSDATEN);
-    } // isSetFUN_FUNKTIONSDATEN
 
-    public void setFUN_FUNKTIONSDATEN (FU_DKZ10_EV_Typ value)
-    {
-        // Assigning null still marks this branch as chosen, and encode would then call encode on a
-        // null reference.
-        fUN_FUNKTIONSDATEN = value;
-        _whichField = Choice.fUN_FUNKTIONSDATEN;
-    } // setFUN_FUNKTIONSDATEN
+		public virtual string getFUN_LOESCHUNG()
+		{
+			if (_whichField != Choice.fUN_LOESCHUNG)
+			{
+				throw new XBException("field fUN_LOESCHUNG not set");
+			}
+			return fUN_LOESCHUNG;
+		}
 
-    public FU_DKZ10_EV_Typ FUN_FUNKTIONSDATEN
-    {
-      get {
-        if (_whichField != Choice.fUN_FUNKTIONSDATEN) {
-            throw new XBException ("field fUN_FUNKTIONSDATEN not set");
-        }
-        return fUN_FUNKTIONSDATEN;
-      }
-      set {
-        fUN_FUNKTIONSDATEN = value;
-        _whichField = Choice.fUN_FUNKTIONSDATEN;
-      }
-    } // FUN_FUNKTIONSDATEN
+		public virtual bool isSetFUN_LOESCHUNG()
+		{
+			return (_whichField == Choice.fUN_LOESCHUNG);
+		}
 
-    public String getFUN_LOESCHUNG ()
-    {
-        if (_whichField != Choice.fUN_LOESCHUNG) {
-            throw new XBException ("field fUN_LOESCHUNG not set");
-        }
-        return fUN_LOESCHUNG;
-    } // getFUN_LOESCHUNG
 
-    public bool isSetFUN_LOESCHUNG ()
-    {
-        return (_whichField == Choice.fUN_LOESCHUNG);
-    } // isSetFUN_LOESCHUNG
+		public virtual void setFUN_LOESCHUNG(string value)
+		{
+			this.fUN_LOESCHUNG = value;
+			_whichField = Choice.fUN_LOESCHUNG;
+		}
 
-    public void setFUN_LOESCHUNG (String value)
-    {
-        fUN_LOESCHUNG = (String) value;
-        _whichField = Choice.fUN_LOESCHUNG;
-    } // setFUN_LOESCHUNG
+		/// <summary>
+		/// Clears the choice to None whichever branch was set. The stored values are kept but no
+		/// longer reachable, and encode then writes nothing.
+		/// </summary>
+		public virtual void setFUN_LOESCHUNG()
+		{
+			// set the field to the 'unset' state
+			_whichField = Choice.None;
+		}
 
-    /// <summary>
-    /// This overload does not clear the stored string. It only resets the choice to None, so encode
-    /// writes nothing and both getters throw afterwards.
-    /// </summary>
-    public void setFUN_LOESCHUNG ()
-    {
-        // Clear the choice -- nothing is written during encoding.
-        _whichField = Choice.None;
-    } // setFUN_LOESCHUNG
+		public virtual string FUN_LOESCHUNG
+		{
+			get
+			{
+				if (_whichField != Choice.fUN_LOESCHUNG)
+				{
+					throw new XBException("field fUN_LOESCHUNG not set");
+				}
+				return fUN_LOESCHUNG;
+			}
+			set
+			{
+				this.fUN_LOESCHUNG = value;
+				_whichField = Choice.fUN_LOESCHUNG;
+			}
+		}
 
-    public String FUN_LOESCHUNG
-    {
-      get {
-        if (_whichField != Choice.fUN_LOESCHUNG) {
-            throw new XBException ("field fUN_LOESCHUNG not set");
-        }
-        return fUN_LOESCHUNG;
-      }
-      set {
-        fUN_LOESCHUNG = (String) value;
-        _whichField = Choice.fUN_LOESCHUNG;
-      }
-    } // FUN_LOESCHUNG
+		public virtual Choice getWhichField()
+		{
+			return _whichField;
+		}
 
-    public Choice getWhichField () {
-        return _whichField;
-    }
+		/// <summary>
+		/// Expects the reader to already sit on one of the two choice elements. If neither matches,
+		/// the method returns without moving the reader and the tag stays None.
+		/// </summary>
+		public virtual void decode(XmlTextReader reader, XBContext xbContext)
+		{
+			try
+			{
+				string localName = null;
+				string namespaceURI = null;
+				localName = reader.LocalName;
+				namespaceURI = reader.NamespaceURI;
+				if (XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], namespaceURI, localName))
+				{
+					fUN_FUNKTIONSDATEN = new FU_DKZ10_EV_Typ();
+					xbContext.decodeSchemaLocationAttrs(reader);
+					fUN_FUNKTIONSDATEN.decode(reader, xbContext, false, false);
+					_whichField = Choice.fUN_FUNKTIONSDATEN;
+					// Moves on to the next element so the caller can test for end of content
+					// afterwards.
+					XMLStreamHelper.moveToContentElement(reader);
+				}
+				else if (XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], namespaceURI, localName))
+				{
+					xbContext.decodeSchemaLocationAttrs(reader);
+					// FUN_LOESCHUNG is simple text. It is read as a string and passed through the
+					// DKZ99_Typ codec.
+					string fUN_LOESCHUNG_string = reader.ReadString();
+					fUN_LOESCHUNG = DKZ99_Typ.decode(fUN_LOESCHUNG_string, xbContext);
+					_whichField = Choice.fUN_LOESCHUNG;
+					XMLStreamHelper.moveToContentElement(reader);
+				}
+			}
+			catch (XmlException e)
+			{
+				throw new XBException(e.ToString(), e);
+			}
+		}
 
-    // -----------------------------------------------------
-    // Decode
-    // -----------------------------------------------------
-    public virtual void decode (XmlTextReader reader, XBContext xbContext)
-    {
-        try {
-            String localName = null;
-            String ns = null;
-
-            // Read the start element.
-            localName = reader.LocalName;
-            ns = reader.NamespaceURI;
-
-            // Assume that reader is at the start element.
-            if (XBQualifiedName.namesMatch ((XBQualifiedName) particleInfo[0], ns, localName)) {
-                // Decode "FUN_FUNKTIONSDATEN"
-                fUN_FUNKTIONSDATEN = new FU_DKZ10_EV_Typ ();
-                // Set the schema location in the reader so we can read any new namespaces.
-                xbContext.decodeSchemaLocationAttrs (reader);
-                // The child decoder consumes the whole element. The reader is then advanced so
-                // that the caller sees the next sibling or end content.
-                fUN_FUNKTIONSDATEN.decode (reader, xbContext, false, false);
-                _whichField = Choice.fUN_FUNKTIONSDATEN;
-                XMLStreamHelper.moveToContentElement (reader);
-            }
-            else if (XBQualifiedName.namesMatch ((XBQualifiedName) particleInfo[1], ns, localName)) {
-                // Decode "FUN_LOESCHUNG"
-                // Set the schema location in the reader so we can read any new namespaces.
-                xbContext.decodeSchemaLocationAttrs (reader);
-                // ReadString takes the element's text content, and DKZ99_Typ.decode converts it.
-                // An empty element yields an empty string rather than null.
-                String chars = reader.ReadString ();
-                fUN_LOESCHUNG = (DKZ99_Typ.decode (chars, xbContext));
-                _whichField = Choice.fUN_LOESCHUNG;
-                XMLStreamHelper.moveToContentElement (reader);
-            }
-            else {
-                // This element does not belong to this choice.  It may belong to
-                // an enclosing choice or sequence.
-            }
-
-        } // try
-        catch (XmlException exception) {
-          throw new XBException (exception.ToString (), exception);
-        } // catch
-    } // decode
-
-    // -----------------------------------------------------
-    // Encode
-    // -----------------------------------------------------
-    public virtual void encode (XBXmlEncoder encoder, XBContext xbContext)
-    {
-        // None writes nothing and is valid. The default branch is reached only by a Choice value
-        // outside the declared members.
-        switch (_whichField) {
-
-            case Choice.None:
-                break;
-
-            case Choice.fUN_FUNKTIONSDATEN:
-                // Encode "FUN_FUNKTIONSDATEN"
-                encoder.encodeStartElement ("FUN_FUNKTIONSDATEN", _FdbTypen.NS_URI, _FdbTypen.NS_PREFIX);
-                fUN_FUNKTIONSDATEN.encode (encoder, xbContext, null, false);
-                encoder.encodeEndElement ();
-                break;
-
-            case Choice.fUN_LOESCHUNG:
-                // Encode "FUN_LOESCHUNG"
-                encoder.encodeStartElement ("FUN_LOESCHUNG", _FdbTypen.NS_URI, _FdbTypen.NS_PREFIX);
-                String chars = (DKZ99_Typ.encode (fUN_LOESCHUNG, xbContext));
-                encoder.encodeChars (chars);
-                encoder.encodeEndElement ();
-                break;
-            default:
-                throw new XBException ("no field set for choice group");
-
-        } // switch
-    } // encode
-
-} // FUN_EV_Typ_2
-} // FdbTypen
+		/// <summary>
+		/// Writes nothing when no branch is chosen, which suits the optional use in FUN_EV_Typ.
+		/// </summary>
+		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext)
+		{
+			if (_whichField != Choice.None)
+			{
+				switch (_whichField)
+				{
+					case Choice.fUN_FUNKTIONSDATEN:
+						encoder.encodeStartElement("FUN_FUNKTIONSDATEN", _FdbTypen.NS_URI, _FdbTypen.NS_PREFIX);
+						fUN_FUNKTIONSDATEN.encode(encoder, xbContext, null, false);
+						encoder.encodeEndElement();
+						break;
+					case Choice.fUN_LOESCHUNG:
+						encoder.encodeStartElement("FUN_LOESCHUNG", _FdbTypen.NS_URI, _FdbTypen.NS_PREFIX);
+						string fUN_LOESCHUNGencoded = DKZ99_Typ.encode(fUN_LOESCHUNG, xbContext);
+						encoder.encodeChars(fUN_LOESCHUNGencoded);
+						encoder.encodeEndElement();
+						break;
+					default:
+						throw new XBException("no field set for choice group");
+				}
+			}
+		}
+	}
+}
