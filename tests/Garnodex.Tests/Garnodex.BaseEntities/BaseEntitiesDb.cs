@@ -8,8 +8,8 @@ using Xunit;
 namespace Garnodex.Tests.BaseEntities
 {
     /// <summary>
-    /// A Firebird database (037's FirebirdServer) created with the mappers that ObjectUIModule and
-    /// BaseEntitiesModule register, as the program does before it checks and updates the database
+    /// A Firebird database (FirebirdServer of the Garnodex.DbPersistence tests) created with the mappers that
+    /// ObjectUIModule and BaseEntitiesModule register, as the program does before it checks and updates the database
     /// (the test host's RegisterMappers does nothing, so they go to the Model here).
     /// </summary>
     public sealed class BaseEntitiesDb : IDisposable
