@@ -31,7 +31,7 @@ namespace Garnodex.Controls
         [LocalizableDescriptionAttribute("RMAll", typeof(ControlResource))]
         All = 16,
 
-        // the rights a folder grants on its objects (the folder edit pages of 030 and 061)
+        // the rights a folder grants on its objects (the folder edit pages of Garnodex.Excerpts and Garnodex.ERV)
         Read = 32,
         Create = 64,
         Delete = 128,

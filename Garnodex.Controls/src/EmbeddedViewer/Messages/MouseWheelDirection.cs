@@ -8,7 +8,7 @@ namespace Garnodex.Controls.EmbeddedViewer.Messages
         Up,
         Down,
 
-        // the spellings the viewer program (027) uses
+        // the spellings the viewer program (Garnodex.EmbeddableViewer) uses
         ScrollUp = Up,
         ScrollDown = Down
     }

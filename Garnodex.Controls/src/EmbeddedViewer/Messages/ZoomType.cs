@@ -12,7 +12,7 @@ namespace Garnodex.Controls.EmbeddedViewer.Messages
         FitToMaxPagesAcross,
         Manual,
 
-        // the spellings the viewer program (027) uses
+        // the spellings the viewer program (Garnodex.EmbeddableViewer) uses
         IncreaseZoom = Increase,
         DecreaseZoom = Decrease,
         FitToHeight = FitToHeigth,
