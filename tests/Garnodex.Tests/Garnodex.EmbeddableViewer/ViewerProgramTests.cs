@@ -34,7 +34,7 @@ namespace Garnodex.Tests.EmbeddableViewer
         [Fact]
         public async Task ViewerReportsReadyOnTheHostPipeAndHearsTheShutdown()
         {
-            // the host's side as ViewerConnector (060) serves it
+            // the host's side as ViewerConnector (Garnodex.Controls) serves it
             var name = "viewertest" + Guid.NewGuid().ToString("N");
             var ready = new TaskCompletionSource<bool>();
             using (var host = new NetPipeServer<BaseViewerMessage>(name))

@@ -4,8 +4,8 @@ namespace Garnodex.Controls.GarnodexDocumentViewer
 
     /// <summary>
     /// The viewer program's document viewer for XPS documents (fixed document sequences): zoom, fit, paging and text
-    /// selection come from DocumentViewer. Written in 027, its only user; by its namespace it belongs to
-    /// Garnodex.Controls (060).
+    /// selection come from DocumentViewer. Written in Garnodex.EmbeddableViewer, its only user; by its
+    /// namespace it belongs to Garnodex.Controls.
     /// </summary>
     public class GarnodexDocumentViewer : DocumentViewer
     {
