@@ -22,7 +22,7 @@ namespace Garnodex.ObjectUI.Validation
         NumericTextBox,
 
         /// <summary>
-        /// The name 067's edit groups use for a multi-line text editor.
+        /// The name the edit groups of Garnodex.Persons use for a multi-line text editor.
         /// </summary>
         TextEditor = MultiLineTextBox,
     }
