@@ -276,8 +276,8 @@ namespace Garnodex.Report
                                     // The bitmap is written as a JPEG named after the source
                                     // entity in the temp directory, replacing any earlier file
                                     // with that name, and then loaded back through the same path
-                                    // as a file-based image. The report generator (033) runs without LxApp: there it is the
-                                    // system's temp directory.
+                                    // as a file-based image. The report generator (Garnodex.ReportGenerator) runs without
+                                    // LxApp: there it is the system's temp directory.
                                     String tn = Path.Combine(LxApp.Instance?.TempDir ?? Path.GetTempPath(), re.Name + ".jpg");
                                     if (File.Exists(tn))
                                         File.Delete(tn);
