@@ -179,8 +179,7 @@ namespace Garnodex.Base.GUI
 
         public bool CommandHasObjectTypes(Guid commandId)
         {
-            bool res = ObjectTypesForCommands.ContainsKey(commandId) && ObjectTypesForCommands[commandId].Count > 0;
-            return res;
+            return ObjectTypesForCommands.ContainsKey(commandId) && ObjectTypesForCommands[commandId].Count > 0;
         }
 
         protected CommandInformation ReadCi
