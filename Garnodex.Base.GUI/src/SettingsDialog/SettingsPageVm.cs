@@ -759,8 +759,8 @@ namespace Garnodex.Base.GUI.SettingsDialog
                 if (_Users == null)
                 {
                     _Users = new System.Collections.ObjectModel.ObservableCollection<LxObjectInfo>();
-                    // Only users whose ObjectState is 1 are listed, ordered by Name.
-                    foreach (var item in LxApp.Instance.ObjectAccess.GetInfoList<Users.User>("Name", u => (int)u.ObjectState == 1))
+                    // Only users whose ObjectState is Persistent (1) are listed, ordered by Name.
+                    foreach (var item in LxApp.Instance.ObjectAccess.GetInfoList<Users.User>("Name", u => (int)u.ObjectState == (int)LxObjectState.Persistent))
                     {
                         // Der Systemuser wird nicht editiert.
                         if (GarnodexBaseConsts.DatabaseUserId.Equals(item.Id) || GarnodexBaseConsts.SystemUserId.Equals(item.Id))
