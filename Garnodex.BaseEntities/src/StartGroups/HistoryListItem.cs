@@ -69,8 +69,7 @@ namespace Garnodex.BaseEntities.StartGroups
 		{
 			get
 			{
-				var size = GarnodexBaseConsts.TileFontSizeOneLine;
-				return size;
+				return GarnodexBaseConsts.TileFontSizeOneLine;
 			}
 		}
 

@@ -30,8 +30,8 @@ namespace Garnodex.BaseEntities.ValidationRules
 		protected override ValidationResult validate(object value, System.Globalization.CultureInfo cultureInfo)
 		{
 			var result = false;
-			var condition = (string)ConditionTemplate;
-			var error = (string)ErrorTemplate;
+			var condition = ConditionTemplate;
+			var error = ErrorTemplate;
 			int i = 0;
 			if (_Rules != null)
 			{
