@@ -16,7 +16,7 @@ namespace Garnodex.BaseEntities.Mappers
         {
             // Reference information for Address rows stored in the Addresses table.
             TableName = "Addresses";
-            ObjectTypeId = 2;
+            ObjectTypeId = Constants.AddressesPersonRefId;
             Fields.Add(new FieldInformation() { Mapper = this, FieldName = "Street", FieldKind = FieldInformation.Kind.Basic2Display, FieldType = DbType.String, MaxLength = 50, HasIndex = false, ValueScript = "Street" });
             Fields.Add(new FieldInformation() { Mapper = this, FieldName = "Number", FieldKind = FieldInformation.Kind.Basic2Display, FieldType = DbType.String, MaxLength = 20, HasIndex = false, ValueScript = "Number" });
             // Zip and Country hold ids of linked objects, so both are Guid columns and indexed.

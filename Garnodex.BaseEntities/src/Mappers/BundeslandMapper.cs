@@ -17,7 +17,7 @@ namespace Garnodex.BaseEntities.Mappers
             // Bundesland has only its id and a Dummy integer column.
             TableName = "Bundesland";
             // Object type ids must stay unique across mappers.
-            ObjectTypeId = 2004;
+            ObjectTypeId = Constants.BundeslandTypeId;
             Fields.Add(new FieldInformation() { Mapper = this, FieldKind = FieldInformation.Kind.Id, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
             Fields.Add(new FieldInformation() { Mapper = this, FieldKind = FieldInformation.Kind.Dummy, FieldName = "Dummy", FieldType = DbType.Int32, HasIndex = false, ValueScript = "Dummy" });
         }

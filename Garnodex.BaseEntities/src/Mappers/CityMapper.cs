@@ -15,7 +15,7 @@ namespace Garnodex.BaseEntities.Mappers
         public CityMapper()
         {
             TableName = "City";
-            ObjectTypeId = 4000;
+            ObjectTypeId = Constants.CityTypeId;
             Fields.Add(new FieldInformation() { Mapper = this, FieldKind = FieldInformation.Kind.Id, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
             // Zip is stored as text of up to 20 characters, so leading zeros and letters survive.
             Fields.Add(new FieldInformation() { Mapper = this, FieldName = "Zip", FieldKind = FieldInformation.Kind.Basic2Display, FieldType = DbType.String, HasIndex = true, MaxLength = 20, ValueScript = "Zip" });

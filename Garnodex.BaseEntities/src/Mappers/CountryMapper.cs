@@ -15,7 +15,7 @@ namespace Garnodex.BaseEntities.Mappers
         public CountryMapper()
         {
             TableName = "Country";
-            ObjectTypeId = 2008;
+            ObjectTypeId = Constants.CountryTypeId;
             // The ISO codes are limited to their fixed widths: three characters for Iso3 and two
             // for Iso2.
             Fields.Add(new FieldInformation() { Mapper = this, FieldKind = FieldInformation.Kind.Id, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });

@@ -15,7 +15,7 @@ namespace Garnodex.BaseEntities.Mappers
         public DocumentMapper()
         {
             TableName = "Document";
-            ObjectTypeId = 5000;
+            ObjectTypeId = Constants.DocumentTypeId;
             // Only the id is mapped for Document.
             Fields.Add(new FieldInformation() { Mapper = this, FieldKind = FieldInformation.Kind.Id, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
         }

@@ -15,7 +15,7 @@ namespace Garnodex.BaseEntities.Mappers
         public FolderMapper()
         {
             TableName = "Folder";
-            ObjectTypeId = 6100;
+            ObjectTypeId = Garnodex.Base.GarnodexBaseConsts.FolderTypeId;
             Fields.Add(new FieldInformation() { Mapper = this, FieldKind = FieldInformation.Kind.Id, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
             // Name is indexed for lookups but hidden from list views.
             Fields.Add(new FieldInformation() { Mapper = this, FieldName = "Name", FieldKind = FieldInformation.Kind.Basic2Display, FieldType = DbType.String, HasIndex = true, MaxLength = 100, ValueScript = "Name", HideFromList = true });

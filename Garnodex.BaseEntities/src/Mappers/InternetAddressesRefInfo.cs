@@ -16,7 +16,7 @@ namespace Garnodex.BaseEntities.Mappers
         {
             // The table name differs from the type name, since the rows belong to persons.
             TableName = "PersonInternetAddresses";
-            ObjectTypeId = 3004;
+            ObjectTypeId = Constants.InternetAddressesPersonRefId;
             // Kind is an integer, indexed alongside the address text.
             Fields.Add(new FieldInformation() { Mapper = this, FieldName = "Kind", FieldKind = FieldInformation.Kind.Basic2Display, FieldType = DbType.Int32, HasIndex = true, ValueScript = "Kind" });
             Fields.Add(new FieldInformation() { Mapper = this, FieldName = "Address", FieldKind = FieldInformation.Kind.Basic2Display, FieldType = DbType.String, MaxLength = 250, HasIndex = true, ValueScript = "Address" });

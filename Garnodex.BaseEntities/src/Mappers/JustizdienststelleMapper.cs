@@ -15,7 +15,7 @@ namespace Garnodex.BaseEntities.Mappers
         public JustizdienststelleMapper()
         {
             TableName = "Justizdienststelle";
-            ObjectTypeId = 2002;
+            ObjectTypeId = Constants.JustizdienststelleTypeId;
             Fields.Add(new FieldInformation() { Mapper = this, FieldKind = FieldInformation.Kind.Id, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
             // Number is text of at most three characters, not an integer.
             Fields.Add(new FieldInformation() { Mapper = this, FieldKind = FieldInformation.Kind.Dummy, FieldName = "Number", FieldType = DbType.String, MaxLength = 3, HasIndex = true, ValueScript = "Number" });

@@ -15,7 +15,7 @@ namespace Garnodex.BaseEntities.Mappers
         public KatastralgemeindeMapper()
         {
             TableName = "Katastralgemeinde";
-            ObjectTypeId = 2000;
+            ObjectTypeId = Constants.KatastralgemeindeTypeId;
             // Besides its id, a Katastralgemeinde stores a sheet number, a meridian and integer
             // bounds for x and y; none of them is indexed.
             Fields.Add(new FieldInformation() { Mapper = this, FieldKind = FieldInformation.Kind.Id, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });

@@ -13,7 +13,7 @@ namespace Garnodex.BaseEntities.Mappers
     public PersonMapper()
     {
       TableName = "Person";
-      ObjectTypeId = 3000;
+      ObjectTypeId = Constants.PersonTypeId;
       // The Guid key column; every other field and reference of this mapper is keyed by it.
       Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.Key, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
       Fields.Add(new FieldInformation() { Mapper = this, FieldName = "Name", FieldKind = FieldInformation.Kind.Field, FieldType = DbType.String, HasIndex = true, MaxLength = 100, ValueScript = "Name" });

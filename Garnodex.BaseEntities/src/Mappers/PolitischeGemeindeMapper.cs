@@ -11,7 +11,7 @@ namespace Garnodex.BaseEntities.Mappers
     public PolitischeGemeindeMapper()
     {
       TableName = "PolitischeGemeinde";
-      ObjectTypeId = 2001;
+      ObjectTypeId = Constants.PolitischeGemeindeTypeId;
       Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.Key, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
       // A Property-kind field with no index, named "Dummy" as it stands.
       Fields.Add(new FieldInformation() { Mapper = this, FieldKind = FieldInformation.Kind.Property, FieldName = "Dummy", FieldType = DbType.Int32, HasIndex = false, ValueScript = "Dummy" });

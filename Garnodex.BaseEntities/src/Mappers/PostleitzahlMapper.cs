@@ -11,7 +11,7 @@ namespace Garnodex.BaseEntities.Mappers
     public PostleitzahlMapper()
     {
       TableName = "Postleitzahl";
-      ObjectTypeId = 2007;
+      ObjectTypeId = Constants.PostleitzahlTypeId;
 			Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.Key, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
       // Limited to 4 characters, so a longer code will not fit this column.
       Fields.Add(new FieldInformation() { Mapper = this, FieldKind = FieldInformation.Kind.Property, FieldName = "Plz", FieldType = DbType.String, MaxLength = 4, HasIndex = true, ValueScript = "Plz" });

@@ -12,7 +12,7 @@ namespace Garnodex.BaseEntities.Mappers
     public RegistersRefInfo()
     {
       TableName = "PersonRegisters";
-      ObjectTypeId = 3003;
+      ObjectTypeId = Constants.RegistersPersonRefId;
       // Indexed so entries can be searched by kind.
       Fields.Add(new FieldInformation() { Mapper = this, FieldName = "Kind", FieldKind = FieldInformation.Kind.Field, FieldType = DbType.Int32, HasIndex = true, ValueScript = "Kind" });
       Fields.Add(new FieldInformation() { Mapper = this, FieldName = "Number", FieldKind = FieldInformation.Kind.Field, FieldType = DbType.String, MaxLength = 100, HasIndex = true, ValueScript = "Number" });

@@ -11,7 +11,7 @@ namespace Garnodex.BaseEntities.Mappers
     public TelephoneNumbersRefInfo()
     {
       TableName = "TelephoneNumbers";
-      ObjectTypeId = 1;
+      ObjectTypeId = Constants.TelphoneNumbersPersonRefId;
       Fields.Add(new FieldInformation { Mapper = this, FieldName = "Number", FieldKind = FieldInformation.Kind.Field, FieldType = DbType.String, MaxLength = 30, HasIndex = true, ValueScript = "Number" });
     }
   }

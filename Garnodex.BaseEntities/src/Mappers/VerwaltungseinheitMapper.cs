@@ -12,7 +12,7 @@ namespace Garnodex.BaseEntities.Mappers
     public VerwaltungseinheitMapper()
     {
       TableName = "Verwaltungseinheit";
-      ObjectTypeId = 2003;
+      ObjectTypeId = Constants.VerwaltungseinheitTypeId;
       Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.Key, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
       // The unit number is text of at most 5 characters, not an integer.
       Fields.Add(new FieldInformation() { Mapper = this, FieldKind = FieldInformation.Kind.Property, FieldName = "Number", FieldType = DbType.String, MaxLength = 5, HasIndex = true, ValueScript = "Number" });
