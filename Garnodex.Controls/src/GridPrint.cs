@@ -91,7 +91,7 @@ namespace Garnodex.Controls
                     var vals = dataTable.Select().Select(row => row[dataColumn]).OfType<string>();
                     if (vals.Count() > 0)
                     {
-                        max = (int)(vals.Max(val => val.Length) * 5);
+                        max = vals.Max(val => val.Length) * 5;
                     }
 
                     var value = max > min ? max : min;

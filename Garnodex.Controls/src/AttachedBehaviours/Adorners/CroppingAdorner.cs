@@ -49,8 +49,7 @@ namespace Garnodex.Controls.AttachedBehaviours.Adorners
 			{
 				// Rect is a value type, so callers get a copy in adorned-element coordinates and
 				// cannot move the mask through it.
-				System.Windows.Rect rc = _prCropMask.RectInterior;
-				return rc;
+				return _prCropMask.RectInterior;
 			}
 		}
 
