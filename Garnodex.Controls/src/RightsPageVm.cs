@@ -84,8 +84,8 @@ namespace Garnodex.Controls
             {
                 // Only groups not marked deleted whose name contains the filter text. Contains is
                 // case-sensitive here.
-                var wolke = LxApp.Instance.ObjectAccess.GetInfoList<UserGroup>("Name", folder => folder.ObjectState != ObjectState.OSStateDeleted && folder.Name.Contains(filterText)).Select(objInfo => new ExtendedObjectInfo<string>(objInfo, $"Gruppe \"{filterText}...\"", "{0}"));
-                foreach (var group in wolke)
+                var matchingGroups = LxApp.Instance.ObjectAccess.GetInfoList<UserGroup>("Name", folder => folder.ObjectState != ObjectState.OSStateDeleted && folder.Name.Contains(filterText)).Select(objInfo => new ExtendedObjectInfo<string>(objInfo, $"Gruppe \"{filterText}...\"", "{0}"));
+                foreach (var group in matchingGroups)
                 {
                     // The system group is never offered for selection.
                     if (group.Id != GarnodexBaseConsts.SystemGroupId)
@@ -118,8 +118,8 @@ namespace Garnodex.Controls
             // Same filtering as for groups. Deleted users and blank filters give no entries.
             if (!string.IsNullOrWhiteSpace(filterText))
             {
-                var wolke = LxApp.Instance.ObjectAccess.GetInfoList<User>("Name", folder => folder.ObjectState != ObjectState.OSStateDeleted && folder.Name.Contains(filterText)).Select(objInfo => new ExtendedObjectInfo<string>(objInfo, $"Gruppe \"{filterText}...\"", "{0}"));
-                foreach (var user in wolke)
+                var matchingUsers = LxApp.Instance.ObjectAccess.GetInfoList<User>("Name", folder => folder.ObjectState != ObjectState.OSStateDeleted && folder.Name.Contains(filterText)).Select(objInfo => new ExtendedObjectInfo<string>(objInfo, $"Gruppe \"{filterText}...\"", "{0}"));
+                foreach (var user in matchingUsers)
                 {
                     // The database user and the system user are never offered for selection.
                     if (user.Id != GarnodexBaseConsts.DatabaseUserId && user.Id != GarnodexBaseConsts.SystemUserId)
