@@ -59,14 +59,12 @@ namespace Garnodex.ObjectUI.PdfViewer
 
 				// The MIME type is overwritten with the XPS type even though the source file is a
 				// PDF.
-				DocumentInfo info = new DocumentInfo(item)
+				return new DocumentInfo(item)
 				{
 					ViewInfo = Constants.DocumentPrintingTypeId,
 					MimeType = "application/vnd.ms-xpsdocument",
 					FilePath = path
 				};
-
-				return info;
 			}
 			catch (Exception ex)
 			{
