@@ -13,7 +13,7 @@ namespace Garnodex.ObjectUI.Mappers
         public ObjectBaseMapper()   
         {
             TableName = "ObjectBase";
-            ObjectTypeId = 110001;
+            ObjectTypeId = Constants.ObjectBaseTypeId;
             Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.ComponentValue, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
         }
     }
