@@ -488,8 +488,7 @@ namespace Garnodex.Report.XPathExtensions
                 // than converted.
                 if ((requiredResultType != XPathResultType.Any) && (requiredResultType != expr.ReturnType))
                     throw new Exception(string.Format("ReturnType of \"{0}\" is {1}, required type is {2}", expressionString, expr.ReturnType, requiredResultType));
-                var o = EvaluateExpression(expr, nav);
-                return o;
+                return EvaluateExpression(expr, nav);
             }
             catch (Exception e)
             {
