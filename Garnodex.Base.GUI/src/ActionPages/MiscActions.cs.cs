@@ -1,8 +1,0 @@
-using GalaSoft.MvvmLight.Command;
-
-using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Interfaces;
-
-namespace Garnodex.Base.GUI.ActionPages
-{
-}
