@@ -54,7 +54,7 @@ namespace Garnodex.Helpers
         }
 
         /// <summary>
-        /// FetchEnum called on an enum value (the form 052 and 061 use).
+        /// FetchEnum called on an enum value (the form Garnodex.Excerpts.FirmenbuchXml and Garnodex.ERV use).
         /// </summary>
         public static string FetchEnum(this Enum enumValue)
         {

@@ -12,7 +12,7 @@ namespace Garnodex.Helpers
         /// <summary>The lookup failed; the error text is handed out.</summary>
         Error,
 
-        // names used by the doc store settings (040): the path is kept / saved, or a warning shows the error
+        // names used by the doc store settings (Garnodex.Runtime): the path is kept / saved, or a warning shows the error
         NoUNC = LocalPath,
         NotPossibleToResolve = UNCPath,
         ResolvedToItself = Error,

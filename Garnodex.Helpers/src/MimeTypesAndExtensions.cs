@@ -33,7 +33,7 @@ namespace Garnodex.Helpers
             text,
             video,
 
-            // names used by callers (004/030/056); GetMediaType returns the top-level type only
+            // names used by callers (Garnodex.Base, Garnodex.Excerpts, Garnodex.ERV.Firmenbuch); GetMediaType returns the top-level type only
             Image = image,
             Audio = audio,
             Video = video,
@@ -41,9 +41,9 @@ namespace Garnodex.Helpers
             ImageGif = image,
             ImagePng = image,
             TextXml = text,
-            /// <summary>No top-level media type; GetMediaType never returns it (030 checks the MIME type besides).</summary>
+            /// <summary>No top-level media type; GetMediaType never returns it (Garnodex.Excerpts checks the MIME type besides).</summary>
             DrawProgram = 100,
-            /// <summary>No top-level media type; GetMediaType never returns it (030 checks the MIME type besides).</summary>
+            /// <summary>No top-level media type; GetMediaType never returns it (Garnodex.Excerpts checks the MIME type besides).</summary>
             AssoziiertReport = 101,
         }
 

@@ -20,7 +20,7 @@ namespace Garnodex.Helpers
 		EmbeddedViewers,
 		[LocalizableDescription(nameof(HelpersRes.RenderModeFullHardwareAccelerated), typeof(HelpersRes))]
 		FullHardwareAccelerated,
-		/// <summary>Animations at 24 frames per second (040 RenderManager).</summary>
+		/// <summary>Animations at 24 frames per second (RenderManager of Garnodex.Runtime).</summary>
 		[LocalizableDescription(nameof(HelpersRes.RenderModeFPS24), typeof(HelpersRes))]
 		FPS24,
 	}

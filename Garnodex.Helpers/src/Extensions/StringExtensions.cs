@@ -534,7 +534,7 @@ namespace Garnodex.Helpers.Extensions
             MatchAllOrderIrrelevant = 1,
             MatchWholeString = 2,
 
-            // names used by callers (030)
+            // names used by callers (Garnodex.Excerpts)
             MatchAllWordsAnyOrder = MatchAllOrderIrrelevant,
             OrderedWords = MatchWholeString,
             OrAnd = MatchOne,

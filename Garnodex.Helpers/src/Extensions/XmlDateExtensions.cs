@@ -5,7 +5,7 @@ using System.Xml;
 namespace Garnodex.Helpers.Extensions
 {
     /// <summary>
-    /// XML Schema date values as the court interfaces (056) write and read them.
+    /// XML Schema date values as the court interfaces (Garnodex.ERV.Firmenbuch) write and read them.
     /// </summary>
     public static class XmlDateExtensions
     {

@@ -8,8 +8,8 @@ using System.Linq;
 namespace Garnodex.Helpers.ValueConverters
 {
 	/// <summary>
-	/// Base of the value converters (the same class as 062's Garnodex.ObjectUI.Helpers.BaseConverter,
-	/// at the place where the converters of this library and of 030/035/058 expect it).
+	/// Base of the value converters (the same class as Garnodex.ObjectUI.Helpers.BaseConverter,
+	/// at the place where the converters of this library and of Garnodex.Excerpts, Garnodex.Infrastructure and Garnodex.Excerpts.CRIF expect it).
 	/// </summary>
 	public abstract class BaseConverter : MarkupExtension, IValueConverter
 	{

@@ -27,7 +27,7 @@ namespace Garnodex.Tests.Helpers
             Assert.Equal("ABCD", order(tree.Traverse()));
             Assert.Equal("DBCA", order(tree.Traverse(LxTreeTraversalOptions.LeafUp)));
             Assert.Equal("ABDC", order(tree.Traverse(LxTreeTraversalOptions.Preorder)));
-            // 037 deletes dependents leaves first and leaves the root object out
+            // Garnodex.DbPersistence deletes dependents leaves first and leaves the root object out
             Assert.Equal("DBC", order(tree.Traverse(LxTreeTraversalOptions.Preorder | LxTreeTraversalOptions.LeafUp, n => !n.IsRoot)));
             Assert.Equal(new[] { "A", "B", "C", "D" }, tree.ToArray());
             Assert.Equal(4, tree.Count);
