@@ -38,7 +38,7 @@ namespace Garnodex.Infrastructure.Interfaces
         ClearReference = ResetReference, AutoResolve = ResetReference,
         Unspecified = Ignore,
         ASK = Callback,
-        // 045's folder deletion: the dependents (the folder's contents) get the folder's own (soft) deletion.
+        // The folder deletion of Garnodex.BaseEntities: the dependents (the folder's contents) get the folder's own (soft) deletion.
         Copy = Delete
     }
 }
