@@ -12,7 +12,7 @@ using Garnodex.Infrastructure.Interfaces;
 namespace Garnodex.Tests.DbPersistence
 {
     /// <summary>
-    /// Stand-in for the host program (040's DrariLixApp, a WPF program) as far as the persistence
+    /// Stand-in for the host program (DrariLixApp of Garnodex.Runtime, a WPF program) as far as the persistence
     /// reads it through LxApp.Instance: named members answer from Values (a delegate value is
     /// called with the arguments, or with the method and the arguments), all others with null,
     /// zero or false. IGarnodexApp names two
@@ -60,7 +60,7 @@ namespace Garnodex.Tests.DbPersistence
     }
 
     /// <summary>
-    /// The host's MEF composition (040's LxComposition) reduced to the members the persistence
+    /// The host's MEF composition (LxComposition of Garnodex.Runtime) reduced to the members the persistence
     /// calls, over the parts the test names.
     /// </summary>
     public sealed class TestComposition : ILxComposition

@@ -1,5 +1,5 @@
 #!/bin/sh
-# Firebird 3 server for the DbPersistence tests (037/003), on Debian, run as root; idempotent.
+# Firebird 3 server for the tests of Garnodex.DbPersistence and Garnodex.DbPersistence.Firebird, on Debian, run as root; idempotent.
 # Installs firebird3.0-server if missing, gives SYSDBA a password of this run's choosing
 # (GARNODEX_FB_PASSWORD if already set, else a random one), lets the server listen on
 # 127.0.0.1:3050 only, removes test databases of earlier runs, starts the server and prints the
