@@ -1046,7 +1046,7 @@ namespace Garnodex.DbPersistence
 
 		public FieldTypes.LxId ObjectToLxId(object o, DbType dbType = DbType.Guid)
 		{
-			FieldTypes.LxId tempLet = null;
+			FieldTypes.LxId result = null;
 			if (o != null && !(o is DBNull))
 			{
 				// Values go through the engine's GUID conversion only when a Guid type is
@@ -1054,31 +1054,31 @@ namespace Garnodex.DbPersistence
 				if (DatabaseInfo.NeedsGuidConversion && dbType == DbType.Guid)
 				{
 					Guid? g = DatabaseInfo.ConvertBbGuidToGuid(o);
-					tempLet = (g.HasValue == false) ? null : (FieldTypes.LxId)g.Value;
+					result = (g.HasValue == false) ? null : (FieldTypes.LxId)g.Value;
 				}
 				else if (o is Guid)
 				{
 					Guid v = (Guid)o;
-					tempLet = (FieldTypes.LxId)v;
+					result = (FieldTypes.LxId)v;
 				}
 				else
 				{
 					FieldTypes.LxId id = o as FieldTypes.LxId;
 					if (id is object)
 					{
-						tempLet = id;
+						result = id;
 					}
 					else
 					{
 						string s = o as string;
 						if (s is object)
 						{
-							tempLet = (FieldTypes.LxId)FieldTypes.LxId.Parse(s);
+							result = (FieldTypes.LxId)FieldTypes.LxId.Parse(s);
 						}
 					}
 				}
 			}
-			return tempLet;
+			return result;
 		}
 
 		private DbTransaction getTransactionIfExists(string connection)

@@ -2758,15 +2758,15 @@ namespace Garnodex.DbPersistence
                 createSelectStatementInfo(mapper, ref iteration, ref columns, ref joins, ref parameters);
                 // serialized und Blob Felder rausfiltern:
 
-                var result2 = columns.Where(c => c.Contains("ObjectData")).FirstOrDefault();
+                var objectDataColumn = columns.Where(c => c.Contains("ObjectData")).FirstOrDefault();
                 // The serialized column and its parameter are removed together, keeping columns
                 // and parameters aligned by index for the copy loop below.
-                if (result2 != null)
-                    columns.Remove(result2);
+                if (objectDataColumn != null)
+                    columns.Remove(objectDataColumn);
 
-                var param2 = parameters.Where(c => c.Item2.FieldName == "ObjectData").FirstOrDefault();
-                if (param2 != null)
-                    parameters.Remove(param2);
+                var objectDataParameter = parameters.Where(c => c.Item2.FieldName == "ObjectData").FirstOrDefault();
+                if (objectDataParameter != null)
+                    parameters.Remove(objectDataParameter);
 
                 var param = parameters;
 
