@@ -75,7 +75,7 @@ namespace Garnodex.Helpers {
         /// and unmapped drives count as failure.
         /// </summary>
         public static bool GetUniversalName(string localPath, out string retVal) {
-            bool retVal2 = false;
+            bool success = false;
             retVal = null;
             IntPtr pMem = IntPtr.Zero;
 
@@ -91,7 +91,7 @@ namespace Garnodex.Helpers {
                     if (result == NOERROR) {
                         retVal = Marshal.PtrToStringAuto(new IntPtr(pMem.ToInt64() + IntPtr.Size), (length - IntPtr.Size) / sizeof(char));
                         retVal = retVal.Substring(0, retVal.IndexOf('\0'));
-                        retVal2 = true;
+                        success = true;
                     } else {
                         var w32ex = new Win32Exception(result);
                         retVal = w32ex.Message;
@@ -103,7 +103,7 @@ namespace Garnodex.Helpers {
             } finally {
                 Marshal.FreeCoTaskMem(pMem);
             }
-            return retVal2;
+            return success;
         }
     }
 }

@@ -115,10 +115,10 @@ namespace Garnodex.Helpers
 		public static string GetNamespace(Type type)
 		{
 			string nspace = null;
-			var attributes1 = type.GetCustomAttributes(typeof(XmlTypeAttribute), true);
-			if (attributes1 != null && attributes1.Length > 0)
+			var xmlTypeAttributes = type.GetCustomAttributes(typeof(XmlTypeAttribute), true);
+			if (xmlTypeAttributes != null && xmlTypeAttributes.Length > 0)
 			{
-				foreach (var att in attributes1)
+				foreach (var att in xmlTypeAttributes)
 				{
 					nspace = (att as System.Xml.Serialization.XmlTypeAttribute).Namespace;
 					if (!String.IsNullOrEmpty(nspace))

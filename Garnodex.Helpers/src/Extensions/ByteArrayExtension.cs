@@ -48,23 +48,23 @@ namespace Garnodex.Helpers.Extensions
                 byte value = 0;
                 for (var j = i * 2; j <= i * 2 + 1; j++) {
                     var c = hexString[j];
-                    byte value2 = 0;
+                    byte nibble = 0;
 
                     // Characters outside 0-9, A-F and a-f are read as zero without error,
                     // including inner spaces.
                     if (c >= '0' && c <= '9')
-                        value2 = (byte)(c - '0');
+                        nibble = (byte)(c - '0');
                     else if (c >= 'A' && c <= 'F')
-                        value2 = (byte)(c - 'A' + 10);
+                        nibble = (byte)(c - 'A' + 10);
                     else if (c >= 'a' && c <= 'f')
-                        value2 = (byte)(c - 'a' + 10);
+                        nibble = (byte)(c - 'a' + 10);
 
                     // The even position holds the high nibble; the odd one is added as the low
                     // nibble.
                     if ((j & 1) == 0)
-                        value = (byte)(value2 << 4);
+                        value = (byte)(nibble << 4);
                     else
-                        value += value2;
+                        value += nibble;
                 }
                 result[i] = value;
             }

@@ -40,10 +40,10 @@ namespace Garnodex.Helpers.ValueConverters
 
                         // Braces are doubled because String.Format would otherwise read the
                         // resource reference as a placeholder.
-                        string m2 = String.Format("<Run FontWeight=\"Bold\" Background=\"{{DynamicResource LxAccentuatedBackgroundBrush}}\" Foreground=\"Black\" FontStyle=\"Italic\" Text=\"{0}\" />", m.Replace("|~S~|", "").Replace("|~E~|", ""));
+                        string runXaml = String.Format("<Run FontWeight=\"Bold\" Background=\"{{DynamicResource LxAccentuatedBackgroundBrush}}\" Foreground=\"Black\" FontStyle=\"Italic\" Text=\"{0}\" />", m.Replace("|~S~|", "").Replace("|~E~|", ""));
                         // Replace affects every identical occurrence, so repeated marked text is
                         // already handled when its later match is visited.
-                        txt = txt.Replace(m, m2);
+                        txt = txt.Replace(m, runXaml);
                     }
                 }
                 //Scan for new lines
