@@ -122,7 +122,7 @@ namespace Garnodex.Infrastructure
                 if (!singular || ggen >= 0)
                 {
                     List<string> detAdjList = new List<string>();
-                    string str2, str3;
+                    string word, ending;
                     int type;
                     int lastDet = 0;
                     // A comma is inserted so the "|" part becomes its own item; such an item is
@@ -133,20 +133,20 @@ namespace Garnodex.Infrastructure
                         detAdj = detAdj.Insert(pos, ",");
                     }
 
-                    str2 = singular ? sg : pl;
+                    word = singular ? sg : pl;
                     // Words before the last comma of the name form are moved to the end of the
                     // article/adjective list, so they are inflected like adjectives.
-                    pos = str2.LastIndexOf(',');
+                    pos = word.LastIndexOf(',');
                     if (pos >= 0)
                     {
-                        detAdj = $"{detAdj},{str2.Substring(0, pos)}";
+                        detAdj = $"{detAdj},{word.Substring(0, pos)}";
                         if (singular)
                         {
-                            sg = str2.Substring(pos + 1);
+                            sg = word.Substring(pos + 1);
                         }
                         else
                         {
-                            pl = str2.Substring(pos + 1);
+                            pl = word.Substring(pos + 1);
                         }
                     }
                     detAdjList = detAdj.Split(',').ToList();
@@ -165,18 +165,18 @@ namespace Garnodex.Infrastructure
 
                     for (var idx = 0; idx < detAdjList.Count(); idx++)
                     {
-                        str2 = detAdjList[idx].Trim();
-                        if (!string.IsNullOrEmpty(str2))
+                        word = detAdjList[idx].Trim();
+                        if (!string.IsNullOrEmpty(word))
                         {
-                            if (str2[0] == '|')
+                            if (word[0] == '|')
                             {
                                 type = -1;
-                                str2 = str2.Substring(1) + '|';
-                                str3 = "";
+                                word = word.Substring(1) + '|';
+                                ending = "";
                             }
                             else
                             {
-                                type = detType(str2);
+                                type = detType(word);
                                 // Plural forms of all/dies/jed use the ein/kein row.
                                 if (!singular && type == 2) type = 1; // Plural-Artikel
 
@@ -185,29 +185,29 @@ namespace Garnodex.Infrastructure
                                 // stays 0, so the next adjective is strong: "ein guter".
                                 if ((lastDet == 0) && (type >= 0))
                                 {
-                                    str3 = singular ? suffixDetSing[type, ggen, cse - 1] : suffixDetPlur[type, cse - 1];
-                                    if (!string.IsNullOrEmpty(str3)) lastDet = 1;
+                                    ending = singular ? suffixDetSing[type, ggen, cse - 1] : suffixDetPlur[type, cse - 1];
+                                    if (!string.IsNullOrEmpty(ending)) lastDet = 1;
                                 }
                                 else
-                                    if (str2.EndsWith("-")) // keinerlei Flexion
+                                    if (word.EndsWith("-")) // keinerlei Flexion
                                 {
                                     // A trailing "-" keeps the item as it is and joins it to the
                                     // next word, e.g. "Kinder-" + "Spielzeug" gives
                                     // "Kinder-Spielzeug".
-                                    str3 = "";
-                                    str2 += '|';
+                                    ending = "";
+                                    word += '|';
                                 }
                                 else
-                                    if (str2.EndsWith("_")) // keine Flexion
+                                    if (word.EndsWith("_")) // keine Flexion
                                 {
                                     // A trailing "_" gets no ending. Directly before the noun, the
                                     // "_" is dropped and the noun is attached in lower case:
                                     // "Kinder_" + "Spielzeug" gives "Kinderspielzeug".
-                                    str3 = "";
+                                    ending = "";
                                 }
                                 else // Adjektiv: ohne vorheriges Det. stark, sonst schwach flektieren
                                 {
-                                    str3 = singular ? suffixAdjSing[lastDet, ggen, cse - 1] : suffixAdjPlur[lastDet, cse - 1];
+                                    ending = singular ? suffixAdjSing[lastDet, ggen, cse - 1] : suffixAdjPlur[lastDet, cse - 1];
                                 }
 
                                 // A pending "|" is removed so this item joins the previous one;
@@ -225,19 +225,19 @@ namespace Garnodex.Infrastructure
                                     }
                                 }
                             }
-                            str2 += str3;
+                            word += ending;
                             // detType looks only at the last word, so an item like "in d" becomes
                             // "in dem" in the dative and is then contracted to "im".
                             if (type == 0) // Präposition + Artikel: ggf. verschmelzen
                             {
-                                str2 = fusePrepDet(str2);
+                                word = fusePrepDet(word);
                             }
-                            str += str2;
+                            str += word;
                         }
                     }
                     if (!string.IsNullOrEmpty(sg))
                     {
-                        string str4 = "";
+                        string rest = "";
                         if (!string.IsNullOrEmpty(str))
                         {
                             var n = str.Length - 1;
@@ -263,7 +263,7 @@ namespace Garnodex.Infrastructure
                             if ((pos = sg.IndexOf(' ')) >= 0) 
                             {
                                 str += sg.Substring(0, pos);
-                                str4 = sg.Substring(pos);
+                                rest = sg.Substring(pos);
                             }
                             else
                             {
@@ -300,7 +300,7 @@ namespace Garnodex.Infrastructure
                             if ((pos = pl.IndexOf(' ')) >= 0) 
                             {
                                 str += pl.Substring(0, pos);
-                                str4 = pl.Substring(pos);
+                                rest = pl.Substring(pos);
                             }
                             else
                             {
@@ -312,7 +312,7 @@ namespace Garnodex.Infrastructure
                             if ((cse == 3) && (c != 'n') && (c != 's')) str += 'n'; // Dativ durch "n" melden, wenn nicht bereits auf "n" ausgegangen ist
                         }
 
-                        if (!string.IsNullOrEmpty(str4)) str += str4;
+                        if (!string.IsNullOrEmpty(rest)) str += rest;
                     }
                 }
             }
@@ -413,7 +413,7 @@ namespace Garnodex.Infrastructure
         /// </summary>
         private static string fusePrepDet(string str)
         {
-            string str2 = str;
+            string fused = str;
             if (str.Length >= 6)
             {
                 if (str.IndexOf(' ') >= 0)
@@ -426,19 +426,19 @@ namespace Garnodex.Infrastructure
                     {
                         if (str == fusionPatterns[n, 0])
                         {
-                            str2 = fusionPatterns[n, 1];
+                            fused = fusionPatterns[n, 1];
                             if (caps)
                             {
-                                str2 = str2.ToUpper();
+                                fused = fused.ToUpper();
                                 break;
                             }
-                            str2 = first + str2.Substring(1);
+                            fused = first + fused.Substring(1);
                             break;
                         }
                     }
                 }
             }
-            return str2;
+            return fused;
         }
 
         #endregion Formulation

@@ -734,12 +734,12 @@ namespace Garnodex.Infrastructure.Logic
 		{
 			var dict = new Dictionary<LxId, LxId>( );
 
-			var socomps1 = ListAllComponents( originalObject ).ToList( );
-			var socomps2 = ListAllComponents( clonedObject ).ToList( );
+			var originalComponents = ListAllComponents( originalObject ).ToList( );
+			var clonedComponents = ListAllComponents( clonedObject ).ToList( );
 
-			Assert( socomps1.Count == socomps2.Count, ( ) => new ArgumentException( "Structures have different number of subobjects" ) );
+			Assert( originalComponents.Count == clonedComponents.Count, ( ) => new ArgumentException( "Structures have different number of subobjects" ) );
 
-			foreach( var pair in socomps1.Zip( socomps2, ( so1, so2 ) => new KeyValuePair<LxId, LxId>( so1.Id, so2.Id ) ) )
+			foreach( var pair in originalComponents.Zip( clonedComponents, ( original, clone ) => new KeyValuePair<LxId, LxId>( original.Id, clone.Id ) ) )
 			{
 				dict.Add( pair.Key, pair.Value );
 			}
