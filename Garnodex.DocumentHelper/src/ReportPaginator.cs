@@ -93,10 +93,10 @@ namespace Garnodex.DocumentHelper
                     {
                         Rect rHeader = VisualTreeHelper.GetDescendantBounds(currentHeader);
                         Vector offset = VisualTreeHelper.GetOffset(currentHeader);
-                        ContainerVisual cg1 = new ContainerVisual();
+                        ContainerVisual tableHeaderVisual = new ContainerVisual();
                         // Subtracting rHeader.Top puts the top of the copied header exactly at the
                         // content origin.
-                        cg1.Transform = new TranslateTransform(PageDef.ContentOrigin.X, PageDef.ContentOrigin.Y - rHeader.Top);
+                        tableHeaderVisual.Transform = new TranslateTransform(PageDef.ContentOrigin.X, PageDef.ContentOrigin.Y - rHeader.Top);
                         // Squeezes the body to make room for the header. Example: content height
                         // 1000 and header height 50 give wScale 0.95, so the body is 950 tall and
                         // shifted down by 50.
@@ -110,8 +110,8 @@ namespace Garnodex.DocumentHelper
                         ContainerVisual vis = VisualTreeHelper.GetParent(currentHeader) as ContainerVisual;
                         if (vis != null)
                             vis.Children.Remove(currentHeader);
-                        cg1.Children.Add(currentHeader);
-                        cg.Children.Add(cg1);
+                        tableHeaderVisual.Children.Add(currentHeader);
+                        cg.Children.Add(tableHeaderVisual);
                     }
                 }
                 ContainerVisual tableVisualEnd;
