@@ -284,14 +284,14 @@ namespace Garnodex.DbPersistence.Firebird
 						mapper = Model.Instance.GetBaseMapper(typeof(Session));
 						if (this.GetIsTableInstalled(mapper, meta))
 						{
-							var s1 = Session.ActiveSessions();
+							var activeSessions = Session.ActiveSessions();
 							var sid = objectAccess.CurrentSession;
 							// The caller's own session is excluded, so only other sessions block
 							// the update.
-							var s2 = s1.Where(s => s.Id != null && s.Id.Guid != objectAccess.CurrentSession);
-							if (s2 != null && s2.Count() > 0)
+							var otherSessions = activeSessions.Where(s => s.Id != null && s.Id.Guid != objectAccess.CurrentSession);
+							if (otherSessions != null && otherSessions.Count() > 0)
 							{
-								messages.Add(string.Format(UpdateSessionsActiveP1, s2.Count()));
+								messages.Add(string.Format(UpdateSessionsActiveP1, otherSessions.Count()));
 								return CheckUpdateResult.SessionsActive;
 							}
 						}
@@ -1220,9 +1220,9 @@ namespace Garnodex.DbPersistence.Firebird
 			// try to read
 
 			System.Version vdbVersion = null;
-			var cmd2 = meta.Connection.CreateCommand();
-			cmd2.CommandText = "SELECT \"Version\" From \"DatabaseVersion\"";
-			var vstr = (string)cmd2.ExecuteScalar();
+			var versionCmd = meta.Connection.CreateCommand();
+			versionCmd.CommandText = "SELECT \"Version\" From \"DatabaseVersion\"";
+			var vstr = (string)versionCmd.ExecuteScalar();
 
 			if (!string.IsNullOrWhiteSpace(vstr))
 				vdbVersion = System.Version.Parse(vstr);

@@ -428,10 +428,10 @@ namespace Garnodex.DbPersistence.Firebird
                     sb.Append(" (BIN_AND(");
                     var hasFlagValue = node.Arguments[0] as ConstantExpression;
                     var hasFlagValueType = hasFlagValue.Value.GetType().Name;
-                    int mymaybe = (int)hasFlagValue.Value;
+                    int flagValue = (int)hasFlagValue.Value;
                     Visit(node.Object);
                     sb.Append(",");
-                    var hasFlagParameter = addParameter(mymaybe);
+                    var hasFlagParameter = addParameter(flagValue);
                     sb.Append(hasFlagParameter.Name);
                     sb.Append(") <> 0)");
                     break;
@@ -879,8 +879,8 @@ namespace Garnodex.DbPersistence.Firebird
                             // Long derived identifiers are replaced by short aliases, which keeps
                             // generated aliases short; the same long name always maps to the same
                             // alias within this visitor.
-                            var myname = GetShortTableIdentifier(baseTableId + "_as_" + targetMapper.TableName);
-                            targetJoinTable = new JoinTable(targetMapper, myname, baseTableId, baseMapper.PrimaryKeyField.FieldName);
+                            var shortIdentifier = GetShortTableIdentifier(baseTableId + "_as_" + targetMapper.TableName);
+                            targetJoinTable = new JoinTable(targetMapper, shortIdentifier, baseTableId, baseMapper.PrimaryKeyField.FieldName);
                         }
 
                         if (targetJoinTable != null && !JoinTables.ContainsKey(targetJoinTable.TableIdentifier))

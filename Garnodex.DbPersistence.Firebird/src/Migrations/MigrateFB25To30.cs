@@ -264,11 +264,11 @@ namespace Garnodex.DbPersistence.Firebird.Migrations
         /// </summary>
         private int GetDatabaseType(string tableName, string fieldName)
         {
-            var sel2 = _Connection.CreateCommand();
-            sel2.CommandText = "SELECT F.\"RDB$FIELD_TYPE\" FROM \"RDB$RELATION_FIELDS\" R JOIN \"RDB$FIELDS\" F ON F.\"RDB$FIELD_NAME\" = R.\"RDB$FIELD_SOURCE\" WHERE R.\"RDB$RELATION_NAME\" = @TableName AND R.\"RDB$FIELD_NAME\" = @FieldName;";
-            sel2.Parameters.Add(new FbParameter("@TableName", tableName));
-            sel2.Parameters.Add(new FbParameter("@FieldName", fieldName));
-            return Convert.ToInt32(sel2.ExecuteScalar());
+            var selectCmd = _Connection.CreateCommand();
+            selectCmd.CommandText = "SELECT F.\"RDB$FIELD_TYPE\" FROM \"RDB$RELATION_FIELDS\" R JOIN \"RDB$FIELDS\" F ON F.\"RDB$FIELD_NAME\" = R.\"RDB$FIELD_SOURCE\" WHERE R.\"RDB$RELATION_NAME\" = @TableName AND R.\"RDB$FIELD_NAME\" = @FieldName;";
+            selectCmd.Parameters.Add(new FbParameter("@TableName", tableName));
+            selectCmd.Parameters.Add(new FbParameter("@FieldName", fieldName));
+            return Convert.ToInt32(selectCmd.ExecuteScalar());
         }
     }
 }
