@@ -305,16 +305,14 @@ namespace Garnodex.Helpers.Extensions
 
         public static string TrimAllLineBreaks(this string s)
         {
-            string oldString = s;
             // "\r\n" is replaced first so a Windows break gives one space, not two.
-            string str1 = oldString.Replace("\r\n", " ", StringComparison.InvariantCulture).Replace("\r", " ", StringComparison.InvariantCulture).Replace("\n", " ", StringComparison.InvariantCulture);
+            string text = s.Replace("\r\n", " ", StringComparison.InvariantCulture).Replace("\r", " ", StringComparison.InvariantCulture).Replace("\n", " ", StringComparison.InvariantCulture);
             // Collapses runs of spaces repeatedly until none remain, e.g. "a\r\n\r\nb" becomes "a
             // b" and then "a b".
-            for (; str1.IndexOf("  ") >= 0; str1 = str1.Replace("  ", " ", StringComparison.InvariantCulture))
+            for (; text.IndexOf("  ") >= 0; text = text.Replace("  ", " ", StringComparison.InvariantCulture))
             {
             }
-            string str2 = str1.Trim();
-            return str2;
+            return text.Trim();
         }
 
         public static string TrimLineBreaks(this string s)

@@ -29,8 +29,7 @@ namespace Garnodex.Helpers.ValueConverters
                 {
                     // Parse errors are swallowed and give null, so invalid text does not throw
                     // into the binding.
-                    Thickness t = (Thickness)tc.ConvertFromString(s);
-                    return t;
+                    return (Thickness)tc.ConvertFromString(s);
                 }
                 catch (Exception) { }
             }
