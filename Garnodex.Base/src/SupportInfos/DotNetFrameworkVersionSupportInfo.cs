@@ -72,8 +72,7 @@ namespace Garnodex.Base.SupportInfos
             }
 
             // Entries are separated by "|", with a trailing "|" after the last one.
-            string output = versions.ToString();
-            return output;
+            return versions.ToString();
         }
 
         public Guid Id => GarnodexBaseConsts.DotNetSupportInfoId;
