@@ -1582,8 +1582,7 @@ namespace Garnodex.DbPersistence
         private PropertyInfo getPropInfo(LxBaseObject obj, string name)
         {
             Type objType = obj.GetType();
-            PropertyInfo pi = objType.GetProperty(name);
-            return pi;
+            return objType.GetProperty(name);
         }
 
         /// <summary>
