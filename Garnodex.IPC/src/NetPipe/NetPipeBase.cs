@@ -328,8 +328,7 @@ namespace Garnodex.IPC.NetPipe
 			}
 			IMessage received;
 			_Received.TryRemove(input.Id, out received);
-			var result = received as TOut;
-			return result;
+			return received as TOut;
 		}
 		public async Task SendAsync<TIn>(TIn input)
 			where TIn : IMessage
