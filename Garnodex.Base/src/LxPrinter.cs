@@ -126,7 +126,7 @@ namespace Garnodex.Base
         public static void OpenSiteConfiguration(string fileName, PageConfiguration pageConfiguration, NameValueCollection additionalInfo = null, PaperSizeModes paperSizeModes = PaperSizeModes.Default)
         {
             var pageConfigurationEditWindow =
-                LxApp.Instance.GetObjectEditPages(null, "PrintPageConfiguratorView")
+                LxApp.Instance.GetObjectEditPages(null, GarnodexBaseConsts.PrintPageConfiguratorView)
                     .FirstOrDefault();
 
             var dlg = StandardDialogVm.CreateDialog(

@@ -13,7 +13,7 @@ namespace Garnodex.Base.Mappers
         public LayoutMapper()
         {
             TableName = "Layout";
-            ObjectTypeId = 1300;
+            ObjectTypeId = Constants.PrintLayoutTypeId;
             
             Fields.Add(new FieldInformation()
             {

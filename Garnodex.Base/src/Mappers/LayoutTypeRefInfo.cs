@@ -12,7 +12,7 @@ namespace Garnodex.Base.Mappers
         public LayoutTypeRefInfo()
         {
             TableName = "LayoutType";
-            ObjectTypeId = 1310;
+            ObjectTypeId = Constants.PrintLayoutTypeTypeId;
             
             Fields.Add(new FieldInformation()
             {

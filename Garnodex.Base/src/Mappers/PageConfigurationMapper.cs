@@ -12,7 +12,7 @@ namespace Garnodex.Base.Mappers
         public PageConfigurationMapper()
         {
             TableName = "PageConfiguration";
-            ObjectTypeId = 1400;
+            ObjectTypeId = Constants.PageConfigurationTypeId;
             
             Fields.Add(new FieldInformation()
             {

@@ -9,7 +9,7 @@ namespace Garnodex.Base.Users
         public UserGroupCompoundRefInfo()
         {
             TableName = "UserGroupCompounds";
-            ObjectTypeId = 1101;
+            ObjectTypeId = GarnodexBaseConsts.UserGroupCompoundsRefId;
 
             Fields.Add(new FieldInformation()
             {

@@ -10,7 +10,7 @@ namespace Garnodex.Base.Users
         public UserGroupMapper()
         {
             TableName = "UserGroup";
-            ObjectTypeId = 1200;
+            ObjectTypeId = GarnodexBaseConsts.UserGroupTypeId;
 
             Fields.Add(new FieldInformation()
             {

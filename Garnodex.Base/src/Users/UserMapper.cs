@@ -10,7 +10,7 @@ namespace Garnodex.Base.Users
         public UserMapper()
         {
             TableName = "User";
-            ObjectTypeId = 1100;
+            ObjectTypeId = GarnodexBaseConsts.UserTypeId;
 
             Fields.Add(new FieldInformation()
             {
