@@ -14,7 +14,7 @@ namespace Garnodex.DbPersistence.Mappers
             TableName = "CriticalTask";
             // Object type ids must stay distinct across mappers; 101 to 108 are used by the simple
             // object mappers here.
-            ObjectTypeId = 106;
+            ObjectTypeId = Constants.CriticalTaskTypeId;
             Fields.Add(new FieldInformation
             {
                 Mapper = this,

@@ -12,7 +12,7 @@ namespace Garnodex.DbPersistence.Mappers
         public ExecutedScriptMapper()
         {
             TableName = "ExecutedScript";
-            ObjectTypeId = 108;
+            ObjectTypeId = Constants.ExecutedScriptTypeId;
             Fields.Add(new FieldInformation
             {
                 Mapper = this,

@@ -11,7 +11,7 @@ namespace Garnodex.DbPersistence.Mappers
         public InstalledDatasetMapper()
         {
             TableName = "InstalledDataset";
-            ObjectTypeId = 104;
+            ObjectTypeId = Constants.InstalledDatasetTypeId;
             Fields.Add(new FieldInformation
             {
                 Mapper = this,

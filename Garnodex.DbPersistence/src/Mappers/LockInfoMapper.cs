@@ -11,7 +11,7 @@ namespace Garnodex.DbPersistence.Mappers
         public LockInfoMapper()
         {
             TableName = "LockInfo";
-            ObjectTypeId = 105;
+            ObjectTypeId = Constants.LockInfoTypeId;
             Fields.Add(new FieldInformation
             {
                 Mapper = this,

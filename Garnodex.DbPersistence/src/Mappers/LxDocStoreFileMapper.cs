@@ -11,7 +11,7 @@ namespace Garnodex.DbPersistence.Mappers
         public LxDocStoreFileMapper()
         {
             TableName = "Document";
-            ObjectTypeId = 107;
+            ObjectTypeId = Constants.LxDocStoreFileTypeId;
             // The key is a fixed 32-character ANSI string, not a Guid like the other tables;
             // values must be exactly that length.
             Fields.Add(new FieldInformation

@@ -13,7 +13,7 @@ namespace Garnodex.DbPersistence.Mappers
         public LxExtensionMapper()
         {
             TableName = "LxExtension";
-            ObjectTypeId = 1500;
+            ObjectTypeId = Constants.LxExtensionTypeId;
             Fields.Add(new FieldInformation
             {
                 Mapper = this,

@@ -11,7 +11,7 @@ namespace Garnodex.DbPersistence.Mappers
         public LxModuleMapper()
         {
             TableName = "LxModule";
-            ObjectTypeId = 103;
+            ObjectTypeId = Constants.LxModuleTypeId;
             Fields.Add(new FieldInformation
             {
                 Mapper = this,

@@ -17,7 +17,7 @@ namespace Garnodex.DbPersistence.Mappers
         public LxObjectMapper()
         {
             TableName = "LxObject";
-            ObjectTypeId = 1000;
+            ObjectTypeId = Constants.LxObjectTypeId;
             Fields.Add(new FieldInformation
             {
                 Mapper = this,

@@ -13,7 +13,7 @@ namespace Garnodex.DbPersistence.Mappers
         public LxVersionMapper()
         {
             TableName = "LxVersion";
-            ObjectTypeId = 102;
+            ObjectTypeId = Constants.LxVersionTypeId;
             Fields.Add(new FieldInformation
             {
                 Mapper = this,

@@ -11,7 +11,7 @@ namespace Garnodex.DbPersistence.Mappers
         public RevisionMapper()
         {
             TableName = "Revision";
-            ObjectTypeId = 101;
+            ObjectTypeId = Constants.RevisionTypeId;
             Fields.Add(new FieldInformation
             {
                 Mapper = this,

@@ -14,7 +14,7 @@ namespace Garnodex.DbPersistence.Mappers
             TableName = "Session";
             // Type identifier for this mapper; changing it may detach rows or references already
             // stored under the old value.
-            ObjectTypeId = 100;
+            ObjectTypeId = Constants.SessionTypeId;
             this.Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.ID, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
             this.Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.Property, FieldName = "StartTime", FieldType = DbType.DateTime, HasIndex = true, ValueScript = "StartTime" });
             this.Fields.Add(new FieldInformation { Mapper = this, FieldKind = FieldInformation.Kind.Property, FieldName = "EndTime", FieldType = DbType.DateTime, HasIndex = true, ValueScript = "EndTime" });
