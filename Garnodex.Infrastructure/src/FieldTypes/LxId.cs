@@ -287,7 +287,7 @@ namespace Garnodex.Infrastructure.FieldTypes
 		public T GetObject< T >()
 			where T : LxObject
 		{
-			return ( T )ObjectAccess.GetObject<T>( this );
+			return ObjectAccess.GetObject<T>( this );
 		}
 
 		public T GetBaseObject< T >()
@@ -297,7 +297,7 @@ namespace Garnodex.Infrastructure.FieldTypes
 			{
 				throw new Exception( "ObjectAccess not set" );
 			}
-			return ( T )ObjectAccess.GetBaseObject<T>( this );
+			return ObjectAccess.GetBaseObject<T>( this );
 		}
 
 		public LxObjectInfo ObjectInfo

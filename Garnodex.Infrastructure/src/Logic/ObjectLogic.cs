@@ -283,7 +283,7 @@ namespace Garnodex.Infrastructure.Logic
 					if (arg[ichar] < '0' || arg[ichar] > '9')
 					{
 						// fix for Z -> 35 instead of 3599
-						arg = arg.Insert(ichar + 1, ((int)arg[ichar] - 65 + 10).ToString());
+						arg = arg.Insert(ichar + 1, (arg[ichar] - 65 + 10).ToString());
 						arg = arg.Remove(ichar, 1);
 					}
 				}
@@ -291,7 +291,7 @@ namespace Garnodex.Infrastructure.Logic
 				int max = arg.Length;
 				for (ichar = 0; ichar < max; ichar++)
 				{
-					prod += ((int)(arg[max - ichar - 1]) - 48) * rw[ichar];
+					prod += (arg[max - ichar - 1] - 48) * rw[ichar];
 				}
 
 				// The IBAN is valid when the rearranged number mod 97 equals 1.

@@ -80,7 +80,7 @@ namespace Garnodex.Infrastructure.NotificationManagement
             string category,
             NotificationEventArgs e)
         {
-            Type entityType = e.Object == null ? (Type)null : e.Object.GetType();
+            Type entityType = e.Object == null ? null : e.Object.GetType();
 
             // Copy the matching entries first so handlers can subscribe or unsubscribe during the
             // broadcast without changing the list being enumerated. Dead entries are skipped here
