@@ -242,7 +242,7 @@ namespace Garnodex.Base
                                 // Progress is the byte position in the source stream. It matches
                                 // the range 0 to Length passed to CreateProcess, so 512 of 1024
                                 // bytes shows as half done.
-                                process.Progress = (float)contentStream.Position;
+                                process.Progress = contentStream.Position;
                             }
                         }
                         await Task.Delay(100);
