@@ -149,7 +149,7 @@ namespace Garnodex.DbPersistence
                                            CriteriaJoinType.And,
                                            "State", "=", ((int)state).ToString(),
                                            CriteriaJoinType.And)
-                      select (LxId)id;
+                      select id;
             foreach (var id in ids)
             {
                 var crit = op.GetBaseObject<CriticalTask>(id);

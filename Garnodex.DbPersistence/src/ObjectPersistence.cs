@@ -2191,7 +2191,7 @@ namespace Garnodex.DbPersistence
                 // references see the database values.
                 if (!UnlockObject(obj))
 					return false;
-				var lxobject = GetObject((LxId)obj.Id, CachingOption.Disabled);
+				var lxobject = GetObject(obj.Id, CachingOption.Disabled);
 				if (lxobject == null)
 					return false;
 				lxobject.CopyTo(obj);
@@ -2799,7 +2799,7 @@ namespace Garnodex.DbPersistence
                 {
                     if (selParam.Item2.IsUserDefined)
                     {
-                        LxObject o = result as LxObject;
+                        LxObject o = result;
                         if (o != null)
                         {
 							var fi = selParam.Item2;

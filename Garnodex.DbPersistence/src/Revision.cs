@@ -100,11 +100,11 @@ namespace Garnodex.DbPersistence
       {
         Session = op.CurrentSession,
         TimeStamp = op.ServerTime,
-        ObjectId = ((LxBaseObject)obj).Id
+        ObjectId = obj.Id
       };
       // The fingerprint is written straight into the backing field through out, while the payload
       // is assigned through the property.
-      rev.ObjectData = op.Serialize((LxBaseObject)obj, out rev._Fingerprint);
+      rev.ObjectData = op.Serialize(obj, out rev._Fingerprint);
 
       op.CommitBaseObject(rev, KindOfCommit.AlwaysNew);
       return rev.Id;
