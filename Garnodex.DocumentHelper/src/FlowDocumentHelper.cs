@@ -672,19 +672,19 @@ namespace Garnodex.DocumentHelper
                 // name.
                 if (fce != null && !string.IsNullOrEmpty(fce.Name) && fce.Name == nameOrType)
                 {
-                    yield return fce as FrameworkContentElement;
+                    yield return fce;
                 }
                 else if (baseObject.GetType().Name == nameOrType)
                 {
-                    yield return baseObject as DependencyObject;
+                    yield return baseObject;
                 }
 
                 // Recurses over all dependency-object children, UI elements included, not only
                 // content elements.
                 foreach (DependencyObject child in LogicalTreeHelper.GetChildren(baseObject).OfType<DependencyObject>())
                 {
-                    foreach (var dp in FindDependencyObjectsByNameOrType(child as DependencyObject, nameOrType))
-                        yield return dp as DependencyObject;
+                    foreach (var dp in FindDependencyObjectsByNameOrType(child, nameOrType))
+                        yield return dp;
                 }
             }
         }
