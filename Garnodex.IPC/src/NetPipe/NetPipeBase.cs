@@ -145,7 +145,7 @@ namespace Garnodex.IPC.NetPipe
 			}
 
 			_JsonReader = new JsonTextReader(
-									new StreamReader(_InStream, Encoding.UTF8, false, (int)2024))
+									new StreamReader(_InStream, Encoding.UTF8, false, 2024))
 			{
 				SupportMultipleContent = true
 			};
