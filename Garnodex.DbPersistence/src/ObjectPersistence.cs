@@ -1582,8 +1582,7 @@ namespace Garnodex.DbPersistence
         private PropertyInfo getPropInfo(LxBaseObject obj, string name)
         {
             Type objType = obj.GetType();
-            PropertyInfo pi = objType.GetProperty(name);
-            return pi;
+            return objType.GetProperty(name);
         }
 
         /// <summary>
@@ -2192,7 +2191,7 @@ namespace Garnodex.DbPersistence
                 // references see the database values.
                 if (!UnlockObject(obj))
 					return false;
-				var lxobject = GetObject((LxId)obj.Id, CachingOption.Disabled);
+				var lxobject = GetObject(obj.Id, CachingOption.Disabled);
 				if (lxobject == null)
 					return false;
 				lxobject.CopyTo(obj);
@@ -2758,15 +2757,15 @@ namespace Garnodex.DbPersistence
                 createSelectStatementInfo(mapper, ref iteration, ref columns, ref joins, ref parameters);
                 // serialized und Blob Felder rausfiltern:
 
-                var result2 = columns.Where(c => c.Contains("ObjectData")).FirstOrDefault();
+                var objectDataColumn = columns.Where(c => c.Contains("ObjectData")).FirstOrDefault();
                 // The serialized column and its parameter are removed together, keeping columns
                 // and parameters aligned by index for the copy loop below.
-                if (result2 != null)
-                    columns.Remove(result2);
+                if (objectDataColumn != null)
+                    columns.Remove(objectDataColumn);
 
-                var param2 = parameters.Where(c => c.Item2.FieldName == "ObjectData").FirstOrDefault();
-                if (param2 != null)
-                    parameters.Remove(param2);
+                var objectDataParameter = parameters.Where(c => c.Item2.FieldName == "ObjectData").FirstOrDefault();
+                if (objectDataParameter != null)
+                    parameters.Remove(objectDataParameter);
 
                 var param = parameters;
 
@@ -2800,7 +2799,7 @@ namespace Garnodex.DbPersistence
                 {
                     if (selParam.Item2.IsUserDefined)
                     {
-                        LxObject o = result as LxObject;
+                        LxObject o = result;
                         if (o != null)
                         {
 							var fi = selParam.Item2;

@@ -1,37 +1,36 @@
-using Garnodex.Base.Resources;
-using Garnodex.Helpers;
-using Garnodex.Infrastructure;
-using Garnodex.Infrastructure.Interfaces;
 using System.Windows;
 using System.Windows.Controls;
 
 namespace Garnodex.Base.Dialogs
 {
     /// <summary>
-    /// Asks for one password prefilled with oldPassword; newPassword is set only on OK and is null
-    /// on cancel.
+    /// Interaction logic for PasswordPromptDialog.xaml
     /// </summary>
-    public static class PasswordPrompt
+    public partial class PasswordPromptDialog
     {
-        public static bool Show(
-            string oldPassword,
-            out string newPassword,
-            Window owner = null)
+        /// <summary>
+        /// Builds the named PasswordBox; the view model holds the password text. A PasswordBox
+        /// cannot be bound, so the box hands its text to the view model as the user types.
+        /// </summary>
+        public PasswordPromptDialog()
         {
-            // Neuen Dialog anlegen
-            var vm = new PasswordPromptDialogVm();
-            var dialog = new StandardDialogVm(new PasswordPromptDialog(), vm, null);
+            InitializeComponent();
+        }
 
-            vm.Password = oldPassword;
-            // The result is the only signal for a cancel; callers such as the certificate dialog
-            // use false to stop retrying.
-            if (dialog.ShowDialog() == true)
-            {
-                newPassword = vm.Password;
-                return true;
-            }
-            newPassword = null;
-            return false;
+        /// <summary>
+        /// Shows the password that the caller set before opening and puts the cursor into the box.
+        /// </summary>
+        private void PasswordPromptDialog_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (DataContext is PasswordPromptDialogVm vm)
+                EnterPasswordBox.Password = vm.Password;
+            EnterPasswordBox.Focus();
+        }
+
+        private void EnterPasswordBox_PasswordChanged(object sender, RoutedEventArgs e)
+        {
+            if (DataContext is PasswordPromptDialogVm vm)
+                vm.Password = EnterPasswordBox.Password;
         }
     }
 }

@@ -145,7 +145,7 @@ namespace Garnodex.IPC.NetPipe
 			}
 
 			_JsonReader = new JsonTextReader(
-									new StreamReader(_InStream, Encoding.UTF8, false, (int)2024))
+									new StreamReader(_InStream, Encoding.UTF8, false, 2024))
 			{
 				SupportMultipleContent = true
 			};
@@ -328,8 +328,7 @@ namespace Garnodex.IPC.NetPipe
 			}
 			IMessage received;
 			_Received.TryRemove(input.Id, out received);
-			var result = received as TOut;
-			return result;
+			return received as TOut;
 		}
 		public async Task SendAsync<TIn>(TIn input)
 			where TIn : IMessage
