@@ -263,7 +263,7 @@ namespace Garnodex.Tests.Runtime
 
         /// <summary>
         /// The program's settings: it hands its computer settings (LocalUserSettings) to the composition, and its start
-        /// registers the document-store settings there (DrariLixApp.3.cs); a mode is set as the settings page sets it.
+        /// registers the document-store settings there (DrariLixApp.Startup.cs); a mode is set as the settings page sets it.
         /// </summary>
         private ISettings programSettings(RuntimeComposition composition, DocStoreMode? mode)
         {

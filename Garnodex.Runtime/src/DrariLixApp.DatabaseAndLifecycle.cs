@@ -757,7 +757,7 @@ namespace Garnodex
 							if (backupTask == null)
 								return false;
 							// The backup's progress window runs on this thread: it keeps pumping while the backup runs
-							// (as setupObjectPersistence in DrariLixApp.4), a Wait() here would never return.
+							// (as SetupDocstorePersistence does), a Wait() here would never return.
 							var frame = new DispatcherFrame();
 							backupTask.ContinueWith(t => frame.Continue = false);
 							Dispatcher.PushFrame(frame);
