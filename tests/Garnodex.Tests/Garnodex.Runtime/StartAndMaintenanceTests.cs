@@ -22,13 +22,13 @@ using Xunit;
 
 namespace Garnodex.Tests.Runtime
 {
-    /// <summary>Cases for the mends of issue 58 in the program's start and database maintenance.</summary>
+    /// <summary>Cases of the program's start-argument parsing, its database maintenance file and its auto-delete run.</summary>
     [Collection("RuntimeDatabase")]
-    public class MendTestsA
+    public class StartAndMaintenanceTests
     {
         private readonly RuntimeDatabase _Db;
 
-        public MendTestsA(RuntimeDatabase db)
+        public StartAndMaintenanceTests(RuntimeDatabase db)
         {
             _Db = db;
         }
