@@ -10,9 +10,9 @@ using System.Runtime.CompilerServices;
 namespace Garnodex.PDFConverter.v10
 {
     /// <summary>
-    /// The PDF worker that 032 ConvertExternal starts: --method NAME, then --source, --target and
+    /// The PDF worker that ConvertExternal (Garnodex.PdfTools) starts: --method NAME, then --source, --target and
     /// the method's options. Lists of files go as one argument joined by "||". An option followed
-    /// by another option (or by nothing) is a flag or an empty value, since 032 leaves empty
+    /// by another option (or by nothing) is a flag or an empty value, since ConvertExternal leaves empty
     /// arguments out. Exit code 0 on success; otherwise the error text goes to standard error
     /// and the exit code is 1.
     /// </summary>
@@ -119,7 +119,7 @@ namespace Garnodex.PDFConverter.v10
                     Converter.ToText(source, Get(options, "target"), method.StartsWith("xps"));
                     break;
                 case "pdftoxps":
-                    // 032 writes the scale in its current culture, so "1,5" is read as 1.5 too.
+                    // ConvertExternal writes the scale in its current culture, so "1,5" is read as 1.5 too.
                     string scale = Optional(options, "scale");
                     Converter.ToXps(source, Get(options, "target"), string.IsNullOrEmpty(scale) ? 1d : double.Parse(scale.Replace(',', '.'), CultureInfo.InvariantCulture));
                     break;
