@@ -1,7 +1,7 @@
 // Stand-in for ICSharpCode.AvalonEdit.CodeCompletion (ICompletionData, CompletionList, CompletionWindow) of AvalonEdit
 // (not served): a popup list under the caret that filters its entries by the text typed since it opened; Enter, Tab
-// or a double click completes with the selected entry, Escape or leaving the editor closes it. Only the members 012
-// uses.
+// or a double click completes with the selected entry, Escape or leaving the editor closes it. Only the members
+// Garnodex.SQLBrowser uses.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,6 +1,6 @@
 // Stand-in for ICSharpCode.AvalonEdit.Highlighting (IHighlightingDefinition, HighlightingManager) of AvalonEdit (not
 // served): the stand-in editor draws no highlighting and ships no definitions, so every lookup finds none and the
-// editor shows plain text. Only the members 012 uses.
+// editor shows plain text. Only the members Garnodex.SQLBrowser uses.
 namespace ICSharpCode.AvalonEdit.Highlighting
 {
     public interface IHighlightingDefinition

@@ -1,5 +1,5 @@
 // Stand-in for ICSharpCode.AvalonEdit.Editing.TextArea of AvalonEdit (not served): a multi-line text box kept in step
-// with its TextDocument, raising TextEntered after typed text went in. Only the members 012 and this stand-in use.
+// with its TextDocument, raising TextEntered after typed text went in. Only the members Garnodex.SQLBrowser and this stand-in use.
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,5 +1,5 @@
 // Stand-in for ICSharpCode.AvalonEdit.Document.TextDocument and ISegment of AvalonEdit (not served): the editor's
-// text with replacement of a segment and a change notice. Only the members 012 and this stand-in use.
+// text with replacement of a segment and a change notice. Only the members Garnodex.SQLBrowser and this stand-in use.
 using System;
 
 namespace ICSharpCode.AvalonEdit.Document

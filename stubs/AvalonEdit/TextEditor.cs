@@ -1,5 +1,5 @@
 // Stand-in for ICSharpCode.AvalonEdit.TextEditor of AvalonEdit (not served): a control showing one TextArea (a
-// multi-line text box) over a TextDocument. Only the members 012 uses: Document, SyntaxHighlighting (kept, not drawn),
+// multi-line text box) over a TextDocument. Only the members Garnodex.SQLBrowser uses: Document, SyntaxHighlighting (kept, not drawn),
 // ShowLineNumbers (kept, no margin is drawn) and TextArea.
 using System.Windows;
 using System.Windows.Controls;
