@@ -1,5 +1,5 @@
 // Stand-in for href.Utils.EncodingTools (not served by any registry): opens a text stream in the encoding that
-// UTF.Unknown detects in it; 030's plain-text viewer reads files of unknown type through it.
+// UTF.Unknown detects in it; Garnodex.Excerpts' plain-text viewer reads files of unknown type through it.
 using System.IO;
 using System.Text;
 using UtfUnknown;
