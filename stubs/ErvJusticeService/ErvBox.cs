@@ -1,5 +1,5 @@
 // Part of the stand-in for the justice transfer office (see Program.cs): the ERV-Box REST service that ERVClient's
-// BoxClient (Garnodex.Services.ERVBox.Zensatro, 047) calls for files too large for the message:
+// BoxClient (Garnodex.Services.ERVBox.Zensatro) calls for files too large for the message:
 //   POST /ervbox/upload/files                                   metadata (JSON) + file1..fileN: stored as one transfer
 //   GET  /ervbox/download/metadata/{transferId}?messageId=      the transfer's files (JSON)
 //   GET  /ervbox/download/transferdata/{transferId}/files/{fileId}?messageId=   one file

@@ -2,7 +2,7 @@
 // (ERVNachrichtPort/v3_0, SOAP 1.2 with XOP attachments) with the operations ERVClient calls: NachrichtEinbringen (send),
 // NachrichtStatus (getstatus), NachrichtAbholen (get), NachrichtBestaetigen (confirm), NachrichtAnzahl (getcount),
 // NachweisAbholen (process) and TeilnehmerAbfragen (participent). Requests and replies are read and written with the
-// data types of Garnodex.Services.ERV.External.RENROTRO (020); a refusal is the reply's Fehler item, as the client expects.
+// data types of Garnodex.Services.ERV.External.RENROTRO; a refusal is the reply's Fehler item, as the client expects.
 namespace ErvJusticeService
 {
     using System;

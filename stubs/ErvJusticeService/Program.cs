@@ -1,4 +1,4 @@
-// Stand-in for the Austrian justice transfer office that ERVClient.exe (022) talks to: the ERV message service V3
+// Stand-in for the Austrian justice transfer office that ERVClient.exe talks to: the ERV message service V3
 // (ErvNachrichtPort.cs), the older message service V1 (ErvServiceV1Port.cs), the ERV-Box (ErvBox.cs), the user-admin
 // service (UserAdminPort.cs) and the lawyers' directory and fee service (UvstPort.cs), over HTTPS with client
 // certificates, on 127.0.0.1 only. It keeps what it is sent in memory while it runs (TransferOffice.cs):

@@ -1,7 +1,7 @@
 // Part of the stand-in for the justice transfer office (see Program.cs): the user-admin service (services/userAdminPort,
 // SOAP 1.1 over WCF's MTOM encoder) with the operations ERVClient's UserAdminService calls: GetLogs (getlogs), GetVacation
 // (getvacation) and SetVacation (setvacation). The caller logs in by client certificate; a refusal is a SOAP fault
-// (SoapPort.cs). Requests and replies use the data types of Garnodex.Services.ERV.External.RENROTRO (020).
+// (SoapPort.cs). Requests and replies use the data types of Garnodex.Services.ERV.External.RENROTRO.
 namespace ErvJusticeService
 {
     using System;

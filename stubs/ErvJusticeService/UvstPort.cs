@@ -4,7 +4,7 @@
 // accountEntgelt (entgelt). The caller logs in with a user and the MD5 hash of its password (--user at the start); a
 // refusal is a SOAP fault (SoapPort.cs), a fee that is not booked is told in its EntgeltInfo. The directory lists the
 // office's participants: the code, and from the certificate's subject the name (CN), second name (O), street, postal
-// code and place (L). Requests and replies use the data types of Garnodex.Services.External.RENROTRO (055).
+// code and place (L). Requests and replies use the data types of Garnodex.Services.External.RENROTRO.
 namespace ErvJusticeService
 {
     using System;
