@@ -1,4 +1,4 @@
-// Stand-in for the lawyers' document archive service (MiteRa r8 / Archivium v3 REST) that MiteRa.exe (041) talks to.
+// Stand-in for the lawyers' document archive service (MiteRa r8 / Archivium v3 REST) that MiteRa.exe talks to.
 // It listens on 127.0.0.1 only and keeps what it is sent in memory while it runs:
 //   mono bin/MiteRaArchiveService.exe --port 8085 --cert server.pfx --password pw --clientcert client.crt
 // --cert is the test certificate it signs its XML replies with, --clientcert the certificate of the MiteRa user
