@@ -1,5 +1,5 @@
 // Stand-in for Hardcodet.Wpf.TaskbarNotification.TaskbarIcon (Hardcodet NotifyIcon for WPF, not served by any
-// registry): the members 040's TrayServer calls, written from that caller. The icon in the notification area is
+// registry): the members TrayServer (Garnodex.Runtime) calls, written from that caller. The icon in the notification area is
 // the Windows Forms NotifyIcon; the custom balloon is a WPF Popup in the lower right of the work area.
 using System;
 using System.Windows;
