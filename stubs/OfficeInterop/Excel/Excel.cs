@@ -1,6 +1,6 @@
 // Stand-in for the Microsoft Excel interop assembly (Microsoft.Office.Interop.Excel). Excel is a host program this
 // machine lacks: Application cannot be started and says so (as a COM class that is not registered does); the other
-// types carry only the members the OfficeRemote plugin (024) calls.
+// types carry only the members the OfficeRemote plugin (OfficeRemote15) calls.
 using System.Runtime.InteropServices;
 
 namespace Microsoft.Office.Interop.Excel

@@ -1,6 +1,6 @@
 // Stand-in for the Microsoft Outlook interop assembly (Microsoft.Office.Interop.Outlook). Outlook is a host program
 // this machine lacks: Application cannot be started and says so (as a COM class that is not registered does); the
-// other types carry only the members the OfficeRemote plugin (024) calls.
+// other types carry only the members the OfficeRemote plugin (OfficeRemote15) calls.
 using System;
 using System.Collections;
 using System.Runtime.InteropServices;
