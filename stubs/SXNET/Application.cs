@@ -1,5 +1,5 @@
 // Stand-in for the SX.NET PDF SDK (a paid vendor SDK that no registry serves): its entry point, application,
-// factory, matrix helper, error type and shared enums, with the members that 063 and PdfSdk.cs call.
+// factory, matrix helper, error type and shared enums, with the members that Garnodex.PDFConverter.v10 and PdfSdk.cs call.
 // Authorize refuses every key: no licence can be checked here, so the licence check stays in force and PdfSdk
 // keeps no application.
 using System.Drawing;

@@ -115,7 +115,7 @@ namespace SX.NET.PDF
         uint Type { get; }
     }
 
-    /// <summary>PDF/A message codes, as the table in 063's SxStatusPdfA lists them.</summary>
+    /// <summary>PDF/A message codes, as the table in SxStatusPdfA (Garnodex.PDFConverter.v10) lists them.</summary>
     public enum pdfa_mess
     {
         pdfa_mess_pro_start = 1, pdfa_mess_pro_success = 2, pdfa_mess_encrypted_file_rejected = 3, pdfa_mess_file_structure_fixed = 4,

@@ -1,7 +1,7 @@
 // Stand-in for the SX.NET PDF SDK's viewer (SX.NET.Viewer: the WPF viewer control, its canvas, events, tools and
 // search) and regions (SX.NET.Graphics). Showing pages is a renderer's work: the control shows a notice that it
 // cannot render, keeps its zoom, fit, page and marking state, and raises no page events. The control stands in
-// namespace SX.NET, where 027 names it (063 imports both namespaces); 027 uses the older names (tm_, vfit_, ve_, tact_).
+// namespace SX.NET, where Garnodex.EmbeddableViewer names it (Garnodex.PDFConverter.v10 imports both namespaces); Garnodex.EmbeddableViewer uses the older names (tm_, vfit_, ve_, tact_).
 using System;
 using System.Drawing;
 using System.Windows.Controls;
