@@ -1,5 +1,5 @@
 // Stand-in for Syncfusion.DocIO (WordDocument and its sections, paragraphs, text ranges and tables), with the members
-// that 015's Word helpers call: an in-memory document model that Save writes as a .docx (WordprocessingML in an
+// that Garnodex.SyncFusion's Word helpers call: an in-memory document model that Save writes as a .docx (WordprocessingML in an
 // OPC package, through System.IO.Packaging). Styles are referenced by name only; the stand-in holds no style sheet.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
-// Stand-in for Syncfusion.UI.Xaml.Grid (SfDataGrid, GridColumn, GroupColumnDescription), with the members that 014's
-// SfDataGridOptions calls. It holds the columns, their order and hidden state and the grouping; it draws nothing.
+// Stand-in for Syncfusion.UI.Xaml.Grid (SfDataGrid, GridColumn, GroupColumnDescription), with the members that
+// Garnodex.SyncFusion.WPF's SfDataGridOptions calls. It holds the columns, their order and hidden state and the grouping; it draws nothing.
 using System.Collections.ObjectModel;
 using System.Windows.Controls;
 

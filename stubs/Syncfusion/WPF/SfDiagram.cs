@@ -1,5 +1,5 @@
 // Stand-in for Syncfusion.UI.Xaml.Diagram (SfDiagram with its data source, layout, export and zoom types), with the
-// members that 058's organigram viewer and export call. Drawing and exporting a diagram is a renderer's work that no
+// members that Garnodex.Excerpts.CRIF's organigram viewer and export call. Drawing and exporting a diagram is a renderer's work that no
 // served package does: the control holds its settings and draws nothing, has no graph info (so zoom and fit steps
 // are skipped), and Export refuses.
 using System;
