@@ -15,7 +15,7 @@ using ConverterProgram = Garnodex.PDFConverter.v10.Program;
 namespace Garnodex.Tests.PDFConverter
 {
     /// <summary>
-    /// Garnodex.PDFConverter.v10.exe run as 032 starts it, on PDFs and a mail made for the test.
+    /// Garnodex.PDFConverter.v10.exe run as ConvertExternal (Garnodex.PdfTools) starts it, on PDFs and a mail made for the test.
     /// </summary>
     public class ConverterProgramTests : IDisposable
     {
@@ -82,7 +82,7 @@ namespace Garnodex.Tests.PDFConverter
         }
 
         [Fact]
-        public void AnOptionWithoutValueIsEmptyAs032LeavesEmptyArgumentsOut()
+        public void AnOptionWithoutValueIsEmptyAsConvertExternalLeavesEmptyArgumentsOut()
         {
             var options = ConverterProgram.ParseArguments(new[] { "--method", "print", "--jobname", "--printername", "P", "--allpages" });
 

@@ -30,7 +30,7 @@ using Xunit;
 namespace Garnodex.Tests.Runtime
 {
     /// <summary>
-    /// The program's DrariLixApp on a database of the Firebird server (037's FirebirdServer, firebird-setup.sh):
+    /// The program's DrariLixApp on a database of the Firebird server (FirebirdServer of the persistence tests, firebird-setup.sh):
     /// the users of its base module are registered the way the module does it, the object access is the one
     /// setupObjectPersistence leaves (it is set directly: choosing and connecting the database shows WPF
     /// dialogs). The database utilities get what they read from the program: a composition handing out object

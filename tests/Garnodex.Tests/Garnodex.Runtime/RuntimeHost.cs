@@ -11,7 +11,7 @@ namespace Garnodex.Tests.Runtime
     /// <summary>
     /// Lets Mono load the program's DrariLixApp (a WPF class) for the parts of it that run without WPF: its
     /// fields, IGarnodexApp and the start-argument parser name WPF types, which Mono lacks, so the runtime gets
-    /// empty types of those names (as 037's TestHost does for the interface); the two calls the parser makes
+    /// empty types of those names (as the persistence tests' TestHost does for the interface); the two calls the parser makes
     /// (software rendering, the debug-switch warning box) do nothing here. No WPF code runs.
     /// </summary>
     public static class RuntimeHost
