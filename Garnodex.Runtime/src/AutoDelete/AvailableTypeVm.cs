@@ -82,15 +82,15 @@ namespace Garnodex.AutoDelete {
         /// </summary>
         public string EffectiveMarkDelete {
             get {
-                int value = PageVm.AutoDeleteMarkAfter.Value;
+                int markDays = PageVm.AutoDeleteMarkAfter.Value;
                 if (PageVm.MarkCache.ContainsKey(TypeInfoId)) {
-                    value = PageVm.MarkCache[TypeInfoId];
+                    markDays = PageVm.MarkCache[TypeInfoId];
                 }
-                int value2 = PageVm.AutoDeleteDeleteAfter.Value;
+                int deleteDays = PageVm.AutoDeleteDeleteAfter.Value;
                 if (PageVm.DeleteCache.ContainsKey(TypeInfoId)) {
-                    value2 = PageVm.DeleteCache[TypeInfoId];
+                    deleteDays = PageVm.DeleteCache[TypeInfoId];
                 }
-                return $"{value}/{value2}";
+                return $"{markDays}/{deleteDays}";
             }
         }
 
