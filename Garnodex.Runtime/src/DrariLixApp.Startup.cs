@@ -87,7 +87,7 @@ namespace Garnodex
 			}
 			if (installedVersions.HasAnyOfFlags(InstalledDotNetVersions.V471))
 			{
-				ServicePointManager.SecurityProtocol |= (SecurityProtocolType)12288;
+				ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls13;
 			}
 
 			if (Debugger.IsAttached)
@@ -495,10 +495,10 @@ namespace Garnodex
 				}
 			}
 
-			var criticalTaskCount = ObjectAccess.ListPendingCriticalTasks().ToList();
-			if (criticalTaskCount.Any() && !ObjectAccess.Embedded)
+			var criticalTasks = ObjectAccess.ListPendingCriticalTasks().ToList();
+			if (criticalTasks.Any() && !ObjectAccess.Embedded)
 			{
-				UserInteraction.ShowMessageBox(string.Format(GarnodexRes.DatabaseLockedErrorTextP1, string.Join("\n", criticalTaskCount.Select(t => $"* {t.Type}: {t.Comment}")))
+				UserInteraction.ShowMessageBox(string.Format(GarnodexRes.DatabaseLockedErrorTextP1, string.Join("\n", criticalTasks.Select(t => $"* {t.Type}: {t.Comment}")))
 					, GarnodexRes.DatabaseLockedErrorCaption, MessageBoxButton.OK, LxMessageBoxImage.Error);
 
 				return false;
