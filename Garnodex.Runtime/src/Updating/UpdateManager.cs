@@ -296,8 +296,8 @@ namespace Garnodex.Updating
         {
             if (configFileInfo == null)
             {
-                bool temp;
-                configFileInfo = GetNewestSettingsFile(out temp);
+                bool isAppdata;
+                configFileInfo = GetNewestSettingsFile(out isAppdata);
             }
             if (configFileInfo == null)
             {
@@ -336,13 +336,13 @@ namespace Garnodex.Updating
             // the updater does not get a local-only configuration. An empty list counts as
             // embedded-only.
             bool embeddedOnly = DatabasesAreEmbeddedOnly(DrariLixApp.Instance.LocalUserSettings.Databases);
-            Garnodex.Base.Settings.LocalUserSettings temp = new Base.Settings.LocalUserSettings();
+            Garnodex.Base.Settings.LocalUserSettings updaterLocalSettings = new Base.Settings.LocalUserSettings();
             if (!embeddedOnly)
             {
-                temp.Databases.AddRange(DrariLixApp.Instance.LocalUserSettings.Databases);
+                updaterLocalSettings.Databases.AddRange(DrariLixApp.Instance.LocalUserSettings.Databases);
             }
-            temp.UpdateCachePath = DrariLixApp.Instance.LocalUserSettings.UpdateCachePath;
-            set.LocalUserSettings = temp.GetAsString();
+            updaterLocalSettings.UpdateCachePath = DrariLixApp.Instance.LocalUserSettings.UpdateCachePath;
+            set.LocalUserSettings = updaterLocalSettings.GetAsString();
             set.Save(ConfigPathLocalUser);
 
             string args = string.Format("/m {0}", Settings.ConvertModeToString(mode));
@@ -371,8 +371,8 @@ namespace Garnodex.Updating
             
             try
             {
-                bool temp;
-                FileInfo configFileInfo = GetNewestSettingsFile(out temp);
+                bool isAppdata;
+                FileInfo configFileInfo = GetNewestSettingsFile(out isAppdata);
 
                 if (configFileInfo != null)
                 {
@@ -975,8 +975,8 @@ namespace Garnodex.Updating
 
                 Task.Factory.StartNew(() =>
                 {
-                    bool temp;
-                    Process updater = UpdateManager.StartUpdater(UpdaterMode.UserCheckForUpdate, out temp);
+                    bool shutdownNeeded;
+                    Process updater = UpdateManager.StartUpdater(UpdaterMode.UserCheckForUpdate, out shutdownNeeded);
                     if (updater != null)
                     {
                         if (updater.WaitForExit((int)TimeSpan.FromMinutes(6).TotalMilliseconds))
@@ -1400,16 +1400,16 @@ namespace Garnodex.Updating
                     {
                         if (!string.IsNullOrWhiteSpace(set.LocalUserSettings))
                         {
-                            Base.Settings.LocalUserSettings temp = Base.Settings.LocalUserSettings.LoadFromString(set.LocalUserSettings);
+                            Base.Settings.LocalUserSettings updaterLocalSettings = Base.Settings.LocalUserSettings.LoadFromString(set.LocalUserSettings);
 
-                            if (temp.Databases.Count > 0 && !DatabasesAreEmbeddedOnly(temp.Databases))
+                            if (updaterLocalSettings.Databases.Count > 0 && !DatabasesAreEmbeddedOnly(updaterLocalSettings.Databases))
                             {
                                 DrariLixApp.Instance.LocalUserSettings.Databases.Clear();
-                                DrariLixApp.Instance.LocalUserSettings.Databases.AddRange(temp.Databases);
+                                DrariLixApp.Instance.LocalUserSettings.Databases.AddRange(updaterLocalSettings.Databases);
                             }
-                            if (!string.IsNullOrWhiteSpace(temp.UpdateCachePath))
+                            if (!string.IsNullOrWhiteSpace(updaterLocalSettings.UpdateCachePath))
                             {
-                                DrariLixApp.Instance.LocalUserSettings.UpdateCachePath = temp.UpdateCachePath;
+                                DrariLixApp.Instance.LocalUserSettings.UpdateCachePath = updaterLocalSettings.UpdateCachePath;
                             }
                         }
                     }

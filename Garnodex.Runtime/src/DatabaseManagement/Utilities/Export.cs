@@ -293,15 +293,15 @@ namespace Garnodex.DatabaseManagement.Utilities
                                     {
                                         // Each attached file is stored under the backup's _Docs
                                         // folder at a path built from its DocStoreId.
-                                        var fileName2 = GetDocStoreFilePath(docsBackupDir, file);
-                                        var path = Path.GetDirectoryName(fileName2);
+                                        var docFilePath = GetDocStoreFilePath(docsBackupDir, file);
+                                        var path = Path.GetDirectoryName(docFilePath);
 
                                         if (!Directory.Exists(path))
                                             Directory.CreateDirectory(path);
 
                                         // The target folder is created first, so SaveDataToDisk
                                         // always has a parent directory to write into.
-                                        fileHandler.SaveDataToDisk(file, fileName2);
+                                        fileHandler.SaveDataToDisk(file, docFilePath);
 
                                         // This records which doc store ids were already written to
                                         // disk during this export.
@@ -343,10 +343,10 @@ namespace Garnodex.DatabaseManagement.Utilities
 
                             // Integer percent, for example 37 of 250 objects gives 3700 / 250 =
                             // 14. The bar is only updated when the whole percent rises.
-                            int percentage2 = (objectsTotalCount * 100) / objectsMax;
-                            if (percentage2 > percentage)
+                            int newPercentage = (objectsTotalCount * 100) / objectsMax;
+                            if (newPercentage > percentage)
                             {
-                                percentage = percentage2;
+                                percentage = newPercentage;
                                 pgb.Pos = percentage;
                             }
                         }
@@ -771,11 +771,11 @@ namespace Garnodex.DatabaseManagement.Utilities
 
                                             foreach (var file in lxObject.LxFiles)
                                             {
-                                                var fileName2 = GetDocStoreFilePath(docStoreBackupDir, file);
+                                                var docFilePath = GetDocStoreFilePath(docStoreBackupDir, file);
                                                 // File content is read from the _Docs folder beside
                                                 // the backup file, at the same relative path that
                                                 // export used.
-                                                fileHandler.UpdateFile(lxObject, file, fileName2, false);
+                                                fileHandler.UpdateFile(lxObject, file, docFilePath, false);
                                             }
 
                                             objectAccess.Commit(lxObject, true, false, false);
@@ -829,10 +829,10 @@ namespace Garnodex.DatabaseManagement.Utilities
 
                                 objectsTotalCount++;
 
-                                int percentage2 = (objectsTotalCount * 100) / objectsMax;
-                                if (percentage2 > percentage)
+                                int newPercentage = (objectsTotalCount * 100) / objectsMax;
+                                if (newPercentage > percentage)
                                 {
-                                    percentage = percentage2;
+                                    percentage = newPercentage;
                                     pgb.Pos = percentage;
                                 }
 
@@ -853,11 +853,11 @@ namespace Garnodex.DatabaseManagement.Utilities
             objectAccess.Initialize(connectionString, providerName);
 
             // restore docstore settings
-            var settings2 = GetSettings(objectAccess);
+            var restoredSettings = GetSettings(objectAccess);
 
-            settings2.SetValue(GarnodexBaseConsts.DocStoreModeSi, docStoreMode);
-            settings2.SetValue(GarnodexBaseConsts.FileBasedDocStorePathSi, dstPath);
-            settings2.SetValue(GarnodexConsts.DocStoreConnectionStringSi, conStr);
+            restoredSettings.SetValue(GarnodexBaseConsts.DocStoreModeSi, docStoreMode);
+            restoredSettings.SetValue(GarnodexBaseConsts.FileBasedDocStorePathSi, dstPath);
+            restoredSettings.SetValue(GarnodexConsts.DocStoreConnectionStringSi, conStr);
 
             // save current user (restore it in database) --> to prevent system seeing an imported user as current user
             var databaseUser = objectAccess.GetObject<User>(GarnodexBaseConsts.DatabaseUserId);
