@@ -51,12 +51,12 @@ namespace Garnodex
                 // The bundled default is applied first and the per-user file second, so a user
                 // theme overrides the default; a missing or blank file leaves the previous prefix
                 // in place.
-                var defallt = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), themeFile);
+                var defaultThemePath = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), themeFile);
                
-                var userdir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Garnodex", themeFile);
+                var userThemePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Garnodex", themeFile);
                
-                SetTheme(defallt);
-                SetTheme(userdir);
+                SetTheme(defaultThemePath);
+                SetTheme(userThemePath);
             }
             catch (Exception ex)
             {
