@@ -89,7 +89,7 @@ namespace Garnodex.PDFConverter.v10
         /// <summary>
         /// Depth-first search by Index over all levels; returns null when no node has the id.
         /// </summary>
-        private static Outline FindOutLinyById(List<Outline> outlines, int id)
+        private static Outline FindOutlineById(List<Outline> outlines, int id)
         {
             Outline Find(Outline outline)
             {
@@ -97,30 +97,30 @@ namespace Garnodex.PDFConverter.v10
                 {
                     return null;
                 }
-                foreach (var outline2 in outline.Outlines)
+                foreach (var child in outline.Outlines)
                 {
-                    if (outline2.Index == id)
+                    if (child.Index == id)
                     {
-                        return outline2;
+                        return child;
                     }
-                    Outline outline3 = Find(outline2);
-                    if (outline3 != null)
+                    Outline found = Find(child);
+                    if (found != null)
                     {
-                        return outline3;
+                        return found;
                     }
                 }
                 return null;
             }
-            foreach (var outline4 in outlines)
+            foreach (var root in outlines)
             {
-                if (outline4.Index == id)
+                if (root.Index == id)
                 {
-                    return outline4;
+                    return root;
                 }
-                Outline outline5 = Find(outline4);
-                if (outline5 != null)
+                Outline found = Find(root);
+                if (found != null)
                 {
-                    return outline5;
+                    return found;
                 }
             }
             return null;
@@ -173,29 +173,29 @@ namespace Garnodex.PDFConverter.v10
                 List<Outline> outlines = GetOutlines(pdfDocument);
                 foreach (var id in ids)
                 {
-                    Outline outline4 = FindOutLinyById(outlines, id);
+                    Outline outline = FindOutlineById(outlines, id);
                     // Unknown ids are skipped without error.
-                    if (outline4 == null)
+                    if (outline == null)
                     {
                         continue;
                     }
                     // Descendant annotations are removed before the entry itself.
-                    if (outline4.Outlines?.Count > 0)
+                    if (outline.Outlines?.Count > 0)
                     {
-                        RemoveOutlinesRecursive(outline4.Outlines);
+                        RemoveOutlinesRecursive(outline.Outlines);
                     }
-                    RemoveDestinationAnnotations(outline4.OutlineItem);
+                    RemoveDestinationAnnotations(outline.OutlineItem);
                     // The in-memory tree is updated too, so a later id inside a removed subtree is
                     // no longer found.
-                    if (outline4.Parent != null)
+                    if (outline.Parent != null)
                     {
-                        outline4.Parent.Outlines.Remove(outline4);
+                        outline.Parent.Outlines.Remove(outline);
                     }
                     else
                     {
-                        outlines.Remove(outline4);
+                        outlines.Remove(outline);
                     }
-                    outline4.OutlineItem.Parent().RemoveChild(outline4.OutlineItem);
+                    outline.OutlineItem.Parent().RemoveChild(outline.OutlineItem);
                 }
                 pdfDocument.SaveAsFile(targetFile);
             }
