@@ -44,14 +44,14 @@ namespace MiteRa.Lib
                 TildeExpand("token", "office", criterion);
 
                 //criterion  In Scand area
-                var criterion2 = AddChild("criterion", criteria);
-                AddAttribute("op", "IN", criterion2);
-                AddAttribute("ignore", "", criterion2);
+                var areaCriterion = AddChild("criterion", criteria);
+                AddAttribute("op", "IN", areaCriterion);
+                AddAttribute("ignore", "", areaCriterion);
 
                 foreach (var val in area)
-                    TildeExpand("value", val, criterion2);
+                    TildeExpand("value", val, areaCriterion);
 
-                TildeExpand("token", "area", criterion2);
+                TildeExpand("token", "area", areaCriterion);
 
                 //criterion  Reference Number Filter
                 //Examples:
@@ -60,20 +60,20 @@ namespace MiteRa.Lib
                 //because in mitera:
                 //  BT = between
 
-                var bt = AddChild("criterion", criteria);
-                AddAttribute("op", "BT", bt);
-                AddAttribute("ignore", "", bt);
+                var referenceNumberCriterion = AddChild("criterion", criteria);
+                AddAttribute("op", "BT", referenceNumberCriterion);
+                AddAttribute("ignore", "", referenceNumberCriterion);
                 //in reference number filter we can pass only:
                 //  only from and to parameters or single value from number
                 if (refnum.Count > 0)
                 {
-                    TildeExpand("value", refnum[0].ToString(), bt);
+                    TildeExpand("value", refnum[0].ToString(), referenceNumberCriterion);
                 }
                 if (refnum.Count == 2)
                 {
-                    TildeExpand("value", refnum[1].ToString(), bt);
+                    TildeExpand("value", refnum[1].ToString(), referenceNumberCriterion);
                 }
-                TildeExpand("token", "referenceNumberFilter", bt);
+                TildeExpand("token", "referenceNumberFilter", referenceNumberCriterion);
 
                 //criterion  Archive
                 var equal = AddChild("criterion", criteria);
@@ -82,49 +82,49 @@ namespace MiteRa.Lib
                 TildeExpand("token", "accessCode", equal);
 
                 //criterion  Created from
-                var bt1 = AddChild("criterion", criteria);
-                AddAttribute("op", "BT", bt1);
-                AddAttribute("ignore", "", bt1);
+                var creationDateCriterion = AddChild("criterion", criteria);
+                AddAttribute("op", "BT", creationDateCriterion);
+                AddAttribute("ignore", "", creationDateCriterion);
 
                 //in creationDate filter we can pass only:
                 //  only from and to parameters or single value from date
                 if (creationDate.Count > 0)
                 {
-                    TildeExpand("value", creationDate[0], bt1);
+                    TildeExpand("value", creationDate[0], creationDateCriterion);
                 }
                 if (creationDate.Count == 2)
                 {
-                    TildeExpand("value", creationDate[1], bt1);
+                    TildeExpand("value", creationDate[1], creationDateCriterion);
                 }
-                TildeExpand("token", "creationDate", bt1);
+                TildeExpand("token", "creationDate", creationDateCriterion);
 
                 //Criterion BT firstArchived 
                 //Description:  Showing   Arkivierungsdatum
 
-                XmlNode crit = CreateLateIgnore("BT", "", "firstArchived");
+                XmlNode firstArchivedCriterion = CreateLateIgnore("BT", "", "firstArchived");
 
                 //Criterion 
                 //Description:leere Dossiernummer   oder     die gleich Nummer
-                XmlNode crit2 = CreateLateIgnore("LIKE", "", "dossierNumber");
+                XmlNode dossierNumberCriterion = CreateLateIgnore("LIKE", "", "dossierNumber");
 
 
                 //criteria with AND
-                var criteria2 = AddChild("criteria", criteria);
-                AddAttribute("link", "all", criteria2);
-                AddAttribute("op", "AND", criteria2);
+                var personCriteria = AddChild("criteria", criteria);
+                AddAttribute("link", "all", personCriteria);
+                AddAttribute("op", "AND", personCriteria);
 
                 //Criterion with 25+left % - LIKE - Name
-                var criterion10 = CreateLateIgnore("LIKE", "", "name", criteria2, true);
-                AddAttribute("unaccented", "true", criterion10);
+                var nameCriterion = CreateLateIgnore("LIKE", "", "name", personCriteria, true);
+                AddAttribute("unaccented", "true", nameCriterion);
 
                 //Criterion with 25+left % - LIKE -Vorname
-                var criterion11 = CreateLateIgnore("LIKE", "", "givenName", criteria2, true);
-                AddAttribute("unaccented", "true", criterion11);
+                var givenNameCriterion = CreateLateIgnore("LIKE", "", "givenName", personCriteria, true);
+                AddAttribute("unaccented", "true", givenNameCriterion);
 
                 //Criterion Geburtsdatum  - AM besten (ISO 8601 in ) ... der gleichen Datum oder 00.00.0000 (or empty) 
 
-                var criterion12 = CreateLateIgnore("PROC", "", "birthDate", criteria2);
-                AddAttribute("proc", "archive_null_or_equal", criterion12);
+                var birthDateCriterion = CreateLateIgnore("PROC", "", "birthDate", personCriteria);
+                AddAttribute("proc", "archive_null_or_equal", birthDateCriterion);
 
                 XmlNode CreateLateIgnore(
                     string op,
@@ -136,21 +136,21 @@ namespace MiteRa.Lib
                     if (parentNode == null)
                         parentNode = criteria;
 
-                    XmlNode crit1 = AddChild("criterion", parentNode);
+                    XmlNode node = AddChild("criterion", parentNode);
                     if (ignoreFirst)
                     {
-                        AddAttribute("ignore", ignore, crit1);
+                        AddAttribute("ignore", ignore, node);
                     }
 
-                    AddAttribute("op", op, crit1);
+                    AddAttribute("op", op, node);
                     if (!ignoreFirst)
                     {
-                        AddAttribute("ignore", ignore, crit1);
+                        AddAttribute("ignore", ignore, node);
                     }
 
-                    TildeExpand("token", token, crit1);
+                    TildeExpand("token", token, node);
 
-                    return crit1;
+                    return node;
                 }
             }
 
