@@ -57,7 +57,7 @@ namespace Garnodex.Tests.Runtime
             SynchronizationContext.SetSynchronizationContext(new UiThreadContext());
             try
             {
-                var control = new RemotingServerThreadControl("gx040_" + Process.GetCurrentProcess().Id);
+                var control = new RemotingServerThreadControl("gxruntime_" + Process.GetCurrentProcess().Id);
                 control.StartServer();
                 Thread.Sleep(500);
                 var watch = Stopwatch.StartNew();

@@ -39,7 +39,7 @@ namespace Garnodex.Tests.Runtime
     /// </summary>
     public sealed class RuntimeDatabase : IDisposable
     {
-        public readonly string Dir = Path.Combine(Path.GetTempPath(), "gx040db_" + Guid.NewGuid().ToString("N"));
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "gxruntimedb_" + Guid.NewGuid().ToString("N"));
         public readonly DrariLixApp App;
         public readonly FirebirdServer Server;
 

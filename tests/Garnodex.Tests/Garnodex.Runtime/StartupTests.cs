@@ -17,7 +17,7 @@ namespace Garnodex.Tests.Runtime
     /// </summary>
     public class StartupTests : IDisposable
     {
-        private readonly string _Dir = Path.Combine(Path.GetTempPath(), "gx040_" + Guid.NewGuid().ToString("N"));
+        private readonly string _Dir = Path.Combine(Path.GetTempPath(), "gxruntime_" + Guid.NewGuid().ToString("N"));
 
         public StartupTests()
         {

@@ -21,7 +21,7 @@ namespace Garnodex.Tests.Updater
     // update list in MainWindowVm, FileFetcher.StartFetch through the proxy settings, the copier's copy loop) do not.
     public class UpdaterTests : IDisposable
     {
-        readonly string _Dir = Path.Combine(Path.GetTempPath(), "gx068_" + Guid.NewGuid().ToString("N"));
+        readonly string _Dir = Path.Combine(Path.GetTempPath(), "gxupdater_" + Guid.NewGuid().ToString("N"));
 
         public UpdaterTests() { Directory.CreateDirectory(_Dir); }
 
