@@ -174,8 +174,7 @@ namespace MiteRa.Lib
 
                 using (StreamReader reader = new StreamReader(memoryStream))
                 {
-                    var res = reader.ReadToEnd();
-                    return res;
+                    return reader.ReadToEnd();
                 }
             }
         }
@@ -231,8 +230,7 @@ namespace MiteRa.Lib
 
         private static byte[] GetKeyFromCipherValue(byte[] cipherValue, RSA rsa)
         {
-            var res = EncryptedXml.DecryptKey(cipherValue, rsa, false);
-            return res;
+            return EncryptedXml.DecryptKey(cipherValue, rsa, false);
         }
 
         private static byte[] GetKeyFromWrappedKey(string wrappedKey, RSA rsa)
