@@ -375,7 +375,7 @@ namespace Garnodex.Remoting.CLRemoting
                         string[] array = _strValue.Replace("\r", "").Replace("\n", "").Replace("\t", "").Split(',');
                         for (int i = 0; i < array.Length; i++)
                             {
-                                object _oGrundstueck = (object)_indexerProperty.GetValue(_sammlung, new object[] { i });
+                                object _oGrundstueck = _indexerProperty.GetValue(_sammlung, new object[] { i });
 
                                 KeyValue _kv_grund = new KeyValue()
                                 {
