@@ -67,19 +67,19 @@ namespace MiteRa.Lib
                 }
             }
 
-            // Generate Xadex
+            // Generate XAdES
             var signatureId = "signature-" + Guid.NewGuid().ToString();
             var signedPropsId = "signprop-" + Guid.NewGuid().ToString();
             // The signed properties must carry their Id before the signature is computed, because
             // the last reference points at it.
-            XmlDocument xadex = GenerateXadexXml(cert, tln, rle, signatureId, signedPropsId);
+            XmlDocument xades = GenerateXadesXml(cert, tln, rle, signatureId, signedPropsId);
 
-            // Insert Xadex      
-            XmlNode importedXadexNode = xmlDoc.ImportNode(xadex.DocumentElement.FirstChild, true);
+            // Insert XAdES      
+            XmlNode importedXadesNode = xmlDoc.ImportNode(xades.DocumentElement.FirstChild, true);
             // The qualifying properties are placed in the document only so that ComputeSignature
             // can resolve the "#signprop-" reference. They are removed again after the signature
             // element has been built.
-            xmlDoc.DocumentElement.AppendChild(importedXadexNode);
+            xmlDoc.DocumentElement.AppendChild(importedXadesNode);
 
             SignedXml signedXml = new SignedXml(xmlDoc);
             // PrivateKey is only known to be present because HasPrivateKey was checked above.
@@ -112,7 +112,7 @@ namespace MiteRa.Lib
                 }
             }
 
-            // Attach Xadex Reference
+            // Attach XAdES Reference
             string @namespace = "http://uri.etsi.org/01903";
             // The Type is this prefix plus "#SignedProperties", not the full v1.3.2 namespace used
             // inside the generated properties.
@@ -123,13 +123,13 @@ namespace MiteRa.Lib
             // The object is added after ComputeSignature, so it is not covered by SignedInfo. Only
             // the SignedProperties inside it are covered, through the reference digest taken while
             // they were still in the document.
-            var signedDataObject = new DataObject("Object-" + Guid.NewGuid().ToString(), null, null, xadex.DocumentElement);
+            var signedDataObject = new DataObject("Object-" + Guid.NewGuid().ToString(), null, null, xades.DocumentElement);
             signedXml.AddObject(signedDataObject);
 
             XmlElement signature = signedXml.GetXml();
 
-            //remove the Xadex body that was not usefull here
-            xmlDoc.DocumentElement.RemoveChild(importedXadexNode);
+            //remove the XAdES body that was not usefull here
+            xmlDoc.DocumentElement.RemoveChild(importedXadesNode);
 
             // Append the computed signature. The signature must be placed as a sibling of the data being signed. 
             xmlDoc.DocumentElement.AppendChild(xmlDoc.ImportNode(signature, true));
@@ -210,7 +210,7 @@ namespace MiteRa.Lib
 
             return transform;
         }
-        private static XmlDocument GenerateXadexXml(X509Certificate2 cert, string tln, string rle, string sigId, string signpropertyId)
+        private static XmlDocument GenerateXadesXml(X509Certificate2 cert, string tln, string rle, string sigId, string signpropertyId)
         {
             XmlDocument result;
             // Local time with offset in round-trip format, for example
@@ -222,34 +222,34 @@ namespace MiteRa.Lib
 
             using (MemoryStream memoryStream = new MemoryStream())
             {
-                XNamespace xNamespace = "http://uri.etsi.org/01903/v1.3.2#";
-                XNamespace xNamespace2 = "http://www.w3.org/2000/09/xmldsig#";
+                XNamespace xadesNamespace = "http://uri.etsi.org/01903/v1.3.2#";
+                XNamespace dsigNamespace = "http://www.w3.org/2000/09/xmldsig#";
                 XDocument xDocument = new XDocument(new object[]
                 {
-                new XElement(xNamespace + "QualifyingProperties", new object[]
+                new XElement(xadesNamespace + "QualifyingProperties", new object[]
                 {
                     new XAttribute("Target", "#" + sigId),
-                    new XElement(xNamespace + "SignedProperties", new object[]
+                    new XElement(xadesNamespace + "SignedProperties", new object[]
                     {
                         new XAttribute("Id", signpropertyId),
-                        new XElement(xNamespace + "SignedSignatureProperties", new object[]
+                        new XElement(xadesNamespace + "SignedSignatureProperties", new object[]
                         {
-                            new XElement(xNamespace + "SigningTime", signingTime.ToString("o")),
-                            new XElement(xNamespace + "SigningCertificateV2", new XElement(xNamespace + "Cert",  new object[]{
-                                new XElement(xNamespace + "CertDigest", new object[]
+                            new XElement(xadesNamespace + "SigningTime", signingTime.ToString("o")),
+                            new XElement(xadesNamespace + "SigningCertificateV2", new XElement(xadesNamespace + "Cert",  new object[]{
+                                new XElement(xadesNamespace + "CertDigest", new object[]
                                 {
-                                    new XElement(xNamespace2 + "DigestMethod", new XAttribute("Algorithm", "http://www.w3.org/2000/09/xmldsig#sha1")),
-                                    new XElement(xNamespace2 + "DigestValue", Convert.ToBase64String(cert.GetCertHash()))
+                                    new XElement(dsigNamespace + "DigestMethod", new XAttribute("Algorithm", "http://www.w3.org/2000/09/xmldsig#sha1")),
+                                    new XElement(dsigNamespace + "DigestValue", Convert.ToBase64String(cert.GetCertHash()))
                                 }),
-                                new XElement(xNamespace + "IssuerSerial", new object[]
+                                new XElement(xadesNamespace + "IssuerSerial", new object[]
                                 {
-                                    new XElement(xNamespace2 + "X509IssuerName", cert.IssuerName.Name),
-                                    new XElement(xNamespace2 + "X509SerialNumber", serialNumber)
+                                    new XElement(dsigNamespace + "X509IssuerName", cert.IssuerName.Name),
+                                    new XElement(dsigNamespace + "X509SerialNumber", serialNumber)
                                 })
                             })),
-                            new XElement(xNamespace + "SignaturePolicyIdentifier", new XElement(xNamespace + "SignaturePolicyImplied")),
-                            new XElement(xNamespace + "SignatureProductionPlaceV2", new XElement(xNamespace + "StreetAddress", tln)),
-                            new XElement(xNamespace + "SignerRoleV2", new XElement( (xNamespace + "ClaimedRoles"), new XElement(xNamespace + "ClaimedRole", rle) ))
+                            new XElement(xadesNamespace + "SignaturePolicyIdentifier", new XElement(xadesNamespace + "SignaturePolicyImplied")),
+                            new XElement(xadesNamespace + "SignatureProductionPlaceV2", new XElement(xadesNamespace + "StreetAddress", tln)),
+                            new XElement(xadesNamespace + "SignerRoleV2", new XElement( (xadesNamespace + "ClaimedRoles"), new XElement(xadesNamespace + "ClaimedRole", rle) ))
                         })
                     })
                 })
