@@ -326,7 +326,7 @@ namespace Garnodex.Navigation
         private bool _IgnoreChange;
         private System.Collections.Specialized.INotifyCollectionChanged _OldCollection;
         public bool _SelectedItemSetByCode { get; set; }
-        private void Button_Click_1(object sender, RoutedEventArgs e)
+        private void NewTabButton_Click(object sender, RoutedEventArgs e)
         {
             if (NewTabCommand != null)
                 if (NewTabCommand.CanExecute(null))
