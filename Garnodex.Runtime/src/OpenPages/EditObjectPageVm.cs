@@ -406,7 +406,7 @@ namespace Garnodex.OpenPages {
                         }
 
                         //retrieve type of LxObject
-                        if (Model.Instance.GetMapper(LxObject.ObjectType).ObjectTypeId != 6100) {
+                        if (Model.Instance.GetMapper(LxObject.ObjectType).ObjectTypeId != GarnodexBaseConsts.FolderTypeId) {
                                 commands.Add(new Base.WorkMenuCommand(GarnodexBaseConsts.ChangeFolderWorkMenuId, ChangeFolderCommandCaption, ChangeFolderCommand));
                         }
                         commands.Add(new Base.WorkMenuCommand(GarnodexBaseConsts.ChangeCommentWorkMenuId, GarnodexRes.EditPageChangeCommentMenu, ChangeCommentCommand));
