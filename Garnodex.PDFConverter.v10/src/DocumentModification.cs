@@ -207,22 +207,22 @@ namespace Garnodex.PDFConverter.v10
         /// </summary>
         private static void RemoveIntersectingAnnotations(IPage page, RectangleF rect, annot_type[] types)
         {
-            List<IAnnot> list = new List<IAnnot>();
-            for (uint num = 0u; num < page.Annots.Count; num++)
+            List<IAnnot> matches = new List<IAnnot>();
+            for (uint index = 0u; index < page.Annots.Count; index++)
             {
-                IAnnot annot = page.Annots.Item(num);
+                IAnnot annot = page.Annots.Item(index);
                 if (annot == null)
                 {
                     continue;
                 }
-                RectangleF result = default(RectangleF);
+                RectangleF area = default(RectangleF);
                 // Annotations whose rectangle cannot be read are kept.
-                if (annot.GetRectArea(ref result) && result.IntersectsWith(rect) && types.Any((annot_type t) => t == annot.Type))
+                if (annot.GetRectArea(ref area) && area.IntersectsWith(rect) && types.Any((annot_type t) => t == annot.Type))
                 {
-                    list.Add(annot);
+                    matches.Add(annot);
                 }
             }
-            foreach (var item in list)
+            foreach (var item in matches)
             {
                 page.Annots.Remove(item);
             }
