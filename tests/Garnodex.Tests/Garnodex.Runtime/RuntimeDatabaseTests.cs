@@ -30,7 +30,7 @@ using Xunit;
 namespace Garnodex.Tests.Runtime
 {
     /// <summary>
-    /// The program's DrariLixApp on a database of the Firebird server (037's FirebirdServer, firebird-setup.sh):
+    /// The program's DrariLixApp on a database of the Firebird server (FirebirdServer of the persistence tests, firebird-setup.sh):
     /// the users of its base module are registered the way the module does it, the object access is the one
     /// setupObjectPersistence leaves (it is set directly: choosing and connecting the database shows WPF
     /// dialogs). The database utilities get what they read from the program: a composition handing out object
@@ -39,7 +39,7 @@ namespace Garnodex.Tests.Runtime
     /// </summary>
     public sealed class RuntimeDatabase : IDisposable
     {
-        public readonly string Dir = Path.Combine(Path.GetTempPath(), "gx040db_" + Guid.NewGuid().ToString("N"));
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "gxruntimedb_" + Guid.NewGuid().ToString("N"));
         public readonly DrariLixApp App;
         public readonly FirebirdServer Server;
 
@@ -263,7 +263,7 @@ namespace Garnodex.Tests.Runtime
 
         /// <summary>
         /// The program's settings: it hands its computer settings (LocalUserSettings) to the composition, and its start
-        /// registers the document-store settings there (DrariLixApp.3.cs); a mode is set as the settings page sets it.
+        /// registers the document-store settings there (DrariLixApp.Startup.cs); a mode is set as the settings page sets it.
         /// </summary>
         private ISettings programSettings(RuntimeComposition composition, DocStoreMode? mode)
         {
