@@ -23,14 +23,14 @@ namespace Garnodex.Excerpts.ActionPages
             }
             IsQueryRunning = true;
             StartStackQueryCommand.RaiseCanExecuteChanged();
-            Task.Factory.StartNew(rm);
+            Task.Factory.StartNew(runStackQuery);
         }
 
         /// <summary>
         /// Refreshes the page: the open tab lists the excerpts on the stack, the done tab the finished ones (narrowed by
         /// the done filter, see filterChanged).
         /// </summary>
-        private void rx()
+        private void refresh()
         {
             Expression = ExpressionToolbox.CreateExpression<Excerpt>(e => e.State == StateType.OnStack && e.ObjectState == ObjectStates.Active);
             _DoneBaseExpression = ExpressionToolbox.CreateExpression<Excerpt>(e => (e.State == StateType.FinishedOK || e.State == StateType.FinishedError) && e.ObjectState == ObjectStates.Active);

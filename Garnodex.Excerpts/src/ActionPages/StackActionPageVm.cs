@@ -842,8 +842,8 @@ namespace Garnodex.Excerpts.ActionPages
         protected override void DoUpdate()
         {
             // Refreshes are combined: calls made within 250 ms under this instance's key are meant
-            // to result in one rx run on the dispatcher.
-            InvokeOnDispatcher.InvokeAfterDelay("StackActionPageUpdate" + this.GetHashCode(), 250, () => rx());
+            // to result in one refresh run on the dispatcher.
+            InvokeOnDispatcher.InvokeAfterDelay("StackActionPageUpdate" + this.GetHashCode(), 250, () => refresh());
         }
 
         public override void SetupByBackToInfo(object info)
@@ -886,7 +886,7 @@ namespace Garnodex.Excerpts.ActionPages
             DeleteDoneExcerptCommand.RaiseCanExecuteChanged();
         }
 
-        private void rm()
+        private void runStackQuery()
         {
             startStackQuery();
         }
