@@ -14,8 +14,8 @@ using TypeInfo = Garnodex.Infrastructure.TypeInfo;
 namespace Garnodex.Tests.Excerpts
 {
     /// <summary>
-    /// The host program (a WPF program) as far as the excerpt code reads it through LxApp.Instance: 037's TestHost
-    /// (named members answer from Values, a delegate value is called), with what the excerpt tests install.
+    /// The host program (a WPF program) as far as the excerpt code reads it through LxApp.Instance: the DbPersistence
+    /// tests' TestHost (named members answer from Values, a delegate value is called), with what the excerpt tests install.
     /// Settings keep what is set, per setting and key. No WPF code runs: InvokeOnDispatcher asks
     /// System.Windows.Application.Current, which Mono lacks, so AllowWpfSignatures gives the runtime an empty
     /// PresentationFramework whose Application.Current is null, and the dispatcher calls run inline.
@@ -135,7 +135,7 @@ namespace Garnodex.Tests.Excerpts
         }
     }
 
-    /// <summary>The host's MEF composition (040's LxComposition) over a container.</summary>
+    /// <summary>The host's MEF composition (LxComposition in Garnodex.Runtime) over a container.</summary>
     public sealed class ContainerComposition : ILxComposition
     {
         private readonly CompositionContainer _Container;
