@@ -92,7 +92,7 @@ namespace Garnodex.Tests.CRIF
 
             var result = Parse(check, IndividualReply, IndividualReport);
 
-            // the reply's data is stored by the service (034); the parser reads the report: the visible functionaries, then
+            // the reply's data is stored by ZensatroCrifService; the parser reads the report: the visible functionaries, then
             // the related companies not named before, a person split into first and last name, a company kept whole
             Assert.False(result.HasWarnings);
             var persons = check.Antwort.SubObject.Persons;
