@@ -18,7 +18,7 @@ namespace Garnodex.Tests.WiEReG
         // before a test method is compiled: its types name WPF types in their signatures
         public WiEReGParserTests() => ExcerptsTestHost.AllowWpfSignatures();
 
-        // the register's extract as the WiEReG requester (001) stores it (Xml.xml) for the parser: the root unqualified
+        // the register's extract as the ZENSATRO WiEReG AuszugRequester stores it (Xml.xml) for the parser: the root unqualified
         private const string Extract =
             @"<GetAuszugResponse xmlns:w='http://brz.gv.at/namespace/wiereg' xmlns:wr1='http://statistik.at/namespace/wiereg/1#'
                  xmlns:pd='http://statistik.at/namespace/wiereg/persondata/1#'>
