@@ -47,7 +47,7 @@ namespace Garnodex.Tests.Selvaria
                 var ok = new ExcerptServiceLoginParams { UserId = user, Scope = scope };
                 var refused = new ExcerptServiceLoginParams { UserId = user, Scope = scope };
 
-                // the login the provider registers (031); an unset schema version counts as V1
+                // the login the provider registers (SelvariaFirmenbuchXMLModule); an unset schema version counts as V1
                 SelvariaModule.LoginAction(ok);
                 status = 401;
                 SelvariaModule.LoginAction(refused);
