@@ -17,7 +17,7 @@ namespace Garnodex.Tests.SelvariaFirmenbuchXml
         [Fact]
         public void CourtsLegalFormsAndSearchAreasAreSentAsTheServiceCodes()
         {
-            // courts by their three-digit code (031's and 052's court names disagree; the code is what is sent)
+            // courts by their three-digit code (the court names here and in Garnodex.Excerpts.FirmenbuchXml disagree; the code is what is sent)
             Assert.Null(SelvariaFirmenbuchMethods.ConvertGericht(Gericht.KeineEinschraenkung));
             Assert.Equal("309", SelvariaFirmenbuchMethods.ConvertGericht(Gericht.EisenstadtLandesgericht));
             Assert.Equal("007", SelvariaFirmenbuchMethods.ConvertGericht(Gericht.WienHandelsgericht));
