@@ -37,7 +37,7 @@ namespace Garnodex.Tests.ZensatroFirmenbuchXml
         /// <summary>
         /// Runs the service as the program calls it, against the server: its settings (a value a setting id,
         /// whatever the user or scope; the UVSt user system id is known, so no login runs; schema V1), no licence, so a use charge,
-        /// 052's parser as its module registers it, and the files it stores (names).
+        /// Garnodex.Excerpts.FirmenbuchXml's parser as its module registers it, and the files it stores (names).
         /// </summary>
         private static (string request, List<string> files) Request(Excerpt excerpt, string registerReply, string html = null)
         {
@@ -61,7 +61,7 @@ namespace Garnodex.Tests.ZensatroFirmenbuchXml
                         [RENROTROModule.ZensatroSysUserIDSettingId] = "SYS1", [RENROTROModule.UVStPortAddressId] = server.Url,
                         [Garnodex.Services.UVSt.ZENSATRO.FirmenbuchXml.Constants.FirmenbuchXPortAddressId] = server.Url, [Garnodex.Excerpts.FirmenbuchXml.Constants.FirmenbuchXmlSchemaVersionSettingId] = (int)FirmenbuchXmlVersion.V1,
                     };
-                    // a page with links is read through the shared HTTP client, which keeps the timeout of its first use (see 034)
+                    // a page with links is read through the shared HTTP client, which keeps the timeout of its first use (Base's Web.GetSharedHttpClient)
                     host.UseSettings(values, html == null ? TimeSpan.FromSeconds(20) : TimeSpan.FromMinutes(5));
 
                     var result = new ZENSATROFirmenbuchXmlService().Request(excerpt, user, null);

@@ -20,7 +20,8 @@ namespace Garnodex.Tests.ZensatroFirmenbuchXml
 {
     /// <summary>
     /// An HTTPS server on 127.0.0.1 (free port, a self-signed certificate made here, which this process trusts while
-    /// the server runs): the service bindings of 019 and 001 speak HTTPS only. It asks for Basic credentials once
+    /// the server runs): the service bindings of Garnodex.Services.UVST.RENROTRO and
+    /// Garnodex.Services.UVST.ZENSATRO.WiEReG speak HTTPS only. It asks for Basic credentials once
     /// (401) when a request has none and <c>basicAuth</c> is set, and answers every other request through the
     /// handler: request (headers, body) -> (content type, body).
     /// </summary>
