@@ -30,7 +30,7 @@ namespace Garnodex.Tests.WiEReGService
         /// <summary>
         /// The program as the service reads it: its settings (a value a setting id, whatever the user or scope; the
         /// UVSt user system id is known, so no login runs), its file operations on a document store that takes every
-        /// file (LxFileOperator keeps the handler it makes first, so it is made anew), and 029's parser registered.
+        /// file (LxFileOperator keeps the handler it makes first, so it is made anew), and Garnodex.Excerpts.WiEReG's parser registered.
         /// </summary>
         private static (WiEReGAuszug auszug, IEnumerable<string> files) Host(Guid user, string url)
         {
