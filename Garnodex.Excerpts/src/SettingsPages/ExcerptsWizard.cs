@@ -154,8 +154,7 @@ namespace Garnodex.Excerpts.SettingsPages
     {
       get
       {
-        bool ret = (CurrentPage == LastPage);
-        return ret;
+        return CurrentPage == LastPage;
       }
     }
 
