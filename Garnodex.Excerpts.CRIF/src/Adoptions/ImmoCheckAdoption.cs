@@ -21,8 +21,7 @@ namespace Garnodex.Excerpts.CRIF.Adoptions
         /// </summary>
         public override Excerpt CreateExcerpt(AdoptionTarget target)
         {
-            var excerpt = CreateAdoptionExcerpt.CreatePersonExcerpt<CrifImmoCheck>(target);
-            return excerpt;
+            return CreateAdoptionExcerpt.CreatePersonExcerpt<CrifImmoCheck>(target);
         }
 
         public ImmoCheckAdoption()
