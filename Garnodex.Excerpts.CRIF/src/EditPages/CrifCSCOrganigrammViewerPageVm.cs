@@ -113,13 +113,13 @@ namespace Garnodex.Excerpts.CRIF.EditPages
 
                          ExportDiagramToFile(diagram, png);
 
-                         BitmapImage bi3 = new BitmapImage();
-                         bi3.BeginInit();
+                         BitmapImage bitmap = new BitmapImage();
+                         bitmap.BeginInit();
                          // The file stream is handed to the bitmap and not closed here.
-                         bi3.StreamSource = System.IO.File.OpenRead(png);
-                         bi3.EndInit();
+                         bitmap.StreamSource = System.IO.File.OpenRead(png);
+                         bitmap.EndInit();
 
-                         ClipboardAccess.CopyToClipboard(bi3);
+                         ClipboardAccess.CopyToClipboard(bitmap);
                      }, d => !String.IsNullOrWhiteSpace(Plaintext)));
             }
         }
