@@ -24,8 +24,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Parsers.V2
     /// </summary>
     public override bool ParseFrom(Stream stream, ExcerptRequestResult result)
     {
-      bool ret = true;
-      return ret;
+      return true;
     }
   }
 }
