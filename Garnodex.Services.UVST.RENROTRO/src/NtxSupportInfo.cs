@@ -32,8 +32,7 @@ namespace Garnodex.Services.UVSt.RENROTRO
         if (id == null) return "************";
         bool testserver = LxApp.Instance.Settings.GetValue<bool>(RENROTROModule.RenrotroTestserverSettingId);
         Garnodex.Services.External.RENROTRO.V2.uvstPortClient client = SystemMethods.RENROTROSystemMethodsV2.GetPortClient((Guid)id, testserver);
-        string ntx = SystemMethods.RENROTROSystemMethodsV2.GetNtxKundennummer(client, (Guid)id, SettingsScopes.DatabaseAndLocalMachine);
-        return ntx;
+        return SystemMethods.RENROTROSystemMethodsV2.GetNtxKundennummer(client, (Guid)id, SettingsScopes.DatabaseAndLocalMachine);
       }
       return "************";
     }

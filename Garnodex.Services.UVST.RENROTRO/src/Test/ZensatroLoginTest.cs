@@ -55,8 +55,7 @@ namespace Garnodex.Services.UVSt.RENROTRO.Test
           testResult.State = TestResultState.Succeed;
         }
       });
-      var task = Task.Run(act);
-      return task;
+      return Task.Run(act);
     }
   }
 }
