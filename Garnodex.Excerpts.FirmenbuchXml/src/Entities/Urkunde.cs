@@ -11,7 +11,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Entities
     /// Order request for one register document, addressed by its key; register number and file
     /// number are kept only for the summary text.
     /// </summary>
-    [DataContract(Namespace = N.XS_ROOT.ENTITIES_FIRMENBUCH_XML)]
+    [DataContract(Namespace = DataContractNamespaces.XS_ROOT.ENTITIES_FIRMENBUCH_XML)]
     [LocalizableDescription("UrkundeDescription", typeof(FirmenbuchXmlRes))]
     [Logic(typeof(UrkundeLogic))]
     public class Urkunde : FirmenbuchXml

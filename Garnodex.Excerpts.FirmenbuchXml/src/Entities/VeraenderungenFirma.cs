@@ -18,7 +18,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Entities
     /// Request for company changes over a date range, optionally narrowed by court, legal form and
     /// kind of change.
     /// </summary>
-    [DataContract(Namespace = N.XS_ROOT.ENTITIES_FIRMENBUCH_XML)]
+    [DataContract(Namespace = DataContractNamespaces.XS_ROOT.ENTITIES_FIRMENBUCH_XML)]
     [LocalizableDescription("VeraenderungFirmaDescription", typeof(FirmenbuchXmlRes))]
     [KnownType(typeof(LxSingleSubObject<SubObjects.VeraenderungenFirmaAntwort>))]
     public class VeraenderungenFirma : FirmenbuchXml

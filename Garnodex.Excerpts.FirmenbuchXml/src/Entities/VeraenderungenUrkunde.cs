@@ -17,7 +17,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Entities
     /// <summary>
     /// Request for document changes over a date range, with no further filters.
     /// </summary>
-    [DataContract(Namespace = N.XS_ROOT.ENTITIES_FIRMENBUCH_XML)]
+    [DataContract(Namespace = DataContractNamespaces.XS_ROOT.ENTITIES_FIRMENBUCH_XML)]
     [LocalizableDescription("VeraenderungUrkundeDescription", typeof(FirmenbuchXmlRes))]
     [KnownType(typeof(LxSingleSubObject<SubObjects.VeraenderungenUrkundeAntwort>))]
     public class VeraenderungenUrkunde : FirmenbuchXml

@@ -4,7 +4,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml
     /// XML namespaces of the stored data contracts. The entities of this part all store under the same namespace
     /// (FirmenbuchXml, Auszug, SucheFirma, SucheUrkunde, IWGAuszug, IWGWerteTabelle name it literally).
     /// </summary>
-    internal static class N
+    internal static class DataContractNamespaces
     {
         internal static class XS_ROOT
         {
