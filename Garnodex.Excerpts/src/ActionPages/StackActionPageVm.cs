@@ -403,23 +403,23 @@ namespace Garnodex.Excerpts.ActionPages
                                         // of a warning each.
                                         if (LxApp.Instance.ObjectAccess.IsLxObjectTypeRegistered(lid))
                                         {
-                                            var temp = LxApp.Instance.ObjectAccess.GetObject<Excerpt>(lid);
-                                            pbar.Text = string.Format(ExcerptsRes.StackActionSwitchStateProgressMessageP1, temp.ObjectName);
+                                            var excerpt = LxApp.Instance.ObjectAccess.GetObject<Excerpt>(lid);
+                                            pbar.Text = string.Format(ExcerptsRes.StackActionSwitchStateProgressMessageP1, excerpt.ObjectName);
                                             // The main folder is never reset, even when the user
                                             // has write rights to it.
-                                            if (LxApp.Instance.UsersAndRights.CheckAccessWriteRightsCurrentUser(temp, false) && temp.Id != GarnodexBaseConsts.MainFolderId)
+                                            if (LxApp.Instance.UsersAndRights.CheckAccessWriteRightsCurrentUser(excerpt, false) && excerpt.Id != GarnodexBaseConsts.MainFolderId)
                                             {
                                                 InvokeOnDispatcher.Invoke(() =>
                                                 {
-                                                    temp.State = StateType.NewRequest;
-                                                    LxApp.Instance.ObjectAccess.Commit(temp);
+                                                    excerpt.State = StateType.NewRequest;
+                                                    LxApp.Instance.ObjectAccess.Commit(excerpt);
                                                 });
                                             }
                                             else
                                             {
                                                 // A separate warning box appears for each excerpt
                                                 // without rights.
-                                                LxApp.Instance.UserInteraction.ShowWarningBox(string.Format(ExcerptsRes.StackActionMissingRightMessageP1, temp.ObjectName));
+                                                LxApp.Instance.UserInteraction.ShowWarningBox(string.Format(ExcerptsRes.StackActionMissingRightMessageP1, excerpt.ObjectName));
                                             }
                                         }
                                         else
