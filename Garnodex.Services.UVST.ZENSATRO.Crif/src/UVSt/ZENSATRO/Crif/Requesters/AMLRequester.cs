@@ -38,10 +38,10 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 					doc.Load(stream);
 					// Only the first cell containing "Archiv ID" is used; if none is found,
 					// ArchiveID keeps whatever value it already had.
-					HtmlNode temp = doc.DocumentNode.SelectSingleNode("//td[text()[contains(.,\"Archiv ID\")]]");
-					if (temp != null)
+					HtmlNode archiveIdCell = doc.DocumentNode.SelectSingleNode("//td[text()[contains(.,\"Archiv ID\")]]");
+					if (archiveIdCell != null)
 					{
-						Match match = Regex.Match(temp.InnerText, "Archiv ID (\\d+)");
+						Match match = Regex.Match(archiveIdCell.InnerText, "Archiv ID (\\d+)");
 						if (match.Success)
 							entityData.ArchiveID = match.Groups[1].Value;
 					}
