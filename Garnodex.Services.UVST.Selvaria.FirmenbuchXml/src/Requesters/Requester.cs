@@ -215,7 +215,7 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml.Requesters
                         auszug.TransactionId = response.Ergebnis.TransactionId;
                         auszug.RequestCredentials = Client.Username;
                         // Fixed identifier recorded as the requester used for this object.
-                        auszug.UsedRequesterId = Guid.Parse("392c4f10-2b5b-4cd2-ae40-d88c3ae6b6f1");
+                        auszug.UsedRequesterId = Guid.Parse(Garnodex.Services.UVSt.Selvaria.FirmenbuchXml.Constants.FirmenbuchXmlServiceSelvariaId);
                         auszug.State = Excerpts.Entities.StateType.FinishedOK;
                     });
 
