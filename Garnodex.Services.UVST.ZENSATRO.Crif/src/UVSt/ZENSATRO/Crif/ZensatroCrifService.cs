@@ -35,7 +35,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
     /// The export contract name is the same GUID written to UsedRequesterId below; change both
     /// together or the excerpt will record a requester id that no longer matches.
     /// </summary>
-    [Export("2174184e-7c71-43a2-aa08-ade6b603b290", typeof(IExcerptRequester))]
+    [Export(ZensatroCrifModule.CrifServiceRENROTROId, typeof(IExcerptRequester))]
     public class ZensatroCrifService : IExcerptRequester
     {
         #region Public Methods
@@ -109,7 +109,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif
             return Task.Run(() =>
             {
                 var excerpt = lxObject as Excerpt;
-                excerpt.UsedRequesterId = Guid.Parse("2174184e-7c71-43a2-aa08-ade6b603b290");
+                excerpt.UsedRequesterId = Guid.Parse(ZensatroCrifModule.CrifServiceRENROTROId);
                 excerpt.RequestCredentials = LxApp.Instance.Settings.GetValue<string>(RENROTROModule.RenrotroUserNameSettingId);
                 var result = new ExcerptRequestResult(lxObject, userId);
                 try
