@@ -1,49 +1,48 @@
-using com.objsys.xbinder.runtime;
-using Garnodex.Excerpts.FirmenbuchXml.Entities;
-using Garnodex.Services.External.FB.V1.sucheUrkundeRequest;
 using System.IO;
+using Garnodex.Services.External.FB;
+using sucheUrkunde = Garnodex.Services.External.FB.V1.sucheUrkundeRequest;
 
 namespace Garnodex.Excerpts.FirmenbuchXml.Serializers.V1
 {
-    /// <summary>
-    /// Document search for V1. Only one of AZ and FNR is set, chosen by SucheUeber.
-    /// </summary>
-    public class SucheUrkundeSerializer : RequestSerializer
-    {
-        public SucheUrkundeSerializer(Entities.FirmenbuchXml excerpt)
-            : base(excerpt)
-        {
-        }
+	public class SucheUrkundeSerializer : RequestSerializer
+	{
+		public SucheUrkundeSerializer(Entities.FirmenbuchXml excerpt) : base(excerpt)
+		{
+		}
 
-        public override void SerializeTo(Stream stream)
-        {
-            var suche = Excerpt as SucheUrkunde;
-            var fbRequest = new SUCHEURKUNDEREQUEST_CC();
-            fbRequest.SUCHEURKUNDEREQUEST = new SUCHEURKUNDEREQUEST_ELEM
-            {
-                SUCHEURKUNDEREQUEST_ELEM_1 = new SUCHEURKUNDEREQUEST_ELEM_1()
-            };
+		public override void SerializeTo(Stream stream)
+		{
+			// A cast with "as" yields null for any other excerpt type, so the member accesses
+			// below would then throw a NullReferenceException.
+			var excerpt = Excerpt as Entities.SucheUrkunde;
 
-            switch (suche.SucheUeber)
-            {
-                case SucheUeber.Aktenzeichen:
-                    fbRequest.SUCHEURKUNDEREQUEST.SUCHEURKUNDEREQUEST_ELEM_1.AZ = suche.Aktenzeichen;
-                    break;
-                // Any value other than Aktenzeichen, including unknown ones, falls back to a
-                // search by register number, so FNR is always set in this generation.
-                case SucheUeber.Nummer:
-                default:
-                    fbRequest.SUCHEURKUNDEREQUEST.SUCHEURKUNDEREQUEST_ELEM_1.FNR = suche.Nummer;
-                    break;
-            }
+			sucheUrkunde.SUCHEURKUNDEREQUEST_CC reqMessage = new sucheUrkunde.SUCHEURKUNDEREQUEST_CC
+			{
+				SUCHEURKUNDEREQUEST = new sucheUrkunde.SUCHEURKUNDEREQUEST_ELEM
+				{
+					SUCHEURKUNDEREQUEST_ELEM_1 = new sucheUrkunde.SUCHEURKUNDEREQUEST_ELEM_1()
+				}
+			};
 
-            var encoder = new XBXmlEncoder(stream);
+			// Only one of FNR or AZ is set; any other SucheUeber value leaves both empty and the
+			// request is still encoded.
+			switch (excerpt.SucheUeber)
+			{
+				case Entities.SucheUeber.Nummer:
+					reqMessage.SUCHEURKUNDEREQUEST.SUCHEURKUNDEREQUEST_ELEM_1.FNR = excerpt.Nummer;
+					break;
 
-            fbRequest.encodeDocument(encoder);
-
-            encoder.Flush();
-            stream.Flush();
-            stream.Position = 0;
-        }
-    }
+				case Entities.SucheUeber.Aktenzeichen:
+					reqMessage.SUCHEURKUNDEREQUEST.SUCHEURKUNDEREQUEST_ELEM_1.AZ = excerpt.Aktenzeichen;
+					break;
+			}
+			var writer = new com.objsys.xbinder.runtime.XBXmlEncoder(stream);
+			reqMessage.encodeDocument(writer);
+			writer.Flush();
+			stream.Flush();
+			// Rewinding lets the caller read the encoded request from the start; this needs a
+			// seekable stream such as a MemoryStream.
+			stream.Position = 0;
+		}
+	}
 }

@@ -1,36 +1,32 @@
-using com.objsys.xbinder.runtime;
-using Garnodex.Excerpts.FirmenbuchXml.Entities;
-using Garnodex.Services.External.FB.V1.veraenderungenUrkundenRequest;
 using System.IO;
+using Garnodex.Services.External.FB;
+using veraenderungenfb = Garnodex.Services.External.FB.V1.veraenderungenUrkundenRequest;
 
 namespace Garnodex.Excerpts.FirmenbuchXml.Serializers.V1
 {
-    /// <summary>
-    /// Lists documents changed between Von and Bis. Both dates are required, and a missing one
-    /// throws ArgumentNullException.
-    /// </summary>
-    public class VeraenderungUrkundeSerializer : RequestSerializer
-    {
-        public VeraenderungUrkundeSerializer(Entities.FirmenbuchXml excerpt)
-            : base(excerpt)
-        {
-        }
+	public class VeraenderungUrkundeSerializer : RequestSerializer
+	{
+		public VeraenderungUrkundeSerializer(Entities.FirmenbuchXml excerpt) : base(excerpt)
+		{
+		}
 
-        public override void SerializeTo(Stream stream)
-        {
-            var excerpt = Excerpt as VeraenderungenUrkunde;
-            var fbRequest = new VERAENDERUNGENURKUNDEREQUEST_CC();
-            fbRequest.VERAENDERUNGENURKUNDEREQUEST = new VERAENDERUNGENURKUNDEREQUEST_ELEM
-            {
-                VON = SharedMethods.DatetimeToFBXmlString(excerpt.Von),
-                BIS = SharedMethods.DatetimeToFBXmlString(excerpt.Bis)
-            };
-
-            var encoder = new XBXmlEncoder(stream);
-            fbRequest.encodeDocument(encoder);
-            encoder.Flush();
-            stream.Flush();
-            stream.Position = 0;
-        }
-    }
+		public override void SerializeTo(Stream stream)
+		{
+			var excerpt = Excerpt as Entities.VeraenderungenUrkunde;
+			veraenderungenfb.VERAENDERUNGENURKUNDEREQUEST_CC reqMessage = new veraenderungenfb.VERAENDERUNGENURKUNDEREQUEST_CC();
+			// Only the date range is sent here, with no court or legal-form filter.
+			reqMessage.VERAENDERUNGENURKUNDEREQUEST = new veraenderungenfb.VERAENDERUNGENURKUNDEREQUEST_ELEM
+			{
+				VON = SharedMethods.DatetimeToFBXmlString(excerpt.Von),
+				BIS = SharedMethods.DatetimeToFBXmlString(excerpt.Bis)
+			};
+			var writer = new com.objsys.xbinder.runtime.XBXmlEncoder(stream);
+			reqMessage.encodeDocument(writer);
+			writer.Flush();
+			stream.Flush();
+			// Rewinding after flushing lets the caller read the whole request; this requires a
+			// seekable stream.
+			stream.Position = 0;
+		}
+	}
 }
