@@ -27,7 +27,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 	{
 		/// <summary>
 		/// The user admin port of the code's server, authenticated with the code's certificate
-		/// (the way 022's UserAdminService calls it).
+		/// (the way ERVClient's UserAdminService calls it).
 		/// </summary>
 		private static UserAdmin.userAdminPortTypeClient GetUserAdminClient(ErvCodeData codeData)
 		{

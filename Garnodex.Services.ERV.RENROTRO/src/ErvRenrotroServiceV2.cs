@@ -1913,8 +1913,9 @@ namespace Garnodex.Services.ERV.RENROTRO
 									Reihung = (anhangsliste.Count + 1).ToString()
 								};
 
-								// A PDF file goes out as a PDF document whatever kind the ERV app names it (025
-								// hands its PDFs over as Attachment, 056 as Document); the other kinds as in V2.
+								// A PDF file goes out as a PDF document whatever kind the ERV app names it
+								// (Garnodex.ERV.Gerichtshoefe hands its PDFs over as Attachment, Garnodex.ERV.Firmenbuch as
+								// Document); the other kinds as in V2.
 								switch (string.Equals(a.MimeType, "application/pdf", StringComparison.OrdinalIgnoreCase) ? AttachmentKind.ForeignDocument : a.Kind)
 								{
 									case AttachmentKind.ForeignDocument:

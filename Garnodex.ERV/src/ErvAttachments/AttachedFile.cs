@@ -8,7 +8,7 @@ namespace Garnodex.ERV.ErvAttachments {
         ArchiveReference,
         AdditionalInfo,
         JustizBox,
-        // The parts of an ERV V3 message (046): the foreign (PDF) document, the message and the
+        // The parts of an ERV V3 message (Garnodex.Services.ERV.RENROTRO): the foreign (PDF) document, the message and the
         // delivery part.
         ForeignDocument,
         Message,

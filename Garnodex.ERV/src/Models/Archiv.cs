@@ -23,7 +23,7 @@ namespace Garnodex.ERV.Models {
         [ExportValue("ERVBOX")]
         ERVBox,
 
-        // Special case of a filing signed or taken over on the server side (056): its ArchivId names
+        // Special case of a filing signed or taken over on the server side (Garnodex.ERV.Firmenbuch): its ArchivId names
         // the part; it has no export code.
         Obvenix,
     }

@@ -65,7 +65,7 @@ namespace Garnodex.ERV.Models {
         [ExportValue("DS")]
         Disposed,           // Entsorgt
 
-        // States of the VIVA order workflow (056) that a filing can reach; they have no export code.
+        // States of the VIVA order workflow (Garnodex.ERV.Firmenbuch) that a filing can reach; they have no export code.
         FinishedOk,
         ManualInputCommitted,
         UploadOrdered,

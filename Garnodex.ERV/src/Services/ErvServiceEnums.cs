@@ -8,7 +8,7 @@ namespace Garnodex.ERV.Services {
         CertificateNotEntitledForCode,
         MessageIdReceivedBefore,
         MessageIdUnknown,
-        // Fault kinds the services test by the server's fault code (046).
+        // Fault kinds the services test by the server's fault code (Garnodex.Services.ERV.RENROTRO).
         NoLoginAuthenticationData,
         NoLoginMatchingCode,
         NoCertificateNoMatchingCode,

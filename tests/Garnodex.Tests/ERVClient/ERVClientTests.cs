@@ -10,7 +10,7 @@ using ErvResult = ervclient::ERVClient.ErvResult;
 
 namespace Garnodex.Tests.ERVClient
 {
-    // ERVClient's run sets the process-wide certificate check (as 046's test of the program's send does): not in parallel
+    // ERVClient's run sets the process-wide certificate check (as the Garnodex.Services.ERV.RENROTRO test of the program's send does): not in parallel
     [Collection("LxApp")]
     public class ERVClientTests : IDisposable
     {

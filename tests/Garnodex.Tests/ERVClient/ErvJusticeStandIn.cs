@@ -11,7 +11,7 @@ namespace Garnodex.Tests.ERVClient
     /// <summary>
     /// The justice transfer office stand-in (stubs/ErvJusticeService) as the README's run starts it, here in the test
     /// process on a free port of 127.0.0.1: two participants with certificates of their own (PKCS#12, password
-    /// <see cref="Password"/>) and a user of the directory and fee services. The 022 and 046 tests start one each.
+    /// <see cref="Password"/>) and a user of the directory and fee services. The ERVClient and Garnodex.Services.ERV.RENROTRO tests start one each.
     /// </summary>
     public sealed class ErvJusticeStandIn : IDisposable
     {

@@ -173,7 +173,7 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
             person.Adresse.SubObject.Staat = oesterreich.Id;
             antrag.Personen.Add(person);
 
-            // the VIVA check sends 036's application document and keeps the checked one as the file ANTRAG
+            // the VIVA check sends the application document of Garnodex.Services.ERV.External.VIVA and keeps the checked one as the file ANTRAG
             var vivaApp = Garnodex.ERV.Firmenbuch.VivaApp.GetVivaApp.GetApp(DateTime.Now.Date);
             byte[] checkedApplication;
             using (var stream = new MemoryStream())

@@ -11,7 +11,7 @@ using Vfgh = Garnodex.Services.ERV.External.Gerichtshoefe.V2.Eingang_VfGH_V1_22;
 
 namespace Garnodex.Tests.ERV.Gerichtshoefe
 {
-    /// <summary>The court document bindings (GH V1.22) that 025's serializers write and its parsers read.</summary>
+    /// <summary>The court document bindings (GH V1.22) that the Garnodex.ERV.Gerichtshoefe serializers write and its parsers read.</summary>
     public class CourtBindingTests
     {
         private static string Encode(GhDocument document)

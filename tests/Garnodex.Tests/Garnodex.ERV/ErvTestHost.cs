@@ -25,7 +25,7 @@ using Org.BouncyCastle.X509;
 namespace Garnodex.Tests.ERV
 {
     /// <summary>
-    /// The host's settings store (018's Settings) as far as the ERV parts read it: values by
+    /// The host's settings store (Garnodex.Base.GUI's Settings) as far as the ERV parts read it: values by
     /// setting id and owner token, the registered default otherwise.
     /// </summary>
     public sealed class SettingsStore : RealProxy
@@ -76,7 +76,7 @@ namespace Garnodex.Tests.ERV
     }
 
     /// <summary>
-    /// Makes a host (037's TestHost) with the settings store and the MEF export of the RENROTRO
+    /// Makes a host (the Garnodex.DbPersistence tests' TestHost) with the settings store and the MEF export of the RENROTRO
     /// service the program's composition holds (and the parts given), the RENROTRO settings
     /// registered as its module does, and ERV codes stored the way the code wizard writes them.
     /// </summary>

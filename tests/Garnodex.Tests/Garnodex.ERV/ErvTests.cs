@@ -40,7 +40,7 @@ namespace Garnodex.Tests.ERV
         /// <summary>
         /// An incoming message is marked temporary until processed, and leaving Collected clears the
         /// mark again; the fault code of a failing call tells the kind of error. (The transfer steps
-        /// run through the V3 service against the justice stand-in in 046's test.)
+        /// run through the V3 service against the justice stand-in in the Garnodex.Services.ERV.RENROTRO test.)
         /// </summary>
         [Fact]
         public void AnIncomingMessageIsProcessedAndAFaultCodeTellsTheKindOfError()

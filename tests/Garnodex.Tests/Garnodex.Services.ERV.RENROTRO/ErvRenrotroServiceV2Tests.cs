@@ -19,7 +19,7 @@ using Constants = Garnodex.Services.ERV.RENROTRO.Constants;
 
 namespace Garnodex.Tests.ServicesERVRENROTRO
 {
-    /// <summary>A filing of an ERV app of the test's own (its serializer hands over what 025 and 056 hand over).</summary>
+    /// <summary>A filing of an ERV app of the test's own (its serializer hands over what Garnodex.ERV.Gerichtshoefe and Garnodex.ERV.Firmenbuch hand over).</summary>
     public class Filing : Schriftsatz
     {
     }
@@ -39,8 +39,8 @@ namespace Garnodex.Tests.ServicesERVRENROTRO
     }
 
     /// <summary>
-    /// Serializes a filing into its payload and the files the ERV apps hand over: 025 (V2) its PDF as Attachment and
-    /// its XML as Document, 056 an archive reference (application/xml), each with metadata.
+    /// Serializes a filing into its payload and the files the ERV apps hand over: Garnodex.ERV.Gerichtshoefe (V2) its PDF as Attachment and
+    /// its XML as Document, Garnodex.ERV.Firmenbuch an archive reference (application/xml), each with metadata.
     /// </summary>
     [Export(typeof(IErvSerializerInfo))]
     public class FilingSerializer : IErvSerializerInfo, IErvSerializer
@@ -102,7 +102,7 @@ namespace Garnodex.Tests.ServicesERVRENROTRO
                 host.Settings.Set(Constants.JustizBoxPortUriSid, office.Address);
                 host.Settings.Set(Constants.ErvBoxSoftwareIdSid, "SW-TEST");
                 host.Settings.Set(GarnodexBaseConsts.CertificateHostIgnoreListSettingsID, "127.0.0.1");
-                // the communication timeouts that 018's module registers (a minute each)
+                // the communication timeouts that the Garnodex.Base.GUI module registers (a minute each)
                 foreach (var timeout in new[] { GarnodexBaseConsts.OpenTimeoutId, GarnodexBaseConsts.CloseTimeoutId, GarnodexBaseConsts.SendTimeoutId, GarnodexBaseConsts.ReceiveTimeoutId })
                     host.Settings.Set(timeout, TimeSpan.FromMinutes(1));
                 // as the program at its start

@@ -1,4 +1,4 @@
-// The V3 IWGAuszugParser on the v2 extract schema (036 V4 auszugResponse_v2, where a fact holds its multi entries as a MULTI list); VIVA V5_0 uses it.
+// The V3 IWGAuszugParser on the v2 extract schema (Garnodex.Services.ERV.External.VIVA V4 auszugResponse_v2, where a fact holds its multi entries as a MULTI list); VIVA V5_0 uses it.
 using System;
 using System.Collections.Generic;
 using System.IO;
