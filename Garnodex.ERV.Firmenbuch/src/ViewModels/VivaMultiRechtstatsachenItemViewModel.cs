@@ -145,10 +145,10 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 
 
 			// prüfen, ob das nicht der erste Eintrag ist
-			var xxx = TypedItem.BaseObject as VivaRechtstatsache;
+			var parentRechtstatsache = TypedItem.BaseObject as VivaRechtstatsache;
 			// The first entry of the list can never be deleted, so at least one detail entry
 			// always remains.
-			return xxx != null && (object)xxx.MultiRechtstatsachen[0] != TypedItem;
+			return parentRechtstatsache != null && (object)parentRechtstatsache.MultiRechtstatsachen[0] != TypedItem;
 		}
 
 		#region Public Properties

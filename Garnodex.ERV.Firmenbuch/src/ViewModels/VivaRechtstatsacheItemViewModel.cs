@@ -174,23 +174,23 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 
 		protected override void MoveItem(ICollectionItemVm target)
 		{
-            if (target is VivaRechtstatsacheItemViewModel and2)
+            if (target is VivaRechtstatsacheItemViewModel targetItem)
             {
                 // Identifiers are swapped along with list positions so numbering keeps following
                 // the order in the request.
-                var saveKenn = and2.TypedItem.Kennung;
-                and2.TypedItem.Kennung = TypedItem.Kennung;
+                var saveKenn = targetItem.TypedItem.Kennung;
+                targetItem.TypedItem.Kennung = TypedItem.Kennung;
                 TypedItem.Kennung = saveKenn;
 
                 int index1 = Antrag.Rechtstatsache.IndexOf(TypedItem);
-                int index2 = Antrag.Rechtstatsache.IndexOf(and2.TypedItem);
+                int index2 = Antrag.Rechtstatsache.IndexOf(targetItem.TypedItem);
                 var save = Antrag.Rechtstatsache[index1];
                 Antrag.Rechtstatsache[index1] = Antrag.Rechtstatsache[index2];
                 Antrag.Rechtstatsache[index2] = save;
                 Update();
                 OnPropertyChanged(nameof(Text));
-                and2.Update();
-                and2.OnPropertyChanged(nameof(Text));
+                targetItem.Update();
+                targetItem.OnPropertyChanged(nameof(Text));
             }
         }
 	}

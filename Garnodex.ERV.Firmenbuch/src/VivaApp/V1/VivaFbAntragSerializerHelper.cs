@@ -611,24 +611,24 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
                                     // are referenced through BEZPNRneu. The related person must be
                                     // in the filing, else First throws.
                                     case "BEZPNR":
-                                        var xx = antrag.Personen.First(a => a.Id == funktion.BezugPerson);
+                                        var bezugPerson = antrag.Personen.First(a => a.Id == funktion.BezugPerson);
 
-                                        if (VivaPersonLogic.IsListEntryNew(xx))
+                                        if (VivaPersonLogic.IsListEntryNew(bezugPerson))
                                         {
                                             // Wenn die Person neu ist, wird BezugPerson gar nicht gesetzt, wird bereits durch BEZPNRneu angegeben
                                         }
                                         else
                                         {
-                                            element.SetValue(leafInstance, xx.PersKennung);
+                                            element.SetValue(leafInstance, bezugPerson.PersKennung);
                                         }
 
                                         break;
 
                                     case "BEZPNRneu":
-                                        var yy = antrag.Personen.First(a => a.Id == funktion.BezugPerson);
-                                        if (VivaPersonLogic.IsListEntryNew(yy))
+                                        var neueBezugPerson = antrag.Personen.First(a => a.Id == funktion.BezugPerson);
+                                        if (VivaPersonLogic.IsListEntryNew(neueBezugPerson))
                                         {
-                                            element.SetValue(leafInstance, yy.PersKennung);
+                                            element.SetValue(leafInstance, neueBezugPerson.PersKennung);
                                         }
 
                                         break;
@@ -704,14 +704,14 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
                 funktionsdaten.SetValue(xml, k);
 
                 // Kapital
-                var xxx = xml as FUN_GS_Gruendung_Typ;
-                if (xxx != null)
+                var gsGruendung = xml as FUN_GS_Gruendung_Typ;
+                if (gsGruendung != null)
                 {
                     if (funktion.Kapital.HasValue)
                     {
-                        if (xxx.FUN_FUNKTIONSDATEN == null)
+                        if (gsGruendung.FUN_FUNKTIONSDATEN == null)
                         {
-                            xxx.FUN_FUNKTIONSDATEN = new FU_DKZ10_GS_Typ
+                            gsGruendung.FUN_FUNKTIONSDATEN = new FU_DKZ10_GS_Typ
                                                          {
                                                              KAPITAL = funktion.Kapital.GetValueOrDefault(),
                                                              WHR = funktion.KapitalWaehrung
@@ -719,8 +719,8 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
                         }
                         else
                         {
-                            xxx.FUN_FUNKTIONSDATEN.KAPITAL = funktion.Kapital.GetValueOrDefault();
-                            xxx.FUN_FUNKTIONSDATEN.WHR = funktion.KapitalWaehrung;
+                            gsGruendung.FUN_FUNKTIONSDATEN.KAPITAL = funktion.Kapital.GetValueOrDefault();
+                            gsGruendung.FUN_FUNKTIONSDATEN.WHR = funktion.KapitalWaehrung;
                         }
                     }
 
@@ -728,13 +728,13 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
                     // Einbezahlt
                     if (funktion.EinbezahlWaehrung != null)
                     {
-                        xxx.FUN_EINBEZAHLT = new FU_DKZ11_E_Typ { EINBEZAHLT = funktion.Einbezahlt.GetValueOrDefault(), WHR = funktion.EinbezahlWaehrung };
+                        gsGruendung.FUN_EINBEZAHLT = new FU_DKZ11_E_Typ { EINBEZAHLT = funktion.Einbezahlt.GetValueOrDefault(), WHR = funktion.EinbezahlWaehrung };
                     }
 
                     // Gruendungsprivileg
                     if (funktion.Gruendungsprivileg.HasValue)
                     {
-                        xxx.FUN_GRUENDUNGSPRIVILEG = new FU_DKZ12_E_Typ { WHR = funktion.GruendungsprivilegWaehrung, KAPITAL_PRIVILEG = funktion.Gruendungsprivileg.GetValueOrDefault() };
+                        gsGruendung.FUN_GRUENDUNGSPRIVILEG = new FU_DKZ12_E_Typ { WHR = funktion.GruendungsprivilegWaehrung, KAPITAL_PRIVILEG = funktion.Gruendungsprivileg.GetValueOrDefault() };
                     }
                 }
             }

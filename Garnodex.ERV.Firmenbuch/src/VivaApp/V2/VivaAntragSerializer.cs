@@ -40,12 +40,12 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
       bool result = false;
 
       FBBegehrenVerarbeitungResponse_CC verarbeitungsRespone = new FBBegehrenVerarbeitungResponse_CC();
-      using (XmlTextReader doc = new XmlTextReader(stream))
+      using (XmlTextReader reader = new XmlTextReader(stream))
       {
         // A null resolver keeps the reader from loading external entities or DTDs named in the
         // reply.
-        doc.XmlResolver = null;
-        verarbeitungsRespone.decodeDocument(doc);
+        reader.XmlResolver = null;
+        verarbeitungsRespone.decodeDocument(reader);
         if (!verarbeitungsRespone.isSetFBBegehrenVerarbeitungResponse())
         {
           // A document without the expected root element is treated as an error, not as a failed
@@ -1211,11 +1211,11 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
     /// </summary>
     public XBXmlEncoder GetEncoder(Stream stream, VivaFbAntrag antrag)
     {
-      var xband = new XBXmlEncoder(stream, "UTF-8");
+      var encoder = new XBXmlEncoder(stream, "UTF-8");
       switch (antrag.FirmenArt)
       {
         case VivaFirmenArt.EU:
-          xband.setNamespaces(
+          encoder.setNamespaces(
                                    new XBXmlNamespace("xsi", "http://www.w3.org/2001/XMLSchema-instance"),
                                    new XBXmlNamespace("fbTypen", "ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen"),
                                    new XBXmlNamespace("fbAntrag", "ns://firmenbuch.justiz.gv.at/Begehren/v1/FBAntragEU"),
@@ -1223,7 +1223,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
                                    new XBXmlNamespace("fb", "ns://firmenbuch.justiz.gv.at/Begehren/v1/FBBegehrenEU"));
           break;
         case VivaFirmenArt.GmbH:
-          xband.setNamespaces(
+          encoder.setNamespaces(
                                      new XBXmlNamespace("xsi", "http://www.w3.org/2001/XMLSchema-instance"),
                                      new XBXmlNamespace("fbTypen", "ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen"),
                                      new XBXmlNamespace("fbAntrag", "ns://firmenbuch.justiz.gv.at/Begehren/v2/FBAntragGmbH"),
@@ -1234,7 +1234,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
           break;
       }
 
-      return xband;
+      return encoder;
     }
     public bool IsIWGAuszugEmpty(Stream stream) => IWGAuszugParser.IsEmpty(stream);
     public XBDocumentCodec ParseAusug(VivaFbAntrag antrag, Stream iwgauszug) => IWGAuszugParser.ParseAusug(antrag, iwgauszug);

@@ -546,19 +546,19 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
                     case "VERTRETUNGSBEFUGTNURFUER":
                         // The list is read from the freshly created instance and filled in place,
                         // so the generated type is expected to create it in its constructor.
-                        var das = prop.GetValue(funktionData) as IList<XBNillableElem<string>>;
+                        var vertretungsbefugtNurFuer = prop.GetValue(funktionData) as IList<XBNillableElem<string>>;
                         if (funktion.VivaVertretungsbefugnis.Count > 0)
                         {
                             foreach (var vert in funktion.VivaVertretungsbefugnis)
                             {
                                 // Branch references that no longer resolve to a branch in the
                                 // filing are skipped silently instead of failing.
-                                var nz = antrag.Zweigniederlassungen.FirstOrDefault(a => a.Id == vert.Zweigniederlassung);
-                                if (nz != null)
+                                var zweigniederlassung = antrag.Zweigniederlassungen.FirstOrDefault(a => a.Id == vert.Zweigniederlassung);
+                                if (zweigniederlassung != null)
                                 {
-                                    das.Add(new XBNillableElem<string>()
+                                    vertretungsbefugtNurFuer.Add(new XBNillableElem<string>()
                                     {
-                                        elemValue = nz.Niederlassungskennung,
+                                        elemValue = zweigniederlassung.Niederlassungskennung,
                                         isNilled = false
                                     });
                                 }
@@ -567,9 +567,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
 
                         // An empty list is replaced by a single nilled element, so the element
                         // always appears at least once.
-                        if (das.Count == 0)
+                        if (vertretungsbefugtNurFuer.Count == 0)
                         {
-                            das.Add(new XBNillableElem<string>()
+                            vertretungsbefugtNurFuer.Add(new XBNillableElem<string>()
                             {
                                 elemValue = null,
                                 isNilled = true,

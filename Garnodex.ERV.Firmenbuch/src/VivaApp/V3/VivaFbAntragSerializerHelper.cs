@@ -1072,12 +1072,12 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 
                 // Only the first entry of MultiRechtstatsachen is used. Both lists must be
                 // non-empty or First throws.
-                var pare = current.MultiRechtstatsachen.First();
-                var owner = original.MultiRechtstatsachen.First();
+                var currentMulti = current.MultiRechtstatsachen.First();
+                var originalMulti = original.MultiRechtstatsachen.First();
 
-                if (ErvLogic.VivaAdresseLogic.AdresseDiffers(pare.Adresse.SubObject, owner.Adresse.SubObject))
+                if (ErvLogic.VivaAdresseLogic.AdresseDiffers(currentMulti.Adresse.SubObject, originalMulti.Adresse.SubObject))
                 {
-                    rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.RTS_ADRESSE = ToAdresse(pare.Adresse.SubObject);
+                    rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.RTS_ADRESSE = ToAdresse(currentMulti.Adresse.SubObject);
                 }
                 else
                 {
@@ -1085,9 +1085,9 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                     rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.RTS_ADRESSE = VivaFbAntragSerializerHelper.EmptyAddresse();
                 }
 
-                if (ErvLogic.VivaNameLogic.NameDiffers(pare.Name.SubObject, owner.Name.SubObject))
+                if (ErvLogic.VivaNameLogic.NameDiffers(currentMulti.Name.SubObject, originalMulti.Name.SubObject))
                 {
-                    rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.RTS_NAME = ToRTSName(pare.Name.SubObject);
+                    rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.RTS_NAME = ToRTSName(currentMulti.Name.SubObject);
                 }
                 else
                 {
@@ -1099,11 +1099,11 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 if (ErvLogic.VivaRechtstatsacheLogic.RechtstatsacheDiffers(current, original, false))
                 {
                     rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.CODE = current.Code ?? string.Empty;
-                    rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.ABSCDE = pare.Name.SubObject.Code ?? string.Empty;
+                    rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.ABSCDE = currentMulti.Name.SubObject.Code ?? string.Empty;
                     rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.ZEICHEN = current.Zeichen ?? string.Empty;
                     rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.DATUM_VOM = VivaFbAntragSerializerHelper.ToNullableXmlDate(current.DatumUrkunde);
-                    rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.TXTZUS = pare.Zusatztext ?? string.Empty;
-                    rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.RTS = VivaFbAntragSerializerHelper.SplitTextIntoArray(pare.Beschreibung);
+                    rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.TXTZUS = currentMulti.Zusatztext ?? string.Empty;
+                    rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.RTS = VivaFbAntragSerializerHelper.SplitTextIntoArray(currentMulti.Beschreibung);
                     foreach (var l in SplitTextIntoArray(current.Zusatzbeschreibung))
                     {
                         rechtstatsache.RECHTSTATSACHE_Typ_2.RTS.TEXT.Add(l);
@@ -1138,11 +1138,11 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 rechtstatsache.DATUM_VOM = new com.objsys.xbinder.runtime.XBNillableElem<string> { isNilled = true, elemValue = null };
             }
 
-            var pare = vivaRechtstatsache.MultiRechtstatsachen.First();
+            var firstMulti = vivaRechtstatsache.MultiRechtstatsachen.First();
 
             if (def.AbsenderCode != ErvLogic.VivaRechtstatsacheLogic.Benoetigt.Verboten)
             {
-                rechtstatsache.ABSCDE = pare.Name.SubObject.Code ?? string.Empty;
+                rechtstatsache.ABSCDE = firstMulti.Name.SubObject.Code ?? string.Empty;
             }
             else
             {
@@ -1160,7 +1160,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 
             if (def.ZusatzText != ErvLogic.VivaRechtstatsacheLogic.Benoetigt.Verboten)
             {
-                rechtstatsache.TXTZUS = pare.Zusatztext ?? string.Empty;
+                rechtstatsache.TXTZUS = firstMulti.Zusatztext ?? string.Empty;
             }
             else
             {
@@ -1169,7 +1169,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 
             if (def.Name != ErvLogic.VivaRechtstatsacheLogic.Benoetigt.Verboten)
             {
-                rechtstatsache.RTS_NAME = ToRTSName(pare.Name.SubObject);
+                rechtstatsache.RTS_NAME = ToRTSName(firstMulti.Name.SubObject);
             }
             else
             {
@@ -1178,16 +1178,16 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 
             if (def.Adresse != ErvLogic.VivaRechtstatsacheLogic.Benoetigt.Verboten)
             {
-                rechtstatsache.RTS_ADRESSE = ToAdresse(pare.Adresse.SubObject);
+                rechtstatsache.RTS_ADRESSE = ToAdresse(firstMulti.Adresse.SubObject);
             }
             else
             {
                 rechtstatsache.RTS_ADRESSE = EmptyAddresse();
             }
 
-            if (def.Beschreibung != ErvLogic.VivaRechtstatsacheLogic.Benoetigt.Verboten && !string.IsNullOrWhiteSpace(pare.Beschreibung))
+            if (def.Beschreibung != ErvLogic.VivaRechtstatsacheLogic.Benoetigt.Verboten && !string.IsNullOrWhiteSpace(firstMulti.Beschreibung))
             {
-                rechtstatsache.RTS = SplitTextIntoArray(pare.Beschreibung);
+                rechtstatsache.RTS = SplitTextIntoArray(firstMulti.Beschreibung);
             }
             else
             {

@@ -33,11 +33,11 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Parsers
             // propagate to the caller.
             using (FileStream input = new FileStream(data.Payload.FilePath, FileMode.Open, FileAccess.Read))
             {
-                using (XmlTextReader encoder = new XmlTextReader(input))
+                using (XmlTextReader reader = new XmlTextReader(input))
                 {
-                    encoder.XmlResolver = null;
-                    encoder.DtdProcessing = DtdProcessing.Prohibit;
-                    fbAktenzeichenRueckmeldung.decodeDocument(encoder);
+                    reader.XmlResolver = null;
+                    reader.DtdProcessing = DtdProcessing.Prohibit;
+                    fbAktenzeichenRueckmeldung.decodeDocument(reader);
                 }
             }
 

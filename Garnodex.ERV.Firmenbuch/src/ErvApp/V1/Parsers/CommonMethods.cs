@@ -254,12 +254,12 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Parsers
 					{
 						Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbArchivreferenz.FBArchivreferenz_CC archivreferenz = new Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbArchivreferenz.FBArchivreferenz_CC();
 						using (System.IO.FileStream fs = new System.IO.FileStream(a.FilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
-						using (System.Xml.XmlTextReader xmlDoc = new System.Xml.XmlTextReader(fs))
+						using (System.Xml.XmlTextReader xmlReader = new System.Xml.XmlTextReader(fs))
 						{
 							// Clearing XmlResolver stops the reader from fetching external DTDs or
 							// entities named in the document.
-							xmlDoc.XmlResolver = null;
-							archivreferenz.decodeDocument(xmlDoc);
+							xmlReader.XmlResolver = null;
+							archivreferenz.decodeDocument(xmlReader);
 						}
 						ParseArchivreferenz(anhang, archivreferenz.FBArchivreferenz);
 					}
@@ -274,10 +274,10 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Parsers
 					{
 						Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbMetadaten.FBMetadaten_CC metadaten = new Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbMetadaten.FBMetadaten_CC();
 						using (System.IO.FileStream fs = new System.IO.FileStream(a.MetaData.FilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
-						using (System.Xml.XmlTextReader xmlDoc = new System.Xml.XmlTextReader(fs))
+						using (System.Xml.XmlTextReader xmlReader = new System.Xml.XmlTextReader(fs))
 						{
-							xmlDoc.XmlResolver = null;
-							metadaten.decodeDocument(xmlDoc);
+							xmlReader.XmlResolver = null;
+							metadaten.decodeDocument(xmlReader);
 						}
 						ParseMetadaten(anhang, metadaten.FBMetadaten);
 					}

@@ -31,10 +31,10 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Parsers
 			FBErgebnis_CC ergebnis = new FBErgebnis_CC();
 			using (System.IO.FileStream fs = new FileStream(messageData.Payload.FilePath, FileMode.Open, FileAccess.Read))
 			{
-				using (XmlTextReader xmlDoc = new XmlTextReader(fs))
+				using (XmlTextReader xmlReader = new XmlTextReader(fs))
 				{
-					xmlDoc.XmlResolver = null;
-					ergebnis.decodeDocument(xmlDoc);
+					xmlReader.XmlResolver = null;
+					ergebnis.decodeDocument(xmlReader);
 				}
 			}
 			var e = ergebnis.FBErgebnis;

@@ -38,10 +38,10 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Parsers
 			FBSonstigerBeschluss_CC beschluss = new FBSonstigerBeschluss_CC();
 			using (System.IO.FileStream fs = new FileStream(data.Payload.FilePath, FileMode.Open, FileAccess.Read))
 			{
-				using (XmlTextReader xmlDoc = new XmlTextReader(fs))
+				using (XmlTextReader xmlReader = new XmlTextReader(fs))
 				{
-					xmlDoc.XmlResolver = null;
-					beschluss.decodeDocument(xmlDoc);
+					xmlReader.XmlResolver = null;
+					beschluss.decodeDocument(xmlReader);
 				}
 			}
 

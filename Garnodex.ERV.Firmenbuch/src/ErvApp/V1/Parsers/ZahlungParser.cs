@@ -33,10 +33,10 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Parsers
             FBZahlung_CC zahlung = new FBZahlung_CC();
             using (System.IO.FileStream fs = new FileStream(data.Payload.FilePath, FileMode.Open, FileAccess.Read))
             {
-                using (XmlTextReader xmlDoc = new XmlTextReader(fs))
+                using (XmlTextReader xmlReader = new XmlTextReader(fs))
                 {
-                    xmlDoc.XmlResolver = null;
-                    zahlung.decodeDocument(xmlDoc);
+                    xmlReader.XmlResolver = null;
+                    zahlung.decodeDocument(xmlReader);
                 }
             }
 

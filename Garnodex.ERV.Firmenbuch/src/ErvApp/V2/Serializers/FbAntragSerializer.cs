@@ -69,9 +69,9 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V2.Serializers
                 fbAntrag.Antragsdaten.Fr = antrag.Gz;
             if (antrag.Sitz != null)
             {
-                var pgheir = antrag.Sitz.GetObject<PolitischeGemeinde>();
-                if (pgheir != null)
-                    fbAntrag.Antragsdaten.Sitz = int.Parse(pgheir.Number);
+                var politischeGemeinde = antrag.Sitz.GetObject<PolitischeGemeinde>();
+                if (politischeGemeinde != null)
+                    fbAntrag.Antragsdaten.Sitz = int.Parse(politischeGemeinde.Number);
             }
 
             fbAntrag.Einschreiter = new EinschreiterTyp();
@@ -91,15 +91,15 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V2.Serializers
             // Each XML document goes to its own temp file because every attachment refers to a
             // file path rather than an in-memory stream.
             string temppath = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
-            var zell = new FBAntrag_CC();
-            zell.FBAntrag = fbAntrag;
+            var fbAntragContainer = new FBAntrag_CC();
+            fbAntragContainer.FBAntrag = fbAntrag;
             // The encoder is disposed before the stream so its output is flushed while the stream
             // is still open.
             using (var fs = new FileStream(temppath, FileMode.Create, FileAccess.Write))
             {
                 using (XBXmlEncoder xmlenc = new XBXmlEncoder(fs))
                 {
-                    zell.encodeDocument(xmlenc);
+                    fbAntragContainer.encodeDocument(xmlenc);
                 }
 
                 fs.Close();

@@ -18,47 +18,47 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Parsers
         }
         public Garnodex.ERV.Models.Schriftsatz Parse(MessageData data)
         {
-            var a = new FBAktenzeichenRueckmeldung_CC();
+            var container = new FBAktenzeichenRueckmeldung_CC();
             using (System.IO.FileStream stream = new System.IO.FileStream(data.Payload.FilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
             {
-                using (var x = new System.Xml.XmlTextReader(stream))
+                using (var reader = new System.Xml.XmlTextReader(stream))
                 {
                     // With no resolver, the reader cannot load external entities or DTDs named in
                     // the incoming document.
-                    x.XmlResolver = null;
-                    a.decodeDocument(x);
+                    reader.XmlResolver = null;
+                    container.decodeDocument(reader);
                 }
             }
 
-            var b = a.FBAktenzeichenRueckmeldung;
+            var rueckmeldung = container.FBAktenzeichenRueckmeldung;
 
             var result = new Aktenzeichenrueckmeldung();
 
-            if (b.isSetAktenzeichen())
+            if (rueckmeldung.isSetAktenzeichen())
             {
-                result.Aktenzeichen = CommonMethods.AktenzeichenToString(b.Aktenzeichen);
+                result.Aktenzeichen = CommonMethods.AktenzeichenToString(rueckmeldung.Aktenzeichen);
             }
 
-            if (b.isSetBezug())
+            if (rueckmeldung.isSetBezug())
             {
-                result.AntragBezug = b.Bezug;
+                result.AntragBezug = rueckmeldung.Bezug;
             }
 
-            if (b.isSetDienststellendaten())
+            if (rueckmeldung.isSetDienststellendaten())
             {
-               CommonMethods.ParseGerichtsdatenTyp(result, b.Dienststellendaten);
+               CommonMethods.ParseGerichtsdatenTyp(result, rueckmeldung.Dienststellendaten);
             }
 
-            if (b.isSetEingabeMessageId())
+            if (rueckmeldung.isSetEingabeMessageId())
             {
-                CommonMethods.ParseEingabeMessageIds(result, b.EingabeMessageId);
+                CommonMethods.ParseEingabeMessageIds(result, rueckmeldung.EingabeMessageId);
             }
 
-            if (b.isSetFirmenbuchnummer())
+            if (rueckmeldung.isSetFirmenbuchnummer())
             {
                 // The register number is stored as the number followed directly by its check
                 // character, with no separator.
-                result.FbNummer = b.Firmenbuchnummer.FNR + b.Firmenbuchnummer.Pruefzeichen;
+                result.FbNummer = rueckmeldung.Firmenbuchnummer.FNR + rueckmeldung.Firmenbuchnummer.Pruefzeichen;
             }
 
             return result;

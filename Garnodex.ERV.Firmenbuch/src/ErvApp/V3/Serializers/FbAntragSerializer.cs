@@ -46,13 +46,13 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Serializers
             // The cast yields null for any other Schriftsatz, so only Antrag instances may be
             // passed here; anything else fails at the first member access.
             var antrag = schriftsatz as Antrag;
-            var p = new FBAntrag_ELEM();
-            p.Antragsdaten = new AntragsdatenTyp();
+            var fbAntrag = new FBAntrag_ELEM();
+            fbAntrag.Antragsdaten = new AntragsdatenTyp();
             // Only A001 is mapped; every other Antragscode is sent as an empty code.
-            p.Antragsdaten.Antragscode = antrag.Antragscode == Antragscode.A001 ? "A001" : "";
+            fbAntrag.Antragsdaten.Antragscode = antrag.Antragscode == Antragscode.A001 ? "A001" : "";
             if (!String.IsNullOrEmpty(antrag.Firmenwortlaut))
             {
-                p.Antragsdaten.Firmenwortlaut = new AntragsdatenTyp_Firmenwortlaut();
+                fbAntrag.Antragsdaten.Firmenwortlaut = new AntragsdatenTyp_Firmenwortlaut();
                 // Each line of the company name becomes its own Zeile; blank lines are dropped and
                 // the rest trimmed, so "Muster\r\n\r\n GmbH " gives two lines "Muster" and "GmbH".
                 string[] lines = antrag.Firmenwortlaut.Split(new String[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
@@ -60,15 +60,15 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Serializers
                 {
                     lines[i] = lines[i].Trim();
                 }
-                p.Antragsdaten.Firmenwortlaut.Zeile = lines;
+                fbAntrag.Antragsdaten.Firmenwortlaut.Zeile = lines;
             }
             if (!String.IsNullOrEmpty(antrag.Fn))
             {
-                p.Antragsdaten.FN = antrag.Fn;
+                fbAntrag.Antragsdaten.FN = antrag.Fn;
             }
             if (!String.IsNullOrEmpty(antrag.Gz))
             {
-                p.Antragsdaten.Fr = antrag.Gz;
+                fbAntrag.Antragsdaten.Fr = antrag.Gz;
             }
             if (antrag.Sitz != null)
             {
@@ -77,32 +77,32 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Serializers
                 {
                     // Number must hold a plain integer; anything else makes Int32.Parse throw and
                     // aborts the whole filing.
-                    p.Antragsdaten.Sitz = Int32.Parse(politischeGemeinde.Number);
+                    fbAntrag.Antragsdaten.Sitz = Int32.Parse(politischeGemeinde.Number);
                 }
             }
 
-            p.Einschreiter = new EinschreiterTyp();
+            fbAntrag.Einschreiter = new EinschreiterTyp();
             // The sender code is resolved through the ERV code table, and only its Code is sent.
             var data = ErvCodeData.GetErvCodeDataFromCode(antrag.SenderCode);
            
-            p.Einschreiter.Code = data.Code;
+            fbAntrag.Einschreiter.Code = data.Code;
             // Bezug is always written, as an empty string when the Antrag has none.
-            p.Einschreiter.Bezug = antrag.Bezug ?? "";
-            p.Einschreiter.IBAN = antrag.Iban;
-            p.Einschreiter.BIC = antrag.Bic;
+            fbAntrag.Einschreiter.Bezug = antrag.Bezug ?? "";
+            fbAntrag.Einschreiter.IBAN = antrag.Iban;
+            fbAntrag.Einschreiter.BIC = antrag.Bic;
             if (!String.IsNullOrEmpty(antrag.Kundendaten))
             {
-                p.Einschreiter.Kundendaten = antrag.Kundendaten;
+                fbAntrag.Einschreiter.Kundendaten = antrag.Kundendaten;
             }
 
             var filepath = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
-            var A = new FBAntrag_CC();
-            A.FBAntrag = p;
+            var fbAntragCc = new FBAntrag_CC();
+            fbAntragCc.FBAntrag = fbAntrag;
             using (FileStream stream = new FileStream(filepath, System.IO.FileMode.Create, System.IO.FileAccess.Write))
             {
-                using (var x = new com.objsys.xbinder.runtime.XBXmlEncoder(stream))
+                using (var encoder = new com.objsys.xbinder.runtime.XBXmlEncoder(stream))
                 {
-                    A.encodeDocument(x);
+                    fbAntragCc.encodeDocument(encoder);
 
                 }
                 // The XBinder encoder is disposed first so that its output is flushed before the
@@ -210,13 +210,13 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Serializers
 
 
                 var metadateiFilepath = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
-                var M = new FBMetadaten_CC();
-                M.FBMetadaten = metadatenElement;
+                var metadatenCc = new FBMetadaten_CC();
+                metadatenCc.FBMetadaten = metadatenElement;
                 using (FileStream stream = new FileStream(metadateiFilepath, System.IO.FileMode.Create, System.IO.FileAccess.Write))
                 {
-                    using (var x = new com.objsys.xbinder.runtime.XBXmlEncoder(stream))
+                    using (var encoder = new com.objsys.xbinder.runtime.XBXmlEncoder(stream))
                     {
-                        M.encodeDocument(x);
+                        metadatenCc.encodeDocument(encoder);
 
                     }
                     stream.Close();
@@ -252,17 +252,17 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Serializers
                 else if (anhang.Archiv > Archiv.None)
                 {
                     var archivrferenzFilepath = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
-                    var A2 = new FBArchivreferenz_ELEM();
+                    var archivreferenz = new FBArchivreferenz_ELEM();
                     switch (anhang.Archiv)
                     {
                         case Archiv.Archivium:
-                            A2.Archiv = "ARCHIVIUM";
+                            archivreferenz.Archiv = "ARCHIVIUM";
                             break;
                         case Archiv.MiteRa:
-                            A2.Archiv = "MITERA";
+                            archivreferenz.Archiv = "MITERA";
                             break;
                         case Archiv.Beglaubigung:
-                            A2.Archiv = "BEGLAUBIGUNG";
+                            archivreferenz.Archiv = "BEGLAUBIGUNG";
                             break;
                         default:
                             throw new Exception($"Unbekannter Archivtyp {anhang.Archiv}");
@@ -272,26 +272,26 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V3.Serializers
                     // are sent as Pruefzeichen and the rest as ArchivId. For example, "1234 56"
                     // gives ArchivId "1234" and Pruefzeichen "56". IDs shorter than two characters
                     // make Substring throw. Beglaubigung IDs are sent whole.
-                    var twoDigits = anhang.ArchivId.Replace(" ", "");
-                    string oneDigit = null;
+                    var archivId = anhang.ArchivId.Replace(" ", "");
+                    string pruefzeichen = null;
                     if (anhang.Archiv == Archiv.Archivium || anhang.Archiv == Archiv.MiteRa)
                     {
-                        oneDigit = twoDigits.Substring(twoDigits.Length - 2);
-                        twoDigits = twoDigits.Substring(0, twoDigits.Length - 2);
+                        pruefzeichen = archivId.Substring(archivId.Length - 2);
+                        archivId = archivId.Substring(0, archivId.Length - 2);
                     }
                    
-                    A2.ArchivId = twoDigits;
-                    if (!String.IsNullOrEmpty(oneDigit))
+                    archivreferenz.ArchivId = archivId;
+                    if (!String.IsNullOrEmpty(pruefzeichen))
                     {
-                        A2.Pruefzeichen = oneDigit;
+                        archivreferenz.Pruefzeichen = pruefzeichen;
                     }
-                    var A3 = new FBArchivreferenz_CC();
-                    A3.FBArchivreferenz = A2;
+                    var archivreferenzCc = new FBArchivreferenz_CC();
+                    archivreferenzCc.FBArchivreferenz = archivreferenz;
                     using (FileStream stream = new FileStream(archivrferenzFilepath, System.IO.FileMode.Create, System.IO.FileAccess.Write))
                     {
-                        using (var x = new com.objsys.xbinder.runtime.XBXmlEncoder(stream))
+                        using (var encoder = new com.objsys.xbinder.runtime.XBXmlEncoder(stream))
                         {
-                            A3.encodeDocument(x);
+                            archivreferenzCc.encodeDocument(encoder);
 
                         }
                         stream.Close();

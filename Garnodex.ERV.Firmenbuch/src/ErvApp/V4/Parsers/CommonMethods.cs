@@ -300,9 +300,9 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V4.Parsers
                         {
                             // Setting XmlResolver to null stops external entities and DTDs from
                             // being resolved while the document is decoded.
-                            using (var xmlStream = new XmlTextReader(fileStream) { XmlResolver = null })
+                            using (var xmlReader = new XmlTextReader(fileStream) { XmlResolver = null })
                             {
-                                archivreferenzCc.decodeDocument(xmlStream);
+                                archivreferenzCc.decodeDocument(xmlReader);
                             }
                         }
 
@@ -322,9 +322,9 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V4.Parsers
                         var metadaten_Cc = new FBMetadaten_CC();
                         using (var fileStream = new FileStream(attachment.MetaData.FilePath, FileMode.Open, FileAccess.Read))
                         {
-                            using (var xmlStream = new XmlTextReader(fileStream) { XmlResolver = null })
+                            using (var xmlReader = new XmlTextReader(fileStream) { XmlResolver = null })
                             {
-                                metadaten_Cc.decodeDocument(xmlStream);
+                                metadaten_Cc.decodeDocument(xmlReader);
                             }
                         }
 

@@ -44,9 +44,9 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V4.Parsers
             var fbErgebnisCc = new FBErgebnis_CC();
             using (var fileStream = new FileStream(messageData.Payload.FilePath, FileMode.Open, FileAccess.Read))
             {
-                using (var xmlStream = new XmlTextReader(fileStream) { XmlResolver = null })
+                using (var xmlReader = new XmlTextReader(fileStream) { XmlResolver = null })
                 {
-                    fbErgebnisCc.decodeDocument(xmlStream);
+                    fbErgebnisCc.decodeDocument(xmlReader);
                 }
             }
 

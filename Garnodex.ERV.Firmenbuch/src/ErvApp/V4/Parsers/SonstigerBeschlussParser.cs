@@ -39,9 +39,9 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V4.Parsers
             var fbSonstigerBeschlussCc = new FBSonstigerBeschluss_CC();
             using (var fileStream = new FileStream(data.Payload.FilePath, FileMode.Open, FileAccess.Read))
             {
-                using (var xmlStream = new XmlTextReader(fileStream) { XmlResolver = null })
+                using (var xmlReader = new XmlTextReader(fileStream) { XmlResolver = null })
                 {
-                    fbSonstigerBeschlussCc.decodeDocument(xmlStream);
+                    fbSonstigerBeschlussCc.decodeDocument(xmlReader);
                 }
             }
 

@@ -34,9 +34,9 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V4.Parsers
             var fbZahlungCc = new FBZahlung_CC();
             using (var fileStream = new FileStream(data.Payload.FilePath, FileMode.Open, FileAccess.Read))
             {
-                using (var xmlStream = new XmlTextReader(fileStream) { XmlResolver = null })
+                using (var xmlReader = new XmlTextReader(fileStream) { XmlResolver = null })
                 {
-                    fbZahlungCc.decodeDocument(xmlStream);
+                    fbZahlungCc.decodeDocument(xmlReader);
                 }
             }
 

@@ -222,7 +222,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V4.Serializers
 				}
 				else if (anhang.Archiv != Garnodex.ERV.Models.Archiv.None)
 				{
-					var strPayload2Path = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
+					var strArchivreferenzPath = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
 					var objErvArchivreferenz = new FBArchivreferenz_ELEM();
 					switch (anhang.Archiv)
 					{
@@ -254,18 +254,18 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V4.Serializers
 					{
 						objErvArchivreferenz.Pruefzeichen = strPruefzeichen;
 					}
-					var objPayload2 = new FBArchivreferenz_CC();
-					objPayload2.FBArchivreferenz = objErvArchivreferenz;
-					using (var output = new FileStream(strPayload2Path, FileMode.Create, FileAccess.Write))
+					var objArchivreferenzCc = new FBArchivreferenz_CC();
+					objArchivreferenzCc.FBArchivreferenz = objErvArchivreferenz;
+					using (var output = new FileStream(strArchivreferenzPath, FileMode.Create, FileAccess.Write))
 					{
 						using (var encoder = new XBXmlEncoder(output))
 						{
-							objPayload2.encodeDocument(encoder);
+							objArchivreferenzCc.encodeDocument(encoder);
 						}
 						output.Close();
 					}
 
-					objAtt = new Attachment(AttachmentKind.ProcessedFile, strPayload2Path, "application/xml", objMetadata);
+					objAtt = new Attachment(AttachmentKind.ProcessedFile, strArchivreferenzPath, "application/xml", objMetadata);
 				}
 				else
 				{

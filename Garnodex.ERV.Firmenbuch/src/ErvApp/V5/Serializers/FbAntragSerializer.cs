@@ -98,17 +98,17 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V5.Serializers
             // The writer is disposed before the stream is closed, so the payload file is complete
             // before AttachmentPayload refers to it.
             var xmlPayloadFile = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
-            var spCc = new FBAntrag_CC();
-            spCc.FBAntrag = payload;
+            var payloadCc = new FBAntrag_CC();
+            payloadCc.FBAntrag = payload;
             using (var xmlStream = new FileStream(xmlPayloadFile, FileMode.Create, FileAccess.Write))
             {
                 using (var xmlEncoder = new XBXmlEncoder(xmlStream))
                 {
-                    spCc.encodeDocument(xmlEncoder);
+                    payloadCc.encodeDocument(xmlEncoder);
                 }
                 xmlStream.Close();
             }
-            AttachmentPayload p = new AttachmentPayload(xmlPayloadFile);
+            AttachmentPayload attachmentPayload = new AttachmentPayload(xmlPayloadFile);
             
             var tmpAttachments = new List<Attachment>();
             foreach (Models.FbAnhang anhang in antrag.FbAnhaenge)
@@ -256,7 +256,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V5.Serializers
                         default: throw new Exception($"Unbekannter Archivtyp {anhang.Archiv}");
                     }
                     // Spaces are removed before the check characters are split off.
-                    var xa = anhang.ArchivId.Replace(" ", "");
+                    var archivId = anhang.ArchivId.Replace(" ", "");
                     string pruefzeichen = null;
                     if (anhang.Archiv == Archiv.Archivium || anhang.Archiv == Archiv.MiteRa)
                     {
@@ -264,10 +264,10 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V5.Serializers
                         // characters. For example "AB12 34XY" becomes ArchivId "AB1234" and
                         // Pruefzeichen "XY". An id shorter than two characters makes Substring
                         // throw.
-                        pruefzeichen = xa.Substring(xa.Length - 2);
-                        xa = xa.Substring(0, xa.Length - 2);
+                        pruefzeichen = archivId.Substring(archivId.Length - 2);
+                        archivId = archivId.Substring(0, archivId.Length - 2);
                     }
-                    archivRef.ArchivId = xa;
+                    archivRef.ArchivId = archivId;
                     if (!string.IsNullOrEmpty(pruefzeichen))
                     {
                         archivRef.Pruefzeichen = pruefzeichen;
@@ -292,7 +292,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V5.Serializers
                 }
                 tmpAttachments.Add(attachment);
             }
-            var antragData = new MessageData(p, tmpAttachments);
+            var antragData = new MessageData(attachmentPayload, tmpAttachments);
             return antragData;
 
         }

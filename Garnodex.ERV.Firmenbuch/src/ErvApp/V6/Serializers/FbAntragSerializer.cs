@@ -80,11 +80,11 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Serializers
 
             if (fbsatz.Sitz != null)
             {
-                var pb = fbsatz.Sitz.GetObject<PolitischeGemeinde>();
-                if (pb != null)
+                var politischeGemeinde = fbsatz.Sitz.GetObject<PolitischeGemeinde>();
+                if (politischeGemeinde != null)
                 {
                     // int.Parse throws if the municipality number is not purely numeric.
-                    content.Antragsdaten.Sitz = int.Parse(pb.Number);
+                    content.Antragsdaten.Sitz = int.Parse(politischeGemeinde.Number);
                 }
             }
 
@@ -110,14 +110,14 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Serializers
             }
 
             tempFile = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
-            var aa = new FBAntrag_CC();
-            aa.FBAntrag = content;
+            var contentCc = new FBAntrag_CC();
+            contentCc.FBAntrag = content;
 
             using (var fsout = new FileStream(tempFile, FileMode.Create, FileAccess.Write))
             {
                 using (var xmlenc = new XBXmlEncoder(fsout))
                 {
-                    aa.encodeDocument(xmlenc);
+                    contentCc.encodeDocument(xmlenc);
                 }
                 // The encoder is disposed before the stream closes, so all encoded output is
                 // flushed into the file first.
@@ -234,13 +234,13 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Serializers
 
                 // tempFile is reused here; the application payload already holds its own path.
                 tempFile = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
-                var bb = new FBMetadaten_CC();
-                bb.FBMetadaten = headerData;
+                var headerDataCc = new FBMetadaten_CC();
+                headerDataCc.FBMetadaten = headerData;
                 using (var fsout = new FileStream(tempFile, FileMode.Create, FileAccess.Write))
                 {
                     using (var xmlenc = new XBXmlEncoder(fsout))
                     {
-                        bb.encodeDocument(xmlenc);
+                        headerDataCc.encodeDocument(xmlenc);
                     }
                     fsout.Close();
                 }
@@ -252,54 +252,54 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Serializers
                 // XML mime types are accepted, anything else aborts the whole filing.
                 if (anhang.Archiv == Archiv.None && anhang.LxFileId != null)
                 {
-                    var d = schriftsatz.LxFiles.FirstOrDefault(lx => anhang.LxFileId.Equals(lx.Id));
+                    var lxFile = schriftsatz.LxFiles.FirstOrDefault(lx => anhang.LxFileId.Equals(lx.Id));
                     var file = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".tmp", "ervfb");
-                    file = LxFileOperator.SaveDataToDisk(d, file);
-                    if (d.MimeType == "application/pdf")
+                    file = LxFileOperator.SaveDataToDisk(lxFile, file);
+                    if (lxFile.MimeType == "application/pdf")
                     {
                         attachment = new Attachment(AttachmentKind.Pdf,
-                            d.Filename,
+                            lxFile.Filename,
                             file,
-                            d.MimeType, headerDataPayload);
+                            lxFile.MimeType, headerDataPayload);
                     }
-                    else if (d.MimeType == "text/xml" || d.MimeType == "application/xml")
+                    else if (lxFile.MimeType == "text/xml" || lxFile.MimeType == "application/xml")
                     {
                         attachment = new Attachment(AttachmentKind.Xml,
-                            d.Filename,
+                            lxFile.Filename,
                             file,
-                            d.MimeType,
+                            lxFile.MimeType,
                             headerDataPayload);
                     }
                     else
                     {
-                        throw new Exception(string.Format("Unbekannter Mime-Type {0}", d.MimeType));
+                        throw new Exception(string.Format("Unbekannter Mime-Type {0}", lxFile.MimeType));
                     }
                 }
                 else if (anhang.Archiv > Archiv.None)
                 {
-                    var tf = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
+                    var archivreferenzFile = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervfb");
 
-                    var arc = new FBArchivreferenz_ELEM();
+                    var archivreferenz = new FBArchivreferenz_ELEM();
 
                     switch (anhang.Archiv)
                     {
                         case Archiv.Archivium:
-                            arc.Archiv = "ARCHIVIUM";
+                            archivreferenz.Archiv = "ARCHIVIUM";
                             break;
 
                         case Archiv.MiteRa:
-                            arc.Archiv = "MITERA";
+                            archivreferenz.Archiv = "MITERA";
                             break;
 
                         case Archiv.Beglaubigung:
-                            arc.Archiv = "BEGLAUBIGUNG";
+                            archivreferenz.Archiv = "BEGLAUBIGUNG";
                             break;
 
                         default:
                             throw new Exception(string.Format("Unbekannter Archivtyp {0}", anhang.Archiv));
                     }
 
-                    var ag = anhang.ArchivId.Replace(" ", "");
+                    var compactId = anhang.ArchivId.Replace(" ", "");
                     string archivId, pruefzeichen;
 
                     // For these two archives the last two characters form the check code, e.g.
@@ -307,35 +307,35 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Serializers
                     // characters makes Substring throw.
                     if (anhang.Archiv == Archiv.Archivium || anhang.Archiv == Archiv.MiteRa)
                     {
-                        pruefzeichen = ag.Substring(ag.Length - 2);
-                        archivId = ag.Substring(0, ag.Length - 2);
+                        pruefzeichen = compactId.Substring(compactId.Length - 2);
+                        archivId = compactId.Substring(0, compactId.Length - 2);
                     }
                     else
                     {
-                        archivId = ag;
+                        archivId = compactId;
                         pruefzeichen = null;
                     }
 
-                    arc.ArchivId = archivId;
+                    archivreferenz.ArchivId = archivId;
 
                     if (!string.IsNullOrEmpty(pruefzeichen))
                     {
-                        arc.Pruefzeichen = pruefzeichen;
+                        archivreferenz.Pruefzeichen = pruefzeichen;
                     }
 
-                    var th = new FBArchivreferenz_CC();
-                    th.FBArchivreferenz = arc;
+                    var archivreferenzCc = new FBArchivreferenz_CC();
+                    archivreferenzCc.FBArchivreferenz = archivreferenz;
 
-                    using (var fsout = new FileStream(tf, FileMode.Create, FileAccess.Write))
+                    using (var fsout = new FileStream(archivreferenzFile, FileMode.Create, FileAccess.Write))
                     {
                         using (var xmlenc = new XBXmlEncoder(fsout))
                         {
-                            th.encodeDocument(xmlenc);
+                            archivreferenzCc.encodeDocument(xmlenc);
                         }
                         fsout.Close();
                     }
 
-                    attachment = new Attachment(AttachmentKind.ArchivReference, tf, "application/xml", headerDataPayload);
+                    attachment = new Attachment(AttachmentKind.ArchivReference, archivreferenzFile, "application/xml", headerDataPayload);
                 }
                 else
                 {
