@@ -53,9 +53,9 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Serializers
             string nachrichtXml = TempFileHelper.GetTempFileName(LxApp.Instance.TempDir, ".xml", "ervgh");
             using (var fs = new FileStream(nachrichtXml, FileMode.Create, FileAccess.Write))
             {
-                using (var xb = new com.objsys.xbinder.runtime.XBXmlEncoder(fs))
+                using (var encoder = new com.objsys.xbinder.runtime.XBXmlEncoder(fs))
                 {
-                    ervDocument.encodeDocument(xb);
+                    ervDocument.encodeDocument(encoder);
                 }
                 // Redundant after the encoder's using block, but the stream must be flushed and
                 // closed before the path is handed on so the file is complete.
@@ -553,9 +553,9 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Serializers
             ervDocument.setAnhangInfo(anhangInfo);
             using (var fs = new FileStream(nachrichtXml, FileMode.Create, FileAccess.Write))
             {
-                using (var xb = new com.objsys.xbinder.runtime.XBXmlEncoder(fs))
+                using (var encoder = new com.objsys.xbinder.runtime.XBXmlEncoder(fs))
                 {
-                    ervDocument.encodeDocument(xb);
+                    ervDocument.encodeDocument(encoder);
                 }
                 fs.Close();
             }
