@@ -2140,9 +2140,9 @@ namespace Garnodex.Services.ERV.RENROTRO
 
 			var attachment = new MimeAttachmentOutgoing();
 			var fileStream = new FileStream(Path.Combine(settings.AttachmentsDirectory, string.Format("ERVBox_{0:N}.tmp", Guid.NewGuid())), FileMode.Create, FileAccess.ReadWrite);
-			var xbuf = new com.objsys.xbinder.runtime.XBXmlEncoder(fileStream);
-			signatureContainer.encodeDocument(xbuf);
-			xbuf.Flush();
+			var signatureEncoder = new com.objsys.xbinder.runtime.XBXmlEncoder(fileStream);
+			signatureContainer.encodeDocument(signatureEncoder);
+			signatureEncoder.Flush();
 			fileStream.Flush();
 			// Both documents are written to disk and then rewound to position 0 before being
 			// handed to the MIME encoder. The encoder then reads them from the start; the streams
@@ -2154,9 +2154,9 @@ namespace Garnodex.Services.ERV.RENROTRO
 
 			var docMetafileStream = new FileStream(metaPath, FileMode.Create, FileAccess.ReadWrite);
 			var docMeta = new MimeAttachmentOutgoing();
-			var xbufMeta = new com.objsys.xbinder.runtime.XBXmlEncoder(docMetafileStream);
-			doc.encodeDocument(xbufMeta);
-			xbufMeta.Flush();
+			var metaEncoder = new com.objsys.xbinder.runtime.XBXmlEncoder(docMetafileStream);
+			doc.encodeDocument(metaEncoder);
+			metaEncoder.Flush();
 			docMetafileStream.Flush();
 			docMetafileStream.Position = 0;
 
