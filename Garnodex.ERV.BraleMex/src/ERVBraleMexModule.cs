@@ -72,11 +72,11 @@ namespace Garnodex.ERV.BraleMex
             var lines = File.ReadAllLines(fileName);
             foreach (var line in lines)
             {
-                var j = line.IndexOf('=');
-                if (j >= 1)
+                var equalsIndex = line.IndexOf('=');
+                if (equalsIndex >= 1)
                 {
-                    var key = line.Substring(0, j);
-                    var value = line.Substring(j + 1);
+                    var key = line.Substring(0, equalsIndex);
+                    var value = line.Substring(equalsIndex + 1);
                     switch (key)
                     {
                         case "DB_Passwort":
@@ -104,11 +104,11 @@ namespace Garnodex.ERV.BraleMex
                                 // DB_Param lines carry a nested key=value pair, for example
                                 // "DB_Param1=User_Name=SYSDBA"; the second '=' separates the
                                 // database key from its value.
-                                var x = value.IndexOf('=');
-                                if (x >= 0)
+                                var paramEqualsIndex = value.IndexOf('=');
+                                if (paramEqualsIndex >= 0)
                                 {
-                                    string dbKey = value.Substring(0, x);
-                                    string dbValue = value.Substring(x + 1);
+                                    string dbKey = value.Substring(0, paramEqualsIndex);
+                                    string dbValue = value.Substring(paramEqualsIndex + 1);
 
                                     switch (dbKey)
                                     {
@@ -176,23 +176,23 @@ namespace Garnodex.ERV.BraleMex
                     throw new Exception("Failed to get Commandline Arguments from parent: " + ProcessHelper.ErrorToString(getProcessArgs));
                 }
 
-                var indexOf0 = processArgs.IndexOf("/settings", StringComparison.InvariantCultureIgnoreCase);
-                if (indexOf0 >= 0)
+                var settingsIndex = processArgs.IndexOf("/settings", StringComparison.InvariantCultureIgnoreCase);
+                if (settingsIndex >= 0)
                 {
-                    // Skips "/settings" and the single character after it, so x starts at the
+                    // Skips "/settings" and the single character after it, so afterSettings starts at the
                     // quote or at the first character of the folder.
-                    var x = processArgs.Substring(indexOf0 + "/settings".Length + 1);
-                    if (x.Length > 0)
+                    var afterSettings = processArgs.Substring(settingsIndex + "/settings".Length + 1);
+                    if (afterSettings.Length > 0)
                     {
                         string startingFolder = null;
-                        if (x[0] == '"')
+                        if (afterSettings[0] == '"')
                         {
                             // Searching starts at index 2 so the opening quote is not matched; the
                             // folder is the text between the quotes.
-                            var indexofQuotes = x.IndexOf('"', 2);
+                            var indexofQuotes = afterSettings.IndexOf('"', 2);
                             if (indexofQuotes > 1)
                             {
-                                startingFolder = x.Substring(1, indexofQuotes - 1);
+                                startingFolder = afterSettings.Substring(1, indexofQuotes - 1);
                             }
                         }
 
@@ -201,10 +201,10 @@ namespace Garnodex.ERV.BraleMex
                             // Without quotes, the folder ends at the next space; a folder that
                             // runs to the end of the arguments leaves startingFolder null,
                             // Path.Combine then throws, and the catch keeps the default.
-                            var indexOfSpace = x.IndexOf(' ', 2);
+                            var indexOfSpace = afterSettings.IndexOf(' ', 2);
                             if (indexOfSpace > 1)
                             {
-                                startingFolder = x.Substring(0, indexOfSpace);
+                                startingFolder = afterSettings.Substring(0, indexOfSpace);
                             }
                         }
 
