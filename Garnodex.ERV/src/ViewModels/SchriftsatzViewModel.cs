@@ -151,10 +151,10 @@ namespace Garnodex.ERV.ViewModels
                         (o) => ErvCommunication.StartWithDialog((vm) =>
                         {
                             // Schriftsatz ablesen
-                            var ee = ErvCodeData.GetErvCodeDataFromCode(Schriftsatz.SenderCode);
-                            if (ee != null)
+                            var senderCodeData = ErvCodeData.GetErvCodeDataFromCode(Schriftsatz.SenderCode);
+                            if (senderCodeData != null)
                             {
-                                vm.InitializeSelectionErvCodeIds.Add(ee.Id);
+                                vm.InitializeSelectionErvCodeIds.Add(senderCodeData.Id);
                             }
                             vm.InitializeReceiveIncomingMessages = false;
                             vm.InitializeSelectionOutgoingMessageIds.Add(Schriftsatz.Id);
@@ -203,10 +203,10 @@ namespace Garnodex.ERV.ViewModels
                         (o) => ErvCommunication.StartWithDialog((vm) =>
                         {
                             // Schriftsatz ablesen
-                            var ee = ErvCodeData.GetErvCodeDataFromCode(Schriftsatz.SenderCode);
-                            if (ee != null)
+                            var senderCodeData = ErvCodeData.GetErvCodeDataFromCode(Schriftsatz.SenderCode);
+                            if (senderCodeData != null)
                             {
-                                vm.InitializeSelectionErvCodeIds.Add(ee.Id);
+                                vm.InitializeSelectionErvCodeIds.Add(senderCodeData.Id);
                             }
                             vm.InitializeReceiveIncomingMessages = false;
                             // Unlike sending, only the response check for this filing is
