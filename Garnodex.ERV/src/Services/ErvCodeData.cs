@@ -108,8 +108,7 @@ namespace Garnodex.ERV.Services
             // Compares against SenderCode, so the same code with and without the test-server '!'
             // gives two different matches. The comparison ignores case. Every code is loaded until
             // the first match.
-            ErvCodeData result = GetAllErvCodeData().Where(d => string.Equals(senderCode, d.SenderCode, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
-            return result;
+            return GetAllErvCodeData().Where(d => string.Equals(senderCode, d.SenderCode, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
         }
         #endregion Static Members
 
@@ -406,8 +405,7 @@ namespace Garnodex.ERV.Services
             {
                 resultInfos.Add(new DetailedMessage(MessageType.Error, null, errorMessage, null));
             }
-            ErvResult result = new ErvResult(null, resultWarnings, resultInfos);
-            return result;
+            return new ErvResult(null, resultWarnings, resultInfos);
         }
 
         /// <summary>
@@ -437,8 +435,7 @@ namespace Garnodex.ERV.Services
             CommandInformation command = LxApp.Instance.UsersAndRights.GetCommand(commandId);
             // The token scopes the right to this particular code. The cast assumes the current
             // user implements ICommandMayExecute and throws otherwise.
-            bool result = ((ICommandMayExecute)LxApp.Instance.UsersAndRights.CurrentUser).MayExecute(command, objectType, SettingsToken);
-            return result;
+            return ((ICommandMayExecute)LxApp.Instance.UsersAndRights.CurrentUser).MayExecute(command, objectType, SettingsToken);
         }
 
         /// <summary>

@@ -94,8 +94,7 @@ namespace Garnodex.ERV.Services
         {
             get
             {
-                var result = ErvCode.ToString();
-                return result;
+                return ErvCode.ToString();
             }
         }
 
