@@ -1446,8 +1446,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
       // parsing, so the returned table must not depend on it.
       using (var fileStream = new FileStream(targetFile, FileMode.Open, FileAccess.ReadWrite))
       {
-        var werteTabelleParser = WerteTabelleParser.Parse(fileStream);
-        return werteTabelleParser;
+        return WerteTabelleParser.Parse(fileStream);
       }
     }
   }

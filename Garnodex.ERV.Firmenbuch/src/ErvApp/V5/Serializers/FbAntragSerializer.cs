@@ -292,8 +292,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V5.Serializers
                 }
                 tmpAttachments.Add(attachment);
             }
-            var antragData = new MessageData(attachmentPayload, tmpAttachments);
-            return antragData;
+            return new MessageData(attachmentPayload, tmpAttachments);
 
         }
     }

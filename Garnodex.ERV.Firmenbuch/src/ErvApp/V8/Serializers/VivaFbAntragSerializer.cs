@@ -185,8 +185,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Serializers
             var att = new Attachment(AttachmentKind.Primary, file.Filename, begehrenXmlTemp, "application/xml", mdAttachment);
             attachments.Add(att);
 
-            var messageData = new MessageData(payloadAttachment, attachments);
-            return messageData;
+            return new MessageData(payloadAttachment, attachments);
         }
 
         /// <summary>
