@@ -42,8 +42,7 @@ namespace ERVClient
             }
             var endpoint = new EndpointAddress(Config.Instance.GetServiceUri(address));
 
-            var client = new uvstPortClient(CreateBinding(Config.Instance.Timeout).Binding, endpoint);
-            return client;
+            return new uvstPortClient(CreateBinding(Config.Instance.Timeout).Binding, endpoint);
         }
 
         private object GetRadChoice(RechtsanwaltsDatenSucheIntern rechtsanwaltsDatenSucheIntern)

@@ -416,8 +416,7 @@ namespace Garnodex.Services.ERV.RENROTRO
             string baseUrl = Config.Instance.TestServer
                 ? "https://tst-erv.zensatro.at"
                 : "https://erv1.zensatro.at";
-            var ervBox = new BoxClient(client, Config.Instance.GetServiceUri(baseUrl), Config.Instance.ErvBoxSoftwareId);
-            return ervBox;
+            return new BoxClient(client, Config.Instance.GetServiceUri(baseUrl), Config.Instance.ErvBoxSoftwareId);
         }
 
         /// <summary>
