@@ -93,8 +93,7 @@ namespace Garnodex.Communication.CustomTextMessageEncoder {
                 byte[] totalBytes = bufferManager.TakeBuffer(totalLength);
                 Array.Copy(messageBytes, 0, totalBytes, messageOffset, messageLength);
 
-                ArraySegment<byte> byteArray = new ArraySegment<byte>(totalBytes, messageOffset, messageLength);
-                return byteArray;
+                return new ArraySegment<byte>(totalBytes, messageOffset, messageLength);
             }
         }
 
