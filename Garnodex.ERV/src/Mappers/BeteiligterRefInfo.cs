@@ -20,7 +20,7 @@ namespace Garnodex.ERV.Mappers
             // ObjectTypeId values differ between the mappers shown (110000, 110002, 119999,
             // 120000), so each type can be told apart by its id.
             TableName = "Beteiligter";
-            ObjectTypeId = 110002;
+            ObjectTypeId = Constants.BeteiligterRefId;
 
             // Only the Guid of the person is stored; the column is indexed for lookups but hidden
             // from lists.

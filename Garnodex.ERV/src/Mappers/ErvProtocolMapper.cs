@@ -20,7 +20,7 @@ namespace Garnodex.ERV.Mappers
         {
             // ObjectTypeId 120000 must stay distinct from the ids used by the other mappers.
             TableName = "ErvProtocol";
-            ObjectTypeId = 120000;
+            ObjectTypeId = Constants.ErvProtocolTypeId;
 
             // The Id field is the key column; every other field below is an ordinary indexed
             // column.

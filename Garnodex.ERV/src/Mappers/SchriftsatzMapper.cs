@@ -21,7 +21,7 @@ namespace Garnodex.ERV.Mappers
             // ObjectTypeId 110000 is the base id; UnspezifischerRueckverkehr uses its own id
             // 119999 and its own table.
             TableName = "Schriftsatz";
-            ObjectTypeId = 110000;
+            ObjectTypeId = Constants.SchriftsatzTypeId;
             Fields.Add(new FieldInformation
             {
                 Mapper = this,

@@ -19,7 +19,7 @@ namespace Garnodex.ERV.Mappers
             // Only the key column is mapped here; the shared filing columns belong to the
             // Schriftsatz table.
             TableName = "UnspezifischerRueckverkehr";
-            ObjectTypeId = 119999;
+            ObjectTypeId = Constants.UnspezifischerRueckverkehrTypeId;
 
             Fields.Add(new FieldInformation
             {

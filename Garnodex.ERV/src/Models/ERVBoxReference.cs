@@ -11,7 +11,7 @@ namespace Garnodex.ERV.Models
 	/// <summary>
 	/// Persisted in table ERVBoxReference; ObjectTypeId must stay unique among mapped types.
 	/// </summary>
-	[SimpleMapper(ObjectTypeId = 120100, TableName = "ERVBoxReference")]
+	[SimpleMapper(ObjectTypeId = Constants.ERVBoxReferenceTypeId, TableName = "ERVBoxReference")]
 	[DataContract(Namespace = Constants.GarnodexERVNamespace)]
 	[NonMetaData]
 	public class ERVBoxReference : LxSimpleObject
