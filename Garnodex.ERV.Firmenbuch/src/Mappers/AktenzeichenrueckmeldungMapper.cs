@@ -18,7 +18,7 @@ namespace Garnodex.ERV.Firmenbuch.Mappers
       TableName = "FbAktenzeichenrueckmeldung";
 
       // The type id must stay unique among the mappers and unchanged once data exists.
-      ObjectTypeId = 211210;
+      ObjectTypeId = Constants.AktenzeichenrueckmeldungTypeId;
 
       // Properties mapping
       Fields.Add(new FieldInformation

@@ -17,7 +17,7 @@ namespace Garnodex.ERV.Firmenbuch.Mappers
       TableName = "FBAntrag";
 
       // Stored rows carry this type id, so it must not change or collide with another mapper.
-      ObjectTypeId = 211110;
+      ObjectTypeId = Constants.AntragTypeId;
 
       // Properties mapping
       Fields.Add(new FieldInformation

@@ -18,7 +18,7 @@ namespace Garnodex.ERV.Firmenbuch.Mappers
       TableName = "FbBeteiligter";
 
       // This is the type id for participant rows. Keep it distinct from the other mapper ids.
-      ObjectTypeId = 211001;
+      ObjectTypeId = Constants.FbBeteiligterRefId;
 
       // Properties mapping
       Fields.Add(new FieldInformation

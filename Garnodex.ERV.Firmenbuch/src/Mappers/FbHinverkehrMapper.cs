@@ -17,7 +17,7 @@ namespace Garnodex.ERV.Firmenbuch.Mappers
       TableName = "FBHinverkehr";
 
       // This type id identifies rows of this table and must stay stable.
-      ObjectTypeId = 211100;
+      ObjectTypeId = Constants.FbHinverkehrTypeId;
 
       // Properties mapping
       Fields.Add(new FieldInformation

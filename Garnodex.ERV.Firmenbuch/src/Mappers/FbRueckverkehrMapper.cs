@@ -17,7 +17,7 @@ namespace Garnodex.ERV.Firmenbuch.Mappers
       TableName = "FBRueckverkehr";
 
       // This type id identifies rows of this table and must stay stable.
-      ObjectTypeId = 211200;
+      ObjectTypeId = Constants.FbRueckverkehrTypeId;
 
       // Properties mapping
       Fields.Add(new FieldInformation

@@ -16,7 +16,7 @@ namespace Garnodex.ERV.Firmenbuch.Mappers
       // Table information
       TableName = "FBSchriftsatz";
 
-      ObjectTypeId = 211000;
+      ObjectTypeId = Constants.FbSchriftsatzTypeId;
 
       // Properties mapping
       Fields.Add(new FieldInformation

@@ -17,7 +17,7 @@ namespace Garnodex.ERV.Firmenbuch.Mappers
       // Table information
       TableName = "FbFolderExtension";
 
-      ObjectTypeId = 211901;
+      ObjectTypeId = Constants.FolderExtensionTypeId;
 
       // Properties mapping
       Fields.Add(new FieldInformation

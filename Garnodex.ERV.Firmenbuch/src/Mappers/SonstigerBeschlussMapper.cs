@@ -17,7 +17,7 @@ namespace Garnodex.ERV.Firmenbuch.Mappers
       TableName = "FbSonstigerBeschluss";
 
       // This type id identifies rows of this table and must stay stable.
-      ObjectTypeId = 211230;
+      ObjectTypeId = Constants.SonstigerBeschlussTypeId;
 
       // Properties mapping
       Fields.Add(new FieldInformation

@@ -17,7 +17,7 @@ namespace Garnodex.ERV.Firmenbuch.Mappers
       TableName = "FbZahlung";
 
       // This type id identifies rows of this table and must stay stable.
-      ObjectTypeId = 211220;
+      ObjectTypeId = Constants.ZahlungTypeId;
 
       // Properties mapping
       Fields.Add(new FieldInformation

@@ -17,7 +17,7 @@ namespace Garnodex.ERV.Firmenbuch.Models
     [DataContract(Namespace = Constants.XmlNamespace)]
     [Validator(typeof(VivaFbAntragValidator))]
     [Logic(typeof(VivaFbAntragLogic))]
-    [Mapper(ObjectTypeId = 211120, TableName = "VivaFbAntrag")]
+    [Mapper(ObjectTypeId = Constants.VivaAntragTypeId, TableName = "VivaFbAntrag")]
     public class VivaFbAntrag : FbHinverkehr
     {
         #region private Fields
