@@ -16,7 +16,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             // The type ids follow a scheme: 2122x0 is the generic confirmation, and 2122x1 through
             // 2122x3 are the court variants. Ids must stay unique and must not change once rows
             // exist.
-            this.ObjectTypeId = 212213;
+            this.ObjectTypeId = Constants.BvwgAktenzeichenrueckmeldungTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

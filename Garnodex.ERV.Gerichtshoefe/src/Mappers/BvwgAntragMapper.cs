@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             this.TableName = "BvwgAntrag";
             // This id sits in the application range 21211x, where 212110 is the generic type.
             // Changing it would orphan stored rows.
-            this.ObjectTypeId = 212113;
+            this.ObjectTypeId = Constants.BvwgAntragTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             this.TableName = "BvwgZustellstueckdaten";
             // This id is in the service notice range 21222x, where 212220 is the generic type. It
             // must stay stable for existing data.
-            this.ObjectTypeId = 212223;
+            this.ObjectTypeId = Constants.BvwgZustellstueckdatenTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

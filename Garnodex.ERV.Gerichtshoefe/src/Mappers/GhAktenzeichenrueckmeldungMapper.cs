@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             this.TableName = "GhAktenzeichenrueckmeldung";
             // This id is the base of the confirmation range, with 212211 to 212213 used for the
             // court variants. It must stay unique across all mappers.
-            this.ObjectTypeId = 212210;
+            this.ObjectTypeId = Constants.GhAktenzeichenrueckmeldungTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

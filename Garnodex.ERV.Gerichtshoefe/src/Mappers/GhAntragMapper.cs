@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             this.TableName = "GhAntrag";
             // This id is the base of the application range, with 212111 to 212113 used for the
             // court variants. It must stay stable.
-            this.ObjectTypeId = 212110;
+            this.ObjectTypeId = Constants.GhAntragTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

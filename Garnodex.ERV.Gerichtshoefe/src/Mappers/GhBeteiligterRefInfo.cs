@@ -14,7 +14,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
         public GhBeteiligterRefInfo()
         {
             this.TableName = "GhBeteiligter";
-            this.ObjectTypeId = 212001;
+            this.ObjectTypeId = Constants.GhBeteiligterRefId;
             // The name is capped at 50 characters in the column. Longer values must be shortened
             // or rejected before they are stored.
             this.Fields.Add(new FieldInformation()

@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             this.TableName = "GhFolgeeingabe";
             // This id is in the application range next to 21211x, and it must stay unique and
             // unchanged.
-            this.ObjectTypeId = 212120;
+            this.ObjectTypeId = Constants.GhFolgeeingabeTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

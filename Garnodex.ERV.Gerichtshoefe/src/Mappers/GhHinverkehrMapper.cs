@@ -14,7 +14,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
         public GhHinverkehrMapper()
         {
             this.TableName = "GhHinverkehr";
-            this.ObjectTypeId = 212100;
+            this.ObjectTypeId = Constants.GhHinverkehrTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             this.TableName = "GhRueckverkehr";
             // This id is the base of the returned-document range 2122xx, and it must stay unique
             // and unchanged.
-            this.ObjectTypeId = 212200;
+            this.ObjectTypeId = Constants.GhRueckverkehrTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             this.TableName = "GhSchriftsatz";
             // This id is the root of the 212xxx range. The party reference info uses 212001, so
             // this value must not collide with it.
-            this.ObjectTypeId = 212000;
+            this.ObjectTypeId = Constants.GhSchriftsatzTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

@@ -13,7 +13,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
         public GhZustellstueckdatenMapper()
         {
             this.TableName = "GhZustellstueckdaten";
-            this.ObjectTypeId = 212220;
+            this.ObjectTypeId = Constants.GhZustellstueckdatenTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             this.TableName = "VfghAktenzeichenrueckmeldung";
             // This id is the first court variant in the confirmation range 21221x, and it must
             // stay unique and unchanged.
-            this.ObjectTypeId = 212211;
+            this.ObjectTypeId = Constants.VfghAktenzeichenrueckmeldungTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             this.TableName = "VfghAntrag";
             // This id is the first court variant in the application range 21211x, and it must stay
             // unique and unchanged.
-            this.ObjectTypeId = 212111;
+            this.ObjectTypeId = Constants.VfghAntragTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

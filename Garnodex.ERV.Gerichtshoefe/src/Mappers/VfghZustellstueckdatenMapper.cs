@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             this.TableName = "VfghZustellstueckdaten";
             // This id is the first court variant in the service notice range 21222x, and it must
             // stay unique and unchanged.
-            this.ObjectTypeId = 212221;
+            this.ObjectTypeId = Constants.VfghZustellstueckdatenTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             this.TableName = "VwghAktenzeichenrueckmeldung";
             // This id is the second court variant in the confirmation range 21221x, and it must
             // stay unique and unchanged.
-            this.ObjectTypeId = 212212;
+            this.ObjectTypeId = Constants.VwghAktenzeichenrueckmeldungTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

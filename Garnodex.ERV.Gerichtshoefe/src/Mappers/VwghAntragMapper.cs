@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             this.TableName = "VwghAntrag";
             // This id is the second court variant in the application range 21211x, and it must
             // stay unique and unchanged.
-            this.ObjectTypeId = 212112;
+            this.ObjectTypeId = Constants.VwghAntragTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,

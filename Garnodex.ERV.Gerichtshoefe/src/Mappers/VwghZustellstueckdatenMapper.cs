@@ -15,7 +15,7 @@ namespace Garnodex.ERV.Gerichtshoefe.Mappers
             this.TableName = "VwghZustellstueckdaten";
             // This id is the second court variant in the service notice range 21222x, and it must
             // stay unique and unchanged.
-            this.ObjectTypeId = 212222;
+            this.ObjectTypeId = Constants.VwghZustellstueckdatenTypeId;
             this.Fields.Add(new FieldInformation()
                             {
                                 Mapper = this,
