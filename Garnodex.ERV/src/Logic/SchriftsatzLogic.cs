@@ -319,7 +319,7 @@ namespace Garnodex.ERV.Logic
                 case State.Collected:
                     // Leaving Collected clears bit 0 of AdditionalStates and keeps every other
                     // bit.
-                    schriftsatz.AdditionalStates = schriftsatz.AdditionalStates & ~1;
+                    schriftsatz.AdditionalStates = schriftsatz.AdditionalStates & ~AdditionalState.IsTemporary;
                     break;
 
                 case State.Created:
