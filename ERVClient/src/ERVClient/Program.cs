@@ -12,8 +12,6 @@ namespace ERVClient
 {
     class Program
     {
-        private const SecurityProtocolType Tls13Protocol = (SecurityProtocolType)12288;
-
         static void Main(string[] args)
         {
             var dotNetVersion = InstalledDotnet.GetInstalledDotNetVersions();
@@ -26,7 +24,7 @@ namespace ERVClient
 
             if (dotNetVersion.HasAnyOfFlags(InstalledDotNetVersions.V481OrNewer))
             {
-                ServicePointManager.SecurityProtocol |= Tls13Protocol;
+                ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls13;
             }
 
             Config.Load(args[0]);
