@@ -16,7 +16,7 @@ namespace Garnodex.Tests.Base
 {
     public class SettingsTests : IDisposable
     {
-        readonly string _Dir = Path.Combine(Path.GetTempPath(), "gx004_" + Guid.NewGuid().ToString("N"));
+        readonly string _Dir = Path.Combine(Path.GetTempPath(), "gxbase_" + Guid.NewGuid().ToString("N"));
 
         public SettingsTests() { Directory.CreateDirectory(_Dir); }
 

@@ -17,7 +17,7 @@ namespace Garnodex.Tests.Base
 {
     public class VersionInfoAndFileTests : IDisposable
     {
-        readonly string _Dir = Path.Combine(Path.GetTempPath(), "gx004_" + Guid.NewGuid().ToString("N"));
+        readonly string _Dir = Path.Combine(Path.GetTempPath(), "gxbase_" + Guid.NewGuid().ToString("N"));
 
         public VersionInfoAndFileTests() { Directory.CreateDirectory(_Dir); }
 

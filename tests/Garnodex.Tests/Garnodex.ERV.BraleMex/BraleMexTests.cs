@@ -32,8 +32,8 @@ namespace Garnodex.Tests.BraleMex
     /// </summary>
     public sealed class BraleMexInstallation : IDisposable
     {
-        private const string User = "GX050_BRALEMEX";
-        public readonly string Dir = Path.Combine(Path.GetTempPath(), "gx050_" + Guid.NewGuid().ToString("N"));
+        private const string User = "GX_BRALEMEX";
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "gxbralemex_" + Guid.NewGuid().ToString("N"));
         public readonly string Database, Password = "Gx" + Guid.NewGuid().ToString("N").Substring(0, 18);
         private readonly string _Admin, _ConfigHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
 
