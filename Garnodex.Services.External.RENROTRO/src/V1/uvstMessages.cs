@@ -1,5 +1,5 @@
 // Message contracts and async completion arguments of the UVSt V1 ports (svcutil shape, unwrapped), written from the
-// generated clients and contracts beside them (getZKAnfrage* in EdiClient.cs shows the pattern; no WSDL in the repository).
+// generated clients and contracts beside them (getZKAnfrage* in uvstEdiPortClient+zkProxyPortClient.cs shows the pattern; no WSDL in the repository).
 namespace Garnodex.Services.External.RENROTRO.V1 {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
