@@ -398,7 +398,7 @@ public class FBAntrag_Typ: XBComplexType {
 	public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
 		encodeNamespaces(encoder);
 		// Emits xsi:type only when the declared element type is a different type from this one.
-		if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+		if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 			encoder.encodeXsiType( XSD_TYPE);
 		encodeAttrs(encoder, xbContext);
 		if (ignoreContent) {

@@ -135,7 +135,7 @@ public class FIRMA_Loeschung_Typ: XBComplexType {
 
 	public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
 		encodeNamespaces(encoder);
-		if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+		if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 			encoder.encodeXsiType( XSD_TYPE);
 		encodeAttrs(encoder, xbContext);
 		if (ignoreContent) {

@@ -1314,7 +1314,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbAntragGmbH
             base.encodeNamespaces(encoder);
             // An xsi:type is written only when the declared element type is given and differs from
             // this type. Derived or substituted usage stays readable that way.
-            if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null) {
+            if (elemDeclType != null) {
                 if (!XSD_TYPE.equals(elemDeclType)) {
                     encoder.encodeXsiType(XSD_TYPE);
                 }

@@ -59,7 +59,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen {
 		public static FBBegehrenType createObject(XBQualifiedName type) {
 			// A null type or this class's own type gives the base class; the EU and GmbH filing
 			// types get their derived element classes, and any other name is rejected.
-			if ((XmlQualifiedName)type == null || type.equals(XSD_TYPE)) {
+			if (type == null || type.equals(XSD_TYPE)) {
 				return new FBBegehrenType();
 			}
 			if (type.equals(FdbBegehrenEU.FBBegehrenEUGruendung_ELEM.XSD_TYPE)) {
@@ -627,7 +627,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen {
 		/// </summary>
 		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
 			base.encodeNamespaces( encoder);
-			if ((XmlQualifiedName)elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);

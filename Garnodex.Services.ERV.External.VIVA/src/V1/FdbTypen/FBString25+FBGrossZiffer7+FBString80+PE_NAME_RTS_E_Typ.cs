@@ -63,7 +63,7 @@ public class FBString25 {
     if (text.Length > 25) {
       throw new XBLengthVioException(text.Length);
     }
-      return (String) text;
+      return text;
   }
 }
 
@@ -118,7 +118,7 @@ public class FBGrossZiffer7 {
     if (text.Length > 7) {
       throw new XBLengthVioException(text.Length);
     }
-      return (String) text;
+      return text;
   }
 }
 
@@ -173,7 +173,7 @@ public class FBString80 {
     if (text.Length > 80) {
       throw new XBLengthVioException(text.Length);
     }
-      return (String) text;
+      return text;
   }
 }
 

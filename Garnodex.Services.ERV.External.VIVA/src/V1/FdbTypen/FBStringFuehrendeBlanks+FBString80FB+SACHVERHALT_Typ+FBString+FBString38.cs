@@ -273,7 +273,7 @@ new XBQualifiedName("ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen", "ZEILE")
             base.encodeNamespaces(encoder);
             // xsi:type is written only when the element is declared with a different type than
             // SACHVERHALT_Typ.
-            if (((XmlQualifiedName)elemDeclType) != (XmlQualifiedName)null && !(XSD_TYPE.equals(elemDeclType)))
+            if (elemDeclType != null && !(XSD_TYPE.equals(elemDeclType)))
             {
                 encoder.encodeXsiType(XSD_TYPE);
             }

@@ -383,7 +383,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
 
             // xsi:type is written only when the element is declared with some other type, so a
             // reader can still bind this one. A null declared type writes none.
-            if (((XmlQualifiedName)elemDeclType != null) && !XSD_TYPE.equals(elemDeclType))
+            if ((elemDeclType != null) && !XSD_TYPE.equals(elemDeclType))
             {
                 encoder.encodeXsiType(XSD_TYPE);
             }

@@ -127,7 +127,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen {
 
 		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
 			base.encodeNamespaces( encoder);
-			if ((XmlQualifiedName)elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);

@@ -86,7 +86,7 @@ public class FI_DKZ32_E_Typ : com.objsys.xbinder.runtime.XBComplexType {
     /// </summary>
     protected virtual void encodeContent(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext) {
         encoder.encodeStartElement("KOZUM", _FdbTypen.NS_URI, _FdbTypen.NS_PREFIX);
-        string xbcareftextkozum = (string)kOZUM;
+        string xbcareftextkozum = kOZUM;
         encoder.encodeChars(xbcareftextkozum);
         encoder.encodeEndElement();
     }

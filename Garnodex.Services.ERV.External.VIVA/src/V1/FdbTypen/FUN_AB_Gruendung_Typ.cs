@@ -304,7 +304,7 @@ public class FUN_AB_Gruendung_Typ : XBComplexType
         base.encodeNamespaces(encoder);
         // xsi:type is written only when the declared element type differs from this type, for
         // example when this subtype is used where a base type is declared.
-        if ((XmlQualifiedName) elemDeclType != (XmlQualifiedName) null && !XSD_TYPE.equals(elemDeclType)) {
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
             encoder.encodeXsiType(XSD_TYPE);
         } //  if ((XmlQualifiedName) elemDeclType != (XmlQualifiedName) null ...
         encodeAttrs(encoder, xbContext);

@@ -289,7 +289,7 @@ public class FUN_AM_Gruendung_Typ : XBComplexType
     public new virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
         base.encodeNamespaces(encoder);
         // xsi:type is emitted only when the declared type is given and differs from this one.
-        if ((XmlQualifiedName) elemDeclType != (XmlQualifiedName) null && !XSD_TYPE.equals(elemDeclType)) {
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
             encoder.encodeXsiType(XSD_TYPE);
         } //  if ((XmlQualifiedName) elemDeclType != (XmlQualifiedName) null ...
         encodeAttrs(encoder, xbContext);

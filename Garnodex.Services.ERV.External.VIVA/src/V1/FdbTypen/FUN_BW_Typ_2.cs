@@ -91,7 +91,7 @@ public class FUN_BW_Typ_2
 
     public void setFUN_LOESCHUNG (String value)
     {
-        fUN_LOESCHUNG = (String) value;
+        fUN_LOESCHUNG = value;
         _whichField = Choice.fUN_LOESCHUNG;
     } // setFUN_LOESCHUNG
 
@@ -114,7 +114,7 @@ public class FUN_BW_Typ_2
         return fUN_LOESCHUNG;
       }
       set {
-        fUN_LOESCHUNG = (String) value;
+        fUN_LOESCHUNG = value;
         _whichField = Choice.fUN_LOESCHUNG;
       }
     } // FUN_LOESCHUNG

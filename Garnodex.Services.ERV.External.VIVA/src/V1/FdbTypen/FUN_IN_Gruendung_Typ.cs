@@ -253,7 +253,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
 		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
 		{
 			encodeNamespaces(encoder);
-			if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 			encoder.encodeXsiType(XSD_TYPE);
 			encodeAttrs(encoder, xbContext);
 			if (ignoreContent)

@@ -88,7 +88,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
             {
                 rECHTSTATSACHE = new List<RECHTSTATSACHE_Typ>();
             }
-            return (IList<RECHTSTATSACHE_Typ>)rECHTSTATSACHE;
+            return rECHTSTATSACHE;
         }
         public bool isSetRECHTSTATSACHE()
         {
@@ -110,7 +110,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
                 {
                     rECHTSTATSACHE = new List<RECHTSTATSACHE_Typ>();
                 }
-                return (IList<RECHTSTATSACHE_Typ>)rECHTSTATSACHE;
+                return rECHTSTATSACHE;
             }
         }
         protected virtual void validateAttrs(bool[] _attrPresenceFlags)

@@ -330,7 +330,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
         {
           encodeNamespaces (encoder);
           // xsi:type is written only when a declared type is given and it differs from this type.
-          if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null &&
+          if (elemDeclType != null &&
             !XSD_TYPE.equals (elemDeclType))
             encoder.encodeXsiType (XSD_TYPE);
           encodeAttrs (encoder, xbContext);

@@ -340,7 +340,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
                         else
                         {
                             str = XBSimpleType.whitespaceCollapse(str);
-                            this.dATBIS.elemValue = (string)str;
+                            this.dATBIS.elemValue = str;
                         }
                         ctag = XMLStreamHelper.moveToContentElement(reader);
                         // Get element name and namespace for subsequent processing

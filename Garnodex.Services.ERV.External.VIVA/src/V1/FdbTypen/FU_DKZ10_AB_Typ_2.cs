@@ -203,7 +203,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
                     // then steps past it, to the next sibling or to the parent's end tag.
                     string str = reader.ReadString();
                     str = XBSimpleType.whitespaceCollapse(str);
-                    this.dATVON = (string)str;
+                    this.dATVON = str;
                     this._whichField = Choice.dATVON;
                     XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -259,7 +259,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
                                     _FdbTypen.NS_URI,
                                     _FdbTypen.NS_PREFIX);
                     // DATVON is written as stored; no length or pattern check happens on output.
-                    string str = (string)this.dATVON;
+                    string str = this.dATVON;
                     // simple-type element
 
                     encoder.encodeChars(str);

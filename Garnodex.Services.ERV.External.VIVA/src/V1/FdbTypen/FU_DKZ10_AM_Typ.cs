@@ -297,7 +297,7 @@ public class FU_DKZ10_AM_Typ : XBComplexType
     public new virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
         base.encodeNamespaces(encoder);
         // xsi:type is written only when this type replaces a different declared type.
-        if ((XmlQualifiedName) elemDeclType != (XmlQualifiedName) null && !XSD_TYPE.equals(elemDeclType)) {
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
             encoder.encodeXsiType(XSD_TYPE);
         } //  if ((XmlQualifiedName) elemDeclType != (XmlQualifiedName) null ...
         encodeAttrs(encoder, xbContext);

@@ -328,7 +328,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
 			encodeNamespaces(encoder);
 			// xsi:type is written only when the declared element type differs from this type, so a
 			// normal use emits none.
-			if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 			encoder.encodeXsiType(XSD_TYPE);
 			encodeAttrs(encoder, xbContext);
 			if (ignoreContent)

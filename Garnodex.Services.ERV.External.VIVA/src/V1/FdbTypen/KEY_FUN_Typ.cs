@@ -351,7 +351,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen {
         encodeNamespaces(encoder);
 
         // Encode the xsi:type
-        if (!((XmlQualifiedName)elemDeclType == null) && !XSD_TYPE.equals(elemDeclType))
+        if (!(elemDeclType == null) && !XSD_TYPE.equals(elemDeclType))
           encoder.encodeXsiType(XSD_TYPE);
 
 

@@ -45,7 +45,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
 		{
 		  throw new XBException("field kEY not set");
 		}
-		return (KEY_RTS_Gruendung_Typ) kEY;
+		return kEY;
 		}
 
 	    public bool isSetKEY()
@@ -66,7 +66,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
               {
                 throw new XBException("field kEY not set");
               }
-              return (KEY_RTS_Gruendung_Typ) kEY;
+              return kEY;
             }
 
             set { this.kEY = value; }
@@ -79,7 +79,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
 		{
 		  throw new XBException("field rTS not set");
 		}
-		return (RTS_DKZ50_E_Typ) rTS;
+		return rTS;
 		}
 
 	    public bool isSetRTS()
@@ -100,7 +100,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
               {
                 throw new XBException("field rTS not set");
               }
-              return (RTS_DKZ50_E_Typ) rTS;
+              return rTS;
             }
 
             set { this.rTS = value; }

@@ -122,7 +122,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
 		{
 		  throw new XBException("field dATUM_VOM not set");
 		}
-		return (XBNillableElem) dATUM_VOM        ;
+		return dATUM_VOM        ;
 		}
 
 	    public bool isSetDATUM_VOM()
@@ -143,7 +143,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
               {
                 throw new XBException("field dATUM_VOM not set");
               }
-              return (XBNillableElem) dATUM_VOM            ;
+              return dATUM_VOM            ;
             }
 
             set { this.dATUM_VOM = value; }
@@ -188,7 +188,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
 		{
 		  throw new XBException("field rTS_NAME not set");
 		}
-		return (PE_NAME_RTS_E_Typ) rTS_NAME        ;
+		return rTS_NAME        ;
 		}
 
 	    public bool isSetRTS_NAME()
@@ -209,7 +209,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
               {
                 throw new XBException("field rTS_NAME not set");
               }
-              return (PE_NAME_RTS_E_Typ) rTS_NAME            ;
+              return rTS_NAME            ;
             }
 
             set { this.rTS_NAME = value; }
@@ -222,7 +222,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
 		{
 		  throw new XBException("field rTS_ADRESSE not set");
 		}
-		return (DKZ03_E_Typ) rTS_ADRESSE        ;
+		return rTS_ADRESSE        ;
 		}
 
 	    public bool isSetRTS_ADRESSE()
@@ -243,7 +243,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
               {
                 throw new XBException("field rTS_ADRESSE not set");
               }
-              return (DKZ03_E_Typ) rTS_ADRESSE            ;
+              return rTS_ADRESSE            ;
             }
 
             set { this.rTS_ADRESSE = value; }

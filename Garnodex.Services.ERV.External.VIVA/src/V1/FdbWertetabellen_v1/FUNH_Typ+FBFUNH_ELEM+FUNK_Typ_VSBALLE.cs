@@ -377,7 +377,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbWertetabellen_v1 {
                 encodeNamespaces(encoder);
                 // elemDeclType is null when the caller writes the element without a declared type,
                 // and then no xsi:type is emitted.
-                if ((null != (System.Xml.XmlQualifiedName)elemDeclType) && !XSD_TYPE.equals(elemDeclType))
+                if ((null != elemDeclType) && !XSD_TYPE.equals(elemDeclType))
                     encoder.encodeXsiType(XSD_TYPE);
                 encodeAttrs(encoder, xbContext);
                 // With ignoreContent set only the nil attribute is written and the fields are not
@@ -565,7 +565,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbWertetabellen_v1 {
         public virtual void  encode(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext, com.objsys.xbinder.runtime.XBQualifiedName elemDeclType, bool ignoreContent)
             {
                 encodeNamespaces(encoder);
-                if ((null != (System.Xml.XmlQualifiedName)elemDeclType) && !XSD_TYPE.equals(elemDeclType))
+                if ((null != elemDeclType) && !XSD_TYPE.equals(elemDeclType))
                     encoder.encodeXsiType(XSD_TYPE);
                 encodeAttrs(encoder, xbContext);
                 if (ignoreContent)
@@ -763,7 +763,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbWertetabellen_v1 {
         public virtual void  encode(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext, com.objsys.xbinder.runtime.XBQualifiedName elemDeclType, bool ignoreContent)
             {
                 encodeNamespaces(encoder);
-                if ((null != (System.Xml.XmlQualifiedName)elemDeclType) && !XSD_TYPE.equals(elemDeclType))
+                if ((null != elemDeclType) && !XSD_TYPE.equals(elemDeclType))
                     encoder.encodeXsiType(XSD_TYPE);
                 encodeAttrs(encoder, xbContext);
                 if (ignoreContent)
@@ -934,7 +934,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbWertetabellen_v1 {
         public virtual void  encode(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext, com.objsys.xbinder.runtime.XBQualifiedName elemDeclType, bool ignoreContent)
             {
                 encodeNamespaces(encoder);
-                if ((null != (System.Xml.XmlQualifiedName)elemDeclType) && !XSD_TYPE.equals(elemDeclType))
+                if ((null != elemDeclType) && !XSD_TYPE.equals(elemDeclType))
                     encoder.encodeXsiType(XSD_TYPE);
                 encodeAttrs(encoder, xbContext);
                 if (ignoreContent)

@@ -271,7 +271,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbWertetabellen_v1 {
                                  XBQualifiedName elemDeclType, bool ignoreContent)
         {
         encodeNamespaces(encoder);
-        if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
                     encoder.encodeXsiType(XSD_TYPE);
                 encodeAttrs(encoder, xbContext);
                 // ignoreContent writes xsi:nil="true" and emits no children. This matches the
@@ -441,7 +441,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbWertetabellen_v1 {
                                  XBQualifiedName elemDeclType, bool ignoreContent)
         {
         encodeNamespaces(encoder);
-        if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
                     encoder.encodeXsiType(XSD_TYPE);
                 encodeAttrs(encoder, xbContext);
                 if (ignoreContent) {
@@ -619,7 +619,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbWertetabellen_v1 {
                                  XBQualifiedName elemDeclType, bool ignoreContent)
         {
         encodeNamespaces(encoder);
-        if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
                     encoder.encodeXsiType(XSD_TYPE);
                 encodeAttrs(encoder, xbContext);
                 if (ignoreContent) {

@@ -331,7 +331,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1 {
 			// For example, when the element is declared with another type,
 			// xsi:type="FI_DKZ07..."-style output is replaced by this type's name so a reader can
 			// pick the subtype.
-			if (((XmlQualifiedName)elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType))) {
+			if ((elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType))) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);

@@ -410,7 +410,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1 {
 			base.encodeNamespaces(encoder);
 			// xsi:type is emitted only when the caller declares a different type; a null declared
 			// type suppresses it.
-			if (((XmlQualifiedName)elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType))) {
+			if ((elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType))) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);

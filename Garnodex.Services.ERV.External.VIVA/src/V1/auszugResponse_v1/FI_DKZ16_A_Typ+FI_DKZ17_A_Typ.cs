@@ -810,7 +810,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
         foreach(String val in aUSL_SITZ)
         {
           encoder.encodeStartElement("AUSL_SITZ", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
-          string encVal = (string)val;
+          string encVal = val;
           encoder.encodeChars(encVal);
           encoder.encodeEndElement();
         }
@@ -820,7 +820,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
         foreach(String val in aUSL_FN)
         {
           encoder.encodeStartElement("AUSL_FN", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
-          string encVal = (string)val;
+          string encVal = val;
           encoder.encodeChars(encVal);
           encoder.encodeEndElement();
         }

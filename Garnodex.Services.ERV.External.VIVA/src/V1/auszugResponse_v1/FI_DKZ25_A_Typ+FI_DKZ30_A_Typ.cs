@@ -327,7 +327,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
 			this.encodeNamespaces(encoder);
 			// An xsi:type is written only when the element is declared with a different type, so a
 			// plain FI_DKZ25_A_Typ element carries no type attribute.
-			if ((System.Xml.XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			// Attributes go out before the nil marker and content, as XML requires attributes to
@@ -698,7 +698,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
 		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
 		{
 			this.encodeNamespaces(encoder);
-			if ((System.Xml.XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);

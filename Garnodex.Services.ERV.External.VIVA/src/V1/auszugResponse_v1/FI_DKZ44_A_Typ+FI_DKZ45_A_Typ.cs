@@ -338,7 +338,7 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifie
     encodeNamespaces(encoder);
     // xsi:type is added only when the declared element type differs from this type, letting a
     // subtype instance stand in an element declared with a base type.
-    if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+    if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
         encoder.encodeXsiType(XSD_TYPE);
     }
     encodeAttrs(encoder, xbContext);
@@ -656,7 +656,7 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifie
     encodeNamespaces(encoder);
     // xsi:type is added only when the declared element type differs from this type, letting a
     // subtype instance stand in an element declared with a base type.
-    if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+    if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
         encoder.encodeXsiType(XSD_TYPE);
     }
     encodeAttrs(encoder, xbContext);

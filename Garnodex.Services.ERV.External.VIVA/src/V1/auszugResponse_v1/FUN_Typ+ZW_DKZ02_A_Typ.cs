@@ -569,7 +569,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1 {
 			base.encodeNamespaces(encoder);
 			// xsi:type is only written when the declared element type differs from this type, so a
 			// plain FUN_Typ element gets no type attribute.
-			if ( (XmlQualifiedName)elemDeclType != null
+			if ( elemDeclType != null
 			    && (! XSD_TYPE.equals(elemDeclType)) ) {
 				encoder.encodeXsiType( XSD_TYPE);
 			}
@@ -1000,7 +1000,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1 {
 		  bool ignoreContent)
 		{
 			base.encodeNamespaces(encoder);
-			if ( (XmlQualifiedName)elemDeclType != null
+			if ( elemDeclType != null
 			    && (! XSD_TYPE.equals(elemDeclType)) ) {
 				encoder.encodeXsiType( XSD_TYPE);
 			}

@@ -742,7 +742,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1 {
             base.encodeNamespaces(encoder);
 	    // xsi:type is written only when the declared type is given and differs from this type, so
 	    // a derived or substituted use stays identifiable.
-	    if ((((XmlQualifiedName)elemDeclType) != null) && (!XSD_TYPE.equals(elemDeclType))) {
+	    if ((elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType))) {
 	        encoder.encodeXsiType(XSD_TYPE);
 	    }
 

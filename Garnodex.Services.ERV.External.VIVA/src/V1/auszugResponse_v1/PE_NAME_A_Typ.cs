@@ -251,7 +251,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
 					foreach (string el_bEZEICHNUNG in bEZEICHNUNG)
 					{
 						encoder.encodeStartElement("BEZEICHNUNG", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
-						string el_el_bEZEICHNUNG = (String)el_bEZEICHNUNG;
+						string el_el_bEZEICHNUNG = el_bEZEICHNUNG;
 						encoder.encodeChars(el_el_bEZEICHNUNG);
 						encoder.encodeEndElement();
 					}

@@ -462,7 +462,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
 			if(_set_tITELVOR)
 			{
 				encoder.encodeStartElement("TITELVOR", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
-				String el_tITELVOR = (String)tITELVOR;
+				String el_tITELVOR = tITELVOR;
 				encoder.encodeChars(el_tITELVOR);
 				encoder.encodeEndElement();
 			}
@@ -470,7 +470,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
 			if(_set_vORNAME)
 			{
 				encoder.encodeStartElement("VORNAME", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
-				String el_vORNAME = (String)vORNAME;
+				String el_vORNAME = vORNAME;
 				encoder.encodeChars(el_vORNAME);
 				encoder.encodeEndElement();
 			}
@@ -478,7 +478,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
 			if(_set_nACHNAME)
 			{
 				encoder.encodeStartElement("NACHNAME", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
-				String el_nACHNAME = (String)nACHNAME;
+				String el_nACHNAME = nACHNAME;
 				encoder.encodeChars(el_nACHNAME);
 				encoder.encodeEndElement();
 			}
@@ -486,7 +486,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
 			if(_set_tITELNACH)
 			{
 				encoder.encodeStartElement("TITELNACH", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
-				String el_tITELNACH = (String)tITELNACH;
+				String el_tITELNACH = tITELNACH;
 				encoder.encodeChars(el_tITELNACH);
 				encoder.encodeEndElement();
 			}
@@ -497,7 +497,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
 				foreach (string el_nAME_FORMATIERT in nAME_FORMATIERT)
 				{
 					encoder.encodeStartElement("NAME_FORMATIERT", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
-					string el_el_nAME_FORMATIERT = (String)el_nAME_FORMATIERT;
+					string el_el_nAME_FORMATIERT = el_nAME_FORMATIERT;
 					encoder.encodeChars(el_el_nAME_FORMATIERT);
 					encoder.encodeEndElement();
 				}
@@ -506,7 +506,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1
 			if(_set_gEBURTSDATUM)
 			{
 				encoder.encodeStartElement("GEBURTSDATUM", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
-				String el_gEBURTSDATUM = (String)gEBURTSDATUM;
+				String el_gEBURTSDATUM = gEBURTSDATUM;
 				encoder.encodeChars(el_gEBURTSDATUM);
 				encoder.encodeEndElement();
 			}

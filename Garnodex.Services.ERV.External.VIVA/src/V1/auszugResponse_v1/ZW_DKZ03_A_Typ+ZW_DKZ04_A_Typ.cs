@@ -247,7 +247,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1 {
 					// xsi:type is written only when the element is declared with a different type,
 					// so the reader can still pick this derived class; with no declared type it is
 					// left out.
-					if ((((XmlQualifiedName)elemDeclType) != null) && (!XSD_TYPE.equals(elemDeclType)))
+					if ((elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType)))
 						encoder.encodeXsiType(XSD_TYPE);
 					encodeAttrs(encoder, xbContext);
 					// With ignoreContent the element gets xsi:nil="true" after its attributes
@@ -466,7 +466,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.auszugResponse_v1 {
 				} // decode
 				public override void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
 				    base.encodeNamespaces(encoder);
-					if ((((XmlQualifiedName)elemDeclType) != null) && (!XSD_TYPE.equals(elemDeclType)))
+					if ((elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType)))
 						encoder.encodeXsiType(XSD_TYPE);
 					encodeAttrs(encoder, xbContext);
 					if (ignoreContent)

@@ -25,7 +25,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbAntragEU
 	            if (fBAntragGruendung == null) {
 	                throw new XBException("field fBAntragGruendung not set");
 	            }
-	            return (FBAntrag_Gruendung_Typ)fBAntragGruendung;
+	            return fBAntragGruendung;
 	        }
 
 	        public bool isSetFBAntragGruendung() {
@@ -43,7 +43,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbAntragEU
 	            if (fBAntragGruendung == null) {
 	                throw new XBException("field fBAntragGruendung not set");
 	            }
-	            return (FBAntrag_Gruendung_Typ) fBAntragGruendung;
+	            return fBAntragGruendung;
 	            }
 	            set
 	            {

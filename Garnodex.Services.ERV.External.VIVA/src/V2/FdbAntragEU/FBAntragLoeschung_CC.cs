@@ -25,7 +25,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbAntragEU
 	            if (fBAntragLoeschung == null) {
 	                throw new XBException("field fBAntragLoeschung not set");
 	            }
-	            return (FBAntrag_Loeschung_Typ)fBAntragLoeschung;
+	            return fBAntragLoeschung;
 	        }
 
 	        public bool isSetFBAntragLoeschung() {
@@ -43,7 +43,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbAntragEU
 	            if (fBAntragLoeschung == null) {
 	                throw new XBException("field fBAntragLoeschung not set");
 	            }
-	            return (FBAntrag_Loeschung_Typ) fBAntragLoeschung;
+	            return fBAntragLoeschung;
 	            }
 	            set
 	            {

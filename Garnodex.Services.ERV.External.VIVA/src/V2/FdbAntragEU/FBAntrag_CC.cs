@@ -25,7 +25,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbAntragEU
 	            if (fBAntrag == null) {
 	                throw new XBException("field fBAntrag not set");
 	            }
-	            return (FBAntrag_Typ)fBAntrag;
+	            return fBAntrag;
 	        }
 
 	        public bool isSetFBAntrag() {
@@ -43,7 +43,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbAntragEU
 	            if (fBAntrag == null) {
 	                throw new XBException("field fBAntrag not set");
 	            }
-	            return (FBAntrag_Typ) fBAntrag;
+	            return fBAntrag;
 	            }
 	            set
 	            {

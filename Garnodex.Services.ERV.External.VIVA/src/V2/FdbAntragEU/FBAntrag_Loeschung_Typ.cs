@@ -139,7 +139,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbAntragEU
 	            if (sACHVERHALT == null) {
 	                throw new XBException("field sACHVERHALT not set");
 	            }
-	            return (Garnodex.Services.ERV.External.VIVA.V2.FdbTypen.SACHVERHALT_Typ)sACHVERHALT;
+	            return sACHVERHALT;
 	        }
 
 	        public bool isSetSACHVERHALT() {
@@ -157,7 +157,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbAntragEU
 	            if (sACHVERHALT == null) {
 	                throw new XBException("field sACHVERHALT not set");
 	            }
-	            return (Garnodex.Services.ERV.External.VIVA.V2.FdbTypen.SACHVERHALT_Typ) sACHVERHALT;
+	            return sACHVERHALT;
 	            }
 	            set
 	            {
@@ -170,7 +170,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbAntragEU
 	            if (fIRMA == null) {
 	                throw new XBException("field fIRMA not set");
 	            }
-	            return (FIRMA_Loeschung_Typ)fIRMA;
+	            return fIRMA;
 	        }
 
 	        public bool isSetFIRMA() {
@@ -188,7 +188,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbAntragEU
 	            if (fIRMA == null) {
 	                throw new XBException("field fIRMA not set");
 	            }
-	            return (FIRMA_Loeschung_Typ) fIRMA;
+	            return fIRMA;
 	            }
 	            set
 	            {

@@ -358,7 +358,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbAntragGmbH
 			encodeNamespaces (encoder);
 			// xsi:type is written only when the declared type differs from this one, so a plain
 			// FBAntrag_Loeschung_Typ element carries none.
-			if ((System.Xml.XmlQualifiedName) elemDeclType != null && !XSD_TYPE.equals (elemDeclType))
+			if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType))
 			{
 				encoder.encodeXsiType (XSD_TYPE);
 			}

@@ -58,7 +58,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
         /// </summary>
         public static FBBegehrenType createObject(XBQualifiedName type)
         {
-            if ((XmlQualifiedName) type == (XmlQualifiedName) null || type.equals(FBBegehrenType.XSD_TYPE))
+            if (type == null || type.equals(FBBegehrenType.XSD_TYPE))
                 return new FBBegehrenType();
             if (type.equals(FBBegehrenEUGruendung_ELEM.XSD_TYPE))
                 return new FBBegehrenEUGruendung_ELEM();
@@ -722,7 +722,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
         public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
         {
             this.encodeNamespaces(encoder);
-            if (elemDeclType != (XmlQualifiedName) null && !FBBegehrenType.XSD_TYPE.equals(elemDeclType))
+            if (elemDeclType != null && !FBBegehrenType.XSD_TYPE.equals(elemDeclType))
                 encoder.encodeXsiType(FBBegehrenType.XSD_TYPE);
             this.encodeAttrs(encoder, xbContext);
             // With ignoreContent set, the element is marked xsi:nil="true" and no children are
@@ -874,7 +874,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
         public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
         {
             this.encodeNamespaces(encoder);
-            if (elemDeclType != (XmlQualifiedName) null && !FI_DKZ07_E_Typ.XSD_TYPE.equals(elemDeclType))
+            if (elemDeclType != null && !FI_DKZ07_E_Typ.XSD_TYPE.equals(elemDeclType))
                 encoder.encodeXsiType(FI_DKZ07_E_Typ.XSD_TYPE);
             this.encodeAttrs(encoder, xbContext);
             if (ignoreContent)

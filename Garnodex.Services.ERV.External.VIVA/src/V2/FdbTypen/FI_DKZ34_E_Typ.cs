@@ -373,7 +373,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
     base.encodeNamespaces(encoder);
     // Writes xsi:type only when the declared type differs from this one, so a reader can still
     // resolve the derived type.
-    if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+    if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
       encoder.encodeXsiType(XSD_TYPE);
     }
     encodeAttrs(encoder, xbContext);

@@ -207,7 +207,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
                      XBQualifiedName elemDeclType, bool ignoreContent) {
     base.encodeNamespaces(encoder);
     // Writes xsi:type only when the declared type differs from this one.
-    if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+    if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
       encoder.encodeXsiType(XSD_TYPE);
     }
     encodeAttrs(encoder, xbContext);

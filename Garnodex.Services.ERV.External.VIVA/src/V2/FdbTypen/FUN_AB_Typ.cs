@@ -352,7 +352,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
 
             // xsi:type is written only when the declared type differs from this one, such as where
             // a base type is declared.
-            if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !(XSD_TYPE.equals(elemDeclType) ))             encoder.encodeXsiType(XSD_TYPE);
+            if (elemDeclType != null && !(XSD_TYPE.equals(elemDeclType) ))             encoder.encodeXsiType(XSD_TYPE);
         
             encodeAttrs(encoder, xbContext);
 

@@ -336,7 +336,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
             base.encodeNamespaces(encoder);
 
             // xsi:type is emitted only when the declared element type differs from FUN_AM_Typ.
-            if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !(XSD_TYPE.equals(elemDeclType) ))             encoder.encodeXsiType(XSD_TYPE);
+            if (elemDeclType != null && !(XSD_TYPE.equals(elemDeclType) ))             encoder.encodeXsiType(XSD_TYPE);
         
             encodeAttrs(encoder, xbContext);
 

@@ -131,7 +131,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
         {
             if (rECHTSTATSACHE == null)
                 rECHTSTATSACHE = new List<RECHTSTATSACHE_Typ>();
-            return (IList<RECHTSTATSACHE_Typ>)rECHTSTATSACHE;
+            return rECHTSTATSACHE;
         }
         /// <summary>
         /// Reports whether the list object exists, not whether it holds any items.
@@ -153,7 +153,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen
             {
                 if (rECHTSTATSACHE == null)
                     rECHTSTATSACHE = new List<RECHTSTATSACHE_Typ>();
-                return (IList<RECHTSTATSACHE_Typ>)rECHTSTATSACHE;
+                return rECHTSTATSACHE;
             }
         }
 

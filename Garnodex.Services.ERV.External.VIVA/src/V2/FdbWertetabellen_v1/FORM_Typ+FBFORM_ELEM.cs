@@ -742,7 +742,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbWertetabellen_v1{
 			encodeNamespaces(encoder);
 			// The xsi:type attribute is written only when a declared type is given and differs
 			// from FORM_Typ. Passing null, as the container does, never writes it.
-			if (((System.Xml.XmlQualifiedName) elemDeclType) != null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);
@@ -950,7 +950,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbWertetabellen_v1{
 			encodeNamespaces(encoder);
 			// The xsi:type attribute is written only when a declared type is given and differs
 			// from FBFORM_ELEM.
-			if (((System.Xml.XmlQualifiedName) elemDeclType) != null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);

@@ -487,7 +487,7 @@ public class FUNK_Typ: XBComplexType
     {
         encodeNamespaces(encoder);
         // An xsi:type is written only when a declared type is given and differs from this type.
-        if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) encoder.encodeXsiType(XSD_TYPE);
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) encoder.encodeXsiType(XSD_TYPE);
         // Encode attributes
         encodeAttrs(encoder, xbContext);
         // With ignoreContent set, the element is written as xsi:nil and no child fields are
@@ -676,7 +676,7 @@ public class FBFUNK_ELEM: XBComplexType
     public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
     {
         encodeNamespaces(encoder);
-        if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) encoder.encodeXsiType(XSD_TYPE);
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) encoder.encodeXsiType(XSD_TYPE);
         // Encode attributes
         encodeAttrs(encoder, xbContext);
         if (ignoreContent)
@@ -893,7 +893,7 @@ public class GELD_Typ: XBComplexType
     public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
     {
         encodeNamespaces(encoder);
-        if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) encoder.encodeXsiType(XSD_TYPE);
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) encoder.encodeXsiType(XSD_TYPE);
         // Encode attributes
         encodeAttrs(encoder, xbContext);
         if (ignoreContent)

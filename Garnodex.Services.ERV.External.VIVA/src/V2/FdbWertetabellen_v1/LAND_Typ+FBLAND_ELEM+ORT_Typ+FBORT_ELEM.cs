@@ -456,7 +456,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbWertetabellen_v1
 			encodeNamespaces(encoder);
 			// xsi:type is written only when the caller's declared type differs from LAND_Typ.
 			// Passing null, as the list wrappers do, writes no xsi:type.
-			if ((System.Xml.XmlQualifiedName) elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);
@@ -630,7 +630,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbWertetabellen_v1
 		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
 		{
 			encodeNamespaces(encoder);
-			if ((System.Xml.XmlQualifiedName) elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);
@@ -828,7 +828,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbWertetabellen_v1
 		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
 		{
 			encodeNamespaces(encoder);
-			if ((System.Xml.XmlQualifiedName) elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);
@@ -991,7 +991,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbWertetabellen_v1
 		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
 		{
 			encodeNamespaces(encoder);
-			if ((System.Xml.XmlQualifiedName) elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);

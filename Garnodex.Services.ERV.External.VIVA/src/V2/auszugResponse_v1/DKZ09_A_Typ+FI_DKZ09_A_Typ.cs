@@ -297,7 +297,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1{
       encodeNamespaces(encoder);
       // xsi:type is written only when the declared element type differs from this one. A null
       // declared type writes no xsi:type.
-      if( ((System.Xml.XmlQualifiedName)elemDeclType) != null && 
+      if( elemDeclType != null && 
           !XSD_TYPE.equals( elemDeclType )) {
         encoder.encodeXsiType( XSD_TYPE );
       }
@@ -543,7 +543,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1{
 
     public override void encode( XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent ) {
       encodeNamespaces(encoder);
-      if( ((System.Xml.XmlQualifiedName)elemDeclType) != null && 
+      if( elemDeclType != null && 
           !XSD_TYPE.equals( elemDeclType )) {
         encoder.encodeXsiType( XSD_TYPE );
       }

@@ -339,7 +339,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 			base.encodeNamespaces(encoder);
 			// xsi:type is written only when the element is declared with a different type, so a
 			// reader of the declared type can still find this one.
-			if (elemDeclType != (System.Xml.XmlQualifiedName)null && !FI_DKZ20_A_Typ.XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !FI_DKZ20_A_Typ.XSD_TYPE.equals(elemDeclType))
 			{
 				encoder.encodeXsiType(FI_DKZ20_A_Typ.XSD_TYPE);
 			}

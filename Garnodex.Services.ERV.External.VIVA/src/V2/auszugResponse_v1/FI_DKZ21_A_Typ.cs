@@ -502,7 +502,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 		{
 			base.encodeNamespaces(encoder);
 			// xsi:type is emitted only when the declared element type differs from this type.
-			if (elemDeclType != (System.Xml.XmlQualifiedName)null && !FI_DKZ21_A_Typ.XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !FI_DKZ21_A_Typ.XSD_TYPE.equals(elemDeclType))
 			{
 				encoder.encodeXsiType(FI_DKZ21_A_Typ.XSD_TYPE);
 			}

@@ -428,7 +428,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 		/// </summary>
 		public virtual void encode(XBXmlEncoder encoder,XBContext xbContext,XBQualifiedName elemDeclType,bool ignoreContent) {
 			encodeNamespaces(encoder);
-			if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder,xbContext);
@@ -833,7 +833,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 		/// </summary>
 		public virtual void encode(XBXmlEncoder encoder,XBContext xbContext,XBQualifiedName elemDeclType,bool ignoreContent) {
 			encodeNamespaces(encoder);
-			if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder,xbContext);

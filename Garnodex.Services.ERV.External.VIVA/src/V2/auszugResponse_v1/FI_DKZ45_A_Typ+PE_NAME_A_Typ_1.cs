@@ -686,7 +686,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
                 if (done && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch(((com.objsys.xbinder.runtime.XBQualifiedName)particleInfo[0]), ns, localName)) {
                     xbContext.decodeSchemaLocationAttrs(reader);
                     string valueObject = reader.ReadString();
-                    tITELVOR = (string) valueObject;
+                    tITELVOR = valueObject;
                     _set_tITELVOR = true;
                     done = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
                     if (done) { 
@@ -697,7 +697,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
                 if (done && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch(((com.objsys.xbinder.runtime.XBQualifiedName)particleInfo[1]), ns, localName)) {
                     xbContext.decodeSchemaLocationAttrs(reader);
                     string valueObject = reader.ReadString();
-                    vORNAME = (string) valueObject;
+                    vORNAME = valueObject;
                     _set_vORNAME = true;
                     done = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
                     if (done) { 
@@ -708,7 +708,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
                 if (done && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch(((com.objsys.xbinder.runtime.XBQualifiedName)particleInfo[2]), ns, localName)) {
                     xbContext.decodeSchemaLocationAttrs(reader);
                     string valueObject = reader.ReadString();
-                    nACHNAME = (string) valueObject;
+                    nACHNAME = valueObject;
                     _set_nACHNAME = true;
                     done = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
                     if (done) { 
@@ -719,7 +719,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
                 if (done && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch(((com.objsys.xbinder.runtime.XBQualifiedName)particleInfo[3]), ns, localName)) {
                     xbContext.decodeSchemaLocationAttrs(reader);
                     string valueObject = reader.ReadString();
-                    tITELNACH = (string) valueObject;
+                    tITELNACH = valueObject;
                     _set_tITELNACH = true;
                     done = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
                     if (done) { 
@@ -754,7 +754,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
                 if (done && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch(((com.objsys.xbinder.runtime.XBQualifiedName)particleInfo[5]), ns, localName)) {
                     xbContext.decodeSchemaLocationAttrs(reader);
                     string valueObject = reader.ReadString();
-                    gEBURTSDATUM = (string) valueObject;
+                    gEBURTSDATUM = valueObject;
                     _set_gEBURTSDATUM = true;
                     // The reader moves past GEBURTSDATUM, but the result is not recorded. The
                     // reader's position afterwards tells the caller whether more content follows.

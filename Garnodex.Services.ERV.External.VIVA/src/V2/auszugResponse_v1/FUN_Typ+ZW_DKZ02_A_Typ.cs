@@ -236,17 +236,17 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
             // Both the local name and the namespace must match. An unqualified PNR attribute has
             // an empty namespace and is not taken.
             if (name.CompareTo("PNR") == 0 && ns.CompareTo( "ns://firmenbuch.justiz.gv.at/Abfrage/v1/AuszugResponse") == 0) {
-                pNR = (System.String)text;
+                pNR = text;
                 _set_pNR = true;
                 return true;
             }
             if (name.CompareTo("FKEN") == 0 && ns.CompareTo( "ns://firmenbuch.justiz.gv.at/Abfrage/v1/AuszugResponse") == 0) {
-                fKEN = (System.String)text;
+                fKEN = text;
                 _set_fKEN = true;
                 return true;
             }
             if (name.CompareTo("FKENTEXT") == 0 && ns.CompareTo( "ns://firmenbuch.justiz.gv.at/Abfrage/v1/AuszugResponse") == 0) {
-                fKENTEXT = (System.String)text;
+                fKENTEXT = text;
                 _set_fKENTEXT = true;
                 return true;
             }
@@ -664,7 +664,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 
         protected virtual bool decodeAttr(System.String name, System.String ns, System.String prefix, System.String text, bool[] _attrPresenceFlags, XBContext xbContext) {
             if (name.CompareTo("VNR") == 0 && ns.CompareTo( "ns://firmenbuch.justiz.gv.at/Abfrage/v1/AuszugResponse") == 0) {
-                vNR = (System.String)text;
+                vNR = text;
                 _set_vNR = true;
                 return true;
             }
@@ -677,12 +677,12 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
                 return true;
             }
             if (name.CompareTo("MIT_FIRMA_GELOESCHT_DURCH_VNR") == 0 && ns.CompareTo( "ns://firmenbuch.justiz.gv.at/Abfrage/v1/AuszugResponse") == 0) {
-                mIT_FIRMA_GELOESCHT_DURCH_VNR = (System.String)text;
+                mIT_FIRMA_GELOESCHT_DURCH_VNR = text;
                 _set_mIT_FIRMA_GELOESCHT_DURCH_VNR = true;
                 return true;
             }
             if (name.CompareTo("MIT_ZWL_GELOESCHT_DURCH_VNR") == 0 && ns.CompareTo( "ns://firmenbuch.justiz.gv.at/Abfrage/v1/AuszugResponse") == 0) {
-                mIT_ZWL_GELOESCHT_DURCH_VNR = (System.String)text;
+                mIT_ZWL_GELOESCHT_DURCH_VNR = text;
                 _set_mIT_ZWL_GELOESCHT_DURCH_VNR = true;
                 return true;
             }

@@ -190,7 +190,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
         ns.CompareTo("ns://firmenbuch.justiz.gv.at/Abfrage/v1/AuszugResponse")==0)
       {
         /* decode PNR using simpleType String decoder */
-        pNR = (string) text;
+        pNR = text;
         _set_pNR = true;
         return true;
       }

@@ -291,7 +291,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 		{
 			if ((name.CompareTo("VNR") == 0) && (ns.CompareTo("ns://firmenbuch.justiz.gv.at/Abfrage/v1/AuszugResponse") == 0)) {
 				
-				vNR = (string)text!;
+				vNR = text!;
 				this._set_vNR = true;
 				return true;
 			}
@@ -306,13 +306,13 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 			}
 			if ((name.CompareTo("MIT_FIRMA_GELOESCHT_DURCH_VNR") == 0) && (ns.CompareTo("ns://firmenbuch.justiz.gv.at/Abfrage/v1/AuszugResponse") == 0)) {
 				
-				mIT_FIRMA_GELOESCHT_DURCH_VNR = (string)text!;
+				mIT_FIRMA_GELOESCHT_DURCH_VNR = text!;
 				this._set_mIT_FIRMA_GELOESCHT_DURCH_VNR = true;
 				return true;
 			}
 			if ((name.CompareTo("MIT_ZWL_GELOESCHT_DURCH_VNR") == 0) && (ns.CompareTo("ns://firmenbuch.justiz.gv.at/Abfrage/v1/AuszugResponse") == 0)) {
 				
-				mIT_ZWL_GELOESCHT_DURCH_VNR = (string)text!;
+				mIT_ZWL_GELOESCHT_DURCH_VNR = text!;
 				this._set_mIT_ZWL_GELOESCHT_DURCH_VNR = true;
 				return true;
 			}

@@ -27,7 +27,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 		/// </summary>
 		public static PE_NAME_A_Typ createObject(com.objsys.xbinder.runtime.XBQualifiedName type)
 		{
-			if (((System.Xml.XmlQualifiedName) type == (System.Xml.XmlQualifiedName) null) || (type.equals(PE_NAME_A_Typ.XSD_TYPE)))
+			if ((type == null) || (type.equals(PE_NAME_A_Typ.XSD_TYPE)))
 			{
 				return new PE_NAME_A_Typ();
 			}
@@ -283,7 +283,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 			base.encodeNamespaces(encoder);
 			// xsi:type is written only when the declared type differs, so a subtype encoded in a
 			// slot of this type still carries its real type.
-			if (((System.Xml.XmlQualifiedName) elemDeclType != (System.Xml.XmlQualifiedName) null) && (!PE_NAME_A_Typ.XSD_TYPE.equals(elemDeclType)))
+			if ((elemDeclType != null) && (!PE_NAME_A_Typ.XSD_TYPE.equals(elemDeclType)))
 			{
 				encoder.encodeXsiType(PE_NAME_A_Typ.XSD_TYPE);
 			}
@@ -330,7 +330,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 		/// </summary>
 		public static RTS_DKZ50_A_Typ createObject(com.objsys.xbinder.runtime.XBQualifiedName type)
 		{
-			if (((System.Xml.XmlQualifiedName) type == (System.Xml.XmlQualifiedName) null) || (type.equals(RTS_DKZ50_A_Typ.XSD_TYPE)))
+			if ((type == null) || (type.equals(RTS_DKZ50_A_Typ.XSD_TYPE)))
 			{
 				return new RTS_DKZ50_A_Typ();
 			}
@@ -942,7 +942,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 			base.encodeNamespaces(encoder);
 			// xsi:type is written only when the declared type differs, which lets a RTS_DKZ50_Typ
 			// value be read back as the subtype.
-			if (((System.Xml.XmlQualifiedName) elemDeclType != (System.Xml.XmlQualifiedName) null) && (!RTS_DKZ50_A_Typ.XSD_TYPE.equals(elemDeclType)))
+			if ((elemDeclType != null) && (!RTS_DKZ50_A_Typ.XSD_TYPE.equals(elemDeclType)))
 			{
 				encoder.encodeXsiType(RTS_DKZ50_A_Typ.XSD_TYPE);
 			}

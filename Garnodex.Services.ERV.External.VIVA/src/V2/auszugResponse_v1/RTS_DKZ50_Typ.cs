@@ -288,7 +288,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
             base.encodeNamespaces(encoder);
             // If element's declared type is different from this element's type,
             // it must be encoded via 'xsi:type' attribute.
-            if (((System.Xml.XmlQualifiedName) elemDeclType != null) && (! XSD_TYPE.equals(elemDeclType))) {
+            if ((elemDeclType != null) && (! XSD_TYPE.equals(elemDeclType))) {
                 encoder.encodeXsiType(XSD_TYPE);
             }
             encodeAttrs(encoder, xbContext);

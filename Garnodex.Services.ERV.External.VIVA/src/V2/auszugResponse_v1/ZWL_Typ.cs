@@ -48,7 +48,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
             if (!_set_zNR) {
                 throw new XBException("field zNR not set");
             }
-            return (String)zNR;
+            return zNR;
         }
 
         public bool isSetZNR() {
@@ -56,7 +56,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
         }
 
         public void setZNR(String value) {
-            zNR = (String)value;
+            zNR = value;
             _set_zNR = true;
         }
 
@@ -73,11 +73,11 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                 if (!_set_zNR) {
                     throw new XBException("field zNR not set");
                 }
-                return (String)zNR;
+                return zNR;
             }
 
             set {
-                zNR = (String)value;
+                zNR = value;
                 _set_zNR = true;
             }
 
@@ -91,7 +91,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
             if (zW_DKZ02 == null) {
                 zW_DKZ02 = new System.Collections.Generic.List<ZW_DKZ02_A_Typ>();
             }
-            return (System.Collections.Generic.IList<ZW_DKZ02_A_Typ>)zW_DKZ02;
+            return zW_DKZ02;
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                 if (zW_DKZ02 == null) {
                     zW_DKZ02 = new System.Collections.Generic.List<ZW_DKZ02_A_Typ>();
                 }
-                return (System.Collections.Generic.IList<ZW_DKZ02_A_Typ>)zW_DKZ02;
+                return zW_DKZ02;
             }
 
         }
@@ -123,7 +123,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
             if (zW_DKZ03 == null) {
                 zW_DKZ03 = new System.Collections.Generic.List<ZW_DKZ03_A_Typ>();
             }
-            return (System.Collections.Generic.IList<ZW_DKZ03_A_Typ>)zW_DKZ03;
+            return zW_DKZ03;
         }
 
         public bool isSetZW_DKZ03() {
@@ -139,7 +139,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                 if (zW_DKZ03 == null) {
                     zW_DKZ03 = new System.Collections.Generic.List<ZW_DKZ03_A_Typ>();
                 }
-                return (System.Collections.Generic.IList<ZW_DKZ03_A_Typ>)zW_DKZ03;
+                return zW_DKZ03;
             }
 
         }
@@ -148,7 +148,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
             if (zW_DKZ04 == null) {
                 zW_DKZ04 = new System.Collections.Generic.List<ZW_DKZ04_A_Typ>();
             }
-            return (System.Collections.Generic.IList<ZW_DKZ04_A_Typ>)zW_DKZ04;
+            return zW_DKZ04;
         }
 
         public bool isSetZW_DKZ04() {
@@ -164,7 +164,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                 if (zW_DKZ04 == null) {
                     zW_DKZ04 = new System.Collections.Generic.List<ZW_DKZ04_A_Typ>();
                 }
-                return (System.Collections.Generic.IList<ZW_DKZ04_A_Typ>)zW_DKZ04;
+                return zW_DKZ04;
             }
 
         }
@@ -173,7 +173,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
             if (zW_DKZ05 == null) {
                 zW_DKZ05 = new System.Collections.Generic.List<ZW_DKZ05_A_Typ>();
             }
-            return (System.Collections.Generic.IList<ZW_DKZ05_A_Typ>)zW_DKZ05;
+            return zW_DKZ05;
         }
 
         public bool isSetZW_DKZ05() {
@@ -189,7 +189,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                 if (zW_DKZ05 == null) {
                     zW_DKZ05 = new System.Collections.Generic.List<ZW_DKZ05_A_Typ>();
                 }
-                return (System.Collections.Generic.IList<ZW_DKZ05_A_Typ>)zW_DKZ05;
+                return zW_DKZ05;
             }
 
         }
@@ -198,7 +198,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
             if (zW_DKZ06 == null) {
                 zW_DKZ06 = new System.Collections.Generic.List<ZW_DKZ06_A_Typ>();
             }
-            return (System.Collections.Generic.IList<ZW_DKZ06_A_Typ>)zW_DKZ06;
+            return zW_DKZ06;
         }
 
         public bool isSetZW_DKZ06() {
@@ -214,7 +214,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                 if (zW_DKZ06 == null) {
                     zW_DKZ06 = new System.Collections.Generic.List<ZW_DKZ06_A_Typ>();
                 }
-                return (System.Collections.Generic.IList<ZW_DKZ06_A_Typ>)zW_DKZ06;
+                return zW_DKZ06;
             }
 
         }
@@ -223,7 +223,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
             if (zW_DKZ09 == null) {
                 zW_DKZ09 = new System.Collections.Generic.List<ZW_DKZ09_A_Typ>();
             }
-            return (System.Collections.Generic.IList<ZW_DKZ09_A_Typ>)zW_DKZ09;
+            return zW_DKZ09;
         }
 
         public bool isSetZW_DKZ09() {
@@ -239,7 +239,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                 if (zW_DKZ09 == null) {
                     zW_DKZ09 = new System.Collections.Generic.List<ZW_DKZ09_A_Typ>();
                 }
-                return (System.Collections.Generic.IList<ZW_DKZ09_A_Typ>)zW_DKZ09;
+                return zW_DKZ09;
             }
 
         }
@@ -248,7 +248,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
             if (zW_DKZ17 == null) {
                 zW_DKZ17 = new System.Collections.Generic.List<ZW_DKZ17_A_Typ>();
             }
-            return (System.Collections.Generic.IList<ZW_DKZ17_A_Typ>)zW_DKZ17;
+            return zW_DKZ17;
         }
 
         public bool isSetZW_DKZ17() {
@@ -264,7 +264,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                 if (zW_DKZ17 == null) {
                     zW_DKZ17 = new System.Collections.Generic.List<ZW_DKZ17_A_Typ>();
                 }
-                return (System.Collections.Generic.IList<ZW_DKZ17_A_Typ>)zW_DKZ17;
+                return zW_DKZ17;
             }
 
         }
@@ -273,7 +273,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
             if (rECHTSTATSACHE == null) {
                 rECHTSTATSACHE = new System.Collections.Generic.List<RECHTSTATSACHE_Typ>();
             }
-            return (System.Collections.Generic.IList<RECHTSTATSACHE_Typ>)rECHTSTATSACHE;
+            return rECHTSTATSACHE;
         }
 
         public bool isSetRECHTSTATSACHE() {
@@ -289,7 +289,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                 if (rECHTSTATSACHE == null) {
                     rECHTSTATSACHE = new System.Collections.Generic.List<RECHTSTATSACHE_Typ>();
                 }
-                return (System.Collections.Generic.IList<RECHTSTATSACHE_Typ>)rECHTSTATSACHE;
+                return rECHTSTATSACHE;
             }
 
         }
@@ -307,7 +307,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
         /// </summary>
         protected virtual bool decodeAttr(String name, String ns, String prefix, String text, bool[] _attrPresenceFlags, XBContext xbContext) {
             if ((name.CompareTo("ZNR") == 0) && (ns.CompareTo("ns://firmenbuch.justiz.gv.at/Abfrage/v1/AuszugResponse") == 0)) {
-                zNR = (String)text;
+                zNR = text;
                 _set_zNR = true;
                 return true;
             }
@@ -320,7 +320,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
         /// </summary>
         protected virtual void encodeAttrs(XBXmlEncoder encoder, XBContext xbContext) {
             if (_set_zNR) {
-                String attval = (String)zNR;
+                String attval = zNR;
                 encoder.encodeAttr("ZNR",_auszugResponse_v1.NS_URI,_auszugResponse_v1.NS_PREFIX,attval);
             }
         }

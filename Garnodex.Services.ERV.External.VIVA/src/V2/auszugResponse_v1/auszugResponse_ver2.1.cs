@@ -1043,7 +1043,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                     // moveToContentElement then advances to the next start element.
                     string childValue_WHR = reader.ReadString();
 
-                    this.wHR = (String) childValue_WHR; 
+                    this.wHR = childValue_WHR; 
                     this._set_wHR = true;
 
                     more = XMLStreamHelper.moveToContentElement(reader);
@@ -1097,7 +1097,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                 
                     string childValue_GSMIN = reader.ReadString();
 
-                    this.gSMIN = (String) childValue_GSMIN; 
+                    this.gSMIN = childValue_GSMIN; 
                     this._set_gSMIN = true;
 
                     more = XMLStreamHelper.moveToContentElement(reader);
@@ -1193,7 +1193,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                 // The string children are written through encodeChars, which escapes markup
                 // characters. The numeric and boolean children use the non-escaping variant,
                 // because their text comes only from formatting.
-                String stringValue = (string) wHR;
+                String stringValue = wHR;
                 encoder.encodeChars(stringValue);
                 encoder.encodeEndElement();
             }
@@ -1225,7 +1225,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                 encoder.encodeStartElement("GSMIN",
                            _auszugResponse_v1.NS_URI,
                                              _auszugResponse_v1.NS_PREFIX);
-                String stringValue = (string) gSMIN;
+                String stringValue = gSMIN;
                 encoder.encodeChars(stringValue);
                 encoder.encodeEndElement();
             }
@@ -1238,7 +1238,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                     encoder.encodeStartElement("ZAHLBAR",
                        _auszugResponse_v1.NS_URI,
                                              _auszugResponse_v1.NS_PREFIX);
-                    String stringValue = (string) item;
+                    String stringValue = item;
                     encoder.encodeChars(stringValue);
                     encoder.encodeEndElement();
                 }
@@ -1249,7 +1249,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1 {
                     encoder.encodeStartElement("TEXT",
                        _auszugResponse_v1.NS_URI,
                                              _auszugResponse_v1.NS_PREFIX);
-                    String stringValue = (string) item;
+                    String stringValue = item;
                     encoder.encodeChars(stringValue);
                     encoder.encodeEndElement();
                 }

@@ -1060,7 +1060,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragEU
             // xsi:type is written only when the element is declared with a different type, for
             // example a base type, so readers can tell which type this is. A null or equal
             // declared type writes nothing.
-            if (((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null) && !XSD_TYPE.equals(elemDeclType)) {
+            if ((elemDeclType != null) && !XSD_TYPE.equals(elemDeclType)) {
                 encoder.encodeXsiType(XSD_TYPE);
             }
             this.encodeAttrs(encoder, xbContext);

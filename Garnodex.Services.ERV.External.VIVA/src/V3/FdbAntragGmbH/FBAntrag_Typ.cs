@@ -672,7 +672,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragGmbH {
           base.encodeNamespaces(encoder);
           // xsi:type is written only when the declared type is given and differs from this one.
           // Passing null always omits it.
-          if (elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+          if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
             encoder.encodeXsiType(XSD_TYPE);
           }
           // Attributes come before the nil marker and before content, because XML requires

@@ -189,7 +189,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragGmbH {
 
         public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
           base.encodeNamespaces(encoder);
-          if (elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+          if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
             encoder.encodeXsiType(XSD_TYPE);
           }
           encodeAttrs(encoder, xbContext);

@@ -1685,7 +1685,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragGmbH {
             // xsi:type is written only when a declared type is given and differs from this type; a
             // null declared type writes none, so the receiver must infer the type from the
             // element.
-            if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+            if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
                 encoder.encodeXsiType(XSD_TYPE);
             }
             // Attributes must be emitted before any child content, since the start tag is still

@@ -527,7 +527,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragKG {
             // xsi:type is written only when the declared element type differs from this type, for
             // example when this instance stands in for a base type; a null declared type writes
             // none.
-            if ((System.Xml.XmlQualifiedName)elemDeclType != null && !FBAntrag_Gruendung_Typ.XSD_TYPE.equals(elemDeclType)) {
+            if (elemDeclType != null && !FBAntrag_Gruendung_Typ.XSD_TYPE.equals(elemDeclType)) {
                 encoder.encodeXsiType(FBAntrag_Gruendung_Typ.XSD_TYPE);
             }
             this.encodeAttrs(encoder, xbContext);

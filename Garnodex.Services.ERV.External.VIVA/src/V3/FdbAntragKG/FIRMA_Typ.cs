@@ -1230,7 +1230,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragKG {
 			// xsi:type is written only when the caller declared a different type for the element,
 			// which lets a receiver rebuild the right class through createObject; a null declared
 			// type, as passed for most children here, never produces xsi:type.
-			if (((XmlQualifiedName)elemDeclType) != null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			

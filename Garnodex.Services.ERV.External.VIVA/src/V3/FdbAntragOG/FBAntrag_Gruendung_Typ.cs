@@ -239,7 +239,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragOG
 			// Only a namespace-qualified PRUEFSUMME is accepted. An unqualified attribute returns
 			// false, and decode ignores that result.
 			if ((name.CompareTo("PRUEFSUMME") == 0) && (ns.CompareTo("ns://firmenbuch.justiz.gv.at/Begehren/v1/FBAntragOG") == 0)) {
-				pRUEFSUMME = (String)text;
+				pRUEFSUMME = text;
 				_set_pRUEFSUMME = true;
 				return true;
 			}
@@ -471,7 +471,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbAntragOG
 		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
 			base.encodeNamespaces(encoder);
 			// xsi:type is written only when the declared element type is a different type.
-			if (((System.Xml.XmlQualifiedName)elemDeclType != null) && (XSD_TYPE.equals(elemDeclType) == false)) {
+			if ((elemDeclType != null) && (XSD_TYPE.equals(elemDeclType) == false)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);

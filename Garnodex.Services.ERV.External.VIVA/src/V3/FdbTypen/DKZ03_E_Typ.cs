@@ -73,7 +73,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
     {
       // The cast to XmlQualifiedName makes this a reference null test rather than a call to an
       // overloaded equality on XBQualifiedName.
-      if ((System.Xml.XmlQualifiedName)type == null || type.equals(XSD_TYPE))
+      if (type == null || type.equals(XSD_TYPE))
         return new DKZ03_E_Typ();
       if (type.equals(FI_DKZ03_E_Typ.XSD_TYPE))
         return new FI_DKZ03_E_Typ();
@@ -715,7 +715,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
       // xsi:type is written only when the element is declared with a different type, so a
       // base-typed element declared as this type carries no xsi:type. The cast gives a reference
       // null test.
-      if (!((System.Xml.XmlQualifiedName)elemDeclType == null) && !XSD_TYPE.equals(elemDeclType))
+      if (!(elemDeclType == null) && !XSD_TYPE.equals(elemDeclType))
         encoder.encodeXsiType(XSD_TYPE);
       encodeAttrs(encoder, xbContext);
 

@@ -242,7 +242,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 		/// built for xsi:type dispatch, and anything else is rejected.
 		/// </summary>
 		public static DKZ04_E_Typ createObject(XBQualifiedName type) {
-			if (type == (XmlQualifiedName)null || type.equals(XSD_TYPE)) {
+			if (type == null || type.equals(XSD_TYPE)) {
 				return new DKZ04_E_Typ();
 			}
 			if (type.equals(FI_DKZ04_E_Typ.XSD_TYPE)) {
@@ -555,7 +555,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 			encodeNamespaces(encoder);
 			// xsi:type is written only when the declared type differs, such as when this base type
 			// stands in for another.
-			if (elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);

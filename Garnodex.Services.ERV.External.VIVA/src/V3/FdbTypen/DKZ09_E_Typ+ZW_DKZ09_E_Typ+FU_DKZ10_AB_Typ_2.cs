@@ -79,7 +79,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen {
 	public static DKZ09_E_Typ createObject(XBQualifiedName type){
 	    // A missing xsi:type or this type's own name yields the base class; FI_DKZ09_E_Typ is the
 	    // only accepted derived type, and any other name fails the decode.
-	    if ((System.Xml.XmlQualifiedName)type == (System.Xml.XmlQualifiedName)null || type.equals(XSD_TYPE)){
+	    if (type == null || type.equals(XSD_TYPE)){
 		return new DKZ09_E_Typ();
 	    } else if (type.equals(FI_DKZ09_E_Typ.XSD_TYPE)){
 		return new FI_DKZ09_E_Typ();
@@ -318,7 +318,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen {
 	    encodeNamespaces(encoder);
 	    // An xsi:type is written only when the declared type differs, so derived instances like
 	    // FI_DKZ09_E_Typ identify themselves when used through the base declaration.
-	    if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+	    if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 		encoder.encodeXsiType(XSD_TYPE);
 	    }
 	    encodeAttrs(encoder, xbContext);
@@ -435,7 +435,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen {
 	}
 	public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
 	    encodeNamespaces(encoder);
-	    if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+	    if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 		encoder.encodeXsiType(XSD_TYPE);
 	    }
 	    encodeAttrs(encoder, xbContext);

@@ -21,7 +21,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
         /// </summary>
         public static DKZ17_E_Typ createObject(XBQualifiedName type)
         {
-            if ((XmlQualifiedName)type == null || type.equals(XSD_TYPE))
+            if (type == null || type.equals(XSD_TYPE))
             {
                 return (new DKZ17_E_Typ());
             }
@@ -353,7 +353,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
             encodeNamespaces(encoder);
             // Writes xsi:type only when the declared element type is set and differs from this
             // type, so that a reader can pick the right subtype through createObject.
-            if ((XmlQualifiedName)elemDeclType != null &&
+            if (elemDeclType != null &&
                 !XSD_TYPE.equals(elemDeclType))
             {
                 encoder.encodeXsiType(XSD_TYPE);

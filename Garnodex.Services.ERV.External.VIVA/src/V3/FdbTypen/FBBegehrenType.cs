@@ -993,7 +993,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 			base.encodeNamespaces(encoder);
 
 			// XSI Type required?
-			if ((System.Xml.XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 

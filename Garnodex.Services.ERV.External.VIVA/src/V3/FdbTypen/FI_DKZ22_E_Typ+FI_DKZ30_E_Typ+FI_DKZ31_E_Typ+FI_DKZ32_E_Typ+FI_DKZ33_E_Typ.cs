@@ -121,7 +121,7 @@ public class FI_DKZ22_E_Typ : XBComplexType {
         base.encodeNamespaces(encoder);
         // xsi:type is written only when the declared element type differs from this type, for
         // instance when a derived type stands in for a base declaration.
-        if ((System.Xml.XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
             encoder.encodeXsiType(XSD_TYPE);
         }
         encodeAttrs(encoder, xbContext);
@@ -260,7 +260,7 @@ public class FI_DKZ30_E_Typ : XBComplexType {
 
     public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
         base.encodeNamespaces(encoder);
-        if ((System.Xml.XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
             encoder.encodeXsiType(XSD_TYPE);
         }
         encodeAttrs(encoder, xbContext);
@@ -475,7 +475,7 @@ public class FI_DKZ31_E_Typ : XBComplexType {
 
     public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
         base.encodeNamespaces(encoder);
-        if ((System.Xml.XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
             encoder.encodeXsiType(XSD_TYPE);
         }
         encodeAttrs(encoder, xbContext);
@@ -602,7 +602,7 @@ public class FI_DKZ32_E_Typ : XBComplexType {
 
     public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
         base.encodeNamespaces(encoder);
-        if ((System.Xml.XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
             encoder.encodeXsiType(XSD_TYPE);
         }
         encodeAttrs(encoder, xbContext);
@@ -763,7 +763,7 @@ public class FI_DKZ33_E_Typ : XBComplexType {
 
     public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
         base.encodeNamespaces(encoder);
-        if ((System.Xml.XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+        if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
             encoder.encodeXsiType(XSD_TYPE);
         }
         encodeAttrs(encoder, xbContext);

@@ -375,7 +375,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 			base.encodeNamespaces(encoder);
 			// xsi:type is written only when the declared type differs from this one, so a plain
 			// use of the type needs no type attribute.
-			if (((System.Xml.XmlQualifiedName)elemDeclType) != null && ! (XSD_TYPE.equals (elemDeclType))) {
+			if (elemDeclType != null && ! (XSD_TYPE.equals (elemDeclType))) {
 			encoder.encodeXsiType (XSD_TYPE);
 			}		  encodeAttrs (encoder, xbContext);
 

@@ -524,7 +524,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 					  XBQualifiedName elemDeclType, bool ignoreContent) {
 	  base.encodeNamespaces(encoder);
 	  // xsi:type is only needed when this type is used in place of a different declared type.
-	  if (((System.Xml.XmlQualifiedName)elemDeclType) != null && ! (XSD_TYPE.equals (elemDeclType))) {
+	  if (elemDeclType != null && ! (XSD_TYPE.equals (elemDeclType))) {
 		encoder.encodeXsiType (XSD_TYPE);
 	  }		  encodeAttrs (encoder, xbContext);
 

@@ -318,7 +318,7 @@ new XBQualifiedName("ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen", "RECHTST
 		 bool ignoreContent)
 		{
 			encodeNamespaces(encoder);
-			if ((elemDeclType != (XmlQualifiedName)null) && (XSD_TYPE.equals(elemDeclType) != true))
+			if ((elemDeclType != null) && (XSD_TYPE.equals(elemDeclType) != true))
 			{
 				encoder.encodeXsiType(XSD_TYPE);
 			}

@@ -168,7 +168,7 @@ new com.objsys.xbinder.runtime.XBQualifiedName("ns://firmenbuch.justiz.gv.at/Beg
                 throw new com.objsys.xbinder.runtime.XBArrayException(index);
             }
 
-            this.tXTVERTR[index] = (string)value;
+            this.tXTVERTR[index] = value;
         }
 
         /// <summary>

@@ -613,7 +613,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 		{
 			this.encodeNamespaces(encoder);
 			// xsi:type is written only when a declared type is given and differs from this type.
-			if (elemDeclType != (XmlQualifiedName) null
+			if (elemDeclType != null
 				&& !XSD_TYPE.equals(elemDeclType))
 			{
 				encoder.encodeXsiType(XSD_TYPE);

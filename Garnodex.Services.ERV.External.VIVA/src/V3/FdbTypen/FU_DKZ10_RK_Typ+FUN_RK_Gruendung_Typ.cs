@@ -328,7 +328,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
             encoder.encodeStartElement("DATVON", _FdbTypen.NS_URI, _FdbTypen.NS_PREFIX);
             String _simpleVal;
             // A null DATVON is not checked here and is passed straight to encodeChars.
-            _simpleVal = (String)dATVON;
+            _simpleVal = dATVON;
             encoder.encodeChars(_simpleVal);
             encoder.encodeEndElement();
 

@@ -317,7 +317,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 						else
 						{
 							strValue = com.objsys.xbinder.runtime.XBSimpleType.whitespaceCollapse(strValue);
-							this.dATBIS.elemValue = (System.String)strValue;
+							this.dATBIS.elemValue = strValue;
 						}
 						more = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
 						if (more)

@@ -259,7 +259,7 @@ new XBQualifiedName("ns://firmenbuch.justiz.gv.at/Begehren/v2/FBTypen", "DATBIS"
 			encodeNamespaces(encoder);
 			// xsi:type is emitted only when the declared element type differs, for example when a
 			// derived type is written in place of its base.
-			if ((elemDeclType != (XmlQualifiedName)null) && (XSD_TYPE.equals(elemDeclType) != true))
+			if ((elemDeclType != null) && (XSD_TYPE.equals(elemDeclType) != true))
 			{
 				encoder.encodeXsiType(XSD_TYPE);
 			}

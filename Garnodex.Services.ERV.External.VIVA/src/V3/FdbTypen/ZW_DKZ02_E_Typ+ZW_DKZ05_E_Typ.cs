@@ -188,7 +188,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen {
           XBQualifiedName elemDeclType, bool ignoreContent) {
    encodeNamespaces(encoder);
    // xsi:type is written only when the declared element type is known and differs from this type.
-   if((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)){
+   if(elemDeclType != null && !XSD_TYPE.equals(elemDeclType)){
      encoder.encodeXsiType(XSD_TYPE);
    }
     encodeAttrs(encoder, xbContext);
@@ -363,7 +363,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen {
   public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, 
           XBQualifiedName elemDeclType, bool ignoreContent) {
    encodeNamespaces(encoder);
-   if((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)){
+   if(elemDeclType != null && !XSD_TYPE.equals(elemDeclType)){
      encoder.encodeXsiType(XSD_TYPE);
    }
     encodeAttrs(encoder, xbContext);

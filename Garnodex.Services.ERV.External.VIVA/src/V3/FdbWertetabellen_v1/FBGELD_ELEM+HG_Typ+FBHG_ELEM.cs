@@ -427,15 +427,15 @@ public class HG_Typ : com.objsys.xbinder.runtime.XBComplexType
         // All three children are always written, in schema order, even when a field is null.
         // Whatever encodeChars does with a null value is what ends up in the output.
         encoder.encodeStartElement("CDE3", _FdbWertetabellen_v1.NS_URI, _FdbWertetabellen_v1.NS_PREFIX);
-        System.String _valStr = (System.String)this.cDE3;
+        System.String _valStr = this.cDE3;
         encoder.encodeChars(_valStr);
         encoder.encodeEndElement();
         encoder.encodeStartElement("CDE5", _FdbWertetabellen_v1.NS_URI, _FdbWertetabellen_v1.NS_PREFIX);
-        _valStr = (System.String)this.cDE5;
+        _valStr = this.cDE5;
         encoder.encodeChars(_valStr);
         encoder.encodeEndElement();
         encoder.encodeStartElement("NAME", _FdbWertetabellen_v1.NS_URI, _FdbWertetabellen_v1.NS_PREFIX);
-        _valStr = (System.String)this.nAME;
+        _valStr = this.nAME;
         encoder.encodeChars(_valStr);
         encoder.encodeEndElement();
     }

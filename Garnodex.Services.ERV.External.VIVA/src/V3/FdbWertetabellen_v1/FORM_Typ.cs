@@ -701,7 +701,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbWertetabellen_v1
             
             // xsi:type is only written when a declared type is given and differs, so encode with
             // null never adds it.
-            if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType))
+            if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
             encoder.encodeXsiType(XSD_TYPE);
             
             encodeAttrs(encoder, xbContext);

@@ -577,7 +577,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbWertetabellen_v1
                 {
                     fUNKElement = new System.Collections.Generic.List<FUNK_Typ>();
                 };
-                return (System.Collections.Generic.IList<FUNK_Typ>)fUNKElement;
+                return fUNKElement;
             }
         }
 

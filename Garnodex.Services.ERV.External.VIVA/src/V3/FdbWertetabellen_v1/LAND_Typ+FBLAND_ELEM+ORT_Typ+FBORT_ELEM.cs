@@ -459,7 +459,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbWertetabellen_v1 {
             if ( lANDElement == null) {
                 lANDElement = new System.Collections.Generic.List<LAND_Typ> ();
             }
-            return ( System.Collections.Generic.IList<LAND_Typ>) this.lANDElement;
+            return this.lANDElement;
         }
         
         public bool isSetLANDElement()
@@ -478,7 +478,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbWertetabellen_v1 {
                 if ( lANDElement == null) {
                     lANDElement = new System.Collections.Generic.List<LAND_Typ> ();
                 }
-                return ( System.Collections.Generic.IList<LAND_Typ>) this.lANDElement;
+                return this.lANDElement;
             }
         }
         
@@ -824,7 +824,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbWertetabellen_v1 {
             if ( oRTElement == null) {
                 oRTElement = new System.Collections.Generic.List<ORT_Typ> ();
             }
-            return ( System.Collections.Generic.IList<ORT_Typ>) this.oRTElement;
+            return this.oRTElement;
         }
         
         public bool isSetORTElement()
@@ -842,7 +842,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbWertetabellen_v1 {
                 if ( oRTElement == null) {
                     oRTElement = new System.Collections.Generic.List<ORT_Typ> ();
                 }
-                return ( System.Collections.Generic.IList<ORT_Typ>) this.oRTElement;
+                return this.oRTElement;
             }
         }
         

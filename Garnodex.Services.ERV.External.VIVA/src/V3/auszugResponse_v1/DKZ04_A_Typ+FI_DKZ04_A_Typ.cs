@@ -14,7 +14,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1
 		/// </summary>
 		public static DKZ04_A_Typ createObject(XBQualifiedName type)
 		{
-			if ((XmlQualifiedName) type == null || type.equals(XSD_TYPE))
+			if (type == null || type.equals(XSD_TYPE))
 				return new DKZ04_A_Typ();
 			if (type.equals(FI_DKZ04_A_Typ.XSD_TYPE))
 				return new FI_DKZ04_A_Typ();
@@ -313,7 +313,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1
 			encodeNamespaces(encoder);
 			// xsi:type is written only when the declared element type differs from this type, so a
 			// derived instance stays recognisable to a reader and createObject can rebuild it.
-			if ((XmlQualifiedName) elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 				encoder.encodeXsiType(XSD_TYPE);
 			encodeAttrs(encoder, xbContext);
 			// ignoreContent writes xsi:nil="true" after the attributes and leaves out all child
@@ -634,7 +634,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1
 		public override void  encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
 		{
 			encodeNamespaces(encoder);
-			if ((XmlQualifiedName) elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 				encoder.encodeXsiType(XSD_TYPE);
 			encodeAttrs(encoder, xbContext);
 			if (ignoreContent)

@@ -1699,7 +1699,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1 {
         {
             base.encodeNamespaces(encoder);
 
-            if ((elemDeclType!=(System.Xml.XmlQualifiedName)null) && (!(XSD_TYPE.equals(elemDeclType)))) {
+            if ((elemDeclType!=null) && (!(XSD_TYPE.equals(elemDeclType)))) {
                 encoder.encodeXsiType(XSD_TYPE);
             }
 

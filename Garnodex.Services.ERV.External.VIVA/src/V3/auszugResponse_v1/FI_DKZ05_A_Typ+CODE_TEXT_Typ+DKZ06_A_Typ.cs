@@ -465,7 +465,7 @@ public class FI_DKZ05_A_Typ : XBComplexType
         encodeNamespaces(encoder);
 	    // An xsi:type is written only when the declared type differs from this one. A null
 	    // declared type writes none, as happens when a parent encodes a child with null.
-	    if ((System.Xml.XmlQualifiedName)elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
+	    if (elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
 	        encoder.encodeXsiType(XSD_TYPE);
         }
         encodeAttrs(encoder, xbContext);
@@ -734,7 +734,7 @@ public class CODE_TEXT_Typ : XBComplexType
         bool     ignoreContent)
     {
         encodeNamespaces(encoder);
-	    if ((System.Xml.XmlQualifiedName)elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
+	    if (elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
 	        encoder.encodeXsiType(XSD_TYPE);
         }
         encodeAttrs(encoder, xbContext);
@@ -1035,7 +1035,7 @@ public class DKZ06_A_Typ : XBComplexType
         bool     ignoreContent)
     {
         encodeNamespaces(encoder);
-	    if ((System.Xml.XmlQualifiedName)elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
+	    if (elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
 	        encoder.encodeXsiType(XSD_TYPE);
         }
         encodeAttrs(encoder, xbContext);

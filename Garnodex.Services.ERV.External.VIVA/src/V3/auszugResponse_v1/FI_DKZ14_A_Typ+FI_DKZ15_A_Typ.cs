@@ -246,7 +246,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1
             // Passing null to the setter is the only way to unset it.
             if (oRGANISATIONSFORM == null)
                 throw new com.objsys.xbinder.runtime.XBException("field oRGANISATIONSFORM not set");
-            return (CODE_TEXT_Typ)oRGANISATIONSFORM;
+            return oRGANISATIONSFORM;
         }
         
 /// <summary>
@@ -761,7 +761,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1
             // Null means absent; setting null is the only way to unset RECHTSEIGENSCHAFT.
             if (rECHTSEIGENSCHAFT == null)
                 throw new com.objsys.xbinder.runtime.XBException("field rECHTSEIGENSCHAFT not set");
-            return (CODE_TEXT_Typ)rECHTSEIGENSCHAFT;
+            return rECHTSEIGENSCHAFT;
         }
         
 /// <summary>

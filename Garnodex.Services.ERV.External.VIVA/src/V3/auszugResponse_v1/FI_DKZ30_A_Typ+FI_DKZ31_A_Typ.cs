@@ -410,7 +410,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1
           encodeNamespaces(encoder);
           // xsi:type is written only when the declared type differs from this one. A null
           // elemDeclType means none is written.
-          if (((XmlQualifiedName) elemDeclType != null) && !XSD_TYPE.equals(elemDeclType)) {
+          if ((elemDeclType != null) && !XSD_TYPE.equals(elemDeclType)) {
           encoder.encodeXsiType(XSD_TYPE);
           }
           // Attributes must be written before xsi:nil or content, since they belong to the start
@@ -742,7 +742,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1
       public virtual void encode (XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
       {
           encodeNamespaces(encoder);
-          if (((XmlQualifiedName) elemDeclType != null) && !XSD_TYPE.equals(elemDeclType)) {
+          if ((elemDeclType != null) && !XSD_TYPE.equals(elemDeclType)) {
           encoder.encodeXsiType(XSD_TYPE);
           }
           encodeAttrs(encoder, xbContext);

@@ -562,7 +562,7 @@ public class  FU_DKZ11_A_Typ : XBComplexType
                                             _auszugResponse_v1.NS_URI,
                                             _auszugResponse_v1.NS_PREFIX);
                 String
-                __value = (String) e;
+                __value = e;
                 encoder.encodeChars(__value);
                 encoder.encodeEndElement();
             }

@@ -200,7 +200,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1
 			// nothing.
 			if (aUSL_HG == null)
 				aUSL_HG = new System.Collections.Generic.List<string>();
-			return (System.Collections.Generic.IList<string>)aUSL_HG;
+			return aUSL_HG;
 		}
 	
         protected System.Collections.Generic.IList<string> aUSL_HG;
@@ -226,7 +226,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1
 			{
 				if (aUSL_HG == null)
 					aUSL_HG = new System.Collections.Generic.List<string>();
-				return (System.Collections.Generic.IList<string>)aUSL_HG;
+				return aUSL_HG;
 			}
 		}
 	
@@ -542,13 +542,13 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1
 			}
 			if ( _set_aUSL_FN ) {
 				encoder.encodeStartElement("AUSL_FN", _auszugResponse_v1.NS_URI,  _auszugResponse_v1.NS_PREFIX);
-				String  textVal = (System.String)aUSL_FN;
+				String  textVal = aUSL_FN;
 				encoder.encodeChars(textVal);
 				encoder.encodeEndElement ();
 			}
 			if ( _set_aUSL_SITZ ) {
 				encoder.encodeStartElement("AUSL_SITZ", _auszugResponse_v1.NS_URI,  _auszugResponse_v1.NS_PREFIX);
-				String  textVal = (System.String)aUSL_SITZ;
+				String  textVal = aUSL_SITZ;
 				encoder.encodeChars(textVal);
 				encoder.encodeEndElement ();
 			}

@@ -344,7 +344,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1
 		{
 			if ( _set_pE_FNR ) {
 				encoder.encodeStartElement("PE_FNR", _auszugResponse_v1.NS_URI,  _auszugResponse_v1.NS_PREFIX);
-				String  textVal = (System.String)pE_FNR;
+				String  textVal = pE_FNR;
 				encoder.encodeChars(textVal);
 				encoder.encodeEndElement ();
 			}

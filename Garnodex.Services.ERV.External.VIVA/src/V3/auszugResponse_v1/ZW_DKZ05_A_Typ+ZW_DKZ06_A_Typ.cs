@@ -363,7 +363,7 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifie
     encodeNamespaces(encoder);
     // xsi:type is written only when the declared element type differs from this type, so a reader
     // can pick this type on decode.
-    if((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType))
+    if(elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
         encoder.encodeXsiType(XSD_TYPE);
     encodeAttrs(encoder, xbContext);
     if (ignoreContent)
@@ -639,7 +639,7 @@ public override void decode(XmlTextReader reader, XBContext xbContext, bool isNi
 public override void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
   {
     encodeNamespaces(encoder);
-    if((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType))
+    if(elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
         encoder.encodeXsiType(XSD_TYPE);
     encodeAttrs(encoder, xbContext);
     if (ignoreContent)

@@ -200,7 +200,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1 {
                     foreach (string data_bEZEICHNUNG in bEZEICHNUNG) {
                         encoder.encodeStartElement("BEZEICHNUNG", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
                         string tmp__bEZEICHNUNG = data_bEZEICHNUNG;
-                        encoder.encodeChars((string)tmp__bEZEICHNUNG);
+                        encoder.encodeChars(tmp__bEZEICHNUNG);
                         encoder.encodeEndElement();
                     }
                 }
@@ -773,30 +773,30 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1 {
             // presence flag is set, and the objects only when they are non-null.
             encoder.encodeStartElement("CODE", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
             string tmp__cODE = cODE;
-            encoder.encodeChars((string)tmp__cODE);
+            encoder.encodeChars(tmp__cODE);
             encoder.encodeEndElement();
             if(_set_tXTZUS){
                 encoder.encodeStartElement("TXTZUS", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
                 string tmp__tXTZUS = tXTZUS;
-                encoder.encodeChars((string)tmp__tXTZUS);
+                encoder.encodeChars(tmp__tXTZUS);
                 encoder.encodeEndElement();
             }
             if (_set_dATUM_VOM) {
                 encoder.encodeStartElement("DATUM_VOM", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
                 string tmp__DATUM_VOM = dATUM_VOM;
-                encoder.encodeChars((string)tmp__DATUM_VOM);
+                encoder.encodeChars(tmp__DATUM_VOM);
                 encoder.encodeEndElement();
             }
             if (_set_zEICHEN) {
                 encoder.encodeStartElement("ZEICHEN", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
                 string tmp__zEICHEN = zEICHEN;
-                encoder.encodeChars((string)tmp__zEICHEN);
+                encoder.encodeChars(tmp__zEICHEN);
                 encoder.encodeEndElement();
             }
             if (_set_aBSCDE) {
                 encoder.encodeStartElement("ABSCDE", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
                 string tmp__aBSCDE = aBSCDE;
-                encoder.encodeChars((string)tmp__aBSCDE);
+                encoder.encodeChars(tmp__aBSCDE);
                 encoder.encodeEndElement();
             }
 			if (rTS_NAME != null) {
@@ -815,7 +815,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1 {
 				foreach (string data_RTS in rTS) {
 					encoder.encodeStartElement("RTS", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
 					string tmp__RTS = data_RTS;
-					encoder.encodeChars((string)tmp__RTS);
+					encoder.encodeChars(tmp__RTS);
 					encoder.encodeEndElement();
 				}
 			}
@@ -823,7 +823,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.auszugResponse_v1 {
 				foreach (string data_TEXT in tEXT) {
 					encoder.encodeStartElement("TEXT", _auszugResponse_v1.NS_URI, _auszugResponse_v1.NS_PREFIX);
 					string tmp__TEXT = data_TEXT;
-					encoder.encodeChars((string)tmp__TEXT);
+					encoder.encodeChars(tmp__TEXT);
 					encoder.encodeEndElement();
 				}
 			}

@@ -1633,7 +1633,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbAntragGmbH {
 			encodeNamespaces(encoder);
 
 			// write out xsi:type if this object is of a derived type
-			if (elemDeclType != (System.Xml.XmlQualifiedName)null) {
+			if (elemDeclType != null) {
 				// xsi:type is written only when a declared type is given and differs from this
 				// type; a null declared type never writes it.
 				if (!XSD_TYPE.equals(elemDeclType)) {

@@ -1016,7 +1016,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbAntragGmbH {
             this.encodeNamespaces(encoder);
             // xsi:type is written only when the element is declared with a different type, so the
             // reader can resolve this concrete type; a null declared type writes none.
-            if (((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null) && (!XSD_TYPE.equals(elemDeclType))) {
+            if ((elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType))) {
                 encoder.encodeXsiType(XSD_TYPE);
             }
             this.encodeAttrs(encoder, xbContext);

@@ -1013,7 +1013,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbAntragKG
 
             // xsi:type is written only when the declared type differs from FIRMA_Typ. The usual
             // case of an element declared as FIRMA_Typ therefore carries no extra attribute.
-            if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) 
+            if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) 
             {
                 encoder.encodeXsiType(XSD_TYPE);
             }

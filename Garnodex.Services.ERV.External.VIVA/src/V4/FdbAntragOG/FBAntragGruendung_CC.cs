@@ -25,7 +25,7 @@ public class FBAntragGruendung_CC : XBDocumentCodec {
         if (this.fBAntragGruendung == null)
             throw new XBException("field fBAntragGruendung not set");
 
-        return (Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG.FBAntrag_Gruendung_Typ)fBAntragGruendung;
+        return fBAntragGruendung;
     }
 
     public bool isSetFBAntragGruendung() {
@@ -50,7 +50,7 @@ public class FBAntragGruendung_CC : XBDocumentCodec {
             if (this.fBAntragGruendung == null)
                 throw new XBException("field fBAntragGruendung not set");
 
-            return (Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG.FBAntrag_Gruendung_Typ)fBAntragGruendung;
+            return fBAntragGruendung;
         }
         set {
             this.fBAntragGruendung = value;

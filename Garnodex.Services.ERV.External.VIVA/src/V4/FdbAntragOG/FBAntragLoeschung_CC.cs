@@ -24,7 +24,7 @@ public class FBAntragLoeschung_CC : XBDocumentCodec {
         if (this.fBAntragLoeschung == null)
             throw new XBException("field fBAntragLoeschung not set");
 
-        return (Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG.FBAntrag_Loeschung_Typ)fBAntragLoeschung;
+        return fBAntragLoeschung;
     }
 
     public bool isSetFBAntragLoeschung() {
@@ -49,7 +49,7 @@ public class FBAntragLoeschung_CC : XBDocumentCodec {
             if (this.fBAntragLoeschung == null)
                 throw new XBException("field fBAntragLoeschung not set");
 
-            return (Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG.FBAntrag_Loeschung_Typ)fBAntragLoeschung;
+            return fBAntragLoeschung;
         }
         set {
             this.fBAntragLoeschung = value;

@@ -24,7 +24,7 @@ public class FBAntrag_CC : XBDocumentCodec {
         if (this.fBAntrag == null)
             throw new XBException("field fBAntrag not set");
 
-        return (Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG.FBAntrag_Typ)fBAntrag;
+        return fBAntrag;
     }
 
     public bool isSetFBAntrag() {
@@ -49,7 +49,7 @@ public class FBAntrag_CC : XBDocumentCodec {
             if (this.fBAntrag == null)
                 throw new XBException("field fBAntrag not set");
 
-            return (Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG.FBAntrag_Typ)fBAntrag;
+            return fBAntrag;
         }
         set {
             this.fBAntrag = value;

@@ -309,7 +309,7 @@ protected virtual bool decodeAttr(String name, String ns, String prefix, String 
     }
 
     if (name.CompareTo("PRUEFSUMME") == 0 && ns.CompareTo("ns://firmenbuch.justiz.gv.at/Begehren/v2/FBAntragOG") == 0) {
-        this.pRUEFSUMME = (string)text;
+        this.pRUEFSUMME = text;
         this._set_pRUEFSUMME = true;
         return true;
     }
@@ -332,7 +332,7 @@ protected virtual void encodeAttrs(XBXmlEncoder encoder, XBContext xbContext)
         encoder.encodeAttr("FNR", "ns://firmenbuch.justiz.gv.at/Begehren/v2/FBAntragOG", "fb", encoded_fNR);
     }
     if (this._set_pRUEFSUMME) {
-        String encoded_pRUEFSUMME = (string)this.pRUEFSUMME;
+        String encoded_pRUEFSUMME = this.pRUEFSUMME;
         encoder.encodeAttr("PRUEFSUMME", "ns://firmenbuch.justiz.gv.at/Begehren/v2/FBAntragOG", "fb", encoded_pRUEFSUMME);
     }
 

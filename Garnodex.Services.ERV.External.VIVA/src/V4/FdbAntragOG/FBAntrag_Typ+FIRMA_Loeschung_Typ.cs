@@ -413,7 +413,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG
 					// FIRMA, FUNKTION, branches, persons, KUMULIERTER_ANTRAG. An element out of
 					// that order is not matched by any later check and ends up as unexpected
 					// content.
-					if (bContent && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[0], (System.String) curElemNamespace, (System.String) curElemName))
+					if (bContent && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[0], curElemNamespace, curElemName))
 					{
 						sACHVERHALT = new Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.SACHVERHALT_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
@@ -425,7 +425,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG
 							curElemNamespace = reader.NamespaceURI;
 						}
 					}
-					if (bContent && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[1], (System.String) curElemNamespace, (System.String) curElemName))
+					if (bContent && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[1], curElemNamespace, curElemName))
 					{
 						fIRMA = new FIRMA_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
@@ -437,7 +437,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG
 							curElemNamespace = reader.NamespaceURI;
 						}
 					}
-					if (bContent && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[2], (System.String) curElemNamespace, (System.String) curElemName))
+					if (bContent && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[2], curElemNamespace, curElemName))
 					{
 						fUNKTION = new FUN_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
@@ -459,7 +459,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG
 						// Only consecutive ZWEIGNIEDERLASSUNG elements are collected; the loop
 						// stops at the first element with another name and leaves the reader on it
 						// for the PERSON check below.
-						while (com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[3], (System.String) curElemNamespace, (System.String) curElemName))
+						while (com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[3], curElemNamespace, curElemName))
 						{
 							Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.ZWL_Typ obj = new Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.ZWL_Typ();
 							xbContext.decodeSchemaLocationAttrs(reader);
@@ -479,7 +479,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG
 					pERSON = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.PER_Typ>();
 					if (bContent)
 					{
-						while (com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[4], (System.String) curElemNamespace, (System.String) curElemName))
+						while (com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[4], curElemNamespace, curElemName))
 						{
 							Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.PER_Typ obj = new Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.PER_Typ();
 							xbContext.decodeSchemaLocationAttrs(reader);
@@ -493,7 +493,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG
 							curElemNamespace = reader.NamespaceURI;
 						}
 					}
-					if (bContent && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[5], (System.String) curElemNamespace, (System.String) curElemName))
+					if (bContent && com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[5], curElemNamespace, curElemName))
 					{
 						kUMULIERTER_ANTRAG = new Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.KUMULIERTER_ANTRAG_Typ();
 						xbContext.decodeSchemaLocationAttrs(reader);
@@ -703,7 +703,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG
 					rECHTSTATSACHE = new System.Collections.Generic.List<Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.RECHTSTATSACHE_Loeschung_Typ>();
 					if (bContent)
 					{
-						while (com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[0], (System.String) curElemNamespace, (System.String) curElemName))
+						while (com.objsys.xbinder.runtime.XBQualifiedName.namesMatch((com.objsys.xbinder.runtime.XBQualifiedName) particleInfo[0], curElemNamespace, curElemName))
 						{
 							Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.RECHTSTATSACHE_Loeschung_Typ obj = new Garnodex.Services.ERV.External.VIVA.V4.FdbTypen.RECHTSTATSACHE_Loeschung_Typ();
 							xbContext.decodeSchemaLocationAttrs(reader);

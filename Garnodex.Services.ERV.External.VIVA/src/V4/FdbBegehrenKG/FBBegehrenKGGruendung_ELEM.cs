@@ -165,7 +165,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbBegehrenKG
             encodeNamespaces(encoder);
             // xsi:type is written only when the declared element type differs from this class's
             // type, which marks a derived type for the reader.
-            if (!((XmlQualifiedName)elemDeclType == (XmlQualifiedName)null || XSD_TYPE.equals(elemDeclType)))
+            if (!(elemDeclType == null || XSD_TYPE.equals(elemDeclType)))
             {
                 encoder.encodeXsiType(XSD_TYPE);
             }

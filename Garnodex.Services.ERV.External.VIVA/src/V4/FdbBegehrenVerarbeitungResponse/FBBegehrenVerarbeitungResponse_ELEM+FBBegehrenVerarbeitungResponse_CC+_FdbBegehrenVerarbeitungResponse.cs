@@ -130,7 +130,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbBegehrenVerarbeitungResponse
 				return pruefsummeBegehren;
 			}
 			set {
-				pruefsummeBegehren = (string)value;
+				pruefsummeBegehren = value;
 				_set_pruefsummeBegehren = true;
 			}
 		}
@@ -165,7 +165,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbBegehrenVerarbeitungResponse
 				return pruefsummeAuszugPdf;
 			}
 			set {
-				pruefsummeAuszugPdf = (string)value;
+				pruefsummeAuszugPdf = value;
 				_set_pruefsummeAuszugPdf = true;
 			}
 		}
@@ -200,7 +200,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbBegehrenVerarbeitungResponse
 				return pruefsummeAntrag;
 			}
 			set {
-				pruefsummeAntrag = (string)value;
+				pruefsummeAntrag = value;
 				_set_pruefsummeAntrag = true;
 			}
 		}
@@ -235,7 +235,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbBegehrenVerarbeitungResponse
 				return pruefsummeAuszug;
 			}
 			set {
-				pruefsummeAuszug = (string)value;
+				pruefsummeAuszug = value;
 				_set_pruefsummeAuszug = true;
 			}
 		}

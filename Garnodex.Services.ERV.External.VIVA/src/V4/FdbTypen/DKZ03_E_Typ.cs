@@ -227,7 +227,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
 		/// </summary>
 		public static DKZ03_E_Typ createObject (XBQualifiedName type)
 		{
-			if ((XmlQualifiedName)type == null  ||  type.equals(XSD_TYPE))
+			if (type == null  ||  type.equals(XSD_TYPE))
 			{
 				return new DKZ03_E_Typ ();
 			}
@@ -627,7 +627,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
 			base.encodeNamespaces(encoder);
 			// xsi:type is written only when the declared type differs from this one. A subclass
 			// instance reached through this method still names the base type.
-			if ((XmlQualifiedName)elemDeclType != null  &&
+			if (elemDeclType != null  &&
 			    !XSD_TYPE.equals(elemDeclType))
 			{
 				encoder.encodeXsiType (XSD_TYPE);

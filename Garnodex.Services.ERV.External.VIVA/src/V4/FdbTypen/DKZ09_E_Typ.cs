@@ -286,7 +286,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
                             // string with its blanks collapsed is accepted, for example "  2  x "
                             // becomes "2 x".
                             t1 = XBSimpleType.whitespaceCollapse(t1);
-                            dATERST.elemValue = (string)t1;
+                            dATERST.elemValue = t1;
                         }
 
                         rc = XMLStreamHelper.moveToContentElement(reader);

@@ -20,7 +20,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
 			if (type.equals(FI_DKZ20_E_Typ.XSD_TYPE))
 			{
 				FI_DKZ20_E_Typ createdObject = new FI_DKZ20_E_Typ();
-				return (FI_DKZ20_E_Typ)createdObject;
+				return createdObject;
 			}
 			throw new com.objsys.xbinder.runtime.XBValidationException("unknown type:" + type);
 		}

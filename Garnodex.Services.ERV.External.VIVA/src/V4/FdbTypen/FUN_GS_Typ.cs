@@ -353,7 +353,7 @@ false, false);
     encodeNamespaces (encoder);
     // xsi:type is written only when the declared element type differs from this type. For example,
     // declared FUN_GS_Typ writes nothing, while a different declared type writes xsi:type.
-    if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals (elemDeclType))
+    if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType))
         {
       encoder.encodeXsiType (XSD_TYPE);
       }

@@ -453,7 +453,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen {
             base.encodeNamespaces(encoder);
             // xsi:type is written only when a declared type is given and differs from this one. A
             // null elemDeclType writes none.
-            if ((((System.Xml.XmlQualifiedName)elemDeclType) != null) && (!XSD_TYPE.equals(elemDeclType))) {
+            if ((elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType))) {
                 encoder.encodeXsiType(XSD_TYPE);
             }
             this.encodeAttrs(encoder, xbContext);

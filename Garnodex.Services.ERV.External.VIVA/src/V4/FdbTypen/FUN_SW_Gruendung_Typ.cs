@@ -340,7 +340,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
 	{
 		base.encodeNamespaces(encoder);
       
-      if ((XmlQualifiedName)elemDeclType != null)
+      if (elemDeclType != null)
       {
          if (!XSD_TYPE.equals(elemDeclType))
             encoder.encodeXsiType(XSD_TYPE);

@@ -565,7 +565,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
       encodeNamespaces( encoder ) ;
 
       // xsi:type is written only when the declared element type differs from this type.
-      if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType))
+      if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
         encoder.encodeXsiType(XSD_TYPE);
 
       encodeAttrs( encoder, xbContext ) ;

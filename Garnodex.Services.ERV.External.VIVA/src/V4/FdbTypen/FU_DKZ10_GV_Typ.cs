@@ -515,7 +515,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen {
         /// <param name="ignoreContent">Ignore the content of the instance document</param>
         public virtual void encode(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext, com.objsys.xbinder.runtime.XBQualifiedName elemDeclType, bool ignoreContent) {
             base.encodeNamespaces(encoder);
-            if ((((XmlQualifiedName) elemDeclType) != null)) {
+            if ((elemDeclType != null)) {
                 // xsi:type is written only when the declared element type differs from this type.
                 if ((XSD_TYPE.equals(elemDeclType) == false)) {
                     encoder.encodeXsiType(XSD_TYPE);

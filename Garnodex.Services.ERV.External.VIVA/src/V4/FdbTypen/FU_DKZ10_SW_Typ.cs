@@ -519,7 +519,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
       
       // xsi:type is written only when the declared type differs from this one, so a subtype keeps
       // its type on the wire.
-      if ((XmlQualifiedName)elemDeclType != null)
+      if (elemDeclType != null)
       {
          if (!XSD_TYPE.equals(elemDeclType))
             encoder.encodeXsiType(XSD_TYPE);

@@ -130,7 +130,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
     public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
     {
       encodeNamespaces(encoder);
-      if (((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null) && !XSD_TYPE.equals(elemDeclType)) {
+      if ((elemDeclType != null) && !XSD_TYPE.equals(elemDeclType)) {
         encoder.encodeXsiType(XSD_TYPE);
       }
       encodeAttrs(encoder, xbContext);

@@ -172,7 +172,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbWertetabellen_v2
         public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, Boolean ignoreContent)
         {
             encodeNamespaces(encoder);
-            if (((XmlQualifiedName)elemDeclType!=null && !XSD_TYPE.equals(elemDeclType)))
+            if ((elemDeclType!=null && !XSD_TYPE.equals(elemDeclType)))
             {
                 encoder.encodeXsiType(XSD_TYPE);
             }

@@ -319,15 +319,15 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbWertetabellen_v2
         protected virtual void encodeContent(XBXmlEncoder encoder, XBContext xbContext)
         {
             encoder.encodeStartElement("CDE", _FdbWertetabellen_v2.NS_URI, _FdbWertetabellen_v2.NS_PREFIX);
-            System.String tmpvar = (System.String)cDE;
+            System.String tmpvar = cDE;
             encoder.encodeChars(tmpvar);
             encoder.encodeEndElement();
             encoder.encodeStartElement("KAT", _FdbWertetabellen_v2.NS_URI, _FdbWertetabellen_v2.NS_PREFIX);
-            tmpvar = (System.String)kAT;
+            tmpvar = kAT;
             encoder.encodeChars(tmpvar);
             encoder.encodeEndElement();
             encoder.encodeStartElement("BESCHREIBUNG", _FdbWertetabellen_v2.NS_URI, _FdbWertetabellen_v2.NS_PREFIX);
-            tmpvar = (System.String)bESCHREIBUNG;
+            tmpvar = bESCHREIBUNG;
             encoder.encodeChars(tmpvar);
             encoder.encodeEndElement();
             if (fORMS!=null)
@@ -347,7 +347,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbWertetabellen_v2
                 foreach (System.String currItem in tEXT)
                 {
                     encoder.encodeStartElement("TEXT", _FdbWertetabellen_v2.NS_URI, _FdbWertetabellen_v2.NS_PREFIX);
-                    System.String tmpvar1 = (System.String)currItem;
+                    System.String tmpvar1 = currItem;
                     encoder.encodeChars(tmpvar1);
                     encoder.encodeEndElement();
                 }
@@ -385,7 +385,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbWertetabellen_v2
         public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, Boolean ignoreContent)
         {
             encodeNamespaces(encoder);
-            if (((XmlQualifiedName)elemDeclType!=null && !XSD_TYPE.equals(elemDeclType)))
+            if ((elemDeclType!=null && !XSD_TYPE.equals(elemDeclType)))
             {
                 encoder.encodeXsiType(XSD_TYPE);
             }

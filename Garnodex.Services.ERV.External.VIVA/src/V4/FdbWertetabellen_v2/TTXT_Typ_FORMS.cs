@@ -146,7 +146,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbWertetabellen_v2
                 foreach (System.String currItem in fORM)
                 {
                     encoder.encodeStartElement("FORM", _FdbWertetabellen_v2.NS_URI, _FdbWertetabellen_v2.NS_PREFIX);
-                    System.String tmpvar = (System.String)currItem;
+                    System.String tmpvar = currItem;
                     encoder.encodeChars(tmpvar);
                     encoder.encodeEndElement();
                 }
@@ -189,7 +189,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbWertetabellen_v2
         public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, Boolean ignoreContent)
         {
             encodeNamespaces(encoder);
-            if (((XmlQualifiedName)elemDeclType!=null && !XSD_TYPE.equals(elemDeclType)))
+            if ((elemDeclType!=null && !XSD_TYPE.equals(elemDeclType)))
             {
                 encoder.encodeXsiType(XSD_TYPE);
             }

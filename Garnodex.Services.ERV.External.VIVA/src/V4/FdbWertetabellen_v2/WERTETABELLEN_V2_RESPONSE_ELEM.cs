@@ -564,7 +564,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbWertetabellen_v2
 			encodeNamespaces(encoder);
 			// Writes xsi:type only when the declared type is given and differs; a null declared
 			// type (as the codec passes) never writes it.
-			if (((System.Xml.XmlQualifiedName)elemDeclType != null) && (! XSD_TYPE.equals(elemDeclType)))
+			if ((elemDeclType != null) && (! XSD_TYPE.equals(elemDeclType)))
 				encoder.encodeXsiType(XSD_TYPE);
 			encodeAttrs(encoder, xbContext);
 

@@ -388,7 +388,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 					{
 						fUN = new List<FUN_Typ>();
 					}
-					return (IList<FUN_Typ>) fUN;
+					return fUN;
 				}
 			}
 	
@@ -401,7 +401,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				{
 					fUN = new List<FUN_Typ>();
 				}
-				return (IList<FUN_Typ>) fUN;
+				return fUN;
 			}
 	
 			/// <summary>
@@ -436,7 +436,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 					{
 						zWL = new List<ZWL_Typ>();
 					}
-					return (IList<ZWL_Typ>) zWL;
+					return zWL;
 				}
 			}
 	
@@ -449,7 +449,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				{
 					zWL = new List<ZWL_Typ>();
 				}
-				return (IList<ZWL_Typ>) zWL;
+				return zWL;
 			}
 	
 			/// <summary>
@@ -481,7 +481,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 					{
 						pER = new List<PER_Typ>();
 					}
-					return (IList<PER_Typ>) pER;
+					return pER;
 				}
 			}
 	
@@ -494,7 +494,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				{
 					pER = new List<PER_Typ>();
 				}
-				return (IList<PER_Typ>) pER;
+				return pER;
 			}
 	
 			/// <summary>
@@ -530,7 +530,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 					{
 						vOLLZ = new List<VOLLZ_Typ>();
 					}
-					return (IList<VOLLZ_Typ>) vOLLZ;
+					return vOLLZ;
 				}
 			}
 	
@@ -543,7 +543,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				{
 					vOLLZ = new List<VOLLZ_Typ>();
 				}
-				return (IList<VOLLZ_Typ>) vOLLZ;
+				return vOLLZ;
 			}
 	
 			/// <summary>
@@ -575,7 +575,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 					{
 						iDENT = new List<IDENT_Typ>();
 					}
-					return (IList<IDENT_Typ>) iDENT;
+					return iDENT;
 				}
 			}
 	
@@ -588,7 +588,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				{
 					iDENT = new List<IDENT_Typ>();
 				}
-				return (IList<IDENT_Typ>) iDENT;
+				return iDENT;
 			}
 	
 			/// <summary>
@@ -682,7 +682,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 					{
 						eUID = new List<EUID_Typ>();
 					}
-					return (IList<EUID_Typ>) eUID;
+					return eUID;
 				}
 			}
 	
@@ -695,7 +695,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 				{
 					eUID = new List<EUID_Typ>();
 				}
-				return (IList<EUID_Typ>) eUID;
+				return eUID;
 			}
 	
 			/// <summary>
@@ -1219,7 +1219,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
             base.encodeNamespaces(encoder);
             // xsi:type is written only when a declared type is given and it differs from XSD_TYPE.
             // A null elemDeclType writes no xsi:type.
-            if (((System.Xml.XmlQualifiedName)elemDeclType) != null && !XSD_TYPE.equals(elemDeclType))
+            if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
             {
                 encoder.encodeXsiType(XSD_TYPE);
             }

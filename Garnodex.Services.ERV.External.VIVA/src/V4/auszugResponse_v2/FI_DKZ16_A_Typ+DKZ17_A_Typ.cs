@@ -365,7 +365,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 			// xsi:type is written only when the declared element type differs from this class, for
 			// example when it is emitted in place of a base type; a null declared type writes
 			// none.
-			if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null &&
+			if (elemDeclType != null &&
 			    !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
@@ -587,7 +587,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 			if (aUSL_SITZ != null) {
 				foreach (string elem in aUSL_SITZ) {
 					encoder.encodeStartElement(@"AUSL_SITZ", global::Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2._auszugResponse_v2.NS_URI, global::Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2._auszugResponse_v2.NS_PREFIX);
-					string s = (string)elem;
+					string s = elem;
 					// Null entries are passed to encodeChars as they are; what gets written for
 					// them depends on the encoder.
 					encoder.encodeChars(s);
@@ -597,7 +597,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 			if (aUSL_FN != null) {
 				foreach (string elem in aUSL_FN) {
 					encoder.encodeStartElement(@"AUSL_FN", global::Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2._auszugResponse_v2.NS_URI, global::Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2._auszugResponse_v2.NS_PREFIX);
-					string s = (string)elem;
+					string s = elem;
 					encoder.encodeChars(s);
 					encoder.encodeEndElement();
 				}
@@ -637,7 +637,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 		public virtual void encode(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext, com.objsys.xbinder.runtime.XBQualifiedName elemDeclType, bool ignoreContent)
 		{
 			base.encodeNamespaces(encoder);
-			if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null &&
+			if (elemDeclType != null &&
 			    !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}

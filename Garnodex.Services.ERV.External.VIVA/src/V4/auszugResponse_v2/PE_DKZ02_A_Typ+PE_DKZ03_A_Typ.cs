@@ -378,7 +378,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
       base.encodeNamespaces(encoder);
       // xsi:type is written only when a declared element type is given and it differs from this
       // type. Without it, a reader would decode the element as the declared base type.
-      if (((XmlQualifiedName)elemDeclType) != null)
+      if (elemDeclType != null)
         if (!XSD_TYPE.equals(elemDeclType))
           encoder.encodeXsiType(XSD_TYPE);
       encodeAttrs(encoder, xbContext);
@@ -737,7 +737,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
     {
       base.encodeNamespaces(encoder);
       // xsi:type is added only if the declared type is given and differs from this type.
-      if (((XmlQualifiedName)elemDeclType) != null)
+      if (elemDeclType != null)
         if (!XSD_TYPE.equals(elemDeclType))
           encoder.encodeXsiType(XSD_TYPE);
       encodeAttrs(encoder, xbContext);

@@ -193,7 +193,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2 {
             base.encodeNamespaces(encoder);
             // An xsi:type is written only when the caller declared a different element type, so
             // the type can be identified when it replaces a declared base type.
-            if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+            if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
                 encoder.encodeXsiType(XSD_TYPE);
             }
             encodeAttrs(encoder, xbContext);
@@ -637,7 +637,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2 {
         public virtual void encode(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext, com.objsys.xbinder.runtime.XBQualifiedName elemDeclType, bool ignoreContent) {
             base.encodeNamespaces(encoder);
             // An xsi:type is written only when the declared type differs from PER_Typ.
-            if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+            if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
                 encoder.encodeXsiType(XSD_TYPE);
             }
             encodeAttrs(encoder, xbContext);

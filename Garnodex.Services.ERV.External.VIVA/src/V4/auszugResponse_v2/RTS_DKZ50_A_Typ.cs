@@ -20,7 +20,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.auszugResponse_v2
 	  /// </summary>
 	  public static RTS_DKZ50_A_Typ createObject(XBQualifiedName type)
 	  {
-		if (((XmlQualifiedName) type == (XmlQualifiedName) null) || type.equals(XSD_TYPE))
+		if ((type == null) || type.equals(XSD_TYPE))
 			return new RTS_DKZ50_A_Typ();
 		if (type.equals(RTS_DKZ50_Typ.XSD_TYPE))
 			return new RTS_DKZ50_Typ();
