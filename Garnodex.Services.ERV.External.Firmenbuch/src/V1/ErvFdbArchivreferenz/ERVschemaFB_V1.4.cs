@@ -204,7 +204,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbArchivreferenz {
 			encodeNamespaces(encoder);
 			// xsi:type is emitted only when a declared type is given and differs from this type.
 			// The document codec passes null, so no xsi:type is written there.
-			if ((XmlQualifiedName)elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);
@@ -663,7 +663,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbPayload {
 		XBQualifiedName elemDeclType,
 		bool ignoreContent) {
 			encodeNamespaces(encoder);
-			if ((XmlQualifiedName)elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);

@@ -288,7 +288,7 @@ public  class AdresseTyp : XBComplexType
           if (contentFound && XBQualifiedName.namesMatch ((XBQualifiedName)particleInfo[1], childNS, childName)) {
             xbContext.decodeSchemaLocationAttrs (reader);
             string tmp_ort = reader.ReadString ();
-            ort = (string)tmp_ort;
+            ort = tmp_ort;
             // Ort must have 1 to 30 characters, so an empty <Ort/> fails.
             if (ort.Length < 1 || ort.Length > 30) {
               throw new XBLengthVioException (ort.Length);
@@ -336,7 +336,7 @@ public  class AdresseTyp : XBComplexType
             // first. A bad value throws either way, but the exception type can differ with the
             // order.
             postleitzahl_patval.validate (tmp_postleitzahl);
-            postleitzahl = (string)tmp_postleitzahl;
+            postleitzahl = tmp_postleitzahl;
             // This only passes when the length is exactly 4.
             if (postleitzahl.Length < 4 || postleitzahl.Length > 4) {
               throw new XBLengthVioException (postleitzahl.Length);
@@ -360,7 +360,7 @@ public  class AdresseTyp : XBComplexType
           if (contentFound && XBQualifiedName.namesMatch ((XBQualifiedName)particleInfo[4], childNS, childName)) {
             xbContext.decodeSchemaLocationAttrs (reader);
             string tmp_dVR = reader.ReadString ();
-            dVR = (string)tmp_dVR;
+            dVR = tmp_dVR;
             // DVR has no lower length bound, so an empty DVR element is accepted and counts as
             // set.
             if(dVR.Length > 10) {
@@ -477,7 +477,7 @@ public  class AdresseTyp : XBComplexType
 public virtual void encode (XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
 {
   encodeNamespaces (encoder);
-  if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals (elemDeclType)) {
+  if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType)) {
     encoder.encodeXsiType (XSD_TYPE);
   }
   encodeAttrs (encoder, xbContext);
@@ -778,7 +778,7 @@ public  class BankverbindungTyp : XBComplexType
             xbContext.decodeSchemaLocationAttrs (reader);
             string tmp_bankleitzahl = reader.ReadString ();
             bankleitzahl_patval.validate (tmp_bankleitzahl);
-            bankleitzahl = (string)tmp_bankleitzahl;
+            bankleitzahl = tmp_bankleitzahl;
             // Bankleitzahl must have 1 to 5 digits. The flag is set only after the pattern and
             // length checks pass, but the field has already been overwritten by then.
             if (bankleitzahl.Length < 1 || bankleitzahl.Length > 5) {
@@ -796,7 +796,7 @@ public  class BankverbindungTyp : XBComplexType
             xbContext.decodeSchemaLocationAttrs (reader);
             string tmp_kontonummer = reader.ReadString ();
             kontonummer_patval.validate (tmp_kontonummer);
-            kontonummer = (string)tmp_kontonummer;
+            kontonummer = tmp_kontonummer;
             if (kontonummer.Length < 1 || kontonummer.Length > 11) {
               throw new XBLengthVioException (kontonummer.Length);
             }
@@ -812,7 +812,7 @@ public  class BankverbindungTyp : XBComplexType
             xbContext.decodeSchemaLocationAttrs (reader);
             string tmp_iBAN = reader.ReadString ();
             iBAN_patval.validate (tmp_iBAN);
-            iBAN = (string)tmp_iBAN;
+            iBAN = tmp_iBAN;
             _set_iBAN = true;
             contentFound = XMLStreamHelper.moveToContentElement (reader);
             if (contentFound) {
@@ -825,7 +825,7 @@ public  class BankverbindungTyp : XBComplexType
             xbContext.decodeSchemaLocationAttrs (reader);
             string tmp_bIC = reader.ReadString ();
             bIC_patval.validate (tmp_bIC);
-            bIC = (string)tmp_bIC;
+            bIC = tmp_bIC;
             _set_bIC = true;
             contentFound = XMLStreamHelper.moveToContentElement (reader);
           }
@@ -918,7 +918,7 @@ public  class BankverbindungTyp : XBComplexType
 public virtual void encode (XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
 {
   encodeNamespaces (encoder);
-  if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals (elemDeclType)) {
+  if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType)) {
     encoder.encodeXsiType (XSD_TYPE);
   }
   encodeAttrs (encoder, xbContext);

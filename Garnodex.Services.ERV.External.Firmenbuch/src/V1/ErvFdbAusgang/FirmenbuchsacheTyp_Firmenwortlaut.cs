@@ -238,7 +238,7 @@ public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifie
 {
 encodeNamespaces(encoder);
 // xsi:type is written only when the declared type differs from this one.
-if (((XmlQualifiedName)elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType)))
+if ((elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType)))
 {
 encoder.encodeXsiType(XSD_TYPE);
 }

@@ -195,7 +195,7 @@ decodeContent(reader,xbContext,true);}
 public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
 {
 encodeNamespaces(encoder);
-if (((XmlQualifiedName)elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType)))
+if ((elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType)))
 {
 encoder.encodeXsiType(XSD_TYPE);
 }

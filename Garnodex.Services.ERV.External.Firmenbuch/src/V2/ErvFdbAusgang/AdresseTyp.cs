@@ -293,7 +293,7 @@ public class AdresseTyp : com.objsys.xbinder.runtime.XBComplexType {
 					xbContext.decodeSchemaLocationAttrs(reader);
 					// decode simple content
 					string val = reader.ReadString();
-					ort = (string)val;
+					ort = val;
 					// Ort must be 1 to 30 characters; an empty element gives length 0 and fails.
 					if (ort.Length < 1 || ort.Length > 30) {
 						throw new com.objsys.xbinder.runtime.XBLengthVioException(ort.Length);
@@ -339,7 +339,7 @@ public class AdresseTyp : com.objsys.xbinder.runtime.XBComplexType {
 					// The pattern check runs before the length check, so a bad value fails on the
 					// pattern first.
 					postleitzahl_patval.validate(val);
-					postleitzahl = (string)val;
+					postleitzahl = val;
 					// Always false once the pattern passed, since it already forces four
 					// characters.
 					if (postleitzahl.Length < 4 || postleitzahl.Length > 4) {
@@ -363,7 +363,7 @@ public class AdresseTyp : com.objsys.xbinder.runtime.XBComplexType {
 					xbContext.decodeSchemaLocationAttrs(reader);
 					// decode simple content
 					string val = reader.ReadString();
-					dVR = (string)val;
+					dVR = val;
 					// DVR has no lower bound, so an empty DVR element is accepted and counts as
 					// set.
 					if (dVR.Length > 10) {

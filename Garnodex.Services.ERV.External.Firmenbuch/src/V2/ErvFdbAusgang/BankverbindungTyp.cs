@@ -269,7 +269,7 @@ public class BankverbindungTyp : com.objsys.xbinder.runtime.XBComplexType {
 				// decode simple content
 				string val = reader.ReadString();
 				bankleitzahl_patval.validate(val);
-				bankleitzahl = (string)val;
+				bankleitzahl = val;
 				// Bankleitzahl must be 1 to 5 digits; the pattern allows empty, so "" fails here
 				// with length 0.
 				if (bankleitzahl.Length < 1 || bankleitzahl.Length > 5) {
@@ -291,7 +291,7 @@ public class BankverbindungTyp : com.objsys.xbinder.runtime.XBComplexType {
 				// decode simple content
 				string val = reader.ReadString();
 				kontonummer_patval.validate(val);
-				kontonummer = (string)val;
+				kontonummer = val;
 				// Kontonummer must be 1 to 11 digits.
 				if (kontonummer.Length < 1 || kontonummer.Length > 11) {
 					throw new com.objsys.xbinder.runtime.XBLengthVioException(kontonummer.Length);
@@ -312,7 +312,7 @@ public class BankverbindungTyp : com.objsys.xbinder.runtime.XBComplexType {
 				// The IBAN length range of 5 to 34 comes from the pattern alone; there is no
 				// separate length check.
 				iBAN_patval.validate(val);
-				iBAN = (string)val;
+				iBAN = val;
 				_set_iBAN = true;
 				moreElems = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
 				if (moreElems) {
@@ -327,7 +327,7 @@ public class BankverbindungTyp : com.objsys.xbinder.runtime.XBComplexType {
 				// decode simple content
 				string val = reader.ReadString();
 				bIC_patval.validate(val);
-				bIC = (string)val;
+				bIC = val;
 				_set_bIC = true;
 				moreElems = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
 			}

@@ -54,7 +54,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V2.ErvFdbAusgang
 		/// </summary>
 		public static Zustellstueckdaten createObject(XBQualifiedName type)
 		{
-			if ((XmlQualifiedName)type == null || type.equals(XSD_TYPE)) {
+			if (type == null || type.equals(XSD_TYPE)) {
 				return new Zustellstueckdaten();
 			} else if (type.equals(ZahlungTyp.XSD_TYPE)) {
 				return new ZahlungTyp();
@@ -736,7 +736,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V2.ErvFdbAusgang
 			encodeNamespaces (encoder);
 			// xsi:type is written only when the declared element type differs from this type, for
 			// example when a subclass instance is written under this element's declaration.
-			if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals (elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType)) {
 				encoder.encodeXsiType (XSD_TYPE);
 			}
 			encodeAttrs (encoder, xbContext);

@@ -692,7 +692,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V2.ErvFdbMetadaten
             string stringValue;
             if (_set_pers_Kenn) {
                 encoder.encodeStartElement("Pers_Kenn", _ErvFdbMetadaten.NS_URI, _ErvFdbMetadaten.NS_PREFIX);
-                string parsedValue = (string)this.pers_Kenn;
+                string parsedValue = this.pers_Kenn;
                 // The pattern is checked again on encode because the setters store values without
                 // any validation.
                 pers_Kenn_patval.validate(parsedValue);

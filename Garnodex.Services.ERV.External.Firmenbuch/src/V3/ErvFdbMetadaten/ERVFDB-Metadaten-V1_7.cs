@@ -72,7 +72,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V3.ErvFdbMetadaten
 			base.encodeNamespaces (encoder);
 	
 			// encode xsi:type if needed.
-			if (((System.Xml.XmlQualifiedName)elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType)))
+			if ((elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType)))
 			{
 				encoder.encodeXsiType (XSD_TYPE);
 			}

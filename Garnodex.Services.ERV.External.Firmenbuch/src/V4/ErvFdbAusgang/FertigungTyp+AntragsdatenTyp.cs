@@ -408,7 +408,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbAusgang
             ) {
            xbContext.decodeSchemaLocationAttrs(reader);
         String textVal = reader.ReadString();
-        String typedValue = (String) textVal;
+        String typedValue = textVal;
         // The pattern is checked before the field is assigned, so a rejected code leaves the
         // previous value in place.
         antragscode_patval.validate(textVal);
@@ -429,7 +429,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbAusgang
             ) {
            xbContext.decodeSchemaLocationAttrs(reader);
         String textVal = reader.ReadString();
-        String typedValue = (String) textVal;
+        String typedValue = textVal;
         geschaeftsfallbezeichnung = typedValue;
         // Geschaeftsfallbezeichnung has a minimum of 1 character and no maximum.
         if (geschaeftsfallbezeichnung.Length < 1) throw new XBLengthVioException(geschaeftsfallbezeichnung.Length);
@@ -486,7 +486,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbAusgang
                 ) ) {
             xbContext.decodeSchemaLocationAttrs(reader);
         String textVal = reader.ReadString();
-        String typedValue = (String) textVal;
+        String typedValue = textVal;
         zeichen = typedValue;
         // Zeichen has only a maximum of 25 characters; an empty element is accepted as an empty
         // string.

@@ -271,7 +271,7 @@ public virtual void encode(XBXmlEncoder encoder,
     encodeNamespaces (encoder);
 
     /* check element decl's type */
-    if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals (elemDeclType)) {
+    if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType)) {
         encoder.encodeXsiType (XSD_TYPE);
     }
 
@@ -450,7 +450,7 @@ public virtual void encode(XBXmlEncoder encoder,
     encodeNamespaces (encoder);
 
     /* check element decl's type */
-    if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals (elemDeclType)) {
+    if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType)) {
         encoder.encodeXsiType (XSD_TYPE);
     }
 
@@ -718,7 +718,7 @@ public virtual void encode(XBXmlEncoder encoder,
     encodeNamespaces (encoder);
 
     /* check element decl's type */
-    if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals (elemDeclType)) {
+    if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType)) {
         encoder.encodeXsiType (XSD_TYPE);
     }
 

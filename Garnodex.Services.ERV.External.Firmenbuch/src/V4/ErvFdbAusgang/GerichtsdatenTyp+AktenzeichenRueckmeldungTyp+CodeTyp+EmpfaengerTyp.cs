@@ -186,7 +186,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbAusgang {
 	/// </summary>
 	public override void encode(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext, com.objsys.xbinder.runtime.XBQualifiedName elemDeclType, bool ignoreContent) {
 		base.encodeNamespaces(encoder);
-		if ((System.Xml.XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+		if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 		  encoder.encodeXsiType(XSD_TYPE);
 		encodeAttrs(encoder, xbContext);
 		// Attributes are written before xsi:nil, and a nilled element gets no content at all, even
@@ -547,7 +547,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbAusgang {
 
 	public virtual void encode(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext, com.objsys.xbinder.runtime.XBQualifiedName elemDeclType, bool ignoreContent) {
 		base.encodeNamespaces(encoder);
-		if ((System.Xml.XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+		if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 		  encoder.encodeXsiType(XSD_TYPE);
 		encodeAttrs(encoder, xbContext);
 		if (ignoreContent) {
@@ -714,7 +714,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbAusgang {
 
 	public override void encode(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext, com.objsys.xbinder.runtime.XBQualifiedName elemDeclType, bool ignoreContent) {
 		base.encodeNamespaces(encoder);
-		if ((System.Xml.XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+		if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 		  encoder.encodeXsiType(XSD_TYPE);
 		encodeAttrs(encoder, xbContext);
 		if (ignoreContent) {

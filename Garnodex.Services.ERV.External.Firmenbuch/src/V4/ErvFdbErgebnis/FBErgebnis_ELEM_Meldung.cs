@@ -54,7 +54,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbErgebnis
         /// </param>
         public void setKategorie(string value)
         {
-            this.kategorie = (string)value;
+            this.kategorie = value;
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbErgebnis
             }
             set
             {
-                this.kategorie = (string)value;
+                this.kategorie = value;
             }
         }
 
@@ -97,7 +97,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbErgebnis
         /// </param>
         public void setId(string value)
         {
-            this.id = (string)value;
+            this.id = value;
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbErgebnis
             }
             set
             {
-                this.id = (string)value;
+                this.id = value;
             }
         }
 
@@ -140,7 +140,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbErgebnis
         /// </param>
         public void setText(string value)
         {
-            this.text = (string)value;
+            this.text = value;
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbErgebnis
             }
             set
             {
-                this.text = (string)value;
+                this.text = value;
             }
         }
 
@@ -451,7 +451,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbErgebnis
         {
             encodeNamespaces(encoder);
 
-            if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null &&
+            if (elemDeclType != null &&
                     !(XSD_TYPE.equals(elemDeclType)))
             {
                 encoder.encodeXsiType(XSD_TYPE);

@@ -67,7 +67,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbMetadaten
         /// </param>
         public void setDokDatum(string value)
         {
-            this.dokDatum = (string)value;
+            this.dokDatum = value;
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbMetadaten
             }
             set
             {
-                this.dokDatum = (string)value;
+                this.dokDatum = value;
             }
         }
 
@@ -197,7 +197,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbMetadaten
         {
             // Setting null still marks the field as present, and encodeContent would then fail
             // when it reads the length.
-            this.bemerkung = (string)value;
+            this.bemerkung = value;
             this._set_bemerkung = true;
         }
 
@@ -229,7 +229,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbMetadaten
             }
             set
             {
-                this.bemerkung = (string)value;
+                this.bemerkung = value;
                 this._set_bemerkung = true;
             }
         }
@@ -273,7 +273,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbMetadaten
         /// </param>
         public void setBilanzStichtag(string value)
         {
-            this.bilanzStichtag = (string)value;
+            this.bilanzStichtag = value;
             this._set_bilanzStichtag = true;
         }
 
@@ -303,7 +303,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbMetadaten
             }
             set
             {
-                this.bilanzStichtag = (string)value;
+                this.bilanzStichtag = value;
                 this._set_bilanzStichtag = true;
             }
         }
@@ -405,7 +405,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbMetadaten
         /// </param>
         public void setGroessenKlasse(string value)
         {
-            this.groessenKlasse = (string)value;
+            this.groessenKlasse = value;
             this._set_groessenKlasse = true;
         }
 
@@ -435,7 +435,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbMetadaten
             }
             set
             {
-                this.groessenKlasse = (string)value;
+                this.groessenKlasse = value;
                 this._set_groessenKlasse = true;
             }
         }
@@ -479,7 +479,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbMetadaten
         /// </param>
         public void setArtderEinreichung(string value)
         {
-            this.artderEinreichung = (string)value;
+            this.artderEinreichung = value;
             this._set_artderEinreichung = true;
         }
 
@@ -509,7 +509,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbMetadaten
             }
             set
             {
-                this.artderEinreichung = (string)value;
+                this.artderEinreichung = value;
                 this._set_artderEinreichung = true;
             }
         }
@@ -997,7 +997,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbMetadaten
 
             // Both sides are cast so the built-in reference comparison of XmlQualifiedName is
             // used. A null declared type means no xsi:type is written.
-            if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null &&
+            if (elemDeclType != null &&
                     !(XSD_TYPE.equals(elemDeclType)))
             {
                 encoder.encodeXsiType(XSD_TYPE);

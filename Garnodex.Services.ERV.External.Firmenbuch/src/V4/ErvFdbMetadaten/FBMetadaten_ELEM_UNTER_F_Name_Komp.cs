@@ -195,7 +195,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.ErvFdbMetadaten {
 		
 		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, Boolean ignoreContent) {
 			encodeNamespaces(encoder);
-			if (elemDeclType!=(XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType!=null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder, xbContext);

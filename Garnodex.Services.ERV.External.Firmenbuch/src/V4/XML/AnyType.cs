@@ -125,7 +125,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V4.XML
 		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, Boolean ignoreContent) {
 			encodeNamespaces(encoder);
 			// An xsi:type is written only when the declared type differs from anyType.
-			if (elemDeclType!=(XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType!=null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			// Turned on before the attributes are written, so a duplicate name among the stored

@@ -68,12 +68,12 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbAusgang {
 		}
 		
 		public void setDokId(String value) {
-			this.dokId = (String) value;
+			this.dokId = value;
 		}
 
 		public String DokId {
 			get{ return dokId;}
-			set{ this.dokId = (String) value;}
+			set{ this.dokId = value;}
 		}
 		
 		/// <summary>

@@ -185,7 +185,7 @@ public class FBErgebnis_ELEM_Meldung : XBComplexType
   public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
   {
    encodeNamespaces(encoder);
-   if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals (elemDeclType))
+   if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType))
    {
    encoder.encodeXsiType (XSD_TYPE);
    }

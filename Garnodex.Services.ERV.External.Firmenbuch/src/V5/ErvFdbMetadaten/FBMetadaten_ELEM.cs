@@ -394,7 +394,7 @@ public class FBMetadaten_ELEM : XBComplexType
    encodeNamespaces(encoder);
    // An xsi:type is written only when a declared type is passed and it differs from this one; a
    // null type writes none.
-   if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals (elemDeclType))
+   if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType))
    {
    encoder.encodeXsiType (XSD_TYPE);
    }

@@ -348,7 +348,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload
 			base.encodeNamespaces(encoder);
 			// xsi:type is written only when the declared type differs from this type, which keeps
 			// the usual output free of it.
-			if (elemDeclType != (System.Xml.XmlQualifiedName) null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			// Encode attributes
@@ -572,7 +572,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload
 		{
 			// Encode namespace declarations
 			base.encodeNamespaces(encoder);
-			if (elemDeclType != (System.Xml.XmlQualifiedName) null && !XSD_TYPE.equals(elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			// Encode attributes

@@ -81,7 +81,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                 return bPkNummer;
             }
             set {
-                bPkNummer = (String) value;
+                bPkNummer = value;
             }
         }
 
@@ -108,7 +108,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                 return bPkBereich;
             }
             set {
-                bPkBereich = (String) value;
+                bPkBereich = value;
             }
         }
 
@@ -160,7 +160,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                 return geburtsdatum;
             }
             set {
-                geburtsdatum = (String) value;
+                geburtsdatum = value;
                 _set_geburtsdatum = true;
             }
         }
@@ -188,7 +188,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                 return familienname;
             }
             set {
-                familienname = (String) value;
+                familienname = value;
             }
         }
 
@@ -215,7 +215,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                 return vorname;
             }
             set {
-                vorname = (String) value;
+                vorname = value;
             }
         }
 
@@ -265,7 +265,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                 return titelVor;
             }
             set {
-                titelVor = (String) value;
+                titelVor = value;
                 _set_titelVor = true;
             }
         }
@@ -316,7 +316,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                 return titelNach;
             }
             set {
-                titelNach = (String) value;
+                titelNach = value;
                 _set_titelNach = true;
             }
         }
@@ -367,7 +367,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                 return formularBezeichnung;
             }
             set {
-                formularBezeichnung = (String) value;
+                formularBezeichnung = value;
                 _set_formularBezeichnung = true;
             }
         }
@@ -477,7 +477,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                         String text_ = reader.ReadString();
                         // bPkNummer and bPkBereich are taken as read, with no whitespace handling
                         // or length check.
-                        bPkNummer = (System.String) text_;
+                        bPkNummer = text_;
                         moved = XMLStreamHelper.moveToContentElement(reader);
                         if (moved) {
                             localName = reader.LocalName;
@@ -492,7 +492,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                     if (moved && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo[1], namespaceUri, localName)) {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         String text_ = reader.ReadString();
-                        bPkBereich = (System.String) text_;
+                        bPkBereich = text_;
                         moved = XMLStreamHelper.moveToContentElement(reader);
                         if (moved) {
                             localName = reader.LocalName;
@@ -513,7 +513,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                         // spaces around a date value are normalised. Assuming the usual collapse
                         // rule, " 1980-01-02 " would be stored as "1980-01-02".
                         text_ = (String) XBSimpleType.whitespaceCollapse(text_);
-                        geburtsdatum = (System.String) text_;
+                        geburtsdatum = text_;
                         _set_geburtsdatum = true;
                         moved = XMLStreamHelper.moveToContentElement(reader);
                         if (moved) {
@@ -558,7 +558,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                     if (moved && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo[5], namespaceUri, localName)) {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         String text_ = reader.ReadString();
-                        titelVor = (System.String) text_;
+                        titelVor = text_;
                         _set_titelVor = true;
                         moved = XMLStreamHelper.moveToContentElement(reader);
                         if (moved) {
@@ -569,7 +569,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                     if (moved && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo[6], namespaceUri, localName)) {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         String text_ = reader.ReadString();
-                        titelNach = (System.String) text_;
+                        titelNach = text_;
                         _set_titelNach = true;
                         moved = XMLStreamHelper.moveToContentElement(reader);
                         if (moved) {
@@ -580,7 +580,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                     if (moved && XBQualifiedName.namesMatch((XBQualifiedName) particleInfo[7], namespaceUri, localName)) {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         String text_ = reader.ReadString();
-                        formularBezeichnung = (System.String) text_;
+                        formularBezeichnung = text_;
                         // The schema limit of 200 characters is enforced on input. A 201-character
                         // value fails here, and the flag stays unset.
                         if (formularBezeichnung.Length > 200) throw new XBLengthVioException(formularBezeichnung.Length);
@@ -942,7 +942,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbPayload {
                     String text_ = reader.ReadString();
                     // check pattern
                     code_patval.validate(text_);
-                    code = (System.String) text_;
+                    code = text_;
                     if (code.Length > 7) throw new XBLengthVioException(code.Length);
                     // The branch is switched only after validation succeeds, so a failed decode
                     // leaves the previous choice in place.

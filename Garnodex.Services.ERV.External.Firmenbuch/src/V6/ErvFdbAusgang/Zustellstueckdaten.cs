@@ -17,7 +17,7 @@ public class Zustellstueckdaten : XBComplexType {
   /// other name throws XBValidationException.
   /// </summary>
   public static new Zustellstueckdaten createObject(XBQualifiedName type /* throws XBValidationException */) {
-    if ((XmlQualifiedName)type == null || type.equals(XSD_TYPE)) {
+    if (type == null || type.equals(XSD_TYPE)) {
       return new Zustellstueckdaten();
     } else if (type.equals(ZahlungTyp.XSD_TYPE)) {
       return new ZahlungTyp();
@@ -560,7 +560,7 @@ public class Zustellstueckdaten : XBComplexType {
     encodeNamespaces (encoder);
     // xsi:type is written only when the declared type differs from this one. This is what lets a
     // ZahlungTyp or SonstigerBeschlussTyp be placed where Zustellstueckdaten is declared.
-    if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
+    if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
       encoder.encodeXsiType(XSD_TYPE);
     }
     encodeAttrs(encoder, xbContext);

@@ -290,7 +290,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbArchivreferenz
 
             // xsi:type is written only when the declared type differs from this one; a null
             // declaration writes none.
-            if ((System.Xml.XmlQualifiedName) elemDeclType != (System.Xml.XmlQualifiedName) null && !XSD_TYPE.equals(elemDeclType))
+            if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
                 encoder.encodeXsiType(XSD_TYPE);
             encodeAttrs(encoder,xbContext);
 

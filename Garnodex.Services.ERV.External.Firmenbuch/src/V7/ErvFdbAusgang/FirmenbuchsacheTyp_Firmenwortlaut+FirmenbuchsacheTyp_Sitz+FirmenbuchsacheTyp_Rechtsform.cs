@@ -657,7 +657,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbAusgang
             encoder.encodeStartElement("NameDerGemeinde",
                      _ErvFdbAusgang.NS_URI, _ErvFdbAusgang.NS_PREFIX);
 
-            string tmpString = (string)nameDerGemeinde;
+            string tmpString = nameDerGemeinde;
             encoder.encodeChars(tmpString);
             encoder.encodeEndElement();
 
@@ -674,7 +674,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbAusgang
                 if (nummerDerPolitischenGemeinde.Length > 5)
                     throw new XBLengthVioException(nummerDerPolitischenGemeinde.Length);
 
-                tmpString = (string)nummerDerPolitischenGemeinde;
+                tmpString = nummerDerPolitischenGemeinde;
                 encoder.encodeChars(tmpString);
                 encoder.encodeEndElement();
             }
@@ -684,7 +684,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbAusgang
                 encoder.encodeStartElement("NameDerPolitischenGemeinde",
                      _ErvFdbAusgang.NS_URI, _ErvFdbAusgang.NS_PREFIX);
 
-                tmpString = (string)nameDerPolitischenGemeinde;
+                tmpString = nameDerPolitischenGemeinde;
                 encoder.encodeChars(tmpString);
                 encoder.encodeEndElement();
             }
@@ -958,7 +958,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbAusgang
             if (code.Length > 3)
                 throw new XBLengthVioException(code.Length);
 
-            string tmpString = (string)code;
+            string tmpString = code;
             encoder.encodeChars(tmpString);
             encoder.encodeEndElement();
 
@@ -966,7 +966,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbAusgang
             encoder.encodeStartElement("Bezeichnung",
                      _ErvFdbAusgang.NS_URI, _ErvFdbAusgang.NS_PREFIX);
 
-            tmpString = (string)bezeichnung;
+            tmpString = bezeichnung;
             encoder.encodeChars(tmpString);
             encoder.encodeEndElement();
 

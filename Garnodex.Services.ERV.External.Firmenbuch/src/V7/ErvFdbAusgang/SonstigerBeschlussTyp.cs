@@ -91,7 +91,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbAusgang
 
             // xsi:type is written only when the declared element type differs from this type; null
             // means no declaration to compare, so none is written.
-            if ((System.Xml.XmlQualifiedName) elemDeclType != (System.Xml.XmlQualifiedName) null && !XSD_TYPE.equals(elemDeclType))
+            if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
                 encoder.encodeXsiType(XSD_TYPE);
             encodeAttrs(encoder, xbContext);
 

@@ -170,7 +170,7 @@ public class AntragsdatenTyp_Firmenwortlaut : XBComplexType {
 
                         String text_Zeile = reader.ReadString();
                         zeile_patval.validate(text_Zeile);
-                        (zeile)[_length_zeile] = (String)text_Zeile;
+                        (zeile)[_length_zeile] = text_Zeile;
                         if (zeile[_length_zeile].Length > 38) {
                             throw new XBLengthVioException(zeile[_length_zeile].Length);
                         }

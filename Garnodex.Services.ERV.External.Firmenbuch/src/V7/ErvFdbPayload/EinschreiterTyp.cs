@@ -270,7 +270,7 @@ locName);
 
                     String text_Bezug = reader.ReadString();
                     bezug_patval.validate(text_Bezug);
-                    this.bezug = (String)text_Bezug;
+                    this.bezug = text_Bezug;
                     if (bezug.Length > 25) {
                         throw new XBLengthVioException(bezug.Length);
                     }
@@ -298,7 +298,7 @@ locName);
 
                     String text_IBAN = reader.ReadString();
                     iBAN_patval.validate(text_IBAN);
-                    this.iBAN = (String)text_IBAN;
+                    this.iBAN = text_IBAN;
                     more = XMLStreamHelper.moveToContentElement(reader);
                     if (more) {
                         locName = reader.LocalName;
@@ -324,7 +324,7 @@ locName);
 
                     String text_BIC = reader.ReadString();
                     bIC_patval.validate(text_BIC);
-                    this.bIC = (String)text_BIC;
+                    this.bIC = text_BIC;
                     _set_bIC = true;
                     more = XMLStreamHelper.moveToContentElement(reader);
                     if (more) {
@@ -342,7 +342,7 @@ locName);
 
                     String text_Kundendaten = reader.ReadString();
                     kundendaten_patval.validate(text_Kundendaten);
-                    this.kundendaten = (String)text_Kundendaten;
+                    this.kundendaten = text_Kundendaten;
                     // Kundendaten allows at most 12 characters.
                     if (kundendaten.Length > 12) {
                         throw new XBLengthVioException(kundendaten.Length);

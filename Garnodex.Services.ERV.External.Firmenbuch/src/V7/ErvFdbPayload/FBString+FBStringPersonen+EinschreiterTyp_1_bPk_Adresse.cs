@@ -405,7 +405,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V7.ErvFdbPayload
 			base.encodeNamespaces(encoder);
 			// xsi:type is emitted only when the declared element type differs, so a plain address
 			// element carries no type override.
-			if ((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 			{
 				encoder.encodeXsiType(XSD_TYPE);
 			}

@@ -340,7 +340,7 @@ public System.String getGebuehrentext () {
 			encodeNamespaces (encoder);
 			// xsi:type is written only when the declared element type differs from this type, such
 			// as when it is used in place of a base type.
-			if (elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals (elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType)) {
 				encoder.encodeXsiType (XSD_TYPE);
 			}
 			encodeAttrs (encoder, xbContext);

@@ -246,7 +246,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbAusgang
 		public override void encode (XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
 		{
 			encodeNamespaces (encoder);
-			if (elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals (elemDeclType)) {
+			if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType)) {
 				encoder.encodeXsiType (XSD_TYPE);
 			}
 			encodeAttrs (encoder, xbContext);

@@ -284,7 +284,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbAusgang
 					xbContext.decodeSchemaLocationAttrs(reader);
 
 					String xBDokIdTmp = reader.ReadString();
-					dokId = ((System.String) xBDokIdTmp);
+					dokId = (xBDokIdTmp);
 						// DokId must hold 1 to 50 characters. The text is stored before the check,
 						// so a failing length still leaves the value in dokId when the exception
 						// is thrown.

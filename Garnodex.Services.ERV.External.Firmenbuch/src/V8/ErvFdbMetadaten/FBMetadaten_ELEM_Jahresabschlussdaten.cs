@@ -279,7 +279,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbMetadaten
 			base.encodeNamespaces(encoder);
 			// xsi:type is written only when the declared element type is given and differs from
 			// this type.
-			if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null) {
+			if (elemDeclType != null) {
 				if (!XSD_TYPE.equals(elemDeclType)) {
 					encoder.encodeXsiType(XSD_TYPE);
 				}

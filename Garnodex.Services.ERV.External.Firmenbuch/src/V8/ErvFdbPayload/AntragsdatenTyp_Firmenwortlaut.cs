@@ -254,7 +254,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload
             this.encodeNamespaces(encoder);
             // The xsi:type is written only when the declared type differs from this one, so the
             // plain element needs no type attribute.
-            if (((System.Xml.XmlQualifiedName)elemDeclType != (System.Xml.XmlQualifiedName)null) && !(XSD_TYPE.equals(elemDeclType)))
+            if ((elemDeclType != null) && !(XSD_TYPE.equals(elemDeclType)))
             {
                 encoder.encodeXsiType(XSD_TYPE);
             }

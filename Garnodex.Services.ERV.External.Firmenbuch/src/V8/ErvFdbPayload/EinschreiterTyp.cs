@@ -335,18 +335,18 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload
             // NullReferenceException.
             if ( bezug.Length > 25 )
                 throw new XBLengthVioException ( bezug.Length );
-            string bezug__val = (string)bezug;
+            string bezug__val = bezug;
             bezug_patval.validate ( bezug__val );
             encoder.encodeChars ( bezug__val );
             encoder.encodeEndElement ();
             encoder.encodeStartElement ( "IBAN", _ErvFdbPayload.NS_URI, _ErvFdbPayload.NS_PREFIX );
-            string iBAN__val = (string)iBAN;
+            string iBAN__val = iBAN;
             iBAN_patval.validate ( iBAN__val );
             encoder.encodeChars ( iBAN__val );
             encoder.encodeEndElement ();
             if ( _set_bIC )  {
                 encoder.encodeStartElement ( "BIC", _ErvFdbPayload.NS_URI, _ErvFdbPayload.NS_PREFIX );
-                string bIC__val = (string)bIC;
+                string bIC__val = bIC;
                 bIC_patval.validate ( bIC__val );
                 encoder.encodeChars ( bIC__val );
                 encoder.encodeEndElement ();
@@ -355,7 +355,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload
                 encoder.encodeStartElement ( "Kundendaten", _ErvFdbPayload.NS_URI, _ErvFdbPayload.NS_PREFIX );
                 if ( kundendaten.Length > 12 )
                     throw new XBLengthVioException ( kundendaten.Length );
-                string kundendaten__val = (string)kundendaten;
+                string kundendaten__val = kundendaten;
                 kundendaten_patval.validate ( kundendaten__val );
                 encoder.encodeChars ( kundendaten__val );
                 encoder.encodeEndElement ();

@@ -191,7 +191,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload
                     // null code throws a NullReferenceException here rather than an XBException.
                     if ( code.Length > 7 )
                         throw new XBLengthVioException ( code.Length );
-                    string code__val = (string)code;
+                    string code__val = code;
                     code_patval.validate ( code__val );
                     encoder.encodeChars ( code__val );
                     encoder.encodeEndElement ();

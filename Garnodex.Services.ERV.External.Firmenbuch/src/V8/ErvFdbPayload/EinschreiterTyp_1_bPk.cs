@@ -951,7 +951,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload
 
 			// xsi:type is written only when the element is declared with a different type, for
 			// example when this type stands in for a base type.
-			if (elemDeclType != (System.Xml.XmlQualifiedName)null && ! (XSD_TYPE.equals(elemDeclType))) {
+			if (elemDeclType != null && ! (XSD_TYPE.equals(elemDeclType))) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 

@@ -548,7 +548,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload
             base.encodeNamespaces(encoder);
             // xsi:type is written only when the declared element type differs from this type, as
             // when it is used in place of a base type.
-            if(((System.Xml.XmlQualifiedName)elemDeclType) != null && !XSD_TYPE.equals(elemDeclType)){
+            if(elemDeclType != null && !XSD_TYPE.equals(elemDeclType)){
                 encoder.encodeXsiType(XSD_TYPE);
             }
             encodeAttrs(encoder, xbContext);

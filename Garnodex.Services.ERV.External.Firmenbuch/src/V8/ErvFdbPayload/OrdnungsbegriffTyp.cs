@@ -187,7 +187,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbPayload
         public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) 
         {
             base.encodeNamespaces(encoder);
-            if(((System.Xml.XmlQualifiedName)elemDeclType) != null && !XSD_TYPE.equals(elemDeclType)){
+            if(elemDeclType != null && !XSD_TYPE.equals(elemDeclType)){
                 encoder.encodeXsiType(XSD_TYPE);
             }
             encodeAttrs(encoder, xbContext);

@@ -42,7 +42,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
         /// No check on assignment; a null or invalid value only fails later in encodeContent.
         /// </summary>
         public void setBerichtZahlungStaatlicheStellenAnwendbar(String value) {
-            berichtZahlungStaatlicheStellenAnwendbar = (String) value;
+            berichtZahlungStaatlicheStellenAnwendbar = value;
         }
         
         public string BerichtZahlungStaatlicheStellenAnwendbar {
@@ -71,7 +71,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
             return _set_befreiung;
         }
         public void setBefreiung(String value) {
-            befreiung = (String) value;
+            befreiung = value;
             _set_befreiung = true;
         }
         /// <summary>
@@ -111,7 +111,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
         /// length.
         /// </summary>
         public void setBegruendung(String value) {
-            begruendung = (String) value;
+            begruendung = value;
             _set_begruendung = true;
         }
         public void setBegruendung() {
@@ -168,7 +168,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
                         String tmp;
                         tmp = reader.ReadString();
                         berichtZahlungStaatlicheStellenAnwendbar_patval.validate(tmp);
-                        berichtZahlungStaatlicheStellenAnwendbar = (String) tmp;
+                        berichtZahlungStaatlicheStellenAnwendbar = tmp;
                         if (berichtZahlungStaatlicheStellenAnwendbar.Length > 1) {
                             throw new XBLengthVioException(berichtZahlungStaatlicheStellenAnwendbar.Length);
                         }
@@ -191,7 +191,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
                         String tmp;
                         tmp = reader.ReadString();
                         befreiung_patval.validate(tmp);
-                        befreiung = (String) tmp;
+                        befreiung = tmp;
                         if (befreiung.Length > 1) {
                             throw new XBLengthVioException(befreiung.Length);
                         }
@@ -209,7 +209,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
                         String tmp;
                         tmp = reader.ReadString();
                         begruendung_patval.validate(tmp);
-                        begruendung = (String) tmp;
+                        begruendung = tmp;
                         // Example: a 0-character or 411-character justification throws; lengths 1
                         // through 410 pass.
                         if (begruendung.Length < 1 || begruendung.Length > 410) {
@@ -246,7 +246,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
                 throw new XBLengthVioException(berichtZahlungStaatlicheStellenAnwendbar.Length);
             }
             {
-                String tmp = (String) berichtZahlungStaatlicheStellenAnwendbar;
+                String tmp = berichtZahlungStaatlicheStellenAnwendbar;
                 berichtZahlungStaatlicheStellenAnwendbar_patval.validate(tmp);
                 encoder.encodeChars(tmp);
             }
@@ -257,7 +257,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
                     throw new XBLengthVioException(befreiung.Length);
                 }
                 {
-                    String tmp = (String) befreiung;
+                    String tmp = befreiung;
                     befreiung_patval.validate(tmp);
                     encoder.encodeChars(tmp);
                 }
@@ -269,7 +269,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
                     throw new XBLengthVioException(begruendung.Length);
                 }
                 {
-                    String tmp = (String) begruendung;
+                    String tmp = begruendung;
                     begruendung_patval.validate(tmp);
                     encoder.encodeChars(tmp);
                 }

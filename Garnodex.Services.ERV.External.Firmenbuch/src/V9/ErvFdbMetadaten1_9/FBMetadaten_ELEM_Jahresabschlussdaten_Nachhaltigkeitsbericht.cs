@@ -44,7 +44,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
         /// and a null makes its Length check throw before anything else.
         /// </summary>
         public void setNachhaltigkeitsberichtAnwendbar(String value) {
-            nachhaltigkeitsberichtAnwendbar = (String) value;
+            nachhaltigkeitsberichtAnwendbar = value;
         }
         
         public string NachhaltigkeitsberichtAnwendbar {
@@ -73,7 +73,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
             return _set_befreiung;
         }
         public void setBefreiung(String value) {
-            befreiung = (String) value;
+            befreiung = value;
             _set_befreiung = true;
         }
         /// <summary>
@@ -114,7 +114,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
         /// setting an empty string makes encoding fail.
         /// </summary>
         public void setBegruendung(String value) {
-            begruendung = (String) value;
+            begruendung = value;
             _set_begruendung = true;
         }
         public void setBegruendung() {
@@ -172,7 +172,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
                         // The pattern check runs before the length check; "JN" would be rejected
                         // by the pattern or, failing that, by Length > 1.
                         nachhaltigkeitsberichtAnwendbar_patval.validate(tmp);
-                        nachhaltigkeitsberichtAnwendbar = (String) tmp;
+                        nachhaltigkeitsberichtAnwendbar = tmp;
                         if (nachhaltigkeitsberichtAnwendbar.Length > 1) {
                             throw new XBLengthVioException(nachhaltigkeitsberichtAnwendbar.Length);
                         }
@@ -197,7 +197,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
                         String tmp;
                         tmp = reader.ReadString();
                         befreiung_patval.validate(tmp);
-                        befreiung = (String) tmp;
+                        befreiung = tmp;
                         if (befreiung.Length > 1) {
                             throw new XBLengthVioException(befreiung.Length);
                         }
@@ -215,7 +215,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
                         String tmp;
                         tmp = reader.ReadString();
                         begruendung_patval.validate(tmp);
-                        begruendung = (String) tmp;
+                        begruendung = tmp;
                         // Example: a 411-character justification throws with length 411; 410 is
                         // the largest accepted.
                         if (begruendung.Length < 1 || begruendung.Length > 410) {
@@ -253,7 +253,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
                 throw new XBLengthVioException(nachhaltigkeitsberichtAnwendbar.Length);
             }
             {
-                String tmp = (String) nachhaltigkeitsberichtAnwendbar;
+                String tmp = nachhaltigkeitsberichtAnwendbar;
                 nachhaltigkeitsberichtAnwendbar_patval.validate(tmp);
                 encoder.encodeChars(tmp);
             }
@@ -264,7 +264,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
                     throw new XBLengthVioException(befreiung.Length);
                 }
                 {
-                    String tmp = (String) befreiung;
+                    String tmp = befreiung;
                     befreiung_patval.validate(tmp);
                     encoder.encodeChars(tmp);
                 }
@@ -276,7 +276,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9 {
                     throw new XBLengthVioException(begruendung.Length);
                 }
                 {
-                    String tmp = (String) begruendung;
+                    String tmp = begruendung;
                     begruendung_patval.validate(tmp);
                     encoder.encodeChars(tmp);
                 }

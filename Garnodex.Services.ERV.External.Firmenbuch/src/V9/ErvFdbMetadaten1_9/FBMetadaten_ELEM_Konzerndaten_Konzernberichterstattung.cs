@@ -289,7 +289,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V9.ErvFdbMetadaten1_9
 
 		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
 			base.encodeNamespaces(encoder);
-			if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null) {
+			if (elemDeclType != null) {
 				if (!XSD_TYPE.equals(elemDeclType)) {
 					encoder.encodeXsiType(XSD_TYPE);
 				}
