@@ -156,7 +156,7 @@ protected virtual bool decodeContent(XmlTextReader reader,
                  * Element uses xsi:nil. This feature is currently unsupported by Codec.
                 */
 
-                fNR = (String) _fNR;
+                fNR = _fNR;
                 // Moves to the next child so the following check compares against STICHTAG.
                 moreContent = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
                 if (moreContent)
@@ -191,7 +191,7 @@ protected virtual bool decodeContent(XmlTextReader reader,
                  * Element uses xsi:nil. This feature is currently unsupported by Codec.
                 */
 
-                sTICHTAG = (String) _sTICHTAG;
+                sTICHTAG = _sTICHTAG;
                 moreContent = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
                 if (moreContent)
                 {
@@ -222,7 +222,7 @@ protected virtual bool decodeContent(XmlTextReader reader,
                  * Element uses xsi:nil. This feature is currently unsupported by Codec.
                 */
 
-                uMFANG = (String) _uMFANG;
+                uMFANG = _uMFANG;
                 moreContent = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
             }
             else

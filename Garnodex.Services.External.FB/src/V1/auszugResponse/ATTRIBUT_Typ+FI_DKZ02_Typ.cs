@@ -13,7 +13,7 @@ public class ATTRIBUT_Typ : XBComplexType {
         // A null type or the base type name gives a plain ATTRIBUT_Typ. Every subtype that may
         // arrive as xsi:type has to be listed here; any other name throws XBValidationException
         // instead of falling back to the base type.
-        if( (XmlQualifiedName)type == null || type.equals(XSD_TYPE)) {
+        if( type == null || type.equals(XSD_TYPE)) {
             return new ATTRIBUT_Typ();
         }
         if( type.equals(FI_DKZ02_Typ.XSD_TYPE)) {
@@ -392,7 +392,7 @@ public class ATTRIBUT_Typ : XBComplexType {
         // xsi:type is written only when the declared element type differs from this type. That
         // lets a reader pick the right subtype through createObject. With a null declared type, no
         // xsi:type is written.
-        if( (XmlQualifiedName)elemDeclType != null && ! XSD_TYPE.equals( elemDeclType)) {
+        if( elemDeclType != null && ! XSD_TYPE.equals( elemDeclType)) {
             encoder.encodeXsiType( XSD_TYPE);
         }
         encodeAttrs(encoder, xbContext);
@@ -595,7 +595,7 @@ public class FI_DKZ02_Typ : ATTRIBUT_Typ {
     }
     public override void encode( com.objsys.xbinder.runtime.XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
         this.encodeNamespaces(encoder);
-        if( (XmlQualifiedName)elemDeclType != null && ! XSD_TYPE.equals( elemDeclType)) {
+        if( elemDeclType != null && ! XSD_TYPE.equals( elemDeclType)) {
             encoder.encodeXsiType( XSD_TYPE);
         }
         encodeAttrs(encoder, xbContext);

@@ -491,7 +491,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
         // it from the encoded output.
         if (this.oRTNR == null)
             throw new XBException("field oRTNR not set");
-        return (CODE_TEXT_Typ)this.oRTNR;
+        return this.oRTNR;
     }
 
     public bool isSetORTNR()
@@ -510,7 +510,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
        {
           if (this.oRTNR == null)
             throw new XBException("field oRTNR not set");
-          return (CODE_TEXT_Typ)this.oRTNR;
+          return this.oRTNR;
        }
 
        set
@@ -747,7 +747,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
     public DKZ06_Typ getDKZ06() {
         if (this.dKZ06 == null)
             throw new XBException("field dKZ06 not set");
-        return (DKZ06_Typ)this.dKZ06;
+        return this.dKZ06;
     }
 
     public bool isSetDKZ06()
@@ -766,7 +766,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
        {
           if (this.dKZ06 == null)
             throw new XBException("field dKZ06 not set");
-          return (DKZ06_Typ)this.dKZ06;
+          return this.dKZ06;
        }
 
        set
@@ -940,7 +940,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
     public CODE_TEXT_Typ getRECHTSFORM() {
         if (this.rECHTSFORM == null)
             throw new XBException("field rECHTSFORM not set");
-        return (CODE_TEXT_Typ)this.rECHTSFORM;
+        return this.rECHTSFORM;
     }
 
     public bool isSetRECHTSFORM()
@@ -959,7 +959,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
        {
           if (this.rECHTSFORM == null)
             throw new XBException("field rECHTSFORM not set");
-          return (CODE_TEXT_Typ)this.rECHTSFORM;
+          return this.rECHTSFORM;
        }
 
        set

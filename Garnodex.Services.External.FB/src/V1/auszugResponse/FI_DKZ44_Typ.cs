@@ -106,7 +106,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
 			if(tEXT!=null){
 				foreach(string elem in tEXT){
 					encoder.encodeStartElement("TEXT",_auszugResponse.NS_URI,_auszugResponse.NS_PREFIX);
-					string val=(string)elem;
+					string val=elem;
 					encoder.encodeChars(val);
 					encoder.encodeEndElement();
 				}
@@ -140,7 +140,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
 			base.encodeNamespaces(encoder);
 			// xsi:type is written only when the declared type is given and differs, so a derived
 			// type can be recognised on reading back.
-			if((XmlQualifiedName)elemDeclType!=null && !(XSD_TYPE.equals(elemDeclType))){
+			if(elemDeclType!=null && !(XSD_TYPE.equals(elemDeclType))){
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder,xbContext);

@@ -101,7 +101,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
 			if(tEXT!=null){
 				foreach(string elem in tEXT){
 					encoder.encodeStartElement("TEXT",_auszugResponse.NS_URI,_auszugResponse.NS_PREFIX);
-					string val=(string)elem;
+					string val=elem;
 					encoder.encodeChars(val);
 					encoder.encodeEndElement();
 				}
@@ -133,7 +133,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
 		public override void encode(XBXmlEncoder encoder,XBContext xbContext,XBQualifiedName elemDeclType,bool ignoreContent){
 			base.encodeNamespaces(encoder);
 			// xsi:type is written only when a declared type is given and differs from this one.
-			if((XmlQualifiedName)elemDeclType!=null && !(XSD_TYPE.equals(elemDeclType))){
+			if(elemDeclType!=null && !(XSD_TYPE.equals(elemDeclType))){
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder,xbContext);

@@ -479,7 +479,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
             base.encodeNamespaces(encoder);
             // xsi:type is written only when a declared type is given and differs from
             // PE_DKZ06_Typ. With a null declared type, no type is written.
-            if (((XmlQualifiedName) elemDeclType != (XmlQualifiedName) null) 
+            if ((elemDeclType != null) 
                         && (Garnodex.Services.External.FB.V1.auszugResponse.PE_DKZ06_Typ.XSD_TYPE.equals(elemDeclType) == false))
             {
                 encoder.encodeXsiType(Garnodex.Services.External.FB.V1.auszugResponse.PE_DKZ06_Typ.XSD_TYPE);
@@ -683,7 +683,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
             base.encodeNamespaces(encoder);
             // xsi:type is written only for a non-null declared type that differs from
             // PE_DKZ09_Typ.
-            if (((XmlQualifiedName) elemDeclType != (XmlQualifiedName) null) 
+            if ((elemDeclType != null) 
                         && (Garnodex.Services.External.FB.V1.auszugResponse.PE_DKZ09_Typ.XSD_TYPE.equals(elemDeclType) == false))
             {
                 encoder.encodeXsiType(Garnodex.Services.External.FB.V1.auszugResponse.PE_DKZ09_Typ.XSD_TYPE);
@@ -1335,7 +1335,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
             base.encodeNamespaces(encoder);
             // xsi:type is added only when a declared type is given and is not PER_Typ. This lets a
             // derived instance identify itself in place of a PER_Typ element.
-            if (((XmlQualifiedName) elemDeclType != (XmlQualifiedName) null) 
+            if ((elemDeclType != null) 
                         && (Garnodex.Services.External.FB.V1.auszugResponse.PER_Typ.XSD_TYPE.equals(elemDeclType) == false))
             {
                 encoder.encodeXsiType(Garnodex.Services.External.FB.V1.auszugResponse.PER_Typ.XSD_TYPE);

@@ -185,21 +185,21 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
 			base.encodeContent(encoder,xbContext);
 			// UNR is always written, even when it was never set.
 			encoder.encodeStartElement("UNR",_auszugResponse.NS_URI,_auszugResponse.NS_PREFIX);
-			string val=(string)uNR;
+			string val=uNR;
 			encoder.encodeChars(val);
 			encoder.encodeEndElement();
 			// RTS_CODE is written only while its presence flag is true, regardless of the stored
 			// value.
 			if(_set_rTS_CODE){
 				encoder.encodeStartElement("RTS_CODE",_auszugResponse.NS_URI,_auszugResponse.NS_PREFIX);
-				val=(string)rTS_CODE;
+				val=rTS_CODE;
 				encoder.encodeChars(val);
 				encoder.encodeEndElement();
 			}
 			if(tEXT!=null){
 				foreach(string elem in tEXT){
 					encoder.encodeStartElement("TEXT",_auszugResponse.NS_URI,_auszugResponse.NS_PREFIX);
-					val=(string)elem;
+					val=elem;
 					encoder.encodeChars(val);
 					encoder.encodeEndElement();
 				}
@@ -229,7 +229,7 @@ namespace Garnodex.Services.External.FB.V1.auszugResponse
 		public override void encode(XBXmlEncoder encoder,XBContext xbContext,XBQualifiedName elemDeclType,bool ignoreContent){
 			base.encodeNamespaces(encoder);
 			// xsi:type is emitted only for a given declared type that differs from this one.
-			if((XmlQualifiedName)elemDeclType!=null && !(XSD_TYPE.equals(elemDeclType))){
+			if(elemDeclType!=null && !(XSD_TYPE.equals(elemDeclType))){
 				encoder.encodeXsiType(XSD_TYPE);
 			}
 			encodeAttrs(encoder,xbContext);

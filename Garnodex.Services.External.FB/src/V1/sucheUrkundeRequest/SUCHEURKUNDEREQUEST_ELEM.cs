@@ -191,7 +191,7 @@ namespace Garnodex.Services.External.FB.V1.sucheUrkundeRequest
 			bool ignoreContent)
 		{
 			encodeNamespaces(encoder);
-			if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 			{
 				encoder.encodeXsiType(XSD_TYPE);
 			}

@@ -318,7 +318,7 @@ namespace Garnodex.Services.External.FB.V1.sucheUrkundeResponse
 			encodeNamespaces(encoder);
 			// xsi:type is written only when a declared type is given and differs; the codec passes
 			// null, so the root never carries it.
-			if ((XmlQualifiedName)elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 			{
 				encoder.encodeXsiType(XSD_TYPE);
 			}

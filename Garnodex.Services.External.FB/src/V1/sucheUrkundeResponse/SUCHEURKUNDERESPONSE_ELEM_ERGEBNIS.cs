@@ -984,7 +984,7 @@ namespace Garnodex.Services.External.FB.V1.sucheUrkundeResponse
 			encodeNamespaces(encoder);
 			// xsi:type is written only when the caller names a declared type that differs from
 			// this one. When elemDeclType is null, no type attribute is written.
-			if ( (((System.Xml.XmlQualifiedName)elemDeclType) != null) && (!XSD_TYPE.equals(elemDeclType)) )
+			if ( (elemDeclType != null) && (!XSD_TYPE.equals(elemDeclType)) )
 			{
 				encoder.encodeXsiType(XSD_TYPE);
 			}

@@ -388,7 +388,7 @@ namespace Garnodex.Services.External.FB.V2.sucheFirmaResponse {
         /// </summary>
         protected virtual bool decodeAttr(String name, String ns, String prefix, String text, bool[] _attrPresenceFlags, XBContext xbContext) {
             if ((name.CompareTo( "REQUEST_FIRMENWORTLAUT") == 0) && (ns.CompareTo( "ns://firmenbuch.justiz.gv.at/Abfrage/SucheFirmaResponse") == 0)) {
-                this.rEQUEST_FIRMENWORTLAUT = (String)text;
+                this.rEQUEST_FIRMENWORTLAUT = text;
                 this._set_rEQUEST_FIRMENWORTLAUT = true;
                 return true;
             }
@@ -412,25 +412,25 @@ namespace Garnodex.Services.External.FB.V2.sucheFirmaResponse {
             }
 
             if ((name.CompareTo( "REQUEST_GERICHT") == 0) && (ns.CompareTo( "ns://firmenbuch.justiz.gv.at/Abfrage/SucheFirmaResponse") == 0)) {
-                this.rEQUEST_GERICHT = (String)text;
+                this.rEQUEST_GERICHT = text;
                 this._set_rEQUEST_GERICHT = true;
                 return true;
             }
 
             if ((name.CompareTo( "REQUEST_RECHTSFORM") == 0) && (ns.CompareTo( "ns://firmenbuch.justiz.gv.at/Abfrage/SucheFirmaResponse") == 0)) {
-                this.rEQUEST_RECHTSFORM = (String)text;
+                this.rEQUEST_RECHTSFORM = text;
                 this._set_rEQUEST_RECHTSFORM = true;
                 return true;
             }
 
             if ((name.CompareTo( "REQUEST_RECHTSEIGENSCHAFT") == 0) && (ns.CompareTo( "ns://firmenbuch.justiz.gv.at/Abfrage/SucheFirmaResponse") == 0)) {
-                this.rEQUEST_RECHTSEIGENSCHAFT = (String)text;
+                this.rEQUEST_RECHTSEIGENSCHAFT = text;
                 this._set_rEQUEST_RECHTSEIGENSCHAFT = true;
                 return true;
             }
 
             if ((name.CompareTo( "REQUEST_ORTNR") == 0) && (ns.CompareTo( "ns://firmenbuch.justiz.gv.at/Abfrage/SucheFirmaResponse") == 0)) {
-                this.rEQUEST_ORTNR = (String)text;
+                this.rEQUEST_ORTNR = text;
                 this._set_rEQUEST_ORTNR = true;
                 return true;
             }
