@@ -1137,7 +1137,7 @@ namespace Garnodex.Services.External.RENROTRO.Responses.edikte.V1.insolvenzBasis
             // xsi:type is written only when the element is declared with some other type. This
             // lets a reader resolve the actual type; when no declared type is given, nothing is
             // added.
-            if ((((XmlQualifiedName)elemDeclType) != null) && !XSD_TYPE.equals(elemDeclType))
+            if ((elemDeclType != null) && !XSD_TYPE.equals(elemDeclType))
             {
                 encoder.encodeXsiType(XSD_TYPE);
             }

@@ -213,7 +213,7 @@ namespace Garnodex.Services.External.RENROTRO.Responses.edikte.V1.insolvenzEdikt
 		public virtual void encode(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext, com.objsys.xbinder.runtime.XBQualifiedName elemDeclType, bool ignoreContent)
 		{
 			base.encodeNamespaces(encoder);
-			if (((System.Xml.XmlQualifiedName) elemDeclType) != null && !XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 			{
 				encoder.encodeXsiType(XSD_TYPE);
 			}

@@ -248,7 +248,7 @@ namespace Garnodex.Services.External.RENROTRO.Responses.edikte.V1.insolvenzEdikt
 			base.encodeNamespaces(encoder);
 			// xsi:type is written only when the declared element type differs from this type. A
 			// null elemDeclType, as the containing types pass, writes none.
-			if (((System.Xml.XmlQualifiedName) elemDeclType) != null && !XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 			{
 				encoder.encodeXsiType(XSD_TYPE);
 			}

@@ -281,7 +281,7 @@ namespace Garnodex.Services.External.RENROTRO.Responses.edikte.V1.insolvenzEdikt
 			base.encodeNamespaces(encoder);
 			// Nested children are encoded with a null declared type, so only a top-level call with
 			// a different type adds xsi:type.
-			if (((System.Xml.XmlQualifiedName) elemDeclType) != null && !XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 			{
 				encoder.encodeXsiType(XSD_TYPE);
 			}

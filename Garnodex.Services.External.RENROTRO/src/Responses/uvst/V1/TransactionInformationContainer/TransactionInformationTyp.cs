@@ -1121,7 +1121,7 @@ public class TransactionInformationTyp : XBComplexType {
     // Writes xsi:type only when the declared element type differs from this type. That way a
     // derived or substituted use still keeps its type, and the usual case stays free of an extra
     // attribute.
-    if ((XmlQualifiedName) elemDeclType != (XmlQualifiedName) null && ! XSD_TYPE.equals (elemDeclType))
+    if (elemDeclType != null && ! XSD_TYPE.equals (elemDeclType))
     {
       encoder.encodeXsiType (XSD_TYPE);
     }

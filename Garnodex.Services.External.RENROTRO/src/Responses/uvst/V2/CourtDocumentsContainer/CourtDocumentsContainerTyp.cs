@@ -30,7 +30,7 @@ namespace Garnodex.Services.External.RENROTRO.Responses.uvst.V2.CourtDocumentsCo
 			if (courtDocument == null) {
 				courtDocument = new List<CourtDocumentTyp>() ;
 			}
-			return (IList<CourtDocumentTyp>)courtDocument;
+			return courtDocument;
 		}
 
 		public bool isSetCourtDocument() 
@@ -53,7 +53,7 @@ namespace Garnodex.Services.External.RENROTRO.Responses.uvst.V2.CourtDocumentsCo
 				if (courtDocument == null) {
 					courtDocument = new List<CourtDocumentTyp>() ;
 				}
-				return (IList<CourtDocumentTyp>)courtDocument;
+				return courtDocument;
 			}
 		}
 

@@ -352,7 +352,7 @@ namespace Garnodex.Services.External.RENROTRO.Responses.uvst.V2.CourtDocumentsCo
 		public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
 		{
 			encodeNamespaces(encoder);
-			if ((System.Xml.XmlQualifiedName) elemDeclType != null)
+			if (elemDeclType != null)
 			{
 				if (!XSD_TYPE.equals(elemDeclType))
 				{

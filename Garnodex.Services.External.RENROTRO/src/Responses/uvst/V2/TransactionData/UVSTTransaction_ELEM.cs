@@ -585,7 +585,7 @@ namespace Garnodex.Services.External.RENROTRO.Responses.uvst.V2.TransactionData
 			encodeNamespaces(encoder);
 			// The cast selects the XmlQualifiedName null comparison. xsi:type is written only when
 			// a declared type is given and differs from this one.
-			if ((System.Xml.XmlQualifiedName) elemDeclType != null)
+			if (elemDeclType != null)
 			{
 				if (!XSD_TYPE.equals(elemDeclType))
 				{

@@ -1032,7 +1032,7 @@ namespace Garnodex.Services.External.RENROTRO.Responses.uvst.V2.TransactionInfor
             // xsi:type is emitted only when the declared element type is known and differs from
             // this type, so that a reader can still select this type when it stands in for a base
             // type.
-            if ((XmlQualifiedName)elemDeclType != (XmlQualifiedName)null && !XSD_TYPE.equals(elemDeclType))
+            if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
             {
                 encoder.encodeXsiType(XSD_TYPE);
             }

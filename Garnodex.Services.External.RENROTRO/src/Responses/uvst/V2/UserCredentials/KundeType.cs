@@ -567,7 +567,7 @@ namespace Garnodex.Services.External.RENROTRO.Responses.uvst.V2.UserCredentials
 			encodeNamespaces(encoder);
 			// xsi:type is written only when a declared type is supplied and it differs from this
 			// one.
-			if ((System.Xml.XmlQualifiedName) elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 				encoder.encodeXsiType(XSD_TYPE);
 			encodeAttrs(encoder, xbContext);
 			if (ignoreContent)

@@ -484,7 +484,7 @@ namespace Garnodex.Services.External.RENROTRO.Responses.uvst.V2.UserCredentials
 			encodeNamespaces(encoder);
 			// xsi:type is added only when this object stands in for an element declared with
 			// another type.
-			if ((System.Xml.XmlQualifiedName) elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
+			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType))
 				encoder.encodeXsiType(XSD_TYPE);
 			encodeAttrs(encoder, xbContext);
 			if (ignoreContent)
