@@ -138,10 +138,9 @@ namespace Garnodex.Services.ERV.External.VIVA.V1.FdbTypen
         }
         protected virtual bool decodeAttr(string name, string ns, string prefix, string text, bool[] _attrPresenceFlags, com.objsys.xbinder.runtime.XBContext xbContext)
         {
-            bool foundAttr = false;
 
 
-            return foundAttr;
+            return false;
         }
         protected virtual void encodeAttrs(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext)
         {

@@ -32,8 +32,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.FdbTypen {
       if (text.Length > 3) {
         throw new XBLengthVioException(text.Length);
       }
-      string value = text;
-      return value;
+      return text;
     }
   }
 }

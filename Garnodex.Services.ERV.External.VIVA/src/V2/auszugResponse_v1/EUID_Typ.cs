@@ -109,8 +109,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V2.auszugResponse_v1
 
         protected virtual bool decodeAttr(string name, string ns, string prefix, string text, bool[] _attrPresenceFlags, com.objsys.xbinder.runtime.XBContext xbContext)
         {
-            bool _decodedAttr = false;
-            return _decodedAttr;
+            return false;
         }
 
         protected virtual void encodeAttrs(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext)

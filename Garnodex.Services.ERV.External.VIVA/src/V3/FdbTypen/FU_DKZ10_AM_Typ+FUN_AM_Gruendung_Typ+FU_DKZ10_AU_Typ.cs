@@ -126,8 +126,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 		protected virtual bool decodeAttr(String name, String ns, String prefix, String text,
 							bool[] _attrPresenceFlags, XBContext xbContext)
 		{
-			bool parsed = false;
-			return parsed;
+			return false;
 		}
 
 
@@ -469,8 +468,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 		protected virtual bool decodeAttr(String name, String ns, String prefix, String text,
 							bool[] _attrPresenceFlags, XBContext xbContext)
 		{
-			bool parsed = false;
-			return parsed;
+			return false;
 		}
 
 
@@ -785,8 +783,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V3.FdbTypen
 		protected virtual bool decodeAttr(String name, String ns, String prefix, String text,
 							bool[] _attrPresenceFlags, XBContext xbContext)
 		{
-			bool parsed = false;
-			return parsed;
+			return false;
 		}
 
 

@@ -672,8 +672,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbAntragOG
 		/// </summary>
 		protected virtual bool decodeAttr(String name, String ns, String prefix, String text, bool[] _attrPresenceFlags, XBContext xbContext)
 		{
-			bool recognized = false;
-			return recognized;
+			return false;
 		}
 
 		/// <summary>

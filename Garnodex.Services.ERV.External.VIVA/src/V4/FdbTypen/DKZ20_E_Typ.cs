@@ -19,8 +19,7 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
 			if (type == null || type.equals(XSD_TYPE)) return new DKZ20_E_Typ();
 			if (type.equals(FI_DKZ20_E_Typ.XSD_TYPE))
 			{
-				FI_DKZ20_E_Typ createdObject = new FI_DKZ20_E_Typ();
-				return createdObject;
+				return new FI_DKZ20_E_Typ();
 			}
 			throw new com.objsys.xbinder.runtime.XBValidationException("unknown type:" + type);
 		}

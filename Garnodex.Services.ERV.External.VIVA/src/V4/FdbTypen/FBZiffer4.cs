@@ -52,9 +52,8 @@ static FBZiffer4() {
             throw new XBLengthVioException(length);
             }
         
-        string value = text;
         
-        return value;
+        return text;
     }
 }
 }

@@ -50,9 +50,8 @@ public class FI_DKZ30_E_Typ : XBComplexType {
     
     protected virtual bool  decodeAttr(string name, string ns, string prefix, string text, bool[] _attrPresenceFlags, XBContext xbContext)
         {
-        bool res = false;
         
-        return res;
+        return false;
     }
     
     protected virtual void  encodeAttrs(XBXmlEncoder encoder, XBContext xbContext)

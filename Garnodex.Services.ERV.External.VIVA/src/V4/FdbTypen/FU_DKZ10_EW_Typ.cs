@@ -366,9 +366,8 @@ namespace Garnodex.Services.ERV.External.VIVA.V4.FdbTypen
 		/// </returns>
 		protected virtual bool  decodeAttr(System.String name, System.String ns, System.String prefix, System.String text, bool[] _attrPresenceFlags, XBContext xbContext)
 		{
-			bool found = false;
 			
-			return found;
+			return false;
 		}
 		
 		/// <summary> 
