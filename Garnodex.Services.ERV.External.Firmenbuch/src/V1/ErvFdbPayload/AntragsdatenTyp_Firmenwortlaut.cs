@@ -138,8 +138,7 @@ public class AntragsdatenTyp_Firmenwortlaut : XBComplexType {
 	protected virtual bool decodeAttr (string name, string ns, string prefix, string text,
 									   bool[] _attrPresenceFlags, XBContext xbContext)
 	{
-	  bool handled = false;
-	  return handled;
+	  return false;
 	}
 
 	protected virtual void encodeAttrs (XBXmlEncoder encoder, XBContext xbContext)

@@ -108,8 +108,7 @@ public class FBAntrag_ELEM : XBComplexType {
 	protected virtual bool decodeAttr (string name, string ns, string prefix, string text,
 									   bool[] _attrPresenceFlags, XBContext xbContext)
 	{
-	  bool handled = false;
-	  return handled;
+	  return false;
 	}
 
 	protected virtual void encodeAttrs (XBXmlEncoder encoder, XBContext xbContext)

@@ -13,8 +13,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V5.ErvFdbAusgang {
 
 		public static string encode(decimal value, XBContext xbContext) {
 			// The digit and fraction limits 15 and 2 are applied by the runtime formatter.
-			String lexicalVal = XBSimpleType.formatDecimal(value, 15, 2, 0, 1, false, false, false);
-			return lexicalVal;
+			return XBSimpleType.formatDecimal(value, 15, 2, 0, 1, false, false, false);
 		}
 
 		public static decimal decode(string text, XBContext xbContext) {

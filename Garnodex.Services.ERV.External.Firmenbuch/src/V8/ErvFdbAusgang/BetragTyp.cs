@@ -13,8 +13,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbAusgang
 		/// </summary>
 		public static System.String encode(decimal value, XBContext xbContext)
 		{
-			System.String buf = XBSimpleType.formatDecimal(value, 15, 2, 0, 1, false, false, false);
-			return buf;
+			return XBSimpleType.formatDecimal(value, 15, 2, 0, 1, false, false, false);
 		}
 		public static decimal decode(System.String text, XBContext xbContext)
 		{

@@ -92,8 +92,7 @@ namespace Garnodex.Services.ERV.External.Firmenbuch.V8.ErvFdbMetadaten
 		/// </returns>
 		public static FBMetadaten_ELEM_Ertragsteuerinformationsbericht_RechtstraegerInfo decode ( string text, com.objsys.xbinder.runtime.XBContext xbContext )
 		{
-			FBMetadaten_ELEM_Ertragsteuerinformationsbericht_RechtstraegerInfo value = validate ( text );
-			return value;
+			return validate ( text );
 
 		}
 
