@@ -219,7 +219,7 @@ namespace Garnodex.Base.GUI {
 			}
 			var vm = LxApp.Instance.Composition.GetExportedValue<IChooseFolder>("ChooseFolderPageVm");
 			if (vm != null) {
-				(vm as IChooseFolder).Initialize();
+				vm.Initialize();
 			}
 			if (vm != null && vm is DialogViewModelBase && vm is ILxObjectProperty) {
 				var sdvm = new StandardDialogVm(vm.UserControl, vm as DialogViewModelBase);

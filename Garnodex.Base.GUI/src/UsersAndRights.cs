@@ -125,12 +125,12 @@ namespace Garnodex.Base.GUI
 
         public IEnumerable<CommandInformation> GetCommands()
         {
-            return Commands.Values as IEnumerable<CommandInformation>;
+            return Commands.Values;
         }
 
         public IEnumerable<CommandGroup> GetCommandGroups()
         {
-            return CommandGroups.Values as IEnumerable<CommandGroup>;
+            return CommandGroups.Values;
         }
 
         /// <summary>

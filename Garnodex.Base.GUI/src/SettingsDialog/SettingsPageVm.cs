@@ -420,7 +420,7 @@ namespace Garnodex.Base.GUI.SettingsDialog
             // whole subtree, because the recursion starts from visible groups only.
             if (!LxApp.Instance.UsersAndRights.CurrentUser.IsAdmin)
             {
-                groups = groups.Where(g => ((ISettingsGroupMayChange)LxApp.Instance.UsersAndRights.CurrentUser).MayChange(g.Id));
+                groups = groups.Where(g => LxApp.Instance.UsersAndRights.CurrentUser.MayChange(g.Id));
             }
 
             // Returns null instead of an empty list when there are no children; callers check for
@@ -1085,7 +1085,7 @@ namespace Garnodex.Base.GUI.SettingsDialog
                         if (group != null)
                         {
                             if (!LxApp.Instance.UsersAndRights.CurrentUser.IsAdmin
-                                && !((ISettingsGroupMayChange)LxApp.Instance.UsersAndRights.CurrentUser).MayChange(group.Id))
+                                && !LxApp.Instance.UsersAndRights.CurrentUser.MayChange(group.Id))
                             {
                                 LxApp.Instance.UserInteraction.ShowWarningBox(BaseGUIRes.SettingsUserMayNotChange);
                             }
