@@ -454,7 +454,7 @@ namespace Garnodex.BaseEntities
             // Defaults are applied before naming, so rights and owner fields are set before the
             // folder is committed.
             app.UsersAndRights.SetDefaults(folder, false);
-            string userName = ((Garnodex.Infrastructure.Interfaces.IIdAndName)currentUser).Name;
+            string userName = currentUser.Name;
             // The last character of the user name picks the resource format. Names ending in "s"
             // or "S" use the LastS variant, for example "Klaus" versus "Anna". The compare uses
             // the current culture.
