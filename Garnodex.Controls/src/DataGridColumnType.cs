@@ -28,7 +28,7 @@ namespace Garnodex.Controls
         {
             try
             {
-                return (object)dependencyObject.GetValue(TypeProperty);
+                return dependencyObject.GetValue(TypeProperty);
             }
             catch (Exception)
             { 
@@ -51,7 +51,7 @@ namespace Garnodex.Controls
 
         public static object GetPropertyName(DependencyObject dependencyObject)
         {
-            return (object)dependencyObject.GetValue(PropertyNameProperty);
+            return dependencyObject.GetValue(PropertyNameProperty);
         }
 
         public static void SetPropertyName(DependencyObject dependencyObject, object value)

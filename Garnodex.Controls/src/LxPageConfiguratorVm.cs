@@ -336,10 +336,10 @@ namespace Garnodex.Controls
     /// </summary>
     private void RaiseAllCommandChanged()
     {
-      ((RelayCommand)this.MoveBottomCommand).RaiseCanExecuteChanged();
-      ((RelayCommand)this.MoveDownCommand).RaiseCanExecuteChanged();
-      ((RelayCommand)this.MoveTopCommand).RaiseCanExecuteChanged();
-      ((RelayCommand)this.MoveUpCommand).RaiseCanExecuteChanged();
+      this.MoveBottomCommand.RaiseCanExecuteChanged();
+      this.MoveDownCommand.RaiseCanExecuteChanged();
+      this.MoveTopCommand.RaiseCanExecuteChanged();
+      this.MoveUpCommand.RaiseCanExecuteChanged();
     }
 
     protected override bool CanExecuteMoveBottomCommand()
@@ -507,10 +507,10 @@ namespace Garnodex.Controls
       switch (closingOption)
       {
         case DialogViewModelBase.ClosingOption.NoSave:
-          LxApp.Instance.ObjectAccess.Rollback((LxObject) this.PageConfiguration);
+          LxApp.Instance.ObjectAccess.Rollback(this.PageConfiguration);
           break;
         case DialogViewModelBase.ClosingOption.Save:
-          LxApp.Instance.ObjectAccess.Commit((LxObject) this.PageConfiguration);
+          LxApp.Instance.ObjectAccess.Commit(this.PageConfiguration);
           break;
       }
       this.PageConfiguration.Layout = layout;
@@ -523,7 +523,7 @@ namespace Garnodex.Controls
     {
       base.UpdateSelectedPrintElement();
       this.OnPropertyChanged("ContentSelected");
-      ((RelayCommand)this.DeleteCommand).RaiseCanExecuteChanged();
+      this.DeleteCommand.RaiseCanExecuteChanged();
     }
     
     public override bool OnKeyUp(Key key, out bool handled)
@@ -601,9 +601,9 @@ namespace Garnodex.Controls
       }
       // Unknown modes fall back to A4 vertical; if no paper size carries the name, the selection
       // is left unchanged.
-      if (!this.PaperSizes.Any<LxPageConfiguratorVm.PaperSizeHelper>((Func<LxPageConfiguratorVm.PaperSizeHelper, bool>)(a => a.Name == name)))
+      if (!this.PaperSizes.Any<LxPageConfiguratorVm.PaperSizeHelper>(a => a.Name == name))
         return;
-      this.SelectedPaperSize = this.PaperSizes.Where<LxPageConfiguratorVm.PaperSizeHelper>((Func<LxPageConfiguratorVm.PaperSizeHelper, bool>)(a => a.Name == name)).FirstOrDefault<LxPageConfiguratorVm.PaperSizeHelper>();
+      this.SelectedPaperSize = this.PaperSizes.Where<LxPageConfiguratorVm.PaperSizeHelper>(a => a.Name == name).FirstOrDefault<LxPageConfiguratorVm.PaperSizeHelper>();
     }
   }
 }

@@ -54,9 +54,9 @@ namespace Garnodex.Controls
         {
             if (NewObjectFunc != null)
             {
-                return NewObjectFunc() as LxObject;
+                return NewObjectFunc();
             }
-            return LxApp.Instance.ObjectAccess.NewObject<T>() as LxObject;
+            return LxApp.Instance.ObjectAccess.NewObject<T>();
         }
 
         public Func<T, string> GetObjectIdFunc { get; set; }

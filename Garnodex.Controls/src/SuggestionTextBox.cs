@@ -560,7 +560,7 @@ namespace Garnodex.Controls
         public static readonly DependencyProperty SuggestionsProperty = DependencyProperty.Register("Suggestions", typeof(object), typeof(SuggestionTextBox), new PropertyMetadata(null));
         public object Suggestions
         {
-            get { return (object)GetValue(SuggestionsProperty); }
+            get { return GetValue(SuggestionsProperty); }
             set { SetValue(SuggestionsProperty, value); }
         }
 

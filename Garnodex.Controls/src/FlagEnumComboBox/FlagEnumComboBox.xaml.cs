@@ -150,7 +150,7 @@ namespace Garnodex.Controls.FlagEnumComboBox
         /// </summary>
         public Object FlagEnum
         {
-            get { return (Object)GetValue(FlagEnumProperty); }
+            get { return GetValue(FlagEnumProperty); }
             set { SetValue(FlagEnumProperty, value); }
         }
         private static void EnumChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
