@@ -246,7 +246,7 @@ namespace Garnodex.EmbeddableViewer
                 return;
 
             SelCanvas.Visibility = Visibility.Visible;
-            _StartPoint = e.GetPosition((IInputElement)MainCanvas);
+            _StartPoint = e.GetPosition(MainCanvas);
 
             if (ClipSelectionToImage)
             {
