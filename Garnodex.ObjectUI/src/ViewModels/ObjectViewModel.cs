@@ -36,7 +36,7 @@ namespace Garnodex.ObjectUI.ViewModels
         /// The constructor passes no parent, so an object view model is always the root of its
         /// group tree; the print preview child is added here, before any view exists.
         /// </summary>
-        public ObjectViewModel(T obj) : base((GroupViewModel)null, 100)
+        public ObjectViewModel(T obj) : base(null, 100)
         {
             TypedObject = obj;
 
