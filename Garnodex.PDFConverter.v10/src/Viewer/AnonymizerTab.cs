@@ -178,7 +178,7 @@ namespace Garnodex.PDFConverter.v10.Viewer
 				// redactions are visible on first display.
 				Anonymizer.UpdatePreview();
 
-				Viewer.Document = ((IBaseDocument)Anonymizer.Source).GetViewableDocument();
+				Viewer.Document = Anonymizer.Source.GetViewableDocument();
 				Viewer.Canvas.Fit = viewer_fit.sx_viewer_fit_page;
 			};
 
