@@ -412,8 +412,7 @@ namespace Garnodex.PdfTools
                 
                 if (_Ok)
                 {
-                    // Copies is Int16, so the cast keeps the value unchanged.
-                    PrinterSettings.Copies = (short)Copies;
+                    PrinterSettings.Copies = Copies;
                     if (PrintPageRange)
                     {
                         PrinterSettings.PrintRange = PrintRange.SomePages;
