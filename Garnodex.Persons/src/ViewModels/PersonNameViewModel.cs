@@ -41,10 +41,10 @@ namespace Garnodex.Persons.ViewModels
             get
             {
                 // Kind is mandatory because every other field's visibility is derived from it.
-                return this._Kind ?? (this._Kind = new Garnodex.ObjectUI.Validation.ExtendedProperty<PersonKind>((GroupViewModel) this, nameof (Kind))
+                return this._Kind ?? (this._Kind = new Garnodex.ObjectUI.Validation.ExtendedProperty<PersonKind>(this, nameof (Kind))
                 {
                     IsMandatory = true,
-                    LabelContent = (object) "Geschlecht/Art",
+                    LabelContent = "Geschlecht/Art",
                     ResourceNameText = "PersonNameKindHelp",
                     ResourceNameUri = "PersonNameKindHelpUri",
                     ResourceType = typeof (Persons.Resources.PersonsRes)
@@ -56,16 +56,16 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                if (this._TitlePrefixed == null) (this._TitlePrefixed = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "TitlePrefixed")
+                if (this._TitlePrefixed == null) (this._TitlePrefixed = new Garnodex.ObjectUI.Validation.StringProperty(this, "TitlePrefixed")
                 {
-                    LabelContent = (object) "Titel (vorangestellt)",
+                    LabelContent = "Titel (vorangestellt)",
                     GetIsCollapsed = (() => !this.IsNaturalPerson),
                     ResourceNameText = "PersonNameTitlePrefixedHelp",
                     ResourceNameUri = "PersonNameTitlePrefixedHelpUri",
                     ResourceType = typeof (Persons.Resources.PersonsRes)
                 }).DependsOn(new Garnodex.ObjectUI.Interfaces.IExtendedProperty[1]
                 {
-                    (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
+                    this.Kind
                 });
                 return this._TitlePrefixed;
             }
@@ -75,16 +75,16 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                if (this._GivenName == null) (this._GivenName = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "GivenName")
+                if (this._GivenName == null) (this._GivenName = new Garnodex.ObjectUI.Validation.StringProperty(this, "GivenName")
                 {
-                    LabelContent = (object) "Vorname",
+                    LabelContent = "Vorname",
                     GetIsCollapsed = (() => !this.IsNaturalPerson),
                     ResourceNameText = "PersonNameGivenNameHelp",
                     ResourceNameUri = "PersonNameGivenNameHelpUri",
                     ResourceType = typeof (Persons.Resources.PersonsRes)
                 }).DependsOn(new Garnodex.ObjectUI.Interfaces.IExtendedProperty[1]
                 {
-                    (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
+                    this.Kind
                 });
                 return this._GivenName;
             }
@@ -96,9 +96,9 @@ namespace Garnodex.Persons.ViewModels
             {
                 // LastName and CompanyName both bind to the same "Name" member. Only one is
                 // visible at a time, so the person keeps a single name value whichever kind it is.
-                if (this._LastName == null) (this._LastName = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "Name")
+                if (this._LastName == null) (this._LastName = new Garnodex.ObjectUI.Validation.StringProperty(this, "Name")
                 {
-                    LabelContent = (object) "Nachname",
+                    LabelContent = "Nachname",
                     IsMandatory = true,
                     GetIsCollapsed = (() => !this.IsNaturalPerson),
                     ResourceNameText = "PersonNameLastNameHelp",
@@ -106,7 +106,7 @@ namespace Garnodex.Persons.ViewModels
                     ResourceType = typeof (Persons.Resources.PersonsRes)
                 }).DependsOn(new Garnodex.ObjectUI.Interfaces.IExtendedProperty[1]
                 {
-                    (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
+                    this.Kind
                 });
                 return this._LastName;
             }
@@ -116,9 +116,9 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                if (this._CompanyName == null) (this._CompanyName = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "Name")
+                if (this._CompanyName == null) (this._CompanyName = new Garnodex.ObjectUI.Validation.StringProperty(this, "Name")
                 {
-                    LabelContent = (object) "Bezeichnung",
+                    LabelContent = "Bezeichnung",
                     IsMandatory = true,
                     GetIsCollapsed = (() => this.IsNaturalPerson),
                     ResourceNameText = "PersonNameCompanyNameHelp",
@@ -126,7 +126,7 @@ namespace Garnodex.Persons.ViewModels
                     ResourceType = typeof (Persons.Resources.PersonsRes)
                 }).DependsOn(new Garnodex.ObjectUI.Interfaces.IExtendedProperty[1]
                 {
-                    (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
+                    this.Kind
                 });
                 return this._CompanyName;
             }
@@ -136,16 +136,16 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                if (this._TitlePostpositioned == null) (this._TitlePostpositioned = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "TitlePostpositioned")
+                if (this._TitlePostpositioned == null) (this._TitlePostpositioned = new Garnodex.ObjectUI.Validation.StringProperty(this, "TitlePostpositioned")
                 {
-                    LabelContent = (object) "Titel (nachgestellt)",
+                    LabelContent = "Titel (nachgestellt)",
                     GetIsCollapsed = (() => !this.IsNaturalPerson),
                     ResourceNameText = "PersonNameTitlePostpositionedHelp",
                     ResourceNameUri = "PersonNameTitlePostpositionedHelpUri",
                     ResourceType = typeof (Persons.Resources.PersonsRes)
                 }).DependsOn(new Garnodex.ObjectUI.Interfaces.IExtendedProperty[1]
                 {
-                    (Garnodex.ObjectUI.Interfaces.IExtendedProperty) this.Kind
+                    this.Kind
                 });
                 return this._TitlePostpositioned;
             }

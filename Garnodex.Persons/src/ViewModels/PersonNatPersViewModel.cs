@@ -38,7 +38,7 @@ namespace Garnodex.Persons.ViewModels
         protected override void AfterParentChange()
         {
             base.AfterParentChange();
-            this.VisibilityDependsOn((IGroupVm) this.ObjectVm, new string[1]
+            this.VisibilityDependsOn(this.ObjectVm, new string[1]
             {
                 "Kind"
             });
@@ -61,9 +61,9 @@ namespace Garnodex.Persons.ViewModels
             get
             {
                 // Dates are nullable so an unknown birth or death date can stay empty.
-                return this._DateOfBirth ?? (this._DateOfBirth = new Garnodex.ObjectUI.Validation.ExtendedProperty<DateTime?>((GroupViewModel) this, "DateOfBirth")
+                return this._DateOfBirth ?? (this._DateOfBirth = new Garnodex.ObjectUI.Validation.ExtendedProperty<DateTime?>(this, "DateOfBirth")
                 {
-                    LabelContent = (object) "Geburtsdatum",
+                    LabelContent = "Geburtsdatum",
                     ResourceNameText = "PersonNatPersDateOfBirthHelp",
                     ResourceNameUri = "PersonNatPersDateOfBirthHelpUri",
                     ResourceType = typeof (Persons.Resources.PersonsRes)
@@ -75,9 +75,9 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                return this._PlaceOfBirth ?? (this._PlaceOfBirth = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "PlaceOfBirth")
+                return this._PlaceOfBirth ?? (this._PlaceOfBirth = new Garnodex.ObjectUI.Validation.StringProperty(this, "PlaceOfBirth")
                 {
-                    LabelContent = (object) "Geburtsort",
+                    LabelContent = "Geburtsort",
                     ResourceNameText = "PersonNatPersPlaceOfBirthHelp",
                     ResourceNameUri = "PersonNatPersPlaceOfBirthHelpUri",
                     ResourceType = typeof (Persons.Resources.PersonsRes)
@@ -89,9 +89,9 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                return this._DateOfDeath ?? (this._DateOfDeath = new Garnodex.ObjectUI.Validation.ExtendedProperty<DateTime?>((GroupViewModel) this, "DateOfDeath")
+                return this._DateOfDeath ?? (this._DateOfDeath = new Garnodex.ObjectUI.Validation.ExtendedProperty<DateTime?>(this, "DateOfDeath")
                 {
-                    LabelContent = (object) "Sterbedatum",
+                    LabelContent = "Sterbedatum",
                     ResourceNameText = "PersonNatPersDateOfDeathHelp",
                     ResourceNameUri = "PersonNatPersDateOfDeathHelpUri",
                     ResourceType = typeof (Persons.Resources.PersonsRes)
@@ -103,9 +103,9 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                return this._PlaceOfDeath ?? (this._PlaceOfDeath = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "PlaceOfDeath")
+                return this._PlaceOfDeath ?? (this._PlaceOfDeath = new Garnodex.ObjectUI.Validation.StringProperty(this, "PlaceOfDeath")
                 {
-                    LabelContent = (object) "Sterbeort",
+                    LabelContent = "Sterbeort",
                     ResourceNameText = "PersonNatPersPlaceOfDeathHelp",
                     ResourceNameUri = "PersonNatPersPlaceOfDeathHelpUri",
                     ResourceType = typeof (Persons.Resources.PersonsRes)
@@ -117,9 +117,9 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                return this._Occupation ?? (this._Occupation = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "Occupation")
+                return this._Occupation ?? (this._Occupation = new Garnodex.ObjectUI.Validation.StringProperty(this, "Occupation")
                 {
-                    LabelContent = (object) "Beruf",
+                    LabelContent = "Beruf",
                     ResourceNameText = "PersonNatPersOccupationHelp",
                     ResourceNameUri = "PersonNatPersOccupationHelpUri",
                     ResourceType = typeof (Persons.Resources.PersonsRes)

@@ -39,24 +39,24 @@ namespace Garnodex.Persons.ViewModels
             {
                 if (this._RedactAllCommand == null)
                 {
-                    this._RedactAllCommand = new ToolbarCommand((GroupViewModel) this, PersonsRes.PersonRedactAllCommandLabel, (Action<object>) (o =>
+                    this._RedactAllCommand = new ToolbarCommand(this, PersonsRes.PersonRedactAllCommandLabel, o =>
                     {
                         // Does nothing when no person is loaded or the user does not answer Yes.
-                        if (!(this.GetObject() is Person person) || LxApp.Instance.UserInteraction.ShowMessageBox(string.Format(PersonsRes.PersonRedactAllMessageP1, (object) person.ObjectName), PersonsRes.PersonRedactAllCaption, System.Windows.MessageBoxButton.YesNo, Garnodex.Infrastructure.Interfaces.LxMessageBoxImage.Question, new Guid?()) != System.Windows.MessageBoxResult.Yes)
+                        if (!(this.GetObject() is Person person) || LxApp.Instance.UserInteraction.ShowMessageBox(string.Format(PersonsRes.PersonRedactAllMessageP1, person.ObjectName), PersonsRes.PersonRedactAllCaption, System.Windows.MessageBoxButton.YesNo, Garnodex.Infrastructure.Interfaces.LxMessageBoxImage.Question, new Guid?()) != System.Windows.MessageBoxResult.Yes)
                             return;
                         // Redacts from each listed record one at a time. The list is not reloaded
                         // afterwards, so it keeps showing the records until the next activation.
                         foreach (LxObjectInfo referenceId in this.ReferenceIds)
                             PersonReferenceHandler.Instance.RedactPersonFromObject(referenceId.Id, person.Id);
-                    }), (Func<object, bool>) (o =>
+                    }, o =>
                     {
                         // Executable only when at least one reference is loaded; a null or empty
                         // list both count as none.
                         List<LxObjectInfo> referenceIds = this.ReferenceIds;
                         return (referenceIds != null ? (referenceIds.Count > 0 ? 1 : 0) : 0) != 0;
-                    }))
+                    })
                     {
-                        Content = (object) PersonsRes.PersonRedactAllCommandLabel,
+                        Content = PersonsRes.PersonRedactAllCommandLabel,
                         GetIsCollapsed = (() =>
                         {
                             // Collapsed under the same condition, so the toolbar button disappears
@@ -67,11 +67,11 @@ namespace Garnodex.Persons.ViewModels
                     };
                     // Icons are set only when both the bright and the dark variant exist as
                     // application resources, otherwise the button shows text only.
-                    if (Application.Current.Resources.Contains((object) "IconToolbarRedactBright") && Application.Current.Resources.Contains((object) "IconToolbarRedactDark"))
+                    if (Application.Current.Resources.Contains("IconToolbarRedactBright") && Application.Current.Resources.Contains("IconToolbarRedactDark"))
                     {
-                        ImageSource imageSource = Application.Current.Resources[(object) "IconToolbarRedactBright"] as ImageSource;
+                        ImageSource imageSource = Application.Current.Resources["IconToolbarRedactBright"] as ImageSource;
                         this._RedactAllCommand.ImageSource = imageSource;
-                        ImageSource resource = Application.Current.Resources[(object) "IconToolbarRedactDark"] as ImageSource;
+                        ImageSource resource = Application.Current.Resources["IconToolbarRedactDark"] as ImageSource;
                         this._RedactAllCommand.HoverImageSource = resource;
                         this._RedactAllCommand.IsImageVisible = true;
                     }
@@ -90,24 +90,24 @@ namespace Garnodex.Persons.ViewModels
         /// </summary>
         private Task LoadRefs()
         {
-            return Task.Factory.StartNew((Action) (() =>
+            return Task.Factory.StartNew(() =>
             {
                 // Nothing is loaded without a person, so the list keeps whatever it held before.
                 if (!(this.GetObject() is Person person))
                     return;
                 List<LxObjectInfo> ids = PersonReferenceHandler.Instance.GetReferencingObjectInfos(person.Id);
-                InvokeOnDispatcher.Invoke((Action) (() =>
+                InvokeOnDispatcher.Invoke(() =>
                 {
                     // Replaces the contents in place rather than assigning a new list, so the same
                     // instance stays bound.
                     this.ReferenceIds.Clear();
-                    this.ReferenceIds.AddRange((IEnumerable<LxObjectInfo>) ids);
+                    this.ReferenceIds.AddRange(ids);
                     CollectionViewSource.GetDefaultView(this.ReferenceIds)?.Refresh();
                     // CanExecute depends on the list count, so it has to be re-queried after the
                     // reload.
                     this.RedactAllCommand.RaiseCanExecuteChanged();
-                }));
-            }));
+                });
+            });
         }
 
         protected override void OnActivate()
@@ -122,7 +122,7 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                return this._OpenCommand ?? (this._OpenCommand = new RelayCommand<Garnodex.Infrastructure.LxObjectInfo>((Action<LxObjectInfo>) (info => LxApp.Instance.Navigation.Show(info)), (Func<LxObjectInfo, bool>) (info => true)));
+                return this._OpenCommand ?? (this._OpenCommand = new RelayCommand<Garnodex.Infrastructure.LxObjectInfo>(info => LxApp.Instance.Navigation.Show(info), info => true));
             }
         }
 
@@ -135,14 +135,14 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                return this._RedactCommand ?? (this._RedactCommand = new RelayCommand<Garnodex.Infrastructure.LxObjectInfo>((Action<LxObjectInfo>) (info =>
+                return this._RedactCommand ?? (this._RedactCommand = new RelayCommand<Garnodex.Infrastructure.LxObjectInfo>(info =>
                 {
                     // Asks for confirmation naming both the person and the record before redacting
                     // from that single record.
-                    if (!(this.GetObject() is Person person) || LxApp.Instance.UserInteraction.ShowMessageBox(string.Format(PersonsRes.PersonRedactSingleMessageP2, (object) person.ObjectName, (object) info.Name), PersonsRes.PersonRedactSingleCaption, System.Windows.MessageBoxButton.YesNo, Garnodex.Infrastructure.Interfaces.LxMessageBoxImage.Question, new Guid?()) != System.Windows.MessageBoxResult.Yes)
+                    if (!(this.GetObject() is Person person) || LxApp.Instance.UserInteraction.ShowMessageBox(string.Format(PersonsRes.PersonRedactSingleMessageP2, person.ObjectName, info.Name), PersonsRes.PersonRedactSingleCaption, System.Windows.MessageBoxButton.YesNo, Garnodex.Infrastructure.Interfaces.LxMessageBoxImage.Question, new Guid?()) != System.Windows.MessageBoxResult.Yes)
                         return;
                     PersonReferenceHandler.Instance.RedactPersonFromObject(info.Id, person.Id);
-                }), (Func<LxObjectInfo, bool>) (info => true)));
+                }, info => true));
             }
         }
 
@@ -150,15 +150,15 @@ namespace Garnodex.Persons.ViewModels
 
         protected override FrameworkElement GetEditContent()
         {
-            return (FrameworkElement) new PersonReferenceView()
+            return new PersonReferenceView()
             {
-                DataContext = (object) this
+                DataContext = this
             };
         }
 
         protected override FrameworkElement CreateViewContent()
         {
-            return (FrameworkElement) new PersonReferenceView();
+            return new PersonReferenceView();
         }
     }
 }

@@ -22,9 +22,9 @@ namespace Garnodex.Persons.ViewModels
             {
                 // Kind selects which register the number belongs to. Unlike the person's Kind, it
                 // is not mandatory.
-                return this._Kind ?? (this._Kind = new Garnodex.ObjectUI.Validation.ExtendedProperty<RegisterKind>((GroupViewModel) this, "Kind")
+                return this._Kind ?? (this._Kind = new Garnodex.ObjectUI.Validation.ExtendedProperty<RegisterKind>(this, "Kind")
                 {
-                    LabelContent = (object) "Register",
+                    LabelContent = "Register",
                     ResourceNameText = "PersonRegisterKindHelp",
                     ResourceNameUri = "PersonRegisterKindHelpUri",
                     ResourceType = typeof (Persons.Resources.PersonsRes)
@@ -36,9 +36,9 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                return this._Number ?? (this._Number = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "Number")
+                return this._Number ?? (this._Number = new Garnodex.ObjectUI.Validation.StringProperty(this, "Number")
                 {
-                    LabelContent = (object) "Nummer",
+                    LabelContent = "Nummer",
                     ResourceNameText = "PersonRegisterNumberHelp",
                     ResourceNameUri = "PersonRegisterNumberHelpUri",
                     ResourceType = typeof (Persons.Resources.PersonsRes)
@@ -51,9 +51,9 @@ namespace Garnodex.Persons.ViewModels
         {
             get
             {
-                return this._Annotation ?? (this._Annotation = new Garnodex.ObjectUI.Validation.StringProperty((GroupViewModel) this, "Annotation")
+                return this._Annotation ?? (this._Annotation = new Garnodex.ObjectUI.Validation.StringProperty(this, "Annotation")
                 {
-                    LabelContent = (object) "Anmerkung",
+                    LabelContent = "Anmerkung",
                     ResourceNameText = "PersonRegisterAnnotationHelp",
                     ResourceNameUri = "PersonRegisterAnnotationHelpUri",
                     ResourceType = typeof (Persons.Resources.PersonsRes)
@@ -65,6 +65,6 @@ namespace Garnodex.Persons.ViewModels
         /// Display text comes from the entry's base object name, so the list shows the same name as
         /// elsewhere in the application.
         /// </summary>
-        public override string ToString() => BaseLogic.GetName((LxBaseObject) this.TypedItem);
+        public override string ToString() => BaseLogic.GetName(this.TypedItem);
     }
 }
