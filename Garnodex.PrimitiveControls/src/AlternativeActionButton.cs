@@ -115,7 +115,7 @@ namespace Garnodex.PrimitiveControls
 
 		public object MainContent
 		{
-			get { return (object)GetValue(MainContentProperty); }
+			get { return GetValue(MainContentProperty); }
 			set { SetValue(MainContentProperty, value); }
 		}
 
@@ -127,7 +127,7 @@ namespace Garnodex.PrimitiveControls
 
 		public object MainCommandParameters
 		{
-			get { return (object)GetValue(MainCommandParametersProperty); }
+			get { return GetValue(MainCommandParametersProperty); }
 			set { SetValue(MainCommandParametersProperty, value); }
 		}
 
@@ -166,7 +166,7 @@ namespace Garnodex.PrimitiveControls
 
 		public object MainToolTip
 		{
-			get { return (object)GetValue(MainToolTipProperty); }
+			get { return GetValue(MainToolTipProperty); }
 			set { SetValue(MainToolTipProperty, value); }
 		}
 
@@ -194,7 +194,7 @@ namespace Garnodex.PrimitiveControls
 
 		public object AlternativeContent
 		{
-			get { return (object)GetValue(AlternativeContentProperty); }
+			get { return GetValue(AlternativeContentProperty); }
 			set { SetValue(AlternativeContentProperty, value); }
 		}
 
@@ -206,7 +206,7 @@ namespace Garnodex.PrimitiveControls
 
 		public object AlternativeCommandParameters
 		{
-			get { return (object)GetValue(AlternativeCommandParametersProperty); }
+			get { return GetValue(AlternativeCommandParametersProperty); }
 			set { SetValue(AlternativeCommandParametersProperty, value); }
 		}
 
@@ -232,7 +232,7 @@ namespace Garnodex.PrimitiveControls
 
 		public object AlternativeToolTip
 		{
-			get { return (object)GetValue(AlternativeToolTipProperty); }
+			get { return GetValue(AlternativeToolTipProperty); }
 			set { SetValue(AlternativeToolTipProperty, value); }
 		}
 
