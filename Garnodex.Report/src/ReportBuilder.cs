@@ -580,7 +580,7 @@ namespace Garnodex.Report
 								else
 								{
 									// simple context setter: "key = fullyqualified.xpath.expressionString"
-									Context.SetValueFunction(kvp.Key, (ctx) => ctx.EvaluateExpression(expr, (XPathNavigator)null));
+									Context.SetValueFunction(kvp.Key, (ctx) => ctx.EvaluateExpression(expr, null));
 								}
 							}
 							else if ( ( expr.FirstOrDefault() == '[') && ( expr.Last() == ']' ) )

@@ -271,7 +271,7 @@ namespace Garnodex.Report
                                 {
                                     // write stream to file
                                     JpegBitmapEncoder jpgEncoder = new JpegBitmapEncoder();
-                                    jpgEncoder.Frames.Add(BitmapFrame.Create((BitmapSource)re.Bitmap));
+                                    jpgEncoder.Frames.Add(BitmapFrame.Create(re.Bitmap));
                                     jpgEncoder.QualityLevel = 100;
                                     // The bitmap is written as a JPEG named after the source
                                     // entity in the temp directory, replacing any earlier file
@@ -1174,7 +1174,7 @@ namespace Garnodex.Report
             {
                 try
                 {
-                    beforeText.ContentStart.Paragraph.Inlines.InsertAfter(beforeText, new InlineUIContainer((UIElement)image));
+                    beforeText.ContentStart.Paragraph.Inlines.InsertAfter(beforeText, new InlineUIContainer(image));
                     // Remove the former Token Run from its parent.
                     run.ContentStart.Paragraph.Inlines.Remove(run);
                 }
@@ -1185,7 +1185,7 @@ namespace Garnodex.Report
                 try
                 {
                     // Add image to sibling inlines.
-                    run.SiblingInlines.Add(new InlineUIContainer((UIElement)image));
+                    run.SiblingInlines.Add(new InlineUIContainer(image));
                     run.Text = "";
                 }
                 catch (Exception ex) { }

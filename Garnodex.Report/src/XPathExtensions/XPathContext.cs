@@ -254,7 +254,7 @@ namespace Garnodex.Report.XPathExtensions
         private string MakeNP(string specification, string instance)
         {
             var np = (NameInfo)specification;
-            return np.ToString(instance, (IFormatProvider)null);
+            return np.ToString(instance, null);
         }
 
 
