@@ -475,7 +475,7 @@ namespace Garnodex.DatabaseManagement
         private void RunBackupCommand(bool isExport)
         {
             // Runs only while CanRunBackupCommand holds, so the selection is not null here.
-            var dbSettings = CurrentDatabaseSetting as DatabaseSettingsPageVmBase;
+            var dbSettings = CurrentDatabaseSetting;
             var connectionString = dbSettings.DecryptConnectionString();
             // The return value is discarded, and the backup takes its document store from LxApp
             // rather than from this entry.

@@ -523,7 +523,7 @@ namespace Garnodex.Navigation {
                     LxApp.Instance.UsersAndRights.CurrentUser.IsSystem) {
                     return true;
                 }
-                else if (((ISettingsGroupMayChange)LxApp.Instance.UsersAndRights.CurrentUser).MayChange(GarnodexBaseConsts.OpenDesginerSettingsGroupId)) {
+                else if (LxApp.Instance.UsersAndRights.CurrentUser.MayChange(GarnodexBaseConsts.OpenDesginerSettingsGroupId)) {
                     return true;
                 }
             }
@@ -1298,7 +1298,7 @@ namespace Garnodex.Navigation {
                 // Back-navigation entries move with the page, and IsModal is reset because the
                 // page now lives in a tab.
                 vm.BackTo.AddRange(basePage.BackTo);
-                ((EditPageViewModelBase)basePage).IsModal = false;
+                basePage.IsModal = false;
                 //Tab oder View
                 if (newtab) {
                     var tab = new LxTab();
@@ -1819,7 +1819,7 @@ namespace Garnodex.Navigation {
             //Versuchen zu View zu casten
             if (anything is IEmbeddedOpenPage) {
                 OpenPage page = new GenericOpenPageVm(new GenericOpenPageView(), anything as IEmbeddedOpenPage);
-                if (backToInfos != null) (page as OpenPage).BackTo.AddRange(backToInfos);
+                if (backToInfos != null) page.BackTo.AddRange(backToInfos);
                 tab.CurrentOpenPage = page;
                 tab.CurrentOpenPage.View.Focus();
                 //Die Seite an Tab anhängen und ins Content laden

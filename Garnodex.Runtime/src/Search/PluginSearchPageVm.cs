@@ -100,7 +100,7 @@ namespace Garnodex.Search
 			List<NavTreeDataItem> removes = new List<NavTreeDataItem>();
 			foreach (var ii in item.Items)
 			{
-				TypeInfo info = LxApp.Instance.GetTypeInfo((ii.LayoutInfo as IIdAndName).Id);
+				TypeInfo info = LxApp.Instance.GetTypeInfo(ii.LayoutInfo.Id);
 				if (info != null && info.ExcludeFromSearch)
 				{
 					removes.Add(ii);
@@ -130,7 +130,7 @@ namespace Garnodex.Search
 		/// </summary>
 		private void AddItems(NavTreeDataItem item, List<NavTreeDataItem> items)
 		{
-			TypeInfo info = LxApp.Instance.GetTypeInfo((item.LayoutInfo as IIdAndName).Id);
+			TypeInfo info = LxApp.Instance.GetTypeInfo(item.LayoutInfo.Id);
 			item.Expand = true;
 			if (info != null && !info.ExcludeFromSearch)
 			{

@@ -871,7 +871,7 @@ namespace Garnodex.UserManagement
             // entries without an object type.
             if (editCommand.Types == null || editCommand.Types.Count() == 0)
             {
-                enabled = cme.MayExecute(editCommand.CommandInfo, (Type)null, ownerToken);
+                enabled = cme.MayExecute(editCommand.CommandInfo, null, ownerToken);
             }
             else
             {
