@@ -387,7 +387,7 @@ namespace Garnodex.ERV
                     serviceInfoList.Add(ErvServiceManager.Instance[serviceId]);
                 }
 
-                StandardDialogVm stdVm = (StandardDialogVm)WizardDialogVm.CreateDialog(typeof(ErvCodeEditWizardMainPage), typeof(ErvCodeEditWizardVm));
+                StandardDialogVm stdVm = WizardDialogVm.CreateDialog(typeof(ErvCodeEditWizardMainPage), typeof(ErvCodeEditWizardVm));
                 // If the created page model is not an ErvCodeEditWizardVm this cast yields null
                 // and the next line throws, which the caller reports through its error box.
                 ErvCodeEditWizardVm erpPageVm = stdVm.PageVm as ErvCodeEditWizardVm;

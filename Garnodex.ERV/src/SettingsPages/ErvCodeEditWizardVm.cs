@@ -664,7 +664,7 @@ namespace Garnodex.ERV.SettingsPages
             get
             {
                 return Service==null || !Service.IsGetUserInfoAvailable
-                    ? (bool?)null
+                    ? null
                     : LxApp.Instance.Settings.GetValue<bool>(Constants.ErvGroupAdminSid, ErvCode.SettingsToken);
             }
 

@@ -121,7 +121,7 @@ namespace Garnodex.ERV.ViewModels
             get
             {
                 return Object.LxFiles.FirstOrDefault(
-                            f => f.Id.Equals(((Anhang)this.TypedItem).LxFileId));
+                            f => f.Id.Equals(this.TypedItem.LxFileId));
             }
         }
 
@@ -131,7 +131,7 @@ namespace Garnodex.ERV.ViewModels
             {
                 // True as soon as an id is set, even if no matching file is in the owner's file
                 // list.
-                return ((Anhang)TypedItem).LxFileId != null;
+                return TypedItem.LxFileId != null;
             }
         }
 

@@ -65,7 +65,7 @@ namespace Garnodex.ERV.ViewModels
             {
                 // Combines the current user's write right on this folder with a check that the
                 // folder is not the main folder.
-                return !LxApp.Instance.UsersAndRights.CheckAccessWriteRightsCurrentUser(LxObject, false) && !((Infrastructure.FieldTypes.LxId) LxObject.Id == (Infrastructure.FieldTypes.LxId) GarnodexBaseConsts.MainFolderId);
+                return !LxApp.Instance.UsersAndRights.CheckAccessWriteRightsCurrentUser(LxObject, false) && !(LxObject.Id == (Infrastructure.FieldTypes.LxId) GarnodexBaseConsts.MainFolderId);
             }
         }
 
