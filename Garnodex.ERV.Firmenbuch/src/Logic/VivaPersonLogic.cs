@@ -115,9 +115,9 @@ namespace Garnodex.ERV.Firmenbuch.Logic
 
 			if ( vivaPerson1.Staatsbuergerschaften != null && vivaPerson2.Staatsbuergerschaften != null )
 			{
-				LxSubObject lxSubObject = vivaPerson1 as LxSubObject;
+				LxSubObject lxSubObject = vivaPerson1;
 				LxBaseObject lxBaseObject1 = lxSubObject.BaseObject;
-				LxSubObject lxSubObject2 = vivaPerson2 as LxSubObject;
+				LxSubObject lxSubObject2 = vivaPerson2;
 				LxBaseObject lxBaseObject2 = lxSubObject2.BaseObject;
 				// Each entry is mapped through CountryLogic.GetFromId; an id it cannot resolve
 				// would fail on reading Iso3.

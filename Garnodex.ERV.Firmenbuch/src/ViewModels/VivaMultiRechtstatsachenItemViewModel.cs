@@ -148,7 +148,7 @@ namespace Garnodex.ERV.Firmenbuch.ViewModels
 			var parentRechtstatsache = TypedItem.BaseObject as VivaRechtstatsache;
 			// The first entry of the list can never be deleted, so at least one detail entry
 			// always remains.
-			return parentRechtstatsache != null && (object)parentRechtstatsache.MultiRechtstatsachen[0] != TypedItem;
+			return parentRechtstatsache != null && parentRechtstatsache.MultiRechtstatsachen[0] != TypedItem;
 		}
 
 		#region Public Properties

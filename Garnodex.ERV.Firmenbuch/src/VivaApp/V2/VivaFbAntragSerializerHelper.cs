@@ -1314,7 +1314,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
         /// </summary>
         internal static FdbTypen.DKZ06_E_Typ ToFirmenSitz(LxId sitz)
         {
-            var politischeGemeinde = LxApp.Instance.ObjectAccess.GetObject<PolitischeGemeinde>((LxId)sitz);
+            var politischeGemeinde = LxApp.Instance.ObjectAccess.GetObject<PolitischeGemeinde>(sitz);
             return new FdbTypen.DKZ06_E_Typ
             {
                 ORTNR = new XBNillableElem<string>

@@ -118,7 +118,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             {
                 gruendung.ZWL_AUSLSITZ = new DKZ17_E_Typ
                 {
-                    AUSL_FN = !string.IsNullOrWhiteSpace(vivaZweigniederlassung.AuslaendischeFirmenbuchnummer) ? vivaZweigniederlassung.AuslaendischeFirmenbuchnummer.Trim() : (string)null,
+                    AUSL_FN = !string.IsNullOrWhiteSpace(vivaZweigniederlassung.AuslaendischeFirmenbuchnummer) ? vivaZweigniederlassung.AuslaendischeFirmenbuchnummer.Trim() : null,
                     AUSL_SITZ = SplitTextIntoArray(vivaZweigniederlassung.AuslaendischerSitzRegistriert)
                 };
                 // A foreign seat has no municipality number, so ORTNR is sent as nil and the seat
@@ -187,7 +187,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 {
                     typ.ZWL_Typ_2.ZWL_Typ_3.ZWL_AUSLSITZ = new DKZ17_E_Typ
                     {
-                        AUSL_FN = !string.IsNullOrWhiteSpace(current.AuslaendischeFirmenbuchnummer) ? current.AuslaendischeFirmenbuchnummer.Trim() : (string)null,
+                        AUSL_FN = !string.IsNullOrWhiteSpace(current.AuslaendischeFirmenbuchnummer) ? current.AuslaendischeFirmenbuchnummer.Trim() : null,
                         AUSL_SITZ = SplitTextIntoArray(current.AuslaendischerSitzRegistriert)
                     };
                     typ.ZWL_Typ_2.ZWL_Typ_3.ZWL_SITZ = new DKZ06_E_Typ { ORTNR = new com.objsys.xbinder.runtime.XBNillableElem<string>(null, true), SITZ = current.AuslaendischerSitz };
@@ -262,7 +262,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                     {
                         typ.ZWL_Typ_2.ZWL_Typ_3.ZWL_AUSLSITZ = new DKZ17_E_Typ
                         {
-                            AUSL_FN = !string.IsNullOrWhiteSpace(current.AuslaendischeFirmenbuchnummer) ? current.AuslaendischeFirmenbuchnummer.Trim() : (string)null,
+                            AUSL_FN = !string.IsNullOrWhiteSpace(current.AuslaendischeFirmenbuchnummer) ? current.AuslaendischeFirmenbuchnummer.Trim() : null,
                             AUSL_SITZ = SplitTextIntoArray(current.AuslaendischerSitzRegistriert)
                         };
                     }

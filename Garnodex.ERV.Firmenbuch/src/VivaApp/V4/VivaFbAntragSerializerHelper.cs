@@ -114,7 +114,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
             {
                 result.ZWL_AUSLSITZ = new DKZ17_E_Typ
                 {
-                    AUSL_FN = !String.IsNullOrWhiteSpace(vivaZweigniederlassung.AuslaendischeFirmenbuchnummer) ? vivaZweigniederlassung.AuslaendischeFirmenbuchnummer.Trim() : (string)null,
+                    AUSL_FN = !String.IsNullOrWhiteSpace(vivaZweigniederlassung.AuslaendischeFirmenbuchnummer) ? vivaZweigniederlassung.AuslaendischeFirmenbuchnummer.Trim() : null,
                     AUSL_SITZ = SplitTextIntoArray(vivaZweigniederlassung.AuslaendischerSitzRegistriert),
                 };
                 // This assignment replaces the ZWL_SITZ set in the initializer for foreign

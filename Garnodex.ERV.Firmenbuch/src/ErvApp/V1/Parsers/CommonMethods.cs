@@ -54,9 +54,9 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Parsers
 
 			// Court data is read through its address base type; multi-line address elements are
 			// joined with Environment.NewLine so each source line stays a separate line.
-			if (((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)gerichtsdaten).isSetBezeichnung() && ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)gerichtsdaten).Bezeichnung.isSetZeile())
+			if (gerichtsdaten.isSetBezeichnung() && gerichtsdaten.Bezeichnung.isSetZeile())
 			{
-				schriftsatz.GerichtBezeichnung = string.Join(Environment.NewLine, ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)gerichtsdaten).Bezeichnung.Zeile);
+				schriftsatz.GerichtBezeichnung = string.Join(Environment.NewLine, gerichtsdaten.Bezeichnung.Zeile);
 			}
 
 			if (gerichtsdaten.isSetCode())
@@ -64,20 +64,20 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Parsers
 				schriftsatz.SenderCode = gerichtsdaten.Code;
 			}
 
-			if (((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)gerichtsdaten).isSetDVR())
+			if (gerichtsdaten.isSetDVR())
 			{
-				schriftsatz.GerichtDvr = ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)gerichtsdaten).DVR;
+				schriftsatz.GerichtDvr = gerichtsdaten.DVR;
 			}
 
 			// Ort and Postleitzahl are copied without an isSet check, so they always overwrite the
 			// model, even with an absent value.
-			schriftsatz.GerichtOrt = ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)gerichtsdaten).Ort;
+			schriftsatz.GerichtOrt = gerichtsdaten.Ort;
 
-			schriftsatz.GerichtPlz = ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)gerichtsdaten).Postleitzahl;
+			schriftsatz.GerichtPlz = gerichtsdaten.Postleitzahl;
 
-			if (((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)gerichtsdaten).isSetStrasse() && ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)gerichtsdaten).Strasse.isSetZeile())
+			if (gerichtsdaten.isSetStrasse() && gerichtsdaten.Strasse.isSetZeile())
 			{
-				schriftsatz.GerichtStrasseNummer = string.Join(Environment.NewLine, ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)gerichtsdaten).Strasse.Zeile);
+				schriftsatz.GerichtStrasseNummer = string.Join(Environment.NewLine, gerichtsdaten.Strasse.Zeile);
 			}
 		}
 
@@ -141,23 +141,23 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V1.Parsers
 
 			if (zustellung.isSetEmpfaenger())
 			{
-				if (((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)zustellung.Empfaenger).isSetBezeichnung() && ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)zustellung.Empfaenger).Bezeichnung.isSetZeile())
+				if (zustellung.Empfaenger.isSetBezeichnung() && zustellung.Empfaenger.Bezeichnung.isSetZeile())
 				{
-					schriftsatz.EmpfaengerName = string.Join(Environment.NewLine, ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)zustellung.Empfaenger).Bezeichnung.Zeile);
+					schriftsatz.EmpfaengerName = string.Join(Environment.NewLine, zustellung.Empfaenger.Bezeichnung.Zeile);
 				}
 
-				if (((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)zustellung.Empfaenger).isSetDVR())
+				if (zustellung.Empfaenger.isSetDVR())
 				{
-					schriftsatz.EmpfaengerDvr = ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)zustellung.Empfaenger).DVR;
+					schriftsatz.EmpfaengerDvr = zustellung.Empfaenger.DVR;
 				}
 
-				schriftsatz.EmpfaengerOrt = ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)zustellung.Empfaenger).Ort;
+				schriftsatz.EmpfaengerOrt = zustellung.Empfaenger.Ort;
 
-				schriftsatz.EmpfaengerPlz = ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)zustellung.Empfaenger).Postleitzahl;
+				schriftsatz.EmpfaengerPlz = zustellung.Empfaenger.Postleitzahl;
 
-				if (((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)zustellung.Empfaenger).isSetStrasse() && ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)zustellung.Empfaenger).Strasse.isSetZeile())
+				if (zustellung.Empfaenger.isSetStrasse() && zustellung.Empfaenger.Strasse.isSetZeile())
 				{
-					schriftsatz.EmpfaengerStrasseNummer = string.Join(Environment.NewLine, ((Garnodex.Services.ERV.External.Firmenbuch.V1.ErvFdbAusgang.AdresseTyp)zustellung.Empfaenger).Strasse.Zeile);
+					schriftsatz.EmpfaengerStrasseNummer = string.Join(Environment.NewLine, zustellung.Empfaenger.Strasse.Zeile);
 				}
 			}
 

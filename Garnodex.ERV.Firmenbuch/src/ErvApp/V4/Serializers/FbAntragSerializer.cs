@@ -111,7 +111,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V4.Serializers
 				// DokTyp stays unset when the export value of the type is not an unsigned integer.
 				if (uint.TryParse(BaseLogic.GetExportValue(anhang.Typ), out iDokTyp))
 				{
-					objErvFdb.DokTyp = (uint)iDokTyp;
+					objErvFdb.DokTyp = iDokTyp;
 				}
 				if (!String.IsNullOrEmpty(anhang.Bemerkung))
 				{

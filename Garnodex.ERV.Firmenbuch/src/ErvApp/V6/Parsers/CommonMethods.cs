@@ -66,7 +66,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Parsers
 			if ( gerichtsdaten.isSetBezeichnung ( ) && gerichtsdaten.Bezeichnung.isSetZeile ( ) )
 			{
 				// Maybe error in schema
-				schriftsatz.GerichtBezeichnung = String.Join ( Environment.NewLine, ( gerichtsdaten as AdresseTyp ).Bezeichnung.Zeile );
+				schriftsatz.GerichtBezeichnung = String.Join ( Environment.NewLine, gerichtsdaten.Bezeichnung.Zeile );
 			}
 
 			if ( gerichtsdaten.isSetCode ( ) )
@@ -74,7 +74,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Parsers
 
 			// The address is read without an isSet check, so place, postcode and country are
 			// always copied. Only the street is guarded.
-			AnschriftTyp gerichtAnschrift = ( gerichtsdaten as AdresseTyp ).Anschrift;
+			AnschriftTyp gerichtAnschrift = gerichtsdaten.Anschrift;
 
 			schriftsatz.GerichtOrt = gerichtAnschrift.Ort;
 			schriftsatz.GerichtPlz = gerichtAnschrift.Postleitzahl;
@@ -134,13 +134,13 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V6.Parsers
 			{
 				// The recipient is read through AdresseTyp in the same way as the court data, and
 				// the name lines are joined with newlines.
-				if ( ( zustellung.Empfaenger as AdresseTyp ).isSetBezeichnung ( ) && ( zustellung.Empfaenger as AdresseTyp ).Bezeichnung.isSetZeile ( ) )
+				if ( zustellung.Empfaenger.isSetBezeichnung ( ) && zustellung.Empfaenger.Bezeichnung.isSetZeile ( ) )
 				{
 					// Maybe error in schema
-					schriftsatz.EmpfaengerName = String.Join ( Environment.NewLine, ( zustellung.Empfaenger as AdresseTyp ).Bezeichnung.Zeile );
+					schriftsatz.EmpfaengerName = String.Join ( Environment.NewLine, zustellung.Empfaenger.Bezeichnung.Zeile );
 				}
 
-				AnschriftTyp receiverAnschrift = ( zustellung.Empfaenger as AdresseTyp ).Anschrift;
+				AnschriftTyp receiverAnschrift = zustellung.Empfaenger.Anschrift;
 
 				schriftsatz.EmpfaengerOrt = receiverAnschrift.Ort;
 				schriftsatz.EmpfaengerPlz = receiverAnschrift.Postleitzahl;

@@ -63,9 +63,9 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Parsers
 			}
 			// The label lines are joined with line breaks so that a court name spread over several
 			// lines keeps its layout.
-			if (((AdresseTyp)gerichtsdaten).isSetBezeichnung() && ((AdresseTyp)gerichtsdaten).Bezeichnung.isSetZeile())
+			if (gerichtsdaten.isSetBezeichnung() && gerichtsdaten.Bezeichnung.isSetZeile())
 			{
-				schriftsatz.GerichtBezeichnung = string.Join(Environment.NewLine, ((AdresseTyp)gerichtsdaten).Bezeichnung.Zeile);
+				schriftsatz.GerichtBezeichnung = string.Join(Environment.NewLine, gerichtsdaten.Bezeichnung.Zeile);
 			}
 			if (gerichtsdaten.isSetCode())
 			{
@@ -73,7 +73,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Parsers
 			}
 			// Anschrift is read with no isSet check, so these four address fields are always
 			// overwritten, even with empty values.
-			AnschriftTyp anschrift = ((AdresseTyp)gerichtsdaten).Anschrift;
+			AnschriftTyp anschrift = gerichtsdaten.Anschrift;
 			schriftsatz.GerichtOrt = anschrift.Ort;
 			schriftsatz.GerichtPlz = anschrift.Postleitzahl;
 			schriftsatz.GerichtStaat = anschrift.Staat;
@@ -134,11 +134,11 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V8.Parsers
 			}
 			if (zustellung.isSetEmpfaenger())
 			{
-				if (((AdresseTyp)zustellung.Empfaenger).isSetBezeichnung() && ((AdresseTyp)zustellung.Empfaenger).Bezeichnung.isSetZeile())
+				if (zustellung.Empfaenger.isSetBezeichnung() && zustellung.Empfaenger.Bezeichnung.isSetZeile())
 				{
-					schriftsatz.EmpfaengerName = string.Join(Environment.NewLine, ((AdresseTyp)zustellung.Empfaenger).Bezeichnung.Zeile);
+					schriftsatz.EmpfaengerName = string.Join(Environment.NewLine, zustellung.Empfaenger.Bezeichnung.Zeile);
 				}
-				AnschriftTyp anschrift = ((AdresseTyp)zustellung.Empfaenger).Anschrift;
+				AnschriftTyp anschrift = zustellung.Empfaenger.Anschrift;
 				schriftsatz.EmpfaengerOrt = anschrift.Ort;
 				schriftsatz.EmpfaengerPlz = anschrift.Postleitzahl;
 				schriftsatz.EmpfaengerStaat = anschrift.Staat;
