@@ -65,7 +65,7 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V2.Parsers
 
             if (cc.isSet_AusgangSG())
             {
-                rv = Create(cc._AusgangSGProperty) as GhRueckverkehr;
+                rv = Create(cc._AusgangSGProperty);
                 if (rv != null)
                 {
                     // The payload is added first, so the main document is always the first entry
