@@ -158,7 +158,7 @@ namespace Garnodex.ERV.BraleMex
             // This runs after all fields are set so the displayed name reflects the filled values.
             aml.UpdateObjectName();
 
-            ((LxBaseObject)aml).PropertyChanged += (sender, args) =>
+            aml.PropertyChanged += (sender, args) =>
             {
                 // The export runs only on the change to FinishedOK, and only when the module got a
                 // -mdxppath= argument.
