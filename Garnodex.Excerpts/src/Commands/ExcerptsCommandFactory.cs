@@ -131,11 +131,11 @@ namespace Garnodex.Excerpts.Commands
                 var excerpt = ce.EntityObject as Excerpt;
                 // Parameters must be an object[] with the target path first; an optional second
                 // value picks the mode, and "1" is the default.
-                string path = (string)((object[])ce.Parameters)[0];
+                string path = (string)ce.Parameters[0];
                 string mode = "1";
-                if (((object[])ce.Parameters).Length > 1)
+                if (ce.Parameters.Length > 1)
                 {
-                    mode = (string)((object[])ce.Parameters)[1];
+                    mode = (string)ce.Parameters[1];
                 }
 
                 // The file writing runs on a worker task; every status change is sent back through
@@ -280,7 +280,7 @@ namespace Garnodex.Excerpts.Commands
                 // setting default status
                 ce.Status = CommandStatus.Running;
                 var excerpt = ce.EntityObject as Excerpt;
-                string path = (string)((object[])ce.Parameters)[0];
+                string path = (string)ce.Parameters[0];
 
                 Task.Factory.StartNew(() =>
                 {

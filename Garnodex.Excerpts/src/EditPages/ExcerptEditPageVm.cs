@@ -986,7 +986,7 @@ namespace Garnodex.Excerpts.EditPages
                             var ext = Path.GetExtension(filename);
                             // The file is attached and the state changed on the dispatcher,
                             // because the state change raises bindings and command refreshes.
-                            InvokeOnDispatcher.Invoke((System.Action)delegate ()
+                            InvokeOnDispatcher.Invoke(delegate ()
                             {
                                 Base.LxFileOperator.AddFile(Excerpt, Path.GetFileNameWithoutExtension(filename), Path.GetFileName(filename),
                                     MimeTypesAndExtensions.GetMimeTypeFromExtension(ext, false), null, filename, true, false);

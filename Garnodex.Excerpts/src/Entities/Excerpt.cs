@@ -290,7 +290,7 @@ namespace Garnodex.Excerpts.Entities
       base.CopyTo(newObject);
       // If ClearAntwort resets nothing and the type lacks NoAntwortAttribute, the copy is
       // abandoned and null is returned.
-      if (!(newObject as Excerpt).ClearAntwort())
+      if (!newObject.ClearAntwort())
         return null;
       // Resetting clears costs, files, messages, fingerprints and requested adoptions and sets
       // State to NewRequest and Date to now, so the copy starts as an unsent request.
@@ -490,7 +490,7 @@ namespace Garnodex.Excerpts.Entities
     /// </summary>
     public void SendAllPropertiesChanged()
     {
-      this.OnPropertyChanged((string)null);
+      this.OnPropertyChanged(null);
     }
     /// <summary>
     /// Stellt fest, ob das Excerpt als ein nur als Hilfs-Objekt ohne eigenen originären Inhalt anzusehen ist.

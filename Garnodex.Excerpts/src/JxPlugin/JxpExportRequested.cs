@@ -27,7 +27,7 @@ namespace Garnodex.Excerpts.JxPlugin
                 var p = w.CurrentTab.CurrentPage;
 
                 // Determine current page's DataContext which must be an ExcerptEditPageVm
-                if (((p as Infrastructure.Interfaces.IOpenPage)?.InitializationObject as ExcerptEditPage)?.DataContext is ExcerptEditPageVm vm)
+                if ((p?.InitializationObject as ExcerptEditPage)?.DataContext is ExcerptEditPageVm vm)
                 {
                     retval = vm.ExportToJurXpert(false);
                 }

@@ -34,7 +34,7 @@ namespace Garnodex.Excerpts.JxPlugin
 					if (page >= 10)
 					{
 						page = page % 10;
-						var win = LxApp.Instance.Navigation.Show(excerpt as LxObject, false,
+						var win = LxApp.Instance.Navigation.Show(excerpt, false,
 							o => { GotoPage(o as ExcerptEditPageVm, page); });
 
 

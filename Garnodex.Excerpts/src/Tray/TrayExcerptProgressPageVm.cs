@@ -80,7 +80,7 @@ namespace Garnodex.Excerpts.Tray
                         // Unsubscribing before hiding stops later state changes from updating or
                         // re-hiding a closed popup.
                         NotificationManager.Unsubscribe(this, "ExcerptStateChanged");
-                        LxApp.Instance.TrayServer.HidePopup((ITrayPopup)this);
+                        LxApp.Instance.TrayServer.HidePopup(this);
                     },
                     () => true);
                 }

@@ -36,7 +36,7 @@ namespace Garnodex.Excerpts.Controls.Backends
 
 			if (result != null && result.Katastralgemeinden != null && result.Katastralgemeinden.Count > 0)
 			{
-				return from a in result.Katastralgemeinden select new BaseSuggestions { Name = (a as BaseResponseSubObject).BaseName };
+				return from a in result.Katastralgemeinden select new BaseSuggestions { Name = a.BaseName };
 			}
 			// Returns null, not an empty list, when nothing is found, so callers must check for
 			// null.

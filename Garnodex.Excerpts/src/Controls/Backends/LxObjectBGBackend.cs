@@ -75,7 +75,7 @@ namespace Garnodex.Excerpts.Controls.Backends
         /// </summary>
         private void verifyBG(ref Garnodex.Infrastructure.FieldTypes.LxId bgId, ref string bgName)
         {
-            var bg = (bgId as Garnodex.Infrastructure.FieldTypes.LxId)?.GetObject<Justizdienststelle>();
+            var bg = bgId?.GetObject<Justizdienststelle>();
             if (bg != null && !bg.Active && bg.Successor != null)
             {
                 var successorInfo = ObjectAccess.GetObjectInfo<Justizdienststelle>(bg.Successor);
