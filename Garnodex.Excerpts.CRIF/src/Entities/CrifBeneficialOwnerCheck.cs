@@ -42,7 +42,7 @@ namespace Garnodex.Excerpts.CRIF.Entities
         protected LxSingleSubObject<BeneficialOwnerCheckAntwort> _Antwort;
         [ClearAntwort]
         [DataMember(Order = 0, IsRequired = false)]
-        public LxSingleSubObject<BeneficialOwnerCheckAntwort> Antwort { get => _Antwort == null ? _Antwort = (LxSingleSubObject<BeneficialOwnerCheckAntwort>)new LxSingleSubObject<BeneficialOwnerCheckAntwort>(this, null) : _Antwort; set => _Antwort = value; }
+        public LxSingleSubObject<BeneficialOwnerCheckAntwort> Antwort { get => _Antwort == null ? _Antwort = new LxSingleSubObject<BeneficialOwnerCheckAntwort>(this, null) : _Antwort; set => _Antwort = value; }
         //-------------------------------------------------------------------------Constructors
 
         //------------------------------------------------------------------------------Methods

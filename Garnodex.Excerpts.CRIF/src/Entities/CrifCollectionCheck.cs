@@ -99,7 +99,7 @@ namespace Garnodex.Excerpts.CRIF.Entities
         protected LxSingleSubObject<CrifAntwort> _Antwort;
         [ClearAntwort]
         [DataMember(Order = 7, IsRequired = false)]
-        public LxSingleSubObject<CrifAntwort> Antwort { get => _Antwort == null ? _Antwort = (LxSingleSubObject<CrifAntwort>)new LxSingleSubObject<CrifAntwort>(this, null) : _Antwort; set => _Antwort = value; }
+        public LxSingleSubObject<CrifAntwort> Antwort { get => _Antwort == null ? _Antwort = new LxSingleSubObject<CrifAntwort>(this, null) : _Antwort; set => _Antwort = value; }
 
         /// <summary>
         /// Entry order is browser, search, then the people found in the answer.

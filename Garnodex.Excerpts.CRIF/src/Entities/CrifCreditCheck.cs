@@ -20,7 +20,7 @@ namespace Garnodex.Excerpts.CRIF.Entities
         protected LxSingleSubObject<CrifAntwort> _Antwort;
         [ClearAntwort]
         [DataMember(Order = 0, IsRequired = false)]
-        public LxSingleSubObject<CrifAntwort> Antwort { get => _Antwort == null ? _Antwort = (LxSingleSubObject<CrifAntwort>)new LxSingleSubObject<CrifAntwort>(this, null) : _Antwort; set => _Antwort = value; }
+        public LxSingleSubObject<CrifAntwort> Antwort { get => _Antwort == null ? _Antwort = new LxSingleSubObject<CrifAntwort>(this, null) : _Antwort; set => _Antwort = value; }
         public override string ProductCaption
             => SearchType == CrifType.Company
             ? "CreditCheckBusiness"

@@ -39,7 +39,7 @@ namespace Garnodex.Excerpts.CRIF.Entities
         protected LxSingleSubObject<CrifAntwort> _Antwort;
         [ClearAntwort]
         [DataMember(Order = 0, IsRequired = false)]
-        public LxSingleSubObject<CrifAntwort> Antwort { get => _Antwort == null ? _Antwort = (LxSingleSubObject<CrifAntwort>)new LxSingleSubObject<CrifAntwort>(this, null) : _Antwort; set => _Antwort = value; }
+        public LxSingleSubObject<CrifAntwort> Antwort { get => _Antwort == null ? _Antwort = new LxSingleSubObject<CrifAntwort>(this, null) : _Antwort; set => _Antwort = value; }
         //-------------------------------------------------------------------------Constructors
 
         //------------------------------------------------------------------------------Methods
