@@ -417,7 +417,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Helpers
 
         internal static void StoreCrifPersonData(this Garnodex.Excerpts.CRIF.Entities.Crif personsearch, IndividualOrderCheckReply checkResponse)
         {
-            var personData = checkResponse.bestHit?.@private as Individual;
+            var personData = checkResponse.bestHit?.@private;
             if (personData != null)
             {
                 var cperson = new CrifPerson()

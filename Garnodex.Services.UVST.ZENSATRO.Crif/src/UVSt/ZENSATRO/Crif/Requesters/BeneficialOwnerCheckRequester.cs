@@ -16,7 +16,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 			CompanyRequest(entityData, testSystem);
 			// The HTML must be stored before Parse runs, so this waits for the download to finish.
 			DownloadHtmlAsync(entityData, testSystem, "BeneficialOwner", "BeneficialOwner.html").Wait();
-			((Excerpts.Entities.Excerpt)entityData).Parse(result);
+			entityData.Parse(result);
 		}
 
 		#endregion

@@ -65,7 +65,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 			// opposite order here.
 			MultithreadingHelper.Synchronize(() => DownloadHtmlAsync(entityData, testSystem, "archive.html", "Archive"));
 			AddFingerprint(entityData);
-			((Excerpts.Entities.Excerpt)entityData).Parse(result);
+			entityData.Parse(result);
 		}
 
 		#endregion

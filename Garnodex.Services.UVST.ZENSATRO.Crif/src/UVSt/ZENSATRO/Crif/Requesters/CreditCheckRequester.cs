@@ -28,7 +28,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 			// The archive HTML is downloaded only after the check has set the archive ID it relies
 			// on.
 			MultithreadingHelper.Synchronize(() => DownloadHtmlAsync(entityData, testSystem, "archive.html", "Archive"));
-			((Excerpts.Entities.Excerpt)entityData).Parse(result);
+			entityData.Parse(result);
 		}
 
 		#endregion

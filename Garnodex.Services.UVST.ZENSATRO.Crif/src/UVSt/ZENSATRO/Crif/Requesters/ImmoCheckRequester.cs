@@ -26,7 +26,7 @@ namespace Garnodex.Services.UVSt.ZENSATRO.Crif.Requesters
 			}
 			// The archive HTML is downloaded only after the request has set the archive ID.
 			MultithreadingHelper.Synchronize(() => DownloadHtmlAsync(entityData, testSystem, "archive.html", "Archive"));
-			((Excerpts.Entities.Excerpt)entityData).Parse(result);
+			entityData.Parse(result);
 		}
 
 		#endregion
