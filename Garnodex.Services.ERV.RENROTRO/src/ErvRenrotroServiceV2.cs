@@ -504,7 +504,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				SetSoftwareInfo(request.UvstInfo);
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;
@@ -675,7 +675,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				SetSoftwareInfo(request.UvstInfo);
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;
@@ -873,7 +873,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 					ErvCodeData.GetX509Certificate(out var certificate);
 					client.ClientCredentials.ClientCertificate.Certificate = certificate;
 
-					using (new OperationContextScope((IContextChannel)client.InnerChannel))
+					using (new OperationContextScope(client.InnerChannel))
 					{
 						OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = GetSettings();
 
@@ -986,7 +986,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				SetSoftwareInfo(request.UvstInfo);
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;
@@ -1403,7 +1403,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				client.ClientCredentials.ClientCertificate.Certificate = certificate;
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;
@@ -1610,7 +1610,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				client.ClientCredentials.ClientCertificate.Certificate = certificate;
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;
@@ -1706,7 +1706,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				client.ClientCredentials.ClientCertificate.Certificate = certificate;
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					mimeEncodingData = new MimeEncodingData();
 
@@ -2193,7 +2193,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				ErvCodeData.GetX509Certificate(out var certificate);
 				client.ClientCredentials.ClientCertificate.Certificate = certificate;
 
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;
@@ -2299,7 +2299,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				client.ClientCredentials.ClientCertificate.Certificate = certificate;
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;
