@@ -969,7 +969,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
         /// </summary>
         internal static FdbTypen.RECHTSTATSACHE_Gruendung_Typ ToRechtstatsacheGruendung(VivaRechtstatsache vivaRechtstatsache)
         {
-            var retVal = new FdbTypen.RECHTSTATSACHE_Gruendung_Typ
+            return new FdbTypen.RECHTSTATSACHE_Gruendung_Typ
             {
                 KEY = new FdbTypen.KEY_RTS_Gruendung_Typ()
                 {
@@ -977,7 +977,6 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
                 },
                 RTS = ToRechtstatsacheInner(vivaRechtstatsache)
             };
-            return retVal;
         }
 
         /// <summary>
@@ -986,7 +985,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
         /// </summary>
         internal static FdbTypen.RECHTSTATSACHE_Loeschung_Typ ToRechtstatsacheLoeschung(VivaRechtstatsache vivaRechtstatsache)
         {
-            var retVal = new FdbTypen.RECHTSTATSACHE_Loeschung_Typ
+            return new FdbTypen.RECHTSTATSACHE_Loeschung_Typ
             {
                 KEY = new FdbTypen.KEY_RTS_Loeschung_Typ()
                 {
@@ -994,7 +993,6 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
                 },
                 RTS = ToRechtstatsacheInner(vivaRechtstatsache)
             };
-            return retVal;
         }
         
         /// <summary>

@@ -993,7 +993,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 
         internal static RECHTSTATSACHE_Gruendung_Typ ToRechtstatsacheGruendung(VivaRechtstatsache vivaRechtstatsache)
         {
-            RECHTSTATSACHE_Gruendung_Typ gruendung = new RECHTSTATSACHE_Gruendung_Typ
+            return new RECHTSTATSACHE_Gruendung_Typ
             {
                 KEY = new KEY_RTS_Gruendung_Typ
                 {
@@ -1001,7 +1001,6 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 },
                 RTS = ToRechtstatsacheInner(vivaRechtstatsache)
             };
-            return gruendung;
         }
 
         internal static RECHTSTATSACHE_Loeschung_Typ ToRechtstatsacheLoeschung(VivaRechtstatsache vivaRechtstatsache)

@@ -205,8 +205,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V5
             // the parser must finish reading before it returns.
             using (var ws = new System.IO.FileStream(targetFile, FileMode.Open, FileAccess.ReadWrite))
             {
-                var wte = WerteTabelleParser.Parse(ws);
-                return wte;
+                return WerteTabelleParser.Parse(ws);
             }
         }
     }
