@@ -27,13 +27,12 @@ namespace Garnodex.Excerpts.CRIF.Helpers
         {
             // Lists every country, but only Österreich and Unbekannt are marked available for
             // selection.
-            var items = Enum.GetValues(typeof(CrifStaaten)).OfType<CrifStaaten>().Select(c => new StaatenComboboxItem
+            return Enum.GetValues(typeof(CrifStaaten)).OfType<CrifStaaten>().Select(c => new StaatenComboboxItem
             {
                 IsAvailable = c == CrifStaaten.Österreich || c == CrifStaaten.Unbekannt,
                 DisplayOnScreen = BaseLogic.GetDescriptionValue(c),
                 ActualValue = c
             }).ToArray();
-            return items;
         }
 
         public class StaatenComboboxItem
