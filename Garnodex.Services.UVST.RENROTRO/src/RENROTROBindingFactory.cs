@@ -108,13 +108,12 @@ namespace Garnodex.Services.UVSt.RENROTRO {
             transportBindingElement.HostNameComparisonMode = HostNameComparisonMode.WeakWildcard;
             transportBindingElement.MaxReceivedMessageSize = Int32.MaxValue;
 
-            var binding = new CustomBinding(bindingElements) {
+            return new CustomBinding(bindingElements) {
                 SendTimeout = LxApp.Instance.Settings.GetValue<TimeSpan>(currentUserId, GarnodexBaseConsts.SendTimeoutId),
                 ReceiveTimeout = LxApp.Instance.Settings.GetValue<TimeSpan>(currentUserId, GarnodexBaseConsts.ReceiveTimeoutId),
                 OpenTimeout = LxApp.Instance.Settings.GetValue<TimeSpan>(currentUserId, GarnodexBaseConsts.OpenTimeoutId),
                 CloseTimeout = LxApp.Instance.Settings.GetValue<TimeSpan>(currentUserId, GarnodexBaseConsts.CloseTimeoutId)
             };
-            return binding;
         }
     }
 }
