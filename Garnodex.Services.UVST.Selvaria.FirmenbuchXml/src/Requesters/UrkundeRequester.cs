@@ -34,11 +34,10 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml.Requesters
             
             // A document is requested solely by its Key, which must come from an earlier document
             // search or change list.
-            var result1 = new FBUrkunde
+            return new FBUrkunde
             {
                 Key = urkunde.Key
             };
-            return result1;
         }
         
         /// <summary>
