@@ -992,7 +992,7 @@ namespace Garnodex.ERV.Services
             {
                 foreach (var container in containers)
                 {
-                    var result1 = new ERVBoxReference
+                    var boxReference = new ERVBoxReference
                     {
                         ContainerId = container.AssociatedSubObject,
                         AssociatedObject = schriftsatz.Id,
@@ -1001,7 +1001,7 @@ namespace Garnodex.ERV.Services
                         UploadDate = DateTime.Now
                     };
 
-                    LxApp.Instance.ObjectAccess.CommitBaseObject(result1, KindOfCommit.CommitWithoutValidation);
+                    LxApp.Instance.ObjectAccess.CommitBaseObject(boxReference, KindOfCommit.CommitWithoutValidation);
                 }
             }
         }
