@@ -639,18 +639,18 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                             // gets the register key only if it already exists and the new key only
                             // if it is new.
                             case "BEZPNR":
-                                var p2 = antrag.Personen.First(a => a.Id == funktion.BezugPerson);
-                                if (ErvLogic.VivaPersonLogic.IsListEntryNew(p2))
+                                var bezugPerson = antrag.Personen.First(a => a.Id == funktion.BezugPerson);
+                                if (ErvLogic.VivaPersonLogic.IsListEntryNew(bezugPerson))
                                 {
                                     break;
                                 }
-                                innerProp.SetValue(innerFunktionInstance, p2.PersKennung);
+                                innerProp.SetValue(innerFunktionInstance, bezugPerson.PersKennung);
                                 break;
                             case "BEZPNRneu":
-                                var p3 = antrag.Personen.First(a => a.Id == funktion.BezugPerson);
-                                if (ErvLogic.VivaPersonLogic.IsListEntryNew(p3))
+                                var neueBezugPerson = antrag.Personen.First(a => a.Id == funktion.BezugPerson);
+                                if (ErvLogic.VivaPersonLogic.IsListEntryNew(neueBezugPerson))
                                 {
-                                    innerProp.SetValue(innerFunktionInstance, p3.PersKennung);
+                                    innerProp.SetValue(innerFunktionInstance, neueBezugPerson.PersKennung);
                                 }
                                 break;
 

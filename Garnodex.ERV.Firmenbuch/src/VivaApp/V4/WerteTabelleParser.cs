@@ -10,11 +10,11 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
     {
         internal static WerteTabelle Parse(System.IO.Stream stream)
         {
-            var x = new WERTETABELLEN_V2_RESPONSE_CC();
+            var responseCc = new WERTETABELLEN_V2_RESPONSE_CC();
             // The document must be decoded before the response element is read from it below.
-            x.decodeDocument(new System.Xml.XmlTextReader(stream));
+            responseCc.decodeDocument(new System.Xml.XmlTextReader(stream));
 
-            var xml = x.WERTETABELLEN_V2_RESPONSE;
+            var xml = responseCc.WERTETABELLEN_V2_RESPONSE;
 
             var werteTabelle = new WerteTabelle
             {
