@@ -105,30 +105,30 @@ namespace Garnodex.ERV.Gerichtshoefe.Logic
             {
                 foreach (Address addr in p.Addresses)
                 {
-                    var x = new GhAdresse();
+                    var adresse = new GhAdresse();
                     // An address without a country counts as Austrian.
-                    x.Staat = addr.Country ?? CountryLogic.GetIdFromIso3("AUT");
+                    adresse.Staat = addr.Country ?? CountryLogic.GetIdFromIso3("AUT");
                     // Domestic addresses take postal code and place from the zip record; foreign
                     // ones copy the free-text values and skip empty ones.
-                    if (CountryLogic.IsDomestic(x.Staat))
+                    if (CountryLogic.IsDomestic(adresse.Staat))
                     {
-                        GhAdresseLogic.SetPlzOrtFromZip(x, addr.Zip);
+                        GhAdresseLogic.SetPlzOrtFromZip(adresse, addr.Zip);
                     }
                     else
                     {
                         if (!string.IsNullOrEmpty(addr.PostalCode))
                         {
-                            x.Postleitzahl = addr.PostalCode;
+                            adresse.Postleitzahl = addr.PostalCode;
                         }
                         if (!string.IsNullOrEmpty(addr.Location))
                         {
-                            x.Ort = addr.Location;
+                            adresse.Ort = addr.Location;
                         }
                     }
-                    x.Strasse = addr.Street;
-                    x.Nummer = addr.Number;
+                    adresse.Strasse = addr.Street;
+                    adresse.Nummer = addr.Number;
 
-                    btg.Adressen.Add(x);
+                    btg.Adressen.Add(adresse);
                 }
             }
 

@@ -353,24 +353,24 @@ namespace Garnodex.ERV.Gerichtshoefe.ErvApp.V1.Serializers
 
                 if (!String.IsNullOrEmpty(pt.Staatsangehoerigkeit))
                 {
-                    string tmp = pt.Staatsangehoerigkeit;
+                    string staatsangehoerigkeit = pt.Staatsangehoerigkeit;
 
 
                     // This repeats the outer check, so it is always true here.
-                    if (!String.IsNullOrEmpty(tmp))
+                    if (!String.IsNullOrEmpty(staatsangehoerigkeit))
                     {
                         var sa = new StaatsangehoerigkeitTyp();
                         var sata = new StaatsangehoerigkeitTyp_1();
                         // A three-character value is treated as an ISO 3166 alpha-3 code and
                         // validated by ISOStaat. Any other length is read as a status code.
-                        if (tmp.Length == 3)
-                            sata.setISOCode3(ISOStaat.validate(tmp));
+                        if (staatsangehoerigkeit.Length == 3)
+                            sata.setISOCode3(ISOStaat.validate(staatsangehoerigkeit));
                         else
                         {
                             StatusStaat status1 = null;
                             // Only "0", "1" and "2" map to a status. Any other non-three-character
                             // value still produces an empty StaatsangehoerigkeitTyp_1 element.
-                            switch (tmp)
+                            switch (staatsangehoerigkeit)
                             {
                                 case "0": status1 = StatusStaat.Staatenlos; break;
                                 case "1": status1 = StatusStaat.Ungeklaert; break;
