@@ -90,15 +90,15 @@ namespace Garnodex.Excerpts
                         IList from = prop.GetValue(copyFrom, null) as IList;
                         PropertyInfo indexerFrom = from.GetType().GetProperty("Item");
                         var to = prop.GetValue(copyTo, null) as IList;
-                        int x = 0;
+                        int index = 0;
                         foreach (var item in from)
                         {
                             // The source list's indexer is used on the target, which works because
                             // both hold the same property type.
-                            var subTo = indexerFrom.GetValue(to, new object[] { x });
+                            var subTo = indexerFrom.GetValue(to, new object[] { index });
                             CopyOptionalFields(item, subTo);
 
-                            ++x;
+                            ++index;
                         }
 
                         continue;
