@@ -54,7 +54,7 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Parsers.V1
                         {
                             foreach (var veraenderung in antwortCC.VERAENDERUNGENFIRMARESPONSE.VERAENDERUNG)
                             {
-                                var x = new VeraenderungFirma();
+                                var veraenderungFirma = new VeraenderungFirma();
 
 
 
@@ -83,13 +83,13 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Parsers.V1
                                         break;
                                 }
 
-                                antwort.Veraenderungen.Add(x);
-                                x.Nummer = veraenderung.FNR;
-                                x.Art = veraenderung.ARTDERVERAENDERUNG;
+                                antwort.Veraenderungen.Add(veraenderungFirma);
+                                veraenderungFirma.Nummer = veraenderung.FNR;
+                                veraenderungFirma.Art = veraenderung.ARTDERVERAENDERUNG;
                                 // VOLLZUGSDATUM is parsed without an isSet check, so a missing or
                                 // odd date ends the fill with a warning.
-                                x.Vollzugsdatum = SharedMethods.ParseDate(veraenderung.VOLLZUGSDATUM);
-                                x.Vollzugsnummer = veraenderung.VNR;
+                                veraenderungFirma.Vollzugsdatum = SharedMethods.ParseDate(veraenderung.VOLLZUGSDATUM);
+                                veraenderungFirma.Vollzugsnummer = veraenderung.VNR;
                             }
                         }
 

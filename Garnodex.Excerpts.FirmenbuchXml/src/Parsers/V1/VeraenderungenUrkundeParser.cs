@@ -53,19 +53,19 @@ namespace Garnodex.Excerpts.FirmenbuchXml.Parsers.V1
                         {
                             foreach (var veraenderung in antwortCC.VERAENDERUNGENURKUNDERESPONSE.VERAENDERUNG)
                             {
-                                var x = new VeraenderungUrkunde();
+                                var veraenderungUrkunde = new VeraenderungUrkunde();
 
-                                antwort.Veraenderungen.Add(x);
-                                x.Key = veraenderung.KEY;
+                                antwort.Veraenderungen.Add(veraenderungUrkunde);
+                                veraenderungUrkunde.Key = veraenderung.KEY;
                                 if (veraenderung.isSetDOKUMENTART())
                                 {
-                                    x.DokumentArtCode = veraenderung.DOKUMENTART.CODE;
-                                    x.DokumentArtText = veraenderung.DOKUMENTART.TEXT;
+                                    veraenderungUrkunde.DokumentArtCode = veraenderung.DOKUMENTART.CODE;
+                                    veraenderungUrkunde.DokumentArtText = veraenderung.DOKUMENTART.TEXT;
                                 }
                                 // VOLLZUGSDATUM is parsed without an isSet check, so a missing
                                 // date ends the fill with a warning after the entry was already
                                 // added.
-                                x.Vollzugsdatum = SharedMethods.ParseDate(veraenderung.VOLLZUGSDATUM);
+                                veraenderungUrkunde.Vollzugsdatum = SharedMethods.ParseDate(veraenderung.VOLLZUGSDATUM);
                             }
                         }
 
