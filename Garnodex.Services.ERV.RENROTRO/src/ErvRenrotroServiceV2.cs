@@ -2102,23 +2102,23 @@ namespace Garnodex.Services.ERV.RENROTRO
 				if (string.IsNullOrEmpty(result.TransferId))
 				{
 					Thread.Sleep(250);
-					var r2 = client.GetStatusAsync(result.TrackingId).Result;
+					var transfer = client.GetStatusAsync(result.TrackingId).Result;
 					// Polls every 250 ms with no upper bound. The loop ends only when the server
 					// reports a status other than "EINGELANGT".
-					while (r2.Status == "EINGELANGT")
+					while (transfer.Status == "EINGELANGT")
 					{
-						r2 = client.GetStatusAsync(result.TrackingId).Result;
+						transfer = client.GetStatusAsync(result.TrackingId).Result;
 						Thread.Sleep(250);
 					}
 
 					// Only "FEHLERHAFT" is treated as a failure. Any other final status takes its
 					// TransferId, even if that TransferId is empty.
-					if (r2.Status == "FEHLERHAFT")
+					if (transfer.Status == "FEHLERHAFT")
 					{
-						throw new Exception("ERV-Box Fehler: " + r2.ErrorMessage);
+						throw new Exception("ERV-Box Fehler: " + transfer.ErrorMessage);
 					}
 
-					container.TransferId = r2.TransferId;
+					container.TransferId = transfer.TransferId;
 				}
 				else
 				{
