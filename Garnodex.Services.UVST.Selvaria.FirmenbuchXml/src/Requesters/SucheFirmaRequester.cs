@@ -35,7 +35,7 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml.Requesters
             
             // Court, legal form, legal property and search area are converted into the service's
             // codes. The place number is derived from the whole search object, not a single field.
-            var result1 = new FBFirmensuche
+            var firmensuche = new FBFirmensuche
             {
                 ExakteSuche = suche.ExakteSuche,
                 Firmenwortlaut = suche.Firmenwortlaut,
@@ -47,7 +47,7 @@ namespace Garnodex.Services.UVSt.Selvaria.FirmenbuchXml.Requesters
             };
             // The returned search carries no costs or transmission info yet; the base class adds
             // those.
-            return result1;
+            return firmensuche;
         }
         
         /// <summary>
