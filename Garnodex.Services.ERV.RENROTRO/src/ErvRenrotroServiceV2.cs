@@ -504,7 +504,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				SetSoftwareInfo(request.UvstInfo);
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;
@@ -675,7 +675,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				SetSoftwareInfo(request.UvstInfo);
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;
@@ -873,7 +873,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 					ErvCodeData.GetX509Certificate(out var certificate);
 					client.ClientCredentials.ClientCertificate.Certificate = certificate;
 
-					using (new OperationContextScope((IContextChannel)client.InnerChannel))
+					using (new OperationContextScope(client.InnerChannel))
 					{
 						OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = GetSettings();
 
@@ -986,7 +986,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				SetSoftwareInfo(request.UvstInfo);
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;
@@ -1403,7 +1403,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				client.ClientCredentials.ClientCertificate.Certificate = certificate;
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;
@@ -1610,7 +1610,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				client.ClientCredentials.ClientCertificate.Certificate = certificate;
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;
@@ -1706,7 +1706,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				client.ClientCredentials.ClientCertificate.Certificate = certificate;
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					mimeEncodingData = new MimeEncodingData();
 
@@ -2102,23 +2102,23 @@ namespace Garnodex.Services.ERV.RENROTRO
 				if (string.IsNullOrEmpty(result.TransferId))
 				{
 					Thread.Sleep(250);
-					var r2 = client.GetStatusAsync(result.TrackingId).Result;
+					var transfer = client.GetStatusAsync(result.TrackingId).Result;
 					// Polls every 250 ms with no upper bound. The loop ends only when the server
 					// reports a status other than "EINGELANGT".
-					while (r2.Status == "EINGELANGT")
+					while (transfer.Status == "EINGELANGT")
 					{
-						r2 = client.GetStatusAsync(result.TrackingId).Result;
+						transfer = client.GetStatusAsync(result.TrackingId).Result;
 						Thread.Sleep(250);
 					}
 
 					// Only "FEHLERHAFT" is treated as a failure. Any other final status takes its
 					// TransferId, even if that TransferId is empty.
-					if (r2.Status == "FEHLERHAFT")
+					if (transfer.Status == "FEHLERHAFT")
 					{
-						throw new Exception("ERV-Box Fehler: " + r2.ErrorMessage);
+						throw new Exception("ERV-Box Fehler: " + transfer.ErrorMessage);
 					}
 
-					container.TransferId = r2.TransferId;
+					container.TransferId = transfer.TransferId;
 				}
 				else
 				{
@@ -2193,7 +2193,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				ErvCodeData.GetX509Certificate(out var certificate);
 				client.ClientCredentials.ClientCertificate.Certificate = certificate;
 
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;
@@ -2299,7 +2299,7 @@ namespace Garnodex.Services.ERV.RENROTRO
 				client.ClientCredentials.ClientCertificate.Certificate = certificate;
 
 				// Senden...
-				using (new OperationContextScope((IContextChannel)client.InnerChannel))
+				using (new OperationContextScope(client.InnerChannel))
 				{
 					var mimeMessageEncoderSettings = GetSettings();
 					OperationContext.Current.OutgoingMessageProperties["MimeMessageEncoderSettings"] = mimeMessageEncoderSettings;

@@ -118,7 +118,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
             {
                 gruendung.ZWL_AUSLSITZ = new DKZ17_E_Typ
                 {
-                    AUSL_FN = !string.IsNullOrWhiteSpace(vivaZweigniederlassung.AuslaendischeFirmenbuchnummer) ? vivaZweigniederlassung.AuslaendischeFirmenbuchnummer.Trim() : (string)null,
+                    AUSL_FN = !string.IsNullOrWhiteSpace(vivaZweigniederlassung.AuslaendischeFirmenbuchnummer) ? vivaZweigniederlassung.AuslaendischeFirmenbuchnummer.Trim() : null,
                     AUSL_SITZ = SplitTextIntoArray(vivaZweigniederlassung.AuslaendischerSitzRegistriert)
                 };
                 // A foreign seat has no municipality number, so ORTNR is sent as nil and the seat
@@ -187,7 +187,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 {
                     typ.ZWL_Typ_2.ZWL_Typ_3.ZWL_AUSLSITZ = new DKZ17_E_Typ
                     {
-                        AUSL_FN = !string.IsNullOrWhiteSpace(current.AuslaendischeFirmenbuchnummer) ? current.AuslaendischeFirmenbuchnummer.Trim() : (string)null,
+                        AUSL_FN = !string.IsNullOrWhiteSpace(current.AuslaendischeFirmenbuchnummer) ? current.AuslaendischeFirmenbuchnummer.Trim() : null,
                         AUSL_SITZ = SplitTextIntoArray(current.AuslaendischerSitzRegistriert)
                     };
                     typ.ZWL_Typ_2.ZWL_Typ_3.ZWL_SITZ = new DKZ06_E_Typ { ORTNR = new com.objsys.xbinder.runtime.XBNillableElem<string>(null, true), SITZ = current.AuslaendischerSitz };
@@ -262,7 +262,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                     {
                         typ.ZWL_Typ_2.ZWL_Typ_3.ZWL_AUSLSITZ = new DKZ17_E_Typ
                         {
-                            AUSL_FN = !string.IsNullOrWhiteSpace(current.AuslaendischeFirmenbuchnummer) ? current.AuslaendischeFirmenbuchnummer.Trim() : (string)null,
+                            AUSL_FN = !string.IsNullOrWhiteSpace(current.AuslaendischeFirmenbuchnummer) ? current.AuslaendischeFirmenbuchnummer.Trim() : null,
                             AUSL_SITZ = SplitTextIntoArray(current.AuslaendischerSitzRegistriert)
                         };
                     }
@@ -639,18 +639,18 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                             // gets the register key only if it already exists and the new key only
                             // if it is new.
                             case "BEZPNR":
-                                var p2 = antrag.Personen.First(a => a.Id == funktion.BezugPerson);
-                                if (ErvLogic.VivaPersonLogic.IsListEntryNew(p2))
+                                var bezugPerson = antrag.Personen.First(a => a.Id == funktion.BezugPerson);
+                                if (ErvLogic.VivaPersonLogic.IsListEntryNew(bezugPerson))
                                 {
                                     break;
                                 }
-                                innerProp.SetValue(innerFunktionInstance, p2.PersKennung);
+                                innerProp.SetValue(innerFunktionInstance, bezugPerson.PersKennung);
                                 break;
                             case "BEZPNRneu":
-                                var p3 = antrag.Personen.First(a => a.Id == funktion.BezugPerson);
-                                if (ErvLogic.VivaPersonLogic.IsListEntryNew(p3))
+                                var neueBezugPerson = antrag.Personen.First(a => a.Id == funktion.BezugPerson);
+                                if (ErvLogic.VivaPersonLogic.IsListEntryNew(neueBezugPerson))
                                 {
-                                    innerProp.SetValue(innerFunktionInstance, p3.PersKennung);
+                                    innerProp.SetValue(innerFunktionInstance, neueBezugPerson.PersKennung);
                                 }
                                 break;
 
@@ -993,7 +993,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 
         internal static RECHTSTATSACHE_Gruendung_Typ ToRechtstatsacheGruendung(VivaRechtstatsache vivaRechtstatsache)
         {
-            RECHTSTATSACHE_Gruendung_Typ gruendung = new RECHTSTATSACHE_Gruendung_Typ
+            return new RECHTSTATSACHE_Gruendung_Typ
             {
                 KEY = new KEY_RTS_Gruendung_Typ
                 {
@@ -1001,7 +1001,6 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
                 },
                 RTS = ToRechtstatsacheInner(vivaRechtstatsache)
             };
-            return gruendung;
         }
 
         internal static RECHTSTATSACHE_Loeschung_Typ ToRechtstatsacheLoeschung(VivaRechtstatsache vivaRechtstatsache)
