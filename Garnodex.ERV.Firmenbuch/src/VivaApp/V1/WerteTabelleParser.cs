@@ -9,7 +9,7 @@ using Garnodex.Services.ERV.External.VIVA.V1.FdbWertetabellen_v1;
 namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
 {
     /// <summary>
-    /// Parses a reponse of the Drop Down service (Wertetabelle) from an xml stream. Makes use of the auto-generated deserialization code in FdbWertetabellen_v1.cs. 
+    /// Parses a reponse of the Drop Down service (Wertetabelle) from an xml stream. Makes use of the auto-generated deserialization code of the FdbWertetabellen_v1 bindings (Garnodex.Services.ERV.External.VIVA, V1/FdbWertetabellen_v1). 
     /// </summary>
     internal static class WerteTabelleParser
     {
