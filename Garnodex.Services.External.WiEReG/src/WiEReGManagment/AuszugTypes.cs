@@ -389,7 +389,7 @@ namespace Garnodex.Services.External.WiEReG.WiEReGManagment {
         N,
     }
     
-    // The two parts below stand the same in the WiEReGService generation (allTypes.cs, left out of the build).
+    // The two parts below stand the same in the WiEReGService generation (AktuellerErweiterterAuszugType+AbstractEigentuemerInAuszugType.cs, left out of the build).
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

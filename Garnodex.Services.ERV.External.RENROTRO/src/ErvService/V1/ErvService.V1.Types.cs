@@ -1,5 +1,5 @@
 // ERV service V1 (ns://ervuest.justiz.gv.at/ErvService/V1_1): the data types, message contracts and clients the generated
-// proxy in ErvService.V1.cs lacked (svcutil/XmlSerializer shape). No WSDL is in the repository: written from the callers
+// proxy in AusgangPortType+EingangPortType+TeilnehmerPortType.cs lacked (svcutil/XmlSerializer shape). No WSDL is in the repository: written from the callers
 // (Garnodex.Services.ERV.RENROTRO and ERVClient's ErvRenrotroService) and the contracts beside them; only the members those callers use.
 namespace Garnodex.Services.ERV.External.RENROTRO.ErvService.V1 {
 

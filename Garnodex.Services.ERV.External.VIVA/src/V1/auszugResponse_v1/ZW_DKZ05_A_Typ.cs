@@ -1,4 +1,4 @@
-// Written for V1 from its V2 twin (V2/auszugResponse_v1/AuszugResponse_v1.5.cs): the same AuszugResponse v1 schema types,
+// Written for V1 from its V2 twin (V2/auszugResponse_v1/ZW_DKZ05_A_Typ+ZW_DKZ06_A_Typ.cs): the same AuszugResponse v1 schema types,
 // which V1's ZWL_Typ uses and no V1 file defined.
 using System;
 using com.objsys.xbinder.runtime;
