@@ -248,17 +248,12 @@ namespace Garnodex.Excerpts.WiEReG.Entities
                         b.AppendLineBefore("{0} {1}", adr.Strassenname, adr.Hausnummer);
                         b.AppendLineBefore("{0} {1}", adr.Postleitzahl, adr.Ortschaft);
 
-                        // ACHTUNG: Adresse soll sich nur auf LP beziehen wenn sich die Person in Österreich aufhält
-
                         if (adr.Staatscode != "AUT")
                         {
                             b.AppendLineBefore(adr.Staatscode);
                         }
-                        else
-                        {
-                            source.SourceValues[nameof(AddressStreet)] = adr.Strassenname;
-                        }
 
+                        source.SourceValues[nameof(AddressStreet)] = adr.Strassenname;
                         source.SourceValues[nameof(AddressNumber)] = adr.Hausnummer;
                         source.SourceValues[nameof(AddressZIP)] = adr.Postleitzahl;
                         source.SourceValues[nameof(AddressCountry)] = adr.Staatscode;

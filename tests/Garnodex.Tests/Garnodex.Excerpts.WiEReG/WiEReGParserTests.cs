@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using Garnodex.Excerpts.Adoption;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.ResponseParser;
 using Garnodex.Excerpts.Services;
@@ -72,6 +74,20 @@ namespace Garnodex.Tests.WiEReG
             // parsed again, the answer is replaced, not added to
             BaseResponseParser.Create(auszug).ParseFrom(new MemoryStream(Encoding.UTF8.GetBytes(Extract)), result);
             Assert.Equal(3, auszug.Antwort.SubObject.Personen.Count);
+        }
+
+        [Fact]
+        public void ALegalPersonAbroadOffersItsWholeAddressForAdoption()
+        {
+            var (auszug, parsed, _) = Parse(Extract.Replace("<pd:Staatscode>AT<", "<pd:Staatscode>DEU<"));
+            Assert.True(parsed);
+
+            var sources = new List<IAdoptionItem>();
+            Assert.True(auszug.GetAdoptionSources(sources));
+
+            var verein = ((AdoptionSource)sources[2]).SourceValues;
+            Assert.Equal(("Verein X", "Graben", "1", "1010", "Wien", "DEU"),
+                (verein["LegalPersonName"], verein["AddressStreet"], verein["AddressNumber"], verein["AddressZIP"], verein["AddressCity"], verein["AddressCountry"]));
         }
 
         [Fact]
