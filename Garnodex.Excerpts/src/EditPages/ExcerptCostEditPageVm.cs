@@ -269,7 +269,7 @@ namespace Garnodex.Excerpts.EditPages
         private string GetFileName(params string[] parameters)
         {
             // The name token is built from "CostInfo" plus the same parameters, so every save
-            // variant (mail, pdfa, text) can have its own naming setup.
+            // variant (mail, pdfa; text builds its token the same way) can have its own naming setup.
             var token = _NameGeneration.GetTokenFromParameters("CostInfo", parameters);
             
             // get filename
@@ -700,7 +700,7 @@ namespace Garnodex.Excerpts.EditPages
                 return _SaveAsTextCommand ?? 
                     (_SaveAsTextCommand = new RelayCommand<string>(value =>
                     {
-                        var name = GetFileName("text");
+                        var name = _NameGeneration.GenerateName(LxObject, "txt", additionalFields: GetAddittionalFields(CurrentDocument), token: _NameGeneration.GetTokenFromParameters("CostInfo", "text"));
                         // The default encoding is Encoding.Unicode, which is UTF-16 little-endian.
                         // "ANSI" maps to code page 1252.
                         var encoding = Encoding.Unicode;
