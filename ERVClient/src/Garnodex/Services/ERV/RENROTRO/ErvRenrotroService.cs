@@ -169,11 +169,11 @@ namespace Garnodex.Services.ERV.RENROTRO
 				string url;
 				if (IsTestServer)
 				{
-					url = "https://tst-erv.zensatro.at/services/AusgangPort"; //Testserver
+					url = "https://tst-erv.zensatro.at/services/TeilnehmerPortPort"; //Testserver
 				}
 				else
 				{
-					url = "https://erv1.zensatro.at/services/AusgangPort"; //Produktionsserver
+					url = "https://erv1.zensatro.at/services/TeilnehmerPortPort"; //Produktionsserver
 				}
 
 				EndpointAddress endpointAddress = new EndpointAddress(Config.Instance.GetServiceUri(url));
