@@ -150,7 +150,7 @@ namespace Garnodex.Tests.ERVClient
 
         /// <summary>
         /// ErvVersion 2 takes the older message ports: the message waits as ANGENOMMEN until the receiver confirms it,
-        /// then it is VALIDIERT; the receiver's queue counts it, the participant query knows the sender, and a message
+        /// then it is VALIDIERT; the receiver's queue counts it, the participant query (on the participant port) knows the sender, and a message
         /// is known to its sender alone.
         /// </summary>
         [Fact]
