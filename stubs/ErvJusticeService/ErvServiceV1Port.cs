@@ -1,7 +1,7 @@
 // Part of the stand-in for the justice transfer office (see Program.cs): the older ERV message service (ErvService V1_1,
-// services/EingangPort and services/AusgangPort, SOAP 1.1 with XOP attachments) that ERVClient calls with ErvVersion 2:
+// services/EingangPort, services/AusgangPort and services/TeilnehmerPortPort, SOAP 1.1 with XOP attachments) that ERVClient calls with ErvVersion 2:
 // EingangEinbringen (send), StatusAbfragen (getstatus), ErgebnisAbholen (process), AnzahlAbfragen (getcount),
-// AusgangAbholen (get), AusgangBestaetigen (confirm) and TeilnehmerAbfrage (participent). A message sent here is kept
+// AusgangAbholen (get), AusgangBestaetigen (confirm) and, on the participant port alone, TeilnehmerAbfrage (participent). A message sent here is kept
 // as the V3 service keeps its messages (one office, one queue a participant): a document's METADATEN attachment becomes
 // its metadata. A caller logs in by client certificate; a refusal is a SOAP fault (SoapPort.cs).
 namespace ErvJusticeService
@@ -19,14 +19,20 @@ namespace ErvJusticeService
     {
         private readonly ErvNachrichtPort _MessagePort;
 
-        public ErvServiceV1Port(TransferOffice office, ErvNachrichtPort messagePort) : base(office)
+        /// <summary>Whether this is the participant port (TeilnehmerPortPort, the participant query alone) or a message port.</summary>
+        private readonly bool _ParticipantPort;
+
+        public ErvServiceV1Port(TransferOffice office, ErvNachrichtPort messagePort, bool participantPort) : base(office)
         {
             _MessagePort = messagePort;
+            _ParticipantPort = participantPort;
         }
 
         protected override XElement Dispatch(XElement operation, List<MimePart> parts, X509Certificate2 certificate, List<Tuple<string, string, byte[]>> replyParts)
         {
             string name = operation.Name.LocalName;
+            if ((name == "TeilnehmerAbfragen") != _ParticipantPort)
+                return null;
             object reply;
             switch (name)
             {

@@ -56,7 +56,8 @@ namespace ErvJusticeService
         internal static HttpsServer Serve(TransferOffice office, IPEndPoint endPoint, X509Certificate2 certificate)
         {
             ErvNachrichtPort messagePort = new ErvNachrichtPort(office);
-            ErvServiceV1Port messagePortV1 = new ErvServiceV1Port(office, messagePort);
+            ErvServiceV1Port messagePortV1 = new ErvServiceV1Port(office, messagePort, false);
+            ErvServiceV1Port participantPortV1 = new ErvServiceV1Port(office, messagePort, true);
             UserAdminPort userAdmin = new UserAdminPort(office);
             UvstPort uvst = new UvstPort(office);
             ErvBox box = new ErvBox(office);
@@ -67,6 +68,8 @@ namespace ErvJusticeService
                 string path = request.Path.TrimEnd('/');
                 if (request.Method == "POST" && (path.EndsWith("/services/EingangPort", StringComparison.Ordinal) || path.EndsWith("/services/AusgangPort", StringComparison.Ordinal)))
                     return messagePortV1.Handle(request);
+                if (request.Method == "POST" && path.EndsWith("/services/TeilnehmerPortPort", StringComparison.Ordinal))
+                    return participantPortV1.Handle(request);
                 if (request.Method == "POST" && path.EndsWith("/services/userAdminPort", StringComparison.Ordinal))
                     return userAdmin.Handle(request);
                 if (request.Method == "POST" && (path.EndsWith("/mws/services/RadPort", StringComparison.Ordinal) || path.EndsWith("/mws/services/CommonPort", StringComparison.Ordinal)))
