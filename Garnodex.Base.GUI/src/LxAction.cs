@@ -51,15 +51,13 @@ namespace Garnodex.Base.GUI
             }
             set
             {
-                // The cache is loaded before toggling so the flip below starts from the stored
-                // state, not from the unset default.
                 if(_Favorite.HasValue == false)
                 {
                     _Favorite = LxApp.Instance.ActionManager.IsFavoriteAction(this.Id);
                 }
-                // The assigned value is ignored: every set toggles the stored flag, so assigning
-                // the current value still flips it.
-                if (_Favorite.Value)
+                // The assigned value is stored; assigning the current value leaves the favourites
+                // as they are.
+                if (!value)
                 {
                     LxApp.Instance.ActionManager.RemoveFavoriteAction(this.Id);
                 }
@@ -67,7 +65,7 @@ namespace Garnodex.Base.GUI
                 {
                     LxApp.Instance.ActionManager.AddFavoriteAction(this.Id);
                 }
-                _Favorite = !_Favorite.Value;
+                _Favorite = value;
                 OnPropertyChanged("Favorite");
             }
         }
