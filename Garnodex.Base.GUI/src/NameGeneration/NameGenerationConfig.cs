@@ -57,10 +57,10 @@ namespace Garnodex.Base.GUI.NameGeneration
       var dialog = StandardDialogVm.CreateDialog<NameGenerationConfigDialog, NameGenerationConfigDialogVm>();
       var vm = dialog.TypePageVm;
       vm.NameGeneration = this;
+      vm.Token = token;
       vm.Object = obj ?? throw new ArgumentNullException(nameof(obj));
       vm.AdditionalFields = additionalFields;
       vm.Extension = extension;
-      vm.Token = token;
       dialog.ShowDialog();
     }
 
