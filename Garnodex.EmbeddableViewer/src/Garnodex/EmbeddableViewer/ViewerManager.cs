@@ -616,12 +616,12 @@ namespace Garnodex.EmbeddableViewer
         }
 
         /// <summary>
-        /// Image viewers subscribe to this handler too, but only a ViewerWrapper sender is
+        /// Document and image viewers both subscribe to this handler, and either sender is
         /// forwarded.
         /// </summary>
         private async void Viewer_PrintRequested(object sender)
         {
-            if (sender is ViewerWrapper viewer)
+            if (sender is IViewer viewer)
                 await _Client.SendAsync(new PrintRequest() { ViewerId = viewer.ViewerId });
         }
 
