@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.Serialization;
 using System.Threading.Tasks;
 using Garnodex.Base;
 using Garnodex.Base.GUI;
@@ -14,6 +15,7 @@ using Garnodex.Helpers;
 using Garnodex.Helpers.Attributes;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
+using Garnodex.Tests.Excerpts;
 using Garnodex.Tests.Infrastructure;
 using Xunit;
 
@@ -40,7 +42,8 @@ namespace Garnodex.Tests.BaseGUI
     /// <summary>
     /// Users and rights, licence codes, the test manager and name generation as the program exports them.
     /// Where they reach LxApp.Instance (whose interface names WPF types, not loadable under Mono) the tests stop
-    /// short of it: users are handed in, the group of a user is its IUserInformation.Groups.
+    /// short of it: users are handed in, the group of a user is its IUserInformation.Groups. The favourite
+    /// actions read their settings through it, so that case runs on the excerpt tests' stand-in host.
     /// </summary>
     [Collection("LxApp")]
     public class ServicesTests
@@ -123,6 +126,35 @@ namespace Garnodex.Tests.BaseGUI
             // the setting key of a format: the type and its sorted parameters, without "noneinteractive"
             Assert.Equal("T" + "ab", names.GetTokenFromParameters("T", "b", "noneinteractive", "a"));
             Assert.Equal(new[] { "mail", "noneinteractive", "x" }, names.GetParametersFromString("mail;x,mail").OrderBy(p => p));
+        }
+
+        [Fact]
+        public void AnActionIsAFavouriteAsAssignedAlsoWhenItWasOneAlready()
+        {
+            var previous = LxApp.Instance;
+            var host = ExcerptsTestHost.Install(Guid.NewGuid());
+            try
+            {
+                // the manager's constructor starts a timer on the WPF application's dispatcher; the favourites
+                // use only the settings of the current user
+                var manager = (LxActionManager)FormatterServices.GetUninitializedObject(typeof(LxActionManager));
+                host.Values["ActionManager"] = manager;
+                var id = Guid.NewGuid();
+                var action = new LxAction(manager, new Fake<ILxActionInfo>().On("get_Id", a => id).Object);
+
+                action.Favorite = true;
+                action.Favorite = true;
+                Assert.True(action.Favorite);
+                Assert.True(manager.IsFavoriteAction(id));
+                action.Favorite = false;
+                action.Favorite = false;
+                Assert.False(action.Favorite);
+                Assert.False(manager.IsFavoriteAction(id));
+            }
+            finally
+            {
+                LxApp.Instance = previous;
+            }
         }
     }
 }
