@@ -385,7 +385,7 @@ namespace Garnodex.Base.GUI
         {
             User newUser = LxApp.Instance.ObjectAccess.NewObject<User>();
             newUser.Name = userName;
-            newUser.PasswordHash = HashGenerator.GenerateSHA256(password);
+            newUser.PasswordHash = password == null ? null : HashGenerator.GenerateSHA256(password);
             if (!mainGroup.HasValue)
             {
                 mainGroup = GarnodexBaseConsts.UserGroupId;

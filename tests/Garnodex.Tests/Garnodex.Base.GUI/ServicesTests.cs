@@ -11,6 +11,7 @@ using Garnodex.Base.GUI;
 using Garnodex.Base.GUI.NameGeneration;
 using Garnodex.Base.GUI.Resources;
 using Garnodex.Base.GUI.Test;
+using Garnodex.Base.Users;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Attributes;
 using Garnodex.Infrastructure;
@@ -87,6 +88,25 @@ namespace Garnodex.Tests.BaseGUI
             Assert.Throws<ArgumentException>(() => service.CheckAccess(BasicRights.None, typeof(Document)));
             rights.CurrentUser = null;
             Assert.Throws<Exception>(() => service.CheckAccess(BasicRights.Read, typeof(Document)));
+        }
+
+        [Fact]
+        public void AUserMadeWithoutAPasswordLogsInWithAnEmptyOneAndAUserMadeWithOneWithThatOne()
+        {
+            var previous = LxApp.Instance;
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            try
+            {
+                var rights = new UsersAndRights();
+                Assert.True(((User)rights.CreateUser("Anna")).HasMatchingPassword(""));
+                var ben = (User)rights.CreateUser("Ben", "geheim");
+                Assert.True(ben.HasMatchingPassword("geheim"));
+                Assert.False(ben.HasMatchingPassword(""));
+            }
+            finally
+            {
+                LxApp.Instance = previous;
+            }
         }
 
         [Fact]
