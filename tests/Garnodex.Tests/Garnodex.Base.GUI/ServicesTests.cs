@@ -4,16 +4,19 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.Serialization;
 using System.Threading.Tasks;
 using Garnodex.Base;
 using Garnodex.Base.GUI;
 using Garnodex.Base.GUI.NameGeneration;
 using Garnodex.Base.GUI.Resources;
 using Garnodex.Base.GUI.Test;
+using Garnodex.Base.Users;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Attributes;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
+using Garnodex.Tests.Excerpts;
 using Garnodex.Tests.Infrastructure;
 using Xunit;
 
@@ -40,7 +43,8 @@ namespace Garnodex.Tests.BaseGUI
     /// <summary>
     /// Users and rights, licence codes, the test manager and name generation as the program exports them.
     /// Where they reach LxApp.Instance (whose interface names WPF types, not loadable under Mono) the tests stop
-    /// short of it: users are handed in, the group of a user is its IUserInformation.Groups.
+    /// short of it: users are handed in, the group of a user is its IUserInformation.Groups. The favourite
+    /// actions read their settings through it, so that case runs on the excerpt tests' stand-in host.
     /// </summary>
     [Collection("LxApp")]
     public class ServicesTests
@@ -87,6 +91,25 @@ namespace Garnodex.Tests.BaseGUI
         }
 
         [Fact]
+        public void AUserMadeWithoutAPasswordLogsInWithAnEmptyOneAndAUserMadeWithOneWithThatOne()
+        {
+            var previous = LxApp.Instance;
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            try
+            {
+                var rights = new UsersAndRights();
+                Assert.True(((User)rights.CreateUser("Anna")).HasMatchingPassword(""));
+                var ben = (User)rights.CreateUser("Ben", "geheim");
+                Assert.True(ben.HasMatchingPassword("geheim"));
+                Assert.False(ben.HasMatchingPassword(""));
+            }
+            finally
+            {
+                LxApp.Instance = previous;
+            }
+        }
+
+        [Fact]
         public void ACodeThatDoesNotBelongToItsSerialIsRefusedAndAnExpiryDatePastItsDayOfGraceDisablesTheLicence()
         {
             var id = Guid.NewGuid();
@@ -123,6 +146,35 @@ namespace Garnodex.Tests.BaseGUI
             // the setting key of a format: the type and its sorted parameters, without "noneinteractive"
             Assert.Equal("T" + "ab", names.GetTokenFromParameters("T", "b", "noneinteractive", "a"));
             Assert.Equal(new[] { "mail", "noneinteractive", "x" }, names.GetParametersFromString("mail;x,mail").OrderBy(p => p));
+        }
+
+        [Fact]
+        public void AnActionIsAFavouriteAsAssignedAlsoWhenItWasOneAlready()
+        {
+            var previous = LxApp.Instance;
+            var host = ExcerptsTestHost.Install(Guid.NewGuid());
+            try
+            {
+                // the manager's constructor starts a timer on the WPF application's dispatcher; the favourites
+                // use only the settings of the current user
+                var manager = (LxActionManager)FormatterServices.GetUninitializedObject(typeof(LxActionManager));
+                host.Values["ActionManager"] = manager;
+                var id = Guid.NewGuid();
+                var action = new LxAction(manager, new Fake<ILxActionInfo>().On("get_Id", a => id).Object);
+
+                action.Favorite = true;
+                action.Favorite = true;
+                Assert.True(action.Favorite);
+                Assert.True(manager.IsFavoriteAction(id));
+                action.Favorite = false;
+                action.Favorite = false;
+                Assert.False(action.Favorite);
+                Assert.False(manager.IsFavoriteAction(id));
+            }
+            finally
+            {
+                LxApp.Instance = previous;
+            }
         }
     }
 }
