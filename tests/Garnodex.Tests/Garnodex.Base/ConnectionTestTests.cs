@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
 using Garnodex.Base;
+using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
+using Garnodex.Tests.Excerpts;
 using Xunit;
 
 namespace Garnodex.Tests.Base
@@ -72,6 +75,49 @@ namespace Garnodex.Tests.Base
             }
             finally
             {
+                listener.Close();
+            }
+        }
+
+        [Fact]
+        public async Task SharedClientTakesProxyAndTimeoutChangedAfterItsFirstRequest()
+        {
+            int port = FreePort();
+            var listener = new HttpListener();
+            listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+            listener.Start();
+            IGarnodexApp previous = null;
+            try
+            {
+                var serve = Task.Run(async () =>
+                {
+                    for (int i = 0; i < 2; i++)
+                    {
+                        var ctx = await listener.GetContextAsync();
+                        ctx.Response.StatusCode = 200;
+                        ctx.Response.Close();
+                    }
+                });
+                var values = new Dictionary<Guid, object>();
+                previous = LxApp.Instance;
+                ExcerptsTestHost.Install(Guid.NewGuid()).UseSettings(values, TimeSpan.FromMinutes(10));
+                var first = Web.GetSharedHttpClient();
+                Assert.Equal(HttpStatusCode.OK, (await first.GetAsync($"http://127.0.0.1:{port}/")).StatusCode);
+
+                // the user sets up a proxy, later turns it off again and changes the answer timeout
+                values[GarnodexBaseConsts.UseProxyId] = true;
+                values[GarnodexBaseConsts.ProxyAddressId] = "http://127.0.0.1:3128";
+                Assert.NotSame(first, Web.GetSharedHttpClient());
+                values[GarnodexBaseConsts.UseProxyId] = false;
+                values[GarnodexBaseConsts.ReceiveTimeoutId] = TimeSpan.FromMinutes(3);
+                var last = Web.GetSharedHttpClient();
+                Assert.Equal(TimeSpan.FromMinutes(3), last.Timeout);
+                Assert.Equal(HttpStatusCode.OK, (await last.GetAsync($"http://127.0.0.1:{port}/")).StatusCode);
+                await Within(serve);
+            }
+            finally
+            {
+                LxApp.Instance = previous;
                 listener.Close();
             }
         }
