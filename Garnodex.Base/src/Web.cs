@@ -16,8 +16,8 @@ namespace Garnodex.Base
 
     public static HttpClient GetSharedHttpClient()
     {
-      // Serializes callers so only one client and handler pair is ever created, and settings are
-      // compared and applied as one step.
+      // Serializes callers so only one client and handler pair is created at a time, and settings
+      // are compared and applied as one step.
       _SharedInstanceSemaphore.Wait();
       try
       {
