@@ -233,8 +233,9 @@ namespace Garnodex.DbPersistence.Firebird
 		internal static string EncryptConnectionString(string connectionString)
 		{
 			// The default is applied before encrypting because the builder round trip would lose
-			// the "!" marker.
-			connectionString = SetDefaultClientLib(connectionString);
+			// the "!" marker; already-encrypted input skips it, as the builder would rewrite it.
+			if (string.IsNullOrEmpty(connectionString) || !connectionString.StartsWith("!"))
+				connectionString = SetDefaultClientLib(connectionString);
 			if (!string.IsNullOrEmpty(connectionString))
 			{
 				string result = connectionString;

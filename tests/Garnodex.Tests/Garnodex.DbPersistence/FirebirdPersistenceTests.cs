@@ -395,4 +395,20 @@ namespace Garnodex.Tests.DbPersistence
             }
         }
     }
+
+    /// <summary>The Firebird provider's connection string encryption, which needs no server.</summary>
+    public class FirebirdConnectionStringTests
+    {
+        [Fact]
+        public void AnAlreadyEncryptedConnectionStringIsKeptAsItIs()
+        {
+            var info = new FirebirdDbProviderInfo();
+            var encrypted = info.EncryptConnectionString("data source=127.0.0.1;initial catalog=kanzlei.fdb;user id=SYSDBA;password=geheim");
+            Assert.DoesNotContain("geheim", encrypted);
+
+            // e.g. the doc store's connection string reloaded from the saved settings
+            Assert.Equal(encrypted, info.EncryptConnectionString(encrypted));
+            Assert.Equal("geheim", new FbConnectionStringBuilder(info.DecryptConnectionString(encrypted)).Password);
+        }
+    }
 }
