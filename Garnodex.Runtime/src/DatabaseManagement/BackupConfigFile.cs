@@ -1,4 +1,5 @@
 using Garnodex.Helpers;
+using System;
 using System.Runtime.Serialization;
 
 namespace Garnodex.DatabaseManagement
@@ -9,21 +10,22 @@ namespace Garnodex.DatabaseManagement
     [DataContract(Namespace = DatabaseMaintenance.XmlNamespace)]
     public class BackupConfigFile
     {
+        [DataMember(Name = "ConnectionString", IsRequired = true)]
         private string _ConnectionString;
+        [DataMember(Name = "DocStoreConnectionString", IsRequired = true)]
         private string _DocStoreConnectionString;
         private string _ProviderName;
         private string _DocStoreFilePath;
 
         /// <summary>
-        /// The serializer reads and writes through the property, so the stored XML gets the
-        /// decrypted string back; an empty value becomes null when set.
+        /// The serializer reads and writes the encrypted field; an empty value becomes null when
+        /// set.
         /// </summary>
-        [DataMember(IsRequired = true)]
         public string ConnectionString
         {
             get
             {
-                return DatabaseMaintenance.Decrypt(_ConnectionString);
+                return Decrypt(_ConnectionString);
             }
             set
             {
@@ -31,12 +33,11 @@ namespace Garnodex.DatabaseManagement
             }
         }
 
-        [DataMember(IsRequired = true)]
         public string DocStoreConnectionString
         {
             get
             {
-                return DatabaseMaintenance.Decrypt(_DocStoreConnectionString);
+                return Decrypt(_DocStoreConnectionString);
             }
             set
             {
@@ -56,6 +57,19 @@ namespace Garnodex.DatabaseManagement
         {
             get { return _DocStoreFilePath; }
             set { _DocStoreFilePath = value; }
+        }
+
+        private static string Decrypt(string stored)
+        {
+            // A file written before held the plain string, which is no Base64 and is read as it is.
+            try
+            {
+                return DatabaseMaintenance.Decrypt(stored);
+            }
+            catch (FormatException)
+            {
+                return stored;
+            }
         }
     }
 }

@@ -132,4 +132,32 @@ namespace Garnodex.Tests.Runtime
             }
         }
     }
+
+    /// <summary>The backup's config file (backup.xml in the backup archive), which needs no database.</summary>
+    public class BackupConfigFileTests : IDisposable
+    {
+        private readonly string _File = Path.Combine(Path.GetTempPath(), "gxbackup_" + Guid.NewGuid().ToString("N") + ".xml");
+
+        public void Dispose()
+        {
+            File.Delete(_File);
+        }
+
+        [Fact]
+        public void BackupConfigHoldsNoConnectionStringInClearTextAndAnOlderFileIsStillRead()
+        {
+            const string connection = "data source=127.0.0.1;initial catalog=kanzlei.fdb;user id=SYSDBA;password=geheim";
+            Backup.SaveBackupConfig(new BackupConfigFile { ConnectionString = connection, DocStoreConnectionString = connection, ProviderName = FirebirdServer.Provider }, _File);
+            Assert.DoesNotContain("kanzlei.fdb", File.ReadAllText(_File));
+            var read = Backup.LoadBackupConfig(_File);
+            Assert.Equal((connection, connection), (read.ConnectionString, read.DocStoreConnectionString));
+
+            // a backup made before holds the strings as they were given
+            File.WriteAllText(_File, "<BackupConfigFile xmlns=\"" + DatabaseMaintenance.XmlNamespace + "\" xmlns:i=\"http://www.w3.org/2001/XMLSchema-instance\">"
+                + "<ConnectionString>" + connection + "</ConnectionString><DocStoreConnectionString i:nil=\"true\"/><DocStoreFilePath i:nil=\"true\"/>"
+                + "<ProviderName>" + FirebirdServer.Provider + "</ProviderName></BackupConfigFile>");
+            read = Backup.LoadBackupConfig(_File);
+            Assert.Equal((connection, null), (read.ConnectionString, read.DocStoreConnectionString));
+        }
+    }
 }
