@@ -36,9 +36,6 @@ namespace Garnodex.Tests.Excerpts
         public static ExcerptsTestHost Install(Guid userId, params Tuple<Type, string, object>[] exports)
         {
             AllowWpfSignatures();
-            // Base.Web's shared HTTP client lives as long as the process and keeps the timeout and proxy of its first
-            // use, as in one program run; each host starts without one, whatever other tests ran before
-            typeof(Web).GetField("_SharedHttpClient", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             var stored = new Dictionary<string, object>();
             var settings = new ExcerptsTestHost(typeof(ISettings));
             Func<object[], string> key = a => string.Join("|", a.Select(x => x?.ToString()));
