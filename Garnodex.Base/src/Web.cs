@@ -23,24 +23,17 @@ namespace Garnodex.Base
       {
         // Settings are reread and compared against the shared client on every call.
         var (useProxy, proxy, proxyHash, timeout) = GetClientSettings();
-        if (_SharedHttpClient == null)
+        // The proxy hash covers address, flags and user name, so a change in those settings
+        // triggers a new pair even when UseProxy is unchanged. A handler rejects property changes
+        // after its first request; callers may still hold the old client, so it is not disposed.
+        if ((_SharedHttpClient == null) || (_SharedHandler.UseProxy != useProxy) || (_ProxyHash != proxyHash))
         {
           _SharedHandler = new HttpClientHandler { Proxy = proxy, UseProxy = useProxy };
-          _SharedHttpClient = new HttpClient(_SharedHandler);
+          _SharedHttpClient = new HttpClient(_SharedHandler) { Timeout = timeout };
         }
-        else
-          if ((_SharedHandler.UseProxy != useProxy) || (_ProxyHash != proxyHash))
-          {
-            // The proxy hash covers address, flags and user name, so a change in those settings
-            // triggers a new pair even when UseProxy is unchanged. A handler rejects property changes
-            // after its first request; callers may still hold the old client, so it is not disposed.
-            _SharedHandler = new HttpClientHandler { Proxy = proxy, UseProxy = useProxy };
-            _SharedHttpClient = new HttpClient(_SharedHandler);
-          }
-
         // A client also rejects a new timeout after its first request, so a new client on the
         // same handler takes it.
-        if (_SharedHttpClient.Timeout != timeout)
+        else if (_SharedHttpClient.Timeout != timeout)
           _SharedHttpClient = new HttpClient(_SharedHandler) { Timeout = timeout };
 
         _ProxyHash = proxyHash;
