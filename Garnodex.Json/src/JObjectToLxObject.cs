@@ -109,7 +109,8 @@ namespace Garnodex.Json
                             if (jobindex < 0)
                             {
                                 remove = true;
-                                count = Math.Abs((int)jobindex);
+                                // -1 removes the first item (index 0), -2 the second ...
+                                count = Math.Abs((int)jobindex) - 1;
                             }
                             else
                             {

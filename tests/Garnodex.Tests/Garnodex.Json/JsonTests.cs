@@ -106,9 +106,9 @@ namespace Garnodex.Tests.Json
             Assert.Equal("Akte 5 C 1/24", akte.ObjectName);
             Assert.Equal(new[] { "A", "B2", "C" }, akte.Beteiligte.Select(b => b.Strasse));   // -0 is index 0 kept, 2 grows the list
 
-            var removal = JObject.Parse(@"{ ""Beteiligte"": [ { ""#"": -1 } ] }");
+            var removal = JObject.Parse(@"{ ""Beteiligte"": [ { ""#"": -1 }, { ""#"": -3 } ] }");
             new JObjectToLxObject().CopyValuesToLxObject(akte, removal);
-            Assert.Equal(new[] { "A", "C" }, akte.Beteiligte.Select(b => b.Strasse));
+            Assert.Equal(new[] { "B2" }, akte.Beteiligte.Select(b => b.Strasse));   // -1 removes index 0, -3 index 2
 
             Assert.Throws<NotImplementedException>(() => new JObjectToLxObject().CopyValuesToLxObject(akte, JObject.Parse(@"{ ""Unbekannt"": 1 }")));
         }
