@@ -372,9 +372,9 @@ namespace Garnodex.Helpers.Extensions
         /// <summary>Trims the string according to a max length.</summary>
         public static string MaxLength(this string s, int length, bool endingdots = true)
         {
-            // The result is the first length characters plus "...", e.g. ("abcdef", 3) gives
-            // "abc...". Blank strings are returned unchanged.
-            return !string.IsNullOrWhiteSpace(s) && s.Length > length ? s.Substring(0, length) + "..." : s;
+            // The result is the first length characters plus "..." when endingdots is set, e.g.
+            // ("abcdef", 3) gives "abc...". Blank strings are returned unchanged.
+            return !string.IsNullOrWhiteSpace(s) && s.Length > length ? s.Substring(0, length) + (endingdots ? "..." : "") : s;
         }
 
         public static bool SqlIn(this string s, System.Collections.Generic.IEnumerable<string> list)

@@ -44,6 +44,7 @@ namespace Garnodex.Tests.Helpers
             Assert.Equal("baba", "aa".Replace("a", "ba", StringComparison.OrdinalIgnoreCase));
             Assert.Equal(" x \r\n y ", "\r\n x \r\n y \n".TrimLineBreaks());
             Assert.Equal("abc...", "abcdef".MaxLength(3));
+            Assert.Equal("abc", "abcdef".MaxLength(3, false));
             Assert.Equal("a b", " a\r\n\r\nb ".TrimAllLineBreaks());
             Assert.True("x".SqlNotIn(null));
             Assert.False("x".SqlIn(null));
