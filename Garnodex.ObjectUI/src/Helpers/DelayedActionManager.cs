@@ -34,17 +34,17 @@ namespace Garnodex.ObjectUI.Helpers
             if (timer != null)
             {
                 var action = timer.Tag as Action;
-                // The tag is found by timer before the action runs, so the entry is removed even
-                // if the action re-schedules the same tag.
+                // The timer is stopped and its entry removed before the action runs, so an action
+                // that re-schedules the same tag gets a new timer that runs.
                 var tag = TaskTable.Where(item => item.Value == timer).Select(item => item.Key).FirstOrDefault();
-                if (action != null)
-                {
-					action();
-				}
                 timer.Stop();
                 if (tag != null)
                 {
 					TaskTable.Remove(tag);
+				}
+                if (action != null)
+                {
+					action();
 				}
             }
         }
