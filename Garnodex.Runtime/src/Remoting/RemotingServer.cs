@@ -1059,8 +1059,10 @@ namespace Garnodex.Remoting
                 var items = GetValuesFromCollection(value);
                 var property = ((System.Reflection.DefaultMemberAttribute)collection.GetType().GetCustomAttributes(typeof(System.Reflection.DefaultMemberAttribute), true)[0]).MemberName;
                 PropertyInfo indexprop = collection.GetType().GetProperty(property);
+                var lxCollection = collection as ILxCollection;
                 for (int i = 0; i < items.Count; i++)
                 {
+                    collection.Add(lxCollection != null ? lxCollection.CreateSubObject() : Activator.CreateInstance(indexprop.PropertyType));
                     deserializeObject(items[i], indexprop.GetValue(collection, new object[] { i }));
                 }
             }
