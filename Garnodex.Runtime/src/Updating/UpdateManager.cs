@@ -565,31 +565,42 @@ namespace Garnodex.Updating
             // path that leaves the method has to clear it again.
             _IsUpdateRunning = true;
 
-            CheckAndHandleReentrance();
-
-            bool adminOnly = LxApp.Instance.Settings.GetValue<bool>(GarnodexBaseConsts.AutoupdateAdminOnlySettingId);
-            bool informAboutBugfixes = LxApp.Instance.Settings.GetValue<bool>(GarnodexBaseConsts.AutoupdateInformAboutBugfixesSettingId);
-            if (LxApp.Instance.Settings.GetValue<bool>(GarnodexBaseConsts.GetBetaVersionsId, SettingsScopes.Machine)
-                && LxApp.Instance.Settings.GetValue<bool>(GarnodexBaseConsts.UpdateUseDefaultRepository, SettingsScopes.Machine))
-            {
-                informAboutBugfixes = true;
-            }
-
-            // Datasets are downloaded only by admins when updates are restricted to admins.
-            bool downloadDatasets = !adminOnly || LxApp.Instance.UsersAndRights.CurrentUser.IsAdmin;
-
+            bool adminOnly;
+            bool informAboutBugfixes;
+            bool downloadDatasets;
             bool getInfos = false;
-            // The news interval is read on the dispatcher. Zero or a negative value turns the news
-            // check off unless datasets are being reset.
-            await InvokeOnDispatcher.InvokeAsync(() =>
+            try
             {
-                int interval = LxApp.Instance.Settings.GetValue<int>(GarnodexBaseConsts.TalravoInfosCheckIntervalSettingId);
-                DateTime lastCheck = LxApp.Instance.Settings.GetValue<DateTime>(GarnodexBaseConsts.TalravoInfosLastCheckSettingId);
-                if (interval > 0 && lastCheck.AddDays(interval) <= DateTime.Today)
+                CheckAndHandleReentrance();
+
+                adminOnly = LxApp.Instance.Settings.GetValue<bool>(GarnodexBaseConsts.AutoupdateAdminOnlySettingId);
+                informAboutBugfixes = LxApp.Instance.Settings.GetValue<bool>(GarnodexBaseConsts.AutoupdateInformAboutBugfixesSettingId);
+                if (LxApp.Instance.Settings.GetValue<bool>(GarnodexBaseConsts.GetBetaVersionsId, SettingsScopes.Machine)
+                    && LxApp.Instance.Settings.GetValue<bool>(GarnodexBaseConsts.UpdateUseDefaultRepository, SettingsScopes.Machine))
                 {
-                    getInfos = true;
+                    informAboutBugfixes = true;
                 }
-            });
+
+                // Datasets are downloaded only by admins when updates are restricted to admins.
+                downloadDatasets = !adminOnly || LxApp.Instance.UsersAndRights.CurrentUser.IsAdmin;
+
+                // The news interval is read on the dispatcher. Zero or a negative value turns the news
+                // check off unless datasets are being reset.
+                await InvokeOnDispatcher.InvokeAsync(() =>
+                {
+                    int interval = LxApp.Instance.Settings.GetValue<int>(GarnodexBaseConsts.TalravoInfosCheckIntervalSettingId);
+                    DateTime lastCheck = LxApp.Instance.Settings.GetValue<DateTime>(GarnodexBaseConsts.TalravoInfosLastCheckSettingId);
+                    if (interval > 0 && lastCheck.AddDays(interval) <= DateTime.Today)
+                    {
+                        getInfos = true;
+                    }
+                });
+            }
+            catch (Exception)
+            {
+                _IsUpdateRunning = false;
+                throw;
+            }
             if (!getInfos && !resetDatasets)
             {
                 _IsUpdateRunning = false;
