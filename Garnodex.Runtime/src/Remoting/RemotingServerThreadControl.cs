@@ -1,3 +1,4 @@
+using Garnodex.Infrastructure;
 using Garnodex.Remoting.Interfaces;
 using System;
 using System.ComponentModel;
@@ -97,8 +98,10 @@ namespace Garnodex.Remoting
                         }
                     }
                 }
-                catch (Exception)
-                { }
+                catch (Exception ex)
+                {
+                    LxApp.TraceException(ex, "RemotingServer");
+                }
                 finally
                 {
                     _workerRunning = false;

@@ -1,7 +1,13 @@
 extern alias runtime;
+using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Threading;
+using Garnodex.Infrastructure;
+using Garnodex.Infrastructure.Interfaces;
+using Garnodex.Tests.DbPersistence;
 using runtime::Garnodex.Remoting;
 using Xunit;
 
@@ -18,6 +24,12 @@ namespace Garnodex.Tests.Runtime
             [DataMember] public int? Count { get; set; } = 5;
             [DataMember] public byte[] Data { get; set; }
             [DataMember] public Record Sub { get; set; }
+            [DataMember] public LxCollection<Line> Lines { get; } = new LxCollection<Line>();
+        }
+
+        public class Line : LxSubObject
+        {
+            [DataMember] public string Text { get; set; }
         }
 
         [Fact]
@@ -36,6 +48,15 @@ namespace Garnodex.Tests.Runtime
             RemotingServer.SetValue(record, typeof(Record), "Sub;");
             Assert.Null(record.Data);
             Assert.NotNull(record.Sub);
+        }
+
+        [Fact]
+        public void ListValueReplacesTheItems()
+        {
+            var record = new Record();
+            record.Lines.Add(new Line { Text = "alt" });
+            RemotingServer.SetValue(record, typeof(Record), "Lines;[0]:['Text;a'][1]:['Text;b']");
+            Assert.Equal(new[] { "a", "b" }, record.Lines.Select(l => l.Text));
         }
     }
 
@@ -67,6 +88,32 @@ namespace Garnodex.Tests.Runtime
             finally
             {
                 SynchronizationContext.SetSynchronizationContext(before);
+            }
+        }
+
+        [Fact]
+        public void AHostThatCannotOpenIsTraced()
+        {
+            RuntimeHost.AllowWpfTypes();
+            var traced = new List<Exception>();
+            var host = new TestHost(typeof(IGarnodexApp));
+            host.Values["TraceException"] = (Func<object[], object>)(a => { lock (traced) traced.Add((Exception)a[0]); return null; });
+            var previous = LxApp.Instance;
+            LxApp.Instance = host.Get<IGarnodexApp>();
+            // no pipe name given (--remoting_pipe_name): the host cannot be set up
+            var control = new RemotingServerThreadControl(null);
+            try
+            {
+                control.StartServer();
+                var watch = Stopwatch.StartNew();
+                while (watch.Elapsed.TotalSeconds < 20 && traced.Count == 0)
+                    Thread.Sleep(100);
+                Assert.NotEmpty(traced);
+            }
+            finally
+            {
+                control.StopServer();
+                LxApp.Instance = previous;
             }
         }
     }
