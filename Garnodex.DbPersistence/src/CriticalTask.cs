@@ -141,12 +141,9 @@ namespace Garnodex.DbPersistence
         /// </summary>
         public static IEnumerable<CriticalTask> ListCriticalTasks(CriticalTaskState state, string type = null, bool foreignOnly = true)
         {
-            // Always filters on Type, so a null type searches for Type equal to the empty string
-            // and only matches tasks stored with an empty type, not tasks of every type. State is
-            // compared as its integer value in text form.
+            // Searches on State, compared as its integer value in text form; Type is filtered
+            // below only when one is given, so a null type lists tasks of every type.
             var ids = from id in op.Search(typeof(CriticalTask),
-                                           "Type", "=", type ?? string.Empty,
-                                           CriteriaJoinType.And,
                                            "State", "=", ((int)state).ToString(),
                                            CriteriaJoinType.And)
                       select id;
@@ -156,7 +153,7 @@ namespace Garnodex.DbPersistence
                 // While foreignOnly is true, the tasks of the current session are skipped;
                 // session-independent tasks are always returned. Ids whose object can no longer be
                 // loaded are skipped silently.
-                if (crit != null && (crit.IsForeign || crit.Session == null || !foreignOnly))
+                if (crit != null && (type == null || crit.Type == type) && (crit.IsForeign || crit.Session == null || !foreignOnly))
                 {
                     yield return crit;
                 }

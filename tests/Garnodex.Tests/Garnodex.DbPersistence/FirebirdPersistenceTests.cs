@@ -271,6 +271,7 @@ namespace Garnodex.Tests.DbPersistence
             var type = "Test" + Guid.NewGuid().ToString("N").Substring(0, 20);
             var task = Op.StartCriticalTask(type, "running");
             Assert.Equal(new[] { task }, Op.ListPendingCriticalTasks(type, foreignOnly: false).Select(t => t.Id));
+            Assert.Contains(task, Op.ListPendingCriticalTasks(null, false).Select(t => t.Id));
             Assert.Empty(Op.ListPendingCriticalTasks(type));
             Assert.True(Op.CloseCriticalTask(task, false, "+ and aborted"));
             Assert.Empty(Op.ListPendingCriticalTasks(type, foreignOnly: false));
