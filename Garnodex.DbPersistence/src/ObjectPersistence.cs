@@ -1947,7 +1947,7 @@ namespace Garnodex.DbPersistence
             DbCommand command = connection.CreateCommand();
             FieldInformation fiKey = null;
             var translator = QueryTranslator;
-            foreach (FieldInformation fi in bom.AllFields.Where(f => !f.IsUserDefined))
+            foreach (FieldInformation fi in userTable ? bom.Fields.Where(f => f.IsUserDefined || f.FieldKind == FieldInformation.Kind.ObjectKey) : bom.AllFields.Where(f => !f.IsUserDefined))
             {
                 var installed = IsFieldInstalled(fi);
                 if(installed)

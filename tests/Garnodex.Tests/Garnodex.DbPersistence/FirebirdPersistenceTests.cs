@@ -291,6 +291,29 @@ namespace Garnodex.Tests.DbPersistence
         }
 
         [Fact]
+        public void ObjectOfATypeWithUserFieldsIsChangedAfterItsFirstCommit()
+        {
+            var mapper = Model.Instance.GetBaseMapper(typeof(LxExtension));
+            var userField = new FieldInformation { Mapper = mapper, FieldKind = FieldInformation.Kind.Textual, FieldName = "UserNote", FieldType = DbType.String, MaxLength = 100, ValueScript = "UserNote", IsUserDefined = true };
+            mapper.Fields.Add(userField);
+            try
+            {
+                Assert.True(Op.UpdateDatabase());
+                var ext = Op.NewObject<LxExtension>();
+                ext.SetUserFieldValue("UserNote", "first");
+                Assert.True(Op.Commit(ext));
+                ext.Comment = "changed";
+                ext.SetUserFieldValue("UserNote", "second");
+                Assert.True(Op.Commit(ext));
+                Assert.Equal("changed", Op.GetObject<LxExtension>(ext.Id, CachingOption.Disabled).Comment);
+            }
+            finally
+            {
+                mapper.Fields.Remove(userField);
+            }
+        }
+
+        [Fact]
         public void DocumentIsStoredAndReadBackThroughDocStore()
         {
             using (var store = new DocStorePersistence())
