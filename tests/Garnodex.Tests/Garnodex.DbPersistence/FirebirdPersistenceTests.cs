@@ -271,6 +271,7 @@ namespace Garnodex.Tests.DbPersistence
             var type = "Test" + Guid.NewGuid().ToString("N").Substring(0, 20);
             var task = Op.StartCriticalTask(type, "running");
             Assert.Equal(new[] { task }, Op.ListPendingCriticalTasks(type, foreignOnly: false).Select(t => t.Id));
+            Assert.Contains(task, Op.ListPendingCriticalTasks(null, false).Select(t => t.Id));
             Assert.Empty(Op.ListPendingCriticalTasks(type));
             Assert.True(Op.CloseCriticalTask(task, false, "+ and aborted"));
             Assert.Empty(Op.ListPendingCriticalTasks(type, foreignOnly: false));
@@ -287,6 +288,29 @@ namespace Garnodex.Tests.DbPersistence
             _Server.Current = Op;
             Assert.Equal(new[] { orphan }, Op.ListPendingCriticalTasks(type, skipOldTaskCheck: true).Select(t => t.Id));
             Assert.Empty(Op.ListPendingCriticalTasks(type, skipOldTaskCheck: false));
+        }
+
+        [Fact]
+        public void ObjectOfATypeWithUserFieldsIsChangedAfterItsFirstCommit()
+        {
+            var mapper = Model.Instance.GetBaseMapper(typeof(LxExtension));
+            var userField = new FieldInformation { Mapper = mapper, FieldKind = FieldInformation.Kind.Textual, FieldName = "UserNote", FieldType = DbType.String, MaxLength = 100, ValueScript = "UserNote", IsUserDefined = true };
+            mapper.Fields.Add(userField);
+            try
+            {
+                Assert.True(Op.UpdateDatabase());
+                var ext = Op.NewObject<LxExtension>();
+                ext.SetUserFieldValue("UserNote", "first");
+                Assert.True(Op.Commit(ext));
+                ext.Comment = "changed";
+                ext.SetUserFieldValue("UserNote", "second");
+                Assert.True(Op.Commit(ext));
+                Assert.Equal("changed", Op.GetObject<LxExtension>(ext.Id, CachingOption.Disabled).Comment);
+            }
+            finally
+            {
+                mapper.Fields.Remove(userField);
+            }
         }
 
         [Fact]
