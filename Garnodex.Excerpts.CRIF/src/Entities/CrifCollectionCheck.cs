@@ -51,9 +51,9 @@ namespace Garnodex.Excerpts.CRIF.Entities
                 CaseID,
                 Amount);
 
-            // This variant passes FirstName into the "NN" slot and omits LastName.
+            // This variant leaves out the first name.
             yield return string.Format("NN {0} ST: {1} {2} CT:{3} Case:{4} Case:{5}",
-              FirstName,
+              LastName,
               Streetname,
               Number,
               City,

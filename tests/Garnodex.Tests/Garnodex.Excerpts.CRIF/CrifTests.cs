@@ -163,6 +163,18 @@ namespace Garnodex.Tests.CRIF
         }
 
         [Fact]
+        public void TheSurnameFingerprintOfACollectionCheckTakesTheSurnameAndNotTheFirstName()
+        {
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            Func<string, string, byte[]> surnameLine = (first, last) => new CrifCollectionCheck
+            { FirstName = first, LastName = last, Streetname = "Ring", Number = "1", City = "Wien", CaseID = "C7", Amount = 250m }.GetInputHash().ElementAt(1);
+
+            // as the warning on a repeated request (ExcerptRequester.GetSimilarExcerpt) compares them
+            Assert.Equal(surnameLine("Anna", "Huber"), surnameLine("Eva", "Huber"));
+            Assert.NotEqual(surnameLine("Anna", "Huber"), surnameLine("Anna", "Maier"));
+        }
+
+        [Fact]
         public void AReplyThatCannotBeReadEndsAsAParseWarning()
         {
             ExcerptsTestHost.Install(Guid.NewGuid());
