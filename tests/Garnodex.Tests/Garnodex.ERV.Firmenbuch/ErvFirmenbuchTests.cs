@@ -336,6 +336,16 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
         }
 
         [Fact]
+        public void TheNewestErvAppFindsItsOwnParserForAnIncomingOtherDecision()
+        {
+            CreateHost();
+            var infos = new[] { new AttachmentInfo(AttachmentInfoKind.Payload, XName.Get("FBSonstigerBeschluss", "ns://erv.justiz.gv.at/Fdb/Ausgang/V1_7")) };
+            var version = ErvAppVersionManager.Instance.GetVersionAndParserInfo(V.ErvAppConstants.AppInfo.Id, infos, out var parserInfo, timeStamp: DateTime.Now);
+            Assert.IsType<V.V9.Parsers.SonstigerBeschlussParserInfo>(parserInfo);
+            Assert.Equal(new V.V9.VersionInfo().Id, version.Id);
+        }
+
+        [Fact]
         public void TheValidatorRefusesAnAntragWithoutAMandatoryField()
         {
             CreateHost();

@@ -77,8 +77,7 @@ namespace Garnodex.ERV.Firmenbuch.ErvApp.V9.Parsers
 
         public Guid ErvAppVersionInfoId
         {
-            // This info reports the V7 app id even though it lives in the V9 namespace.
-            get { return ErvAppConstants.FbErvAppV7Id; }
+            get { return ErvAppConstants.FbErvAppV9Id; }
         }
 
         public System.Collections.Generic.IEnumerable<AttachmentInfo> AttachmentInfos
