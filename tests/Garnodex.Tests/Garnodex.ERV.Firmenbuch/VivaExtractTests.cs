@@ -273,6 +273,32 @@ namespace Garnodex.Tests.ErvFirmenbuchModule
             }
         }
 
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        [InlineData(3)]
+        [InlineData(4)]
+        public void TheStartAndEndOfTheCompanysDurationInTheExtractAreBothRead(int version)
+        {
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            // the extract in the schema that this VIVA version reads: v1 up to version 3, v2 from version 4
+            var schema = version < 4 ? "1" : "2";
+            var extract = Extract.Replace("</fb:FI_DKZ02>", "</fb:FI_DKZ02><fb:FI_DKZ04 fb:VNR=\"001\" fb:AUFRECHT=\"true\"><fb:VON>2020-01-02</fb:VON><fb:BIS>2030-12-31</fb:BIS></fb:FI_DKZ04>")
+                .Replace("v2/AuszugResponse", $"v{schema}/AuszugResponse").Replace("AUSZUG_V2_RESPONSE", $"AUSZUG_V{schema}_RESPONSE");
+            var vivaApp = new Garnodex.ERV.Firmenbuch.VivaApp.IVivaApp[]
+            {
+                new Garnodex.ERV.Firmenbuch.VivaApp.V1.VivaAntragSerializer(), new Garnodex.ERV.Firmenbuch.VivaApp.V2.VivaAntragSerializer(),
+                new Garnodex.ERV.Firmenbuch.VivaApp.V3.VivaAntragSerializer(), new Garnodex.ERV.Firmenbuch.VivaApp.V4.VivaAntragSerializer(),
+            }[version - 1];
+            var antrag = new VivaFbAntrag { FirmenArt = VivaFirmenArt.GmbH, AntragArt = VivaAntragArt.Aenderung };
+
+            vivaApp.ParseAusug(antrag, new MemoryStream(Encoding.UTF8.GetBytes(extract)));
+            var dauer = antrag.Dauer.SubObject;
+            Assert.True(dauer.DauerAngegeben);
+            Assert.Equal(new DateTime(2020, 1, 2), dauer.DauerVon);
+            Assert.Equal(new DateTime(2030, 12, 31), dauer.DauerBis);
+        }
+
         [Fact]
         public void AValueTableReplyWithoutLegalFactsCurrenciesAndTextBlocksIsRead()
         {

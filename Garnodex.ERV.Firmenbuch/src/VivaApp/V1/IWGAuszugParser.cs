@@ -794,7 +794,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V1
             }
             if (input.isSetVON())
             {
-                dauer.DauerBis = input.VON.ParseXmlDateTimeString();
+                dauer.DauerVon = input.VON.ParseXmlDateTimeString();
             }
             if (input.isSetTEXT())
             {

@@ -720,7 +720,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V2
 
             if (input.isSetVON())
             {
-                dauer.DauerBis = input.VON.ParseXmlDateTimeString();
+                dauer.DauerVon = input.VON.ParseXmlDateTimeString();
             }
 
             if (input.isSetTEXT())

@@ -706,7 +706,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V3
 
             if (input.isSetVON())
             {
-                dauer.DauerBis = input.VON.ParseXmlDateTimeString();
+                dauer.DauerVon = input.VON.ParseXmlDateTimeString();
             }
 
             if (input.isSetTEXT())

@@ -709,7 +709,7 @@ namespace Garnodex.ERV.Firmenbuch.VivaApp.V4
 
             if (input.isSetVON())
             {
-                dauer.DauerBis = input.VON.ParseXmlDateTimeString();
+                dauer.DauerVon = input.VON.ParseXmlDateTimeString();
             }
 
             if (input.isSetTEXT())
