@@ -413,8 +413,10 @@ namespace Garnodex.Base
                 if (entry.Item2 != null)
                 {
                     // This waits until the background copy releases the semaphore, then reads from
-                    // the store below. For a different drive the source file itself is copied.
+                    // the store below; it passes the semaphore on to the next waiting reader. For a
+                    // different drive the source file itself is copied.
                     entry.Item2.Wait();
+                    entry.Item2.Release();
                 }
                 else
                 {

@@ -6,6 +6,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Threading;
+using System.Threading.Tasks;
 using Garnodex.Base;
 using Garnodex.Base.VersionInfos;
 using Garnodex.Infrastructure;
@@ -76,6 +77,26 @@ namespace Garnodex.Tests.Base
         }
 
         [Fact]
+        public void EveryReaderWaitingOnTheCopyGetsTheFile()
+        {
+            var docStore = new MemoryDocStore();
+            var gate = new ManualResetEventSlim();
+            docStore.BeforeCommit = () => gate.Wait();
+            var handler = new LxLocalFileHandler(docStore, Path.Combine(_Dir, "store"), _Dir);
+            var source = Path.Combine(_Dir, "brief.txt");
+            File.WriteAllText(source, "Inhalt");
+            var file = handler.AddFile(new LxObject(), "Brief", "brief.txt", "text/plain", source, false, false);
+
+            // two readers ask while the copy still runs
+            var readers = new[] { "a.txt", "b.txt" }.Select(name => Task.Factory.StartNew(
+                () => handler.SaveDataToDisk(file, Path.Combine(_Dir, name)), TaskCreationOptions.LongRunning)).ToArray();
+            Thread.Sleep(300);
+            gate.Set();
+            Assert.True(Task.WaitAll(readers, 10000));
+            Assert.All(readers, r => Assert.Equal("Inhalt", File.ReadAllText(r.Result)));
+        }
+
+        [Fact]
         public void AZippedFileIsStoredAsArchiveAndReadBackUnzipped()
         {
             var docStore = new MemoryDocStore();
@@ -116,9 +137,11 @@ namespace Garnodex.Tests.Base
         {
             public readonly Dictionary<Guid, LxDocStoreFile> Files = new Dictionary<Guid, LxDocStoreFile>();
             public readonly Dictionary<Guid, byte[]> Contents = new Dictionary<Guid, byte[]>();
+            public System.Action BeforeCommit;
 
             public bool CommitLxDocStoreFile(LxDocStoreFile obj, KindOfCommit kindOfCommit)
             {
+                BeforeCommit?.Invoke();
                 lock (Files) Files[obj.Id.Guid] = new LxDocStoreFile { Id = obj.Id, Filename = obj.Filename, Owner = obj.Owner, Checksum = obj.Checksum };
                 return true;
             }
