@@ -135,7 +135,7 @@ namespace Garnodex.Base
             _TemporaryDocStoreFilesLocation[docfile.Id] = (FilenameOnDisk, semaphoreSlim);
 
             // The stream is opened here, not in the task, so Size is known before returning. The
-            // background copy or hash disposes it, so it stays open after this method returns.
+            // background task disposes it when it ends, so it stays open after this method returns.
             var fs = new FileStream(FilenameOnDisk, FileMode.Open, FileAccess.Read, FileShare.Read);
             lxfile.Size = fs.Length;
             lxfile.IsZipped = isZipped;
@@ -156,7 +156,6 @@ namespace Garnodex.Base
                     // written, so a failed copy leaves no database entry.
                     _DocStoreAccess.CommitLxDocStoreFile(docfile, KindOfCommit.Insert);
                     docfile?.Dispose();
-                    fs.Dispose();
                 }
                 catch (Exception ex)
                 {
@@ -172,6 +171,7 @@ namespace Garnodex.Base
                     // semaphore is not disposed: a reader may still be waiting on it.
                     _TemporaryDocStoreFilesLocation.Remove(docfile.Id);
                     semaphoreSlim?.Release();
+                    fs.Dispose();
                 }
             });
             return lxfile;
@@ -249,7 +249,6 @@ namespace Garnodex.Base
                     {
                         await UpdateDocFileAsync(docfile, filestream, file.IsZipped, process);
                         _DocStoreAccess.CommitLxDocStoreFile(docfile, KindOfCommit.Update);
-                        filestream?.Dispose();
                     }
                     catch (Exception ex)
                     {
@@ -262,6 +261,7 @@ namespace Garnodex.Base
                         process?.Dispose();
                         _TemporaryDocStoreFilesLocation.Remove(docfile.Id);
                         semaphoreSlim?.Release();
+                        filestream?.Dispose();
                     }
                 });
                 return true;

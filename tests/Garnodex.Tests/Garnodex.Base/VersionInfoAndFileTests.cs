@@ -97,6 +97,22 @@ namespace Garnodex.Tests.Base
         }
 
         [Fact]
+        public void AFailedCopyClosesTheSourceFile()
+        {
+            var docStore = new MemoryDocStore { BeforeCommit = () => throw new IOException("Datenbank nicht erreichbar") };
+            var handler = new LxLocalFileHandler(docStore, Path.Combine(_Dir, "store"), _Dir);
+            var source = Path.Combine(_Dir, "brief.txt");
+            File.WriteAllText(source, "Inhalt");
+
+            handler.AddFile(new LxObject(), "Brief", "brief.txt", "text/plain", source, false, false);
+            Assert.True(SpinWait.SpinUntil(() =>
+            {
+                try { using (new FileStream(source, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) return true; }
+                catch (IOException) { return false; }
+            }, 3000));
+        }
+
+        [Fact]
         public void AZippedFileIsStoredAsArchiveAndReadBackUnzipped()
         {
             var docStore = new MemoryDocStore();
