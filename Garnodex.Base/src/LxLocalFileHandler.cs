@@ -5,6 +5,7 @@ using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Infrastructure.Logic;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
@@ -34,7 +35,7 @@ namespace Garnodex.Base
         /// plus a semaphore that is held until the copy ends. SaveDataToDisk reads it to serve
         /// files whose background copy has not finished.
         /// </summary>
-        private static readonly Dictionary<Guid, (string, SemaphoreSlim)> _TemporaryDocStoreFilesLocation = new Dictionary<Guid, (string, SemaphoreSlim)>();
+        private static readonly ConcurrentDictionary<Guid, (string, SemaphoreSlim)> _TemporaryDocStoreFilesLocation = new ConcurrentDictionary<Guid, (string, SemaphoreSlim)>();
 
         private IDocStoreAccess _DocStoreAccess;
 
@@ -169,7 +170,7 @@ namespace Garnodex.Base
                     // The entry is removed in finally, so readers fall back to the store lookup
                     // even after a failed copy. It goes before the semaphore is released, and the
                     // semaphore is not disposed: a reader may still be waiting on it.
-                    _TemporaryDocStoreFilesLocation.Remove(docfile.Id);
+                    _TemporaryDocStoreFilesLocation.TryRemove(docfile.Id, out _);
                     semaphoreSlim?.Release();
                     fs.Dispose();
                 }
@@ -259,7 +260,7 @@ namespace Garnodex.Base
                     {
                         process?.Finish();
                         process?.Dispose();
-                        _TemporaryDocStoreFilesLocation.Remove(docfile.Id);
+                        _TemporaryDocStoreFilesLocation.TryRemove(docfile.Id, out _);
                         semaphoreSlim?.Release();
                         filestream?.Dispose();
                     }
