@@ -5,6 +5,7 @@ using Garnodex.Infrastructure.FieldTypes;
 using Garnodex.Infrastructure.Interfaces;
 using Garnodex.Infrastructure.Logic;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
@@ -34,7 +35,7 @@ namespace Garnodex.Base
         /// plus a semaphore that is held until the copy ends. SaveDataToDisk reads it to serve
         /// files whose background copy has not finished.
         /// </summary>
-        private static readonly Dictionary<Guid, (string, SemaphoreSlim)> _TemporaryDocStoreFilesLocation = new Dictionary<Guid, (string, SemaphoreSlim)>();
+        private static readonly ConcurrentDictionary<Guid, (string, SemaphoreSlim)> _TemporaryDocStoreFilesLocation = new ConcurrentDictionary<Guid, (string, SemaphoreSlim)>();
 
         private IDocStoreAccess _DocStoreAccess;
 
@@ -135,7 +136,7 @@ namespace Garnodex.Base
             _TemporaryDocStoreFilesLocation[docfile.Id] = (FilenameOnDisk, semaphoreSlim);
 
             // The stream is opened here, not in the task, so Size is known before returning. The
-            // background copy or hash disposes it, so it stays open after this method returns.
+            // background task disposes it when it ends, so it stays open after this method returns.
             var fs = new FileStream(FilenameOnDisk, FileMode.Open, FileAccess.Read, FileShare.Read);
             lxfile.Size = fs.Length;
             lxfile.IsZipped = isZipped;
@@ -156,7 +157,6 @@ namespace Garnodex.Base
                     // written, so a failed copy leaves no database entry.
                     _DocStoreAccess.CommitLxDocStoreFile(docfile, KindOfCommit.Insert);
                     docfile?.Dispose();
-                    fs.Dispose();
                 }
                 catch (Exception ex)
                 {
@@ -170,8 +170,9 @@ namespace Garnodex.Base
                     // The entry is removed in finally, so readers fall back to the store lookup
                     // even after a failed copy. It goes before the semaphore is released, and the
                     // semaphore is not disposed: a reader may still be waiting on it.
-                    _TemporaryDocStoreFilesLocation.Remove(docfile.Id);
+                    _TemporaryDocStoreFilesLocation.TryRemove(docfile.Id, out _);
                     semaphoreSlim?.Release();
+                    fs.Dispose();
                 }
             });
             return lxfile;
@@ -249,7 +250,6 @@ namespace Garnodex.Base
                     {
                         await UpdateDocFileAsync(docfile, filestream, file.IsZipped, process);
                         _DocStoreAccess.CommitLxDocStoreFile(docfile, KindOfCommit.Update);
-                        filestream?.Dispose();
                     }
                     catch (Exception ex)
                     {
@@ -260,8 +260,9 @@ namespace Garnodex.Base
                     {
                         process?.Finish();
                         process?.Dispose();
-                        _TemporaryDocStoreFilesLocation.Remove(docfile.Id);
+                        _TemporaryDocStoreFilesLocation.TryRemove(docfile.Id, out _);
                         semaphoreSlim?.Release();
+                        filestream?.Dispose();
                     }
                 });
                 return true;
@@ -413,8 +414,10 @@ namespace Garnodex.Base
                 if (entry.Item2 != null)
                 {
                     // This waits until the background copy releases the semaphore, then reads from
-                    // the store below. For a different drive the source file itself is copied.
+                    // the store below; it passes the semaphore on to the next waiting reader. For a
+                    // different drive the source file itself is copied.
                     entry.Item2.Wait();
+                    entry.Item2.Release();
                 }
                 else
                 {
