@@ -23,8 +23,9 @@ namespace Garnodex.ERV.Parsers
             if (attachmentBase is AttachmentPayload)
             {
                 var attachmentPayload = attachmentBase as AttachmentPayload;
-                // Each file is added in its own try block, so one failing file is skipped silently
-                // and the remaining files of the message are still imported.
+                // A payload or main document that cannot be stored is passed on to the caller, which
+                // reports the error and leaves the message unconfirmed instead of keeping it without
+                // the file.
                 try
                 {
                     var lxFile = LxFileOperator.AddFile(schriftsatz, "Payload",
@@ -40,10 +41,9 @@ namespace Garnodex.ERV.Parsers
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
 
-                // The main document is added even when the payload file above failed, since it has
-                // its own try block.
                 if (attachmentPayload.HasDocument)
                 {
                     try
@@ -58,6 +58,7 @@ namespace Garnodex.ERV.Parsers
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                 }
             }

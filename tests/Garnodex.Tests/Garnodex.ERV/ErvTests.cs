@@ -1,11 +1,14 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Xml.Linq;
+using Garnodex.Base;
 using Garnodex.ERV.ErvAppVersions;
 using Garnodex.ERV.ErvAttachments;
 using Garnodex.ERV.Logic;
 using Garnodex.ERV.Models;
+using Garnodex.ERV.Parsers;
 using Garnodex.ERV.Services;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.Interfaces;
@@ -178,6 +181,29 @@ namespace Garnodex.Tests.ERV
 
             Assert.Equal(new Garnodex.ERV.Firmenbuch.ErvApp.V9.VersionInfo().Id, version.Id);
             Assert.IsType<Garnodex.ERV.Firmenbuch.ErvApp.V9.Parsers.FbErgebnisParserInfo>(parserInfo);
+        }
+    }
+
+    [Collection("LxApp")]
+    public class UnspezifischerRueckverkehrParserTests
+    {
+        /// <summary>A main document that cannot be stored fails the parse, so the message is not confirmed without it.</summary>
+        [Fact]
+        public void AMainDocumentThatCannotBeStoredFailsTheParse()
+        {
+            new ErvTestHost();
+            var fileHandler = typeof(LxFileOperator).GetField("_Handler", BindingFlags.NonPublic | BindingFlags.Static);
+            var previousHandler = fileHandler.GetValue(null);
+            fileHandler.SetValue(null, new Fake<ILxFileHandler>().On("AddFile", a => (string)a[1] == "Hauptdokument" ? throw new IOException("Dokumentablage voll") : new LxFile()).Object);
+            try
+            {
+                var data = new MessageData(new AttachmentPayload("payload.xml", new AttachmentPayloadDocument("dokument.pdf", "application/pdf")));
+                Assert.Throws<IOException>(() => new UnspezifischerRueckverkehrParser().Parse(data));
+            }
+            finally
+            {
+                fileHandler.SetValue(null, previousHandler);
+            }
         }
     }
 
