@@ -119,6 +119,9 @@ namespace Garnodex.ERV.Gerichtshoefe.ViewModels
 							{
 								throw new Exception("Commit gescheitert!");
 							}
+							// The party's view model keeps the stored person, so a later commit of
+							// the party compares with it instead of storing the person again.
+							BtgVm.Person = person;
 						}
 					}
 				}
