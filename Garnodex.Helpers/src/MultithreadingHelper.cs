@@ -53,9 +53,9 @@ namespace Garnodex.Helpers {
                                 // RunOnce call for the same id from inside the action creates a fresh entry.
                                 container.Action.Invoke();
                             } catch (Exception ex) {
-                                // This is thrown on a thread-pool timer thread, where nothing
-                                // shown catches it.
-                                throw new RunOnceException("Failed to run once: " + ex.Message, ex);
+                                // Nothing catches an exception thrown on this thread-pool timer thread
+                                // (it would end the process), so it is written to the error output.
+                                Console.Error.WriteLine(new RunOnceException("Failed to run once: " + ex.Message, ex).ToString());
                             } finally {
                                 // The timer is disposed even when the action throws; the entry was
                                 // removed before running, so the next call with this id creates a fresh timer.

@@ -37,6 +37,24 @@ namespace Garnodex.Tests.Helpers
         }
 
         [Fact]
+        public void RunOnce_reports_a_failing_action_instead_of_ending_the_process()
+        {
+            var previous = Console.Error;
+            var error = new StringWriter();
+            var writer = TextWriter.Synchronized(error);
+            Console.SetError(writer);
+            try
+            {
+                MultithreadingHelper.RunOnce("ProcessAndPathTests.RunOnce", 0, () => throw new InvalidOperationException("boom"));
+                Assert.True(System.Threading.SpinWait.SpinUntil(() => { lock (writer) return error.ToString().Contains("Failed to run once: boom"); }, 5000));
+            }
+            finally
+            {
+                Console.SetError(previous);
+            }
+        }
+
+        [Fact]
         public void Temp_file_names()
         {
             var dir = Path.Combine(Path.GetTempPath(), "garnodex-tmp-" + Guid.NewGuid().ToString("N"));
