@@ -815,7 +815,7 @@ namespace Garnodex.Infrastructure.Logic
 
 					bool isCustomList = false;
 
-					// Lists with a reference-type generic argument are rebuilt with cloned items.
+					// Lists with a reference-type generic argument are rebuilt, with sub-objects and objects cloned.
 					// Other lists fall to the branch below and are shared by reference when the
 					// property is writable.
 					if( collection != null )
@@ -862,8 +862,8 @@ namespace Garnodex.Infrastructure.Logic
 								if( lxObject != null )
 								{
 									// An LxObject item is cloned only if it has a public
-									// parameterless constructor. Items of any other type are not
-									// carried over.
+									// parameterless constructor. Items of any other type, such as
+									// strings, are added as they are.
 									var ctypes = new Type[ 0 ];
 									var contr = item.GetType( ).GetConstructor( BindingFlags.Instance | BindingFlags.Public, null, System.Reflection.CallingConventions.HasThis, ctypes, null );
 									if( contr != null )
@@ -871,6 +871,8 @@ namespace Garnodex.Infrastructure.Logic
 										dstList.Add( ObjectLogic.CloneObject( lxObject ) );
 									}
 								}
+								else
+									dstList.Add( item );
 							}
 						}
 					}

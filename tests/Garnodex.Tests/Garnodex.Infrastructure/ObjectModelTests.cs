@@ -29,6 +29,11 @@ namespace Garnodex.Tests.Infrastructure
         [DataMember] public LxCollection<TestItem> Items { get => _Items ?? (_Items = new LxCollection<TestItem>(this)); set => _Items = value; }
     }
 
+    public class TestTagged : LxSubObject
+    {
+        public System.Collections.Generic.List<string> Tags { get; set; }
+    }
+
     public class ExtA : LxExtension { }
     public class ExtB : LxExtension { }
 
@@ -178,6 +183,14 @@ namespace Garnodex.Tests.Infrastructure
             Assert.NotSame(obj.Items[0], target.Items[0]);
             Assert.Same(target, target.Items[0].BaseObject);
             Assert.Equal("x", target.Items[0].Text);
+        }
+
+        [Fact]
+        public void CloneSubObjectKeepsTheStringsOfAListProperty()
+        {
+            var clone = (TestTagged)SubObjectLogic.CloneSubObject(new TestTagged { Tags = new System.Collections.Generic.List<string> { "a", "b" } });
+
+            Assert.Equal(new[] { "a", "b" }, clone.Tags);
         }
     }
 }
