@@ -241,10 +241,10 @@ namespace Garnodex.DocumentHelper
 			{
 				if (pagesToTake != null)
 				{
-					// pos still counts the cover page, so with a forced cover, pagesToTake entry 1
-					// matches the first source page only when pos is 0. Skipped pages still
-					// advance pos but leave CurrentPage unchanged for the next kept page.
-					if (!pagesToTake.Any(a => a == pos + 1))
+					// pos also counts a forced cover page, which is taken off here, so pagesToTake
+					// entry 1 is always the first source page. Skipped pages still advance pos but
+					// leave CurrentPage unchanged for the next kept page.
+					if (!pagesToTake.Any(a => a == pos + 1 - (layout?.Layout?.IsCoverPageSet == true && layout.Layout.ForceCoverPage ? 1 : 0)))
 					{
 						pos++;
 						continue;
