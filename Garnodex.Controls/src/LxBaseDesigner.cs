@@ -346,19 +346,21 @@ namespace Garnodex.Controls
             System.Drawing.Printing.PrinterSettings tmp = new Printing.PrinterSettings() { PrinterName = printer };
 
 
-            // PrintableArea and PaperSize are in hundredths of an inch, hence /100. The (int) cast
-            // truncates before the division, so fractions of a hundredth are dropped.
-            double left = PixelUnitConverting.InchToPx((int)tmp.DefaultPageSettings.PrintableArea.X / 100d);
-            double top = PixelUnitConverting.InchToPx((int)tmp.DefaultPageSettings.PrintableArea.Y / 100d);
-
-            double bottom = PixelUnitConverting.InchToPx((int)tmp.DefaultPageSettings.PrintableArea.Height / 100d);
-            double right = PixelUnitConverting.InchToPx((int)tmp.DefaultPageSettings.PrintableArea.Width / 100d);
-
-            double fullPaperWidth = PixelUnitConverting.InchToPx(tmp.DefaultPageSettings.PaperSize.Width / 100d);
-            double fullPaperheigth = PixelUnitConverting.InchToPx(tmp.DefaultPageSettings.PaperSize.Height / 100d);
-
             try
             {
+                // The page settings are read inside the try: with no printer installed or an
+                // invalid printer name they throw, and the margin falls back to zero.
+                // PrintableArea and PaperSize are in hundredths of an inch, hence /100. The (int) cast
+                // truncates before the division, so fractions of a hundredth are dropped.
+                double left = PixelUnitConverting.InchToPx((int)tmp.DefaultPageSettings.PrintableArea.X / 100d);
+                double top = PixelUnitConverting.InchToPx((int)tmp.DefaultPageSettings.PrintableArea.Y / 100d);
+
+                double bottom = PixelUnitConverting.InchToPx((int)tmp.DefaultPageSettings.PrintableArea.Height / 100d);
+                double right = PixelUnitConverting.InchToPx((int)tmp.DefaultPageSettings.PrintableArea.Width / 100d);
+
+                double fullPaperWidth = PixelUnitConverting.InchToPx(tmp.DefaultPageSettings.PaperSize.Width / 100d);
+                double fullPaperheigth = PixelUnitConverting.InchToPx(tmp.DefaultPageSettings.PaperSize.Height / 100d);
+
                 // Right and bottom are what is left of the paper after the printable width or
                 // height and the left or top offset. For example, a paper 850 hundredths wide with
                 // X = 25 and a width of 800 gives a right margin of 25 hundredths, converted to
