@@ -61,8 +61,9 @@ namespace Garnodex.Helpers.Extensions
         /// <summary>Simulate the TSQL LIKE statement. Pattern is a SQL like pattern, i.e. % and _ placeholders. Case sensitive!</summary>
         public static bool SqlLike(this string s, string pattern)
         {
-            // Only % and _ are translated; every other character reaches Regex as written. For
+            // Only % and _ are translated; every other character is escaped and matches itself. For
             // example "A%c_" becomes "^A.*c.$", which must match the whole of s.
+            pattern = System.Text.RegularExpressions.Regex.Escape(pattern);
             pattern = pattern.Replace("%", ".*");
             pattern = pattern.Replace("_", ".");
             pattern = string.Format("^{0}$", pattern);

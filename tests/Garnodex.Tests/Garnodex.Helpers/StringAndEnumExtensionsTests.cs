@@ -41,6 +41,8 @@ namespace Garnodex.Tests.Helpers
         {
             Assert.True("ABCD".SqlLike("A%C_"));
             Assert.False("abcd".SqlLike("A%"));
+            Assert.False("AxB".SqlLike("A.B"));
+            Assert.True("A(1".SqlLike("A(_"));
             Assert.Equal("baba", "aa".Replace("a", "ba", StringComparison.OrdinalIgnoreCase));
             Assert.Equal(" x \r\n y ", "\r\n x \r\n y \n".TrimLineBreaks());
             Assert.Equal("abc...", "abcdef".MaxLength(3));
