@@ -176,6 +176,31 @@ namespace Garnodex.Tests.Excerpts
             Assert.Equal(("Firmenbuchnummer fehlt", 1), (error.Message, finished));
         }
 
+        /// <summary>A request with an optional list, as ExcerptCopier copies it.</summary>
+        private class CopiedItem : LxSubObject
+        {
+            [OptionalRequestField] public string Name { get; set; }
+        }
+
+        private class CopiedRequest
+        {
+            [OptionalRequestField] public LxCollection<CopiedItem> Items { get; } = new LxCollection<CopiedItem>(null);
+        }
+
+        [Fact]
+        public void CopyingOptionalFieldsAppendsTheItemsTheTargetListLacks()
+        {
+            var from = new CopiedRequest();
+            var to = new CopiedRequest();
+            from.Items.Add(new CopiedItem { Name = "A" });
+            from.Items.Add(new CopiedItem { Name = "B" });
+            to.Items.Add(new CopiedItem());
+
+            ExcerptCopier.CopyOptionalFields(from, to);
+
+            Assert.Equal(new[] { "A", "B" }, to.Items.Select(i => i.Name));
+        }
+
         [Fact]
         public void AdoptionDatesRoundTripUnderACultureWithAnotherCalendar()
         {
