@@ -116,9 +116,9 @@ namespace Garnodex.Excerpts.Dialogs
                             {
                                 case "next":
                                     {
-                                        // Indexing at Count is used to get a new entry for this
-                                        // adoption.
-                                        RequestedAdoption adoption = _Process.BaseExcerpt.RequestedAdoptions[_Process.BaseExcerpt.RequestedAdoptions.Count];
+                                        // A new entry for this adoption is appended.
+                                        RequestedAdoption adoption = new RequestedAdoption();
+                                        _Process.BaseExcerpt.RequestedAdoptions.Add(adoption);
                                         adoption.Category = adoptionContainer.Source.CategoryId;
                                         adoption.Index = adoptionContainer.Source.Occurence;
                                         adoption.ExcerptTypeId = AdoptionDefinition.TypeId;
@@ -215,7 +215,8 @@ namespace Garnodex.Excerpts.Dialogs
             excerpt.BaseExcerpt = process.BaseExcerpt;
             excerpt.Owner = process.BaseExcerpt.Owner;
 
-            RequestedAdoption adoption = process.BaseExcerpt.RequestedAdoptions[process.BaseExcerpt.RequestedAdoptions.Count];
+            RequestedAdoption adoption = new RequestedAdoption();
+            process.BaseExcerpt.RequestedAdoptions.Add(adoption);
             adoption.Category = adoptionContainer.Source.CategoryId;
             adoption.Index = adoptionContainer.Source.Occurence;
             adoption.ExcerptTypeId = AdoptionDefinition.TypeId;

@@ -596,7 +596,8 @@ namespace Garnodex.Excerpts.EditPages
                                     page.Width = double.NaN;
                                     tile.Target.Excerpt = targetExcerpt;
 
-                                    RequestedAdoption reqAdoption = excerpt.RequestedAdoptions[excerpt.RequestedAdoptions.Count];
+                                    RequestedAdoption reqAdoption = new RequestedAdoption();
+                                    excerpt.RequestedAdoptions.Add(reqAdoption);
                                     reqAdoption.Category = tile.Source.CategoryId;
                                     reqAdoption.Index = tile.Source.Occurence;
                                     reqAdoption.ExcerptTypeId = tile.Target.Defintion.TypeId;

@@ -7,8 +7,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using Garnodex.Excerpts;
 using Garnodex.Excerpts.Adoption;
+using Garnodex.Excerpts.Dialogs;
 using Garnodex.Excerpts.Entities;
 using Garnodex.Excerpts.Services;
+using Garnodex.Excerpts.SettingsPages;
 using Garnodex.Excerpts.SharedMethods;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.FieldTypes;
@@ -199,6 +201,21 @@ namespace Garnodex.Tests.Excerpts
             ExcerptCopier.CopyOptionalFields(from, to);
 
             Assert.Equal(new[] { "A", "B" }, to.Items.Select(i => i.Name));
+        }
+
+        [Fact]
+        public void ACloneOfAMultiAdoptionIsRecordedAsRequestedAdoptionOfTheBaseExcerpt()
+        {
+            ExcerptsTestHost.Install(Guid.NewGuid());
+            var definition = new ExcerptsTestHost(typeof(IAdoptionDefinition));
+            definition.Values["CreateExcerpt"] = (Func<object[], object>)(a => new GroupExcerpt());
+            var container = new AdoptionContainer { Source = new AdoptionSource(Guid.NewGuid(), 2, "Firma"), Target = new AdoptionTarget(definition.Get<IAdoptionDefinition>(), "Auszug", 0, 0) };
+            var process = new MultiAdoptionProcess { BaseExcerpt = new GroupExcerpt() };
+            process.Adoptions.Add(container);
+
+            var excerpt = MultiAdoptionInputDialogVm.CloneExcerpt(process, container);
+
+            Assert.Equal((excerpt.Id, 2), process.BaseExcerpt.RequestedAdoptions.Select(a => (a.Excerpt, a.Index)).Single());
         }
 
         [Fact]
