@@ -116,9 +116,11 @@ namespace Garnodex.Excerpts.Dialogs
                             {
                                 case "next":
                                     {
-                                        // A new entry for this adoption is appended.
-                                        RequestedAdoption adoption = new RequestedAdoption();
-                                        _Process.BaseExcerpt.RequestedAdoptions.Add(adoption);
+                                        // The entry of this excerpt is reused when its page is left
+                                        // with next again after a back; else a new one is appended.
+                                        RequestedAdoption adoption = _Process.BaseExcerpt.RequestedAdoptions.FirstOrDefault(a => a.Excerpt == excerpt.Id);
+                                        if (adoption == null)
+                                            _Process.BaseExcerpt.RequestedAdoptions.Add(adoption = new RequestedAdoption());
                                         adoption.Category = adoptionContainer.Source.CategoryId;
                                         adoption.Index = adoptionContainer.Source.Occurence;
                                         adoption.ExcerptTypeId = AdoptionDefinition.TypeId;
@@ -136,13 +138,13 @@ namespace Garnodex.Excerpts.Dialogs
                                         {
                                             if (inputPageVm.AllAdoptionsUseSameOptions && !last)
                                             {
-                                                // Fills every remaining adoption by cloning the
-                                                // optional fields of the current excerpt.
+                                                // Fills every adoption still without an excerpt by
+                                                // cloning the optional fields of the current excerpt.
                                                 // Termination relies on CloneExcerpt adding one
                                                 // excerpt per pass.
                                                 while (_Process.Adoptions.Count > _Process.AdoptedExcerpts.Count)
                                                 {
-                                                    var cp = _Process.Adoptions[index];
+                                                    var cp = _Process.Adoptions[_Process.AdoptedExcerpts.Count];
                                                     CloneExcerpt(_Process, cp, excerpt);
                                                     index++;
                                                 }
