@@ -82,8 +82,8 @@ namespace Garnodex.Excerpts
                 }
                 else
                 {
-                    // List items are matched by position; a source item past the end of the
-                    // target list gets a new target item appended.
+                    // List items are matched by position; the list's indexer appends a new target
+                    // item for a source item one past the target's end.
                     if (prop.PropertyType.IsGenericType && prop.PropertyType.GetGenericTypeDefinition() == typeof(LxCollection<>))
                     {
                         var itemType = prop.PropertyType.GetGenericArguments()[0];
@@ -93,8 +93,6 @@ namespace Garnodex.Excerpts
                         int index = 0;
                         foreach (var item in from)
                         {
-                            if (index == to.Count)
-                                to.Add(((Infrastructure.Interfaces.ILxCollection)to).CreateSubObject());
                             // The source list's indexer is used on the target, which works because
                             // both hold the same property type.
                             var subTo = indexerFrom.GetValue(to, new object[] { index });

@@ -31,6 +31,21 @@ namespace Garnodex.Infrastructure
 			_CreateSubObject = createSubObjectMethod;
 		}
 
+		/// <summary>
+		/// Reading the item one past the end appends a new sub-object (made by CreateSubObject) and
+		/// returns it, so callers fill a new entry in place.
+		/// </summary>
+		public new T this[int index]
+		{
+			get
+			{
+				if (index == Count)
+					Add((T)CreateSubObject());
+				return base[index];
+			}
+			set { base[index] = value; }
+		}
+
 		protected override void InsertItem(int index, T item)
 		{
 			base.InsertItem(index, initializeSubObject(item));

@@ -117,10 +117,10 @@ namespace Garnodex.Excerpts.Dialogs
                                 case "next":
                                     {
                                         // The entry of this excerpt is reused when its page is left
-                                        // with next again after a back; else a new one is appended.
-                                        RequestedAdoption adoption = _Process.BaseExcerpt.RequestedAdoptions.FirstOrDefault(a => a.Excerpt == excerpt.Id);
-                                        if (adoption == null)
-                                            _Process.BaseExcerpt.RequestedAdoptions.Add(adoption = new RequestedAdoption());
+                                        // with next again after a back; else indexing at Count is
+                                        // used to get a new entry for this adoption.
+                                        RequestedAdoption adoption = _Process.BaseExcerpt.RequestedAdoptions.FirstOrDefault(a => a.Excerpt == excerpt.Id)
+                                            ?? _Process.BaseExcerpt.RequestedAdoptions[_Process.BaseExcerpt.RequestedAdoptions.Count];
                                         adoption.Category = adoptionContainer.Source.CategoryId;
                                         adoption.Index = adoptionContainer.Source.Occurence;
                                         adoption.ExcerptTypeId = AdoptionDefinition.TypeId;
@@ -217,8 +217,7 @@ namespace Garnodex.Excerpts.Dialogs
             excerpt.BaseExcerpt = process.BaseExcerpt;
             excerpt.Owner = process.BaseExcerpt.Owner;
 
-            RequestedAdoption adoption = new RequestedAdoption();
-            process.BaseExcerpt.RequestedAdoptions.Add(adoption);
+            RequestedAdoption adoption = process.BaseExcerpt.RequestedAdoptions[process.BaseExcerpt.RequestedAdoptions.Count];
             adoption.Category = adoptionContainer.Source.CategoryId;
             adoption.Index = adoptionContainer.Source.Occurence;
             adoption.ExcerptTypeId = AdoptionDefinition.TypeId;

@@ -596,8 +596,7 @@ namespace Garnodex.Excerpts.EditPages
                                     page.Width = double.NaN;
                                     tile.Target.Excerpt = targetExcerpt;
 
-                                    RequestedAdoption reqAdoption = new RequestedAdoption();
-                                    excerpt.RequestedAdoptions.Add(reqAdoption);
+                                    RequestedAdoption reqAdoption = excerpt.RequestedAdoptions[excerpt.RequestedAdoptions.Count];
                                     reqAdoption.Category = tile.Source.CategoryId;
                                     reqAdoption.Index = tile.Source.Occurence;
                                     reqAdoption.ExcerptTypeId = tile.Target.Defintion.TypeId;

@@ -777,10 +777,10 @@ namespace Garnodex.Excerpts.Entities
         // so it appears as a derivation in GetDependencyTree.
         newObject.BaseExcerpt = this;
         newObject.Owner = this.Owner;
-        // A new RequestedAdoption is appended and filled in place, so it links the follow-up
-        // extract back to this one.
-        RequestedAdoption requestedAdoption = new RequestedAdoption();
-        this.RequestedAdoptions.Add(requestedAdoption);
+        // Indexing one past the end makes the collection append a new entry; the new
+        // RequestedAdoption is filled in place, so it links the follow-up extract back to this
+        // one.
+        RequestedAdoption requestedAdoption = this.RequestedAdoptions[this.RequestedAdoptions.Count];
         requestedAdoption.Category = adoptionSource.CategoryId;
         requestedAdoption.Index = adoptionSource.Occurence;
         requestedAdoption.ExcerptTypeId = adoption.TypeId;
