@@ -82,8 +82,8 @@ namespace Garnodex.Excerpts
                 }
                 else
                 {
-                    // List items are matched by position, so the target list needs at least as
-                    // many items as the source, or the indexer throws.
+                    // List items are matched by position; the list's indexer appends a new target
+                    // item for a source item one past the target's end.
                     if (prop.PropertyType.IsGenericType && prop.PropertyType.GetGenericTypeDefinition() == typeof(LxCollection<>))
                     {
                         var itemType = prop.PropertyType.GetGenericArguments()[0];

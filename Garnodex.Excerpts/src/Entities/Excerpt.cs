@@ -777,7 +777,7 @@ namespace Garnodex.Excerpts.Entities
         // so it appears as a derivation in GetDependencyTree.
         newObject.BaseExcerpt = this;
         newObject.Owner = this.Owner;
-        // Indexing one past the end appears to make the collection append a new entry; the new
+        // Indexing one past the end makes the collection append a new entry; the new
         // RequestedAdoption is filled in place, so it links the follow-up extract back to this
         // one.
         RequestedAdoption requestedAdoption = this.RequestedAdoptions[this.RequestedAdoptions.Count];
