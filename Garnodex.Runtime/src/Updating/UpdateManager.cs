@@ -803,6 +803,7 @@ namespace Garnodex.Updating
         {
             bool updaterStarted = false;
             ICriticalTaskInfo existingUpdateTask = null;
+            LxId id = null;
             try
             {
                 InfosDialog dlg = new InfosDialog();
@@ -891,7 +892,7 @@ namespace Garnodex.Updating
                         string comment = string.Format(GarnodexRes.UpdateCriticalTaskCommentP2, 
                             currentUser, Environment.MachineName);
 
-                        LxId id = LxApp.Instance.ObjectAccess.StartSessionIndependentCriticalTask("UpdateByAdmin", comment);
+                        id = LxApp.Instance.ObjectAccess.StartSessionIndependentCriticalTask("UpdateByAdmin", comment);
 
                         if (id == null)
                         {
@@ -934,13 +935,13 @@ namespace Garnodex.Updating
             catch (Exception ex)
             {
                 LxApp.Instance.UserInteraction.ShowErrorBox(ex);
-                // Only a task found before the exception is closed here. A task created at line
-                // 776 stays open.
-                if (existingUpdateTask != null)
+                // The task created above, or else one found before the exception, is closed here
+                // and the token cleared, so the other clients are not left waiting.
+                if (id != null || existingUpdateTask != null)
                 {
                     try
                     {
-                        LxApp.Instance.ObjectAccess.CloseCriticalTask(existingUpdateTask.Id, false, "Exception at InternalShowUpdateInfos");
+                        LxApp.Instance.ObjectAccess.CloseCriticalTask(id ?? existingUpdateTask.Id, false, "Exception at InternalShowUpdateInfos");
                         UpdateToken = null;
                     }
                     catch (Exception)
