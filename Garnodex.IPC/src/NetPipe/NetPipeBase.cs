@@ -5,6 +5,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Pipes;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -230,7 +231,16 @@ namespace Garnodex.IPC.NetPipe
 							{
 								Task.Run(() =>
 								{
-									IMessage result = _Handlers[messageType].Item2.DynamicInvoke(message) as IMessage;
+									IMessage result;
+									try
+									{
+										result = _Handlers[messageType].Item2.DynamicInvoke(message) as IMessage
+											?? throw new InvalidOperationException($"No reply to {messageType.Name}");
+									}
+									catch (Exception ex)
+									{
+										result = CreateFailureReply(_Handlers[messageType].Item1, ex);
+									}
 									result.Id = message.Id;
 									result.TargetPipe = _SourcePipe;
 									SendImplAsync(result);
@@ -240,7 +250,16 @@ namespace Garnodex.IPC.NetPipe
 							{
 								Task.Run(() =>
 								{
-									var result = ((dynamic)_AsyncHandlers[messageType].Item2.DynamicInvoke(message)).GetAwaiter().GetResult();
+									IMessage result;
+									try
+									{
+										result = ((dynamic)_AsyncHandlers[messageType].Item2.DynamicInvoke(message)).GetAwaiter().GetResult()
+											?? throw new InvalidOperationException($"No reply to {messageType.Name}");
+									}
+									catch (Exception ex)
+									{
+										result = CreateFailureReply(_AsyncHandlers[messageType].Item1, ex);
+									}
 									result.Id = message.Id;
 									result.TargetPipe = _SourcePipe;
 									SendImplAsync(result);
@@ -272,6 +291,19 @@ namespace Garnodex.IPC.NetPipe
 		}
 
 		private ConcurrentDictionary<Guid, IMessage> _Received;
+
+		/// <summary>
+		/// A handler that throws or gives no reply is answered with an empty reply of its type carrying the exception.
+		/// </summary>
+		private static IMessage CreateFailureReply(Type replyType, Exception ex)
+		{
+			IMessage reply = (IMessage)Activator.CreateInstance(replyType);
+			if (reply is Message failure)
+			{
+				failure.Exception = new SubException((ex as TargetInvocationException)?.InnerException ?? ex);
+			}
+			return reply;
+		}
 
 		public bool IsConnected
 		{

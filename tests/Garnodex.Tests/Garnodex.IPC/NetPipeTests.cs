@@ -78,6 +78,24 @@ namespace Garnodex.Tests.IPC
         }
 
         [Fact]
+        public async Task HandlerThatThrowsOrGivesNoReplyIsAnsweredWithTheException()
+        {
+            var (server, client) = Connect();
+            using (server)
+            using (client)
+            {
+                server.RegisterHandler<IpcTestRequest, IpcTestResponse>(r => r.Text == "none" ? (IpcTestResponse)null : throw new InvalidOperationException("kaputt"));
+                server.Start();
+                client.Start();
+
+                var failed = await Within(client.SendAsync<IpcTestRequest, IpcTestResponse>(new IpcTestRequest { Text = "ping" }));
+                Assert.Equal("kaputt", failed.Exception.Message);
+                var none = await Within(client.SendAsync<IpcTestRequest, IpcTestResponse>(new IpcTestRequest { Text = "none" }));
+                Assert.NotNull(none.Exception);
+            }
+        }
+
+        [Fact]
         public void ConverterSendsOnlyJsonPropertiesAndFindsTheClassByShortName()
         {
             var json = JsonConvert.SerializeObject(new IpcTestRequest { Text = "x", NotSent = "y", Exception = new SubException(new InvalidOperationException("outer", new Exception("inner"))) });
