@@ -102,8 +102,8 @@ namespace Garnodex
             {
                 using (var pc = new PipeClient())
                 {
-                    // Blocks until the queued message has been taken by the pipe writer, so
-                    // disposing the client does not drop it.
+                    // Blocks until the queued message has been taken by the pipe writer or the
+                    // writer has stopped, so disposing the client does not drop it.
                     MultithreadingHelper.Synchronize(() => pc.OpenWindowAsync());
                 }
                 // close the app

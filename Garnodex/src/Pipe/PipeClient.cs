@@ -54,6 +54,8 @@ namespace Garnodex.Pipe
                 {
                     // pipe closed or unavailable; nothing more can be sent
                 }
+                // the writer has stopped, so OpenWindowAsync no longer waits for the queue
+                _Running = false;
             });
         }
 
@@ -66,13 +68,13 @@ namespace Garnodex.Pipe
 
         /// <summary>
         /// Completes once the queue is empty, meaning the message was dequeued, not that it was
-        /// received.
+        /// received, or once the writer has stopped.
         /// </summary>
         public async Task OpenWindowAsync()
         {
             _Queue.Enqueue("OpenWindow");
-            // If the pipe never connects this loop never ends.
-            while (! _Queue.IsEmpty)
+            // While the writer still waits for a server to connect to, this loop waits too.
+            while (_Running && ! _Queue.IsEmpty)
             {
                 await Task.Delay(25);
             } 
