@@ -35,7 +35,8 @@ namespace Garnodex.Composition
         /// <summary>
         /// Composition runs in a temporary child container that holds only NonShared parts, with
         /// the main container as its provider. Disposing the child releases the NonShared instances
-        /// it made, while shared parts come from the main container.
+        /// it made, while shared parts come from the main container. A NonShared IDisposable import
+        /// is disposed with it and therefore throws NotSupportedException, as in GetExportedValue.
         /// </summary>
         public void ComposeParts(object anObject)
         {
@@ -43,6 +44,9 @@ namespace Garnodex.Composition
             {
                 AttributedModelServices.ComposeParts(temporaryContainer, anObject);
             }
+            foreach (var member in anObject.GetType().GetMembers(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+                if (member.IsDefined(typeof(ImportAttribute), true))
+                    ThrowIfDisposableNonShared((member as PropertyInfo)?.GetValue(anObject) ?? (member as FieldInfo)?.GetValue(anObject));
         }
 
         /// <summary>
