@@ -162,7 +162,7 @@ namespace Garnodex.DbPersistence.Firebird
 			if (mapper.TableNeeded)
 				if (this.IsTableInstalled(mapper))
 				{
-					var dr_Array = metadata.columns.Select(string.Format("TABLE_NAME = '{0}' AND COLUMN_NAME = '{1}'", mapper.TableName, fieldInfo.FieldName));
+					var dr_Array = metadata.columns.Select(string.Format("TABLE_NAME = '{0}' AND COLUMN_NAME = '{1}'", fieldInfo.IsUserDefined ? ((ObjectMapper)mapper).UserTableName : mapper.TableName, fieldInfo.FieldName));
 					result = dr_Array.Length != 0;
 				}
 

@@ -875,7 +875,7 @@ namespace Garnodex.DbPersistence
 				}
 			}
 
-			if (userFields.Count() > 1)
+			if (userFields.Count() > 0)
 			{
 				var om = mapper as ObjectMapper;
 				if (om != null)

@@ -306,6 +306,7 @@ namespace Garnodex.Tests.DbPersistence
                 ext.SetUserFieldValue("UserNote", "second");
                 Assert.True(Op.Commit(ext));
                 Assert.Equal("changed", Op.GetObject<LxExtension>(ext.Id, CachingOption.Disabled).Comment);
+                Assert.Equal("second", Op.GetObject_FieldsOnly<LxExtension>(ext.Id).GetUserFieldValue("UserNote"));
             }
             finally
             {
