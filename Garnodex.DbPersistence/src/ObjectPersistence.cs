@@ -1991,7 +1991,7 @@ namespace Garnodex.DbPersistence
 		private void createDeleteCollectionCommands(LxBaseObject parent, ICollection lxcollection, Type type, bool userTable, ref List<DbCommand> commands, DbConnection connection, DbTransaction transaction)
 		{
 			var lxObjectSubCollection = new List<LxSubObject>();
-			foreach (LxSubObject o in lxcollection)
+			foreach (LxSubObject o in lxcollection ?? new LxSubObject[0])
 			{
 				lxObjectSubCollection.Add(o);
 			}

@@ -314,6 +314,33 @@ namespace Garnodex.Tests.DbPersistence
             }
         }
 
+        [DataContract]
+        public class TestPart : LxSubObject
+        {
+        }
+
+        [DataContract]
+        public class PartOwner : LxExtension
+        {
+            [DataMember]
+            public LxCollection<TestPart> Parts { get; set; }
+        }
+
+        [Fact]
+        public void OwnerWithoutItsSubObjectCollectionIsChangedAfterItsFirstCommit()
+        {
+            var mapper = new ObjectMapper<PartOwner> { TableName = "PartOwner", ObjectTypeId = 6801 };
+            mapper.Fields.Add(new FieldInformation { Mapper = mapper, FieldKind = FieldInformation.Kind.Key, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
+            mapper.References.Add(new ReferenceInformation<TestPart> { Mapper = mapper, ObjectTypeId = 6802, TableName = "TestPart", ValueScript = "Parts" });
+            Model.Instance.AddMapper(mapper);
+            Assert.True(Op.UpdateDatabase());
+
+            var owner = Op.NewObject<PartOwner>();
+            Assert.True(Op.Commit(owner));
+            owner.Comment = "changed";
+            Assert.True(Op.Commit(owner));
+        }
+
         [Fact]
         public void DocumentIsStoredAndReadBackThroughDocStore()
         {
