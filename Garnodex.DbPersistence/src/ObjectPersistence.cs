@@ -1801,6 +1801,17 @@ namespace Garnodex.DbPersistence
             // the level is not a subclass).
             if (userTable.Implies(level.IsSubclassOf(typeof(LxObject))))
                 createInsertCommand(obj, level, userTable, ref commands, connection);
+
+            // The sub-objects of a new object get their reference-table rows here, as
+            // createUpdateCommands gives them on an update.
+            if (!userTable && Model.Instance.GetBaseMapper(level) is ObjectMapper m)
+                foreach (ReferenceInformation refInfo in m.References)
+                {
+                    var collection = getCollection(obj, refInfo);
+                    if (collection != null)
+                        foreach (LxSubObject cm in collection)
+                            createInsertCommands(cm, refInfo.ObjectType, false, ref commands, connection);
+                }
 	    }
 
         private void createInsertCommand(LxBaseObject obj, Type level, bool userTable, ref List<DbCommand> commands, DbConnection connection)

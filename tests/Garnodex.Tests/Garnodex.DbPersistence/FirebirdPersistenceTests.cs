@@ -327,7 +327,7 @@ namespace Garnodex.Tests.DbPersistence
         }
 
         [Fact]
-        public void OwnerWithoutItsSubObjectCollectionIsChangedAfterItsFirstCommit()
+        public void SubObjectsAreFoundFromTheFirstCommitAndAnOwnerWithoutThemIsChanged()
         {
             var mapper = new ObjectMapper<PartOwner> { TableName = "PartOwner", ObjectTypeId = 6801 };
             mapper.Fields.Add(new FieldInformation { Mapper = mapper, FieldKind = FieldInformation.Kind.Key, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
@@ -336,9 +336,13 @@ namespace Garnodex.Tests.DbPersistence
             Assert.True(Op.UpdateDatabase());
 
             var owner = Op.NewObject<PartOwner>();
+            owner.Parts = new LxCollection<TestPart>(owner) { new TestPart() };
             Assert.True(Op.Commit(owner));
+            Assert.Equal(new[] { owner.Id }, Op.GetIdList<PartOwner>(null, x => x.Parts.Any(p => p.Position == 0)));
+            owner.Parts = null;
             owner.Comment = "changed";
             Assert.True(Op.Commit(owner));
+            Assert.Empty(Op.GetIdList<PartOwner>(null, x => x.Parts.Any(p => p.Position == 0)));
         }
 
         [Fact]
