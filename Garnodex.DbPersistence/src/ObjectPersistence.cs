@@ -875,7 +875,7 @@ namespace Garnodex.DbPersistence
 				}
 			}
 
-			if (userFields.Count() > 1)
+			if (userFields.Count() > 0)
 			{
 				var om = mapper as ObjectMapper;
 				if (om != null)
@@ -1801,6 +1801,17 @@ namespace Garnodex.DbPersistence
             // the level is not a subclass).
             if (userTable.Implies(level.IsSubclassOf(typeof(LxObject))))
                 createInsertCommand(obj, level, userTable, ref commands, connection);
+
+            // The sub-objects of a new object get their reference-table rows here, as
+            // createUpdateCommands gives them on an update.
+            if (!userTable && Model.Instance.GetBaseMapper(level) is ObjectMapper m)
+                foreach (ReferenceInformation refInfo in m.References)
+                {
+                    var collection = getCollection(obj, refInfo);
+                    if (collection != null)
+                        foreach (LxSubObject cm in collection)
+                            createInsertCommands(cm, refInfo.ObjectType, false, ref commands, connection);
+                }
 	    }
 
         private void createInsertCommand(LxBaseObject obj, Type level, bool userTable, ref List<DbCommand> commands, DbConnection connection)
@@ -1991,7 +2002,7 @@ namespace Garnodex.DbPersistence
 		private void createDeleteCollectionCommands(LxBaseObject parent, ICollection lxcollection, Type type, bool userTable, ref List<DbCommand> commands, DbConnection connection, DbTransaction transaction)
 		{
 			var lxObjectSubCollection = new List<LxSubObject>();
-			foreach (LxSubObject o in lxcollection)
+			foreach (LxSubObject o in lxcollection ?? new LxSubObject[0])
 			{
 				lxObjectSubCollection.Add(o);
 			}

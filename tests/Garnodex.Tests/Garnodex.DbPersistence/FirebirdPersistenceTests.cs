@@ -306,11 +306,43 @@ namespace Garnodex.Tests.DbPersistence
                 ext.SetUserFieldValue("UserNote", "second");
                 Assert.True(Op.Commit(ext));
                 Assert.Equal("changed", Op.GetObject<LxExtension>(ext.Id, CachingOption.Disabled).Comment);
+                Assert.Equal("second", Op.GetObject_FieldsOnly<LxExtension>(ext.Id).GetUserFieldValue("UserNote"));
             }
             finally
             {
                 mapper.Fields.Remove(userField);
             }
+        }
+
+        [DataContract]
+        public class TestPart : LxSubObject
+        {
+        }
+
+        [DataContract]
+        public class PartOwner : LxExtension
+        {
+            [DataMember]
+            public LxCollection<TestPart> Parts { get; set; }
+        }
+
+        [Fact]
+        public void SubObjectsAreFoundFromTheFirstCommitAndAnOwnerWithoutThemIsChanged()
+        {
+            var mapper = new ObjectMapper<PartOwner> { TableName = "PartOwner", ObjectTypeId = 6801 };
+            mapper.Fields.Add(new FieldInformation { Mapper = mapper, FieldKind = FieldInformation.Kind.Key, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
+            mapper.References.Add(new ReferenceInformation<TestPart> { Mapper = mapper, ObjectTypeId = 6802, TableName = "TestPart", ValueScript = "Parts" });
+            Model.Instance.AddMapper(mapper);
+            Assert.True(Op.UpdateDatabase());
+
+            var owner = Op.NewObject<PartOwner>();
+            owner.Parts = new LxCollection<TestPart>(owner) { new TestPart() };
+            Assert.True(Op.Commit(owner));
+            Assert.Equal(new[] { owner.Id }, Op.GetIdList<PartOwner>(null, x => x.Parts.Any(p => p.Position == 0)));
+            owner.Parts = null;
+            owner.Comment = "changed";
+            Assert.True(Op.Commit(owner));
+            Assert.Empty(Op.GetIdList<PartOwner>(null, x => x.Parts.Any(p => p.Position == 0)));
         }
 
         [Fact]
