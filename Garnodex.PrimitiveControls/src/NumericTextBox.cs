@@ -116,22 +116,27 @@ namespace Garnodex.PrimitiveControls
         }
 
         /// <summary>
-        /// Leaving the box drops any unparsed or partial text and shows Value's own formatting
-        /// again.
+        /// Leaving the box clamps a typed number (one below Min is only clamped here), drops any
+        /// unparsed text and shows Value's own formatting again.
         /// </summary>
         private void _PART_TextBox_LostFocus(object sender, RoutedEventArgs e)
         {
+            double val;
+            if (double.TryParse(_PART_TextBox.Text, out val))
+            {
+                Value = correctValue(val);
+            }
             _PART_TextBox.Text = Value.ToString();
         }
 
         /// <summary>
-        /// Text that does not parse leaves Value unchanged; the text stays as typed until focus is
-        /// lost.
+        /// Text that does not parse, or a number below Min (more digits may still raise it), leaves
+        /// Value unchanged; the text stays as typed until focus is lost.
         /// </summary>
         private void _PART_TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
             double val;
-            if (!string.IsNullOrWhiteSpace(_PART_TextBox.Text) && double.TryParse(_PART_TextBox.Text, out val))
+            if (!string.IsNullOrWhiteSpace(_PART_TextBox.Text) && double.TryParse(_PART_TextBox.Text, out val) && val >= Min)
             {
                 Value = correctValue(val);
             }
