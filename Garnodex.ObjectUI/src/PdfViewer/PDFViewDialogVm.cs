@@ -210,11 +210,22 @@ namespace Garnodex.ObjectUI.PdfViewer
 		#region PdfTools Aufrufe
 
 		/// <summary>
-		/// The original flag is ignored; this always saves as plain PDF with a save dialog.
+		/// With the original flag an attached file is written as stored, under its own extension and
+		/// unconverted; otherwise, and for documents without an Item, this saves as plain PDF with a
+		/// save dialog.
 		/// </summary>
 		private bool saveDocument(bool pdfA, bool original)
 		{
 			string temp = null;
+			if (original && this.CurrentDocument.Item != null)
+			{
+				string extension = MimeTypesAndExtensions.GetExtensionFromMimeType(this.CurrentDocument.Item.MimeType);
+				temp = string.Format("{0}_{1}.{2}", this.LxObject.ObjectName, this.CurrentDocument.Caption, extension).ReplaceInvalidFileNameChars('_');
+				if (IOHelper.ShowSaveFileDialog(ref temp, defaultExtension: extension) != true)
+					return false;
+				LxFileOperator.SaveDataToDisk(this.CurrentDocument.Item, temp);
+				return true;
+			}
 			return this.saveDocument(pdfA, ref temp);
 		}
 
