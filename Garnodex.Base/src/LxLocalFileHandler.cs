@@ -312,6 +312,7 @@ namespace Garnodex.Base
             // This flag stops the progress loop. It is cleared in finally, so polling also ends on
             // failure.
             bool running = true;
+            Stream dataStream = null;
             if (process != null)
             {
                 // The progress loop is not awaited and reports the read position of the source
@@ -333,9 +334,9 @@ namespace Garnodex.Base
             }
             try
             {
-                Stream dataStream;
                 // Zipped content is first written to a temp file holding a single entry with a
-                // random name. That archive file is what gets stored and hashed.
+                // random name. That archive file is what gets stored and hashed; it is deleted
+                // when its stream is closed in finally.
                 if (isZipped)
                 {
                     var filename = TempFileHelper.GetTempFileName(_TempDir, null, null);
@@ -349,7 +350,7 @@ namespace Garnodex.Base
                         }
                     }
 
-                    dataStream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read);
+                    dataStream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read, 4096, FileOptions.DeleteOnClose);
                 }
                 else
                 {
@@ -389,6 +390,10 @@ namespace Garnodex.Base
             finally
             {
                 running = false;
+                if (dataStream != contentStream)
+                {
+                    dataStream?.Dispose();
+                }
             }
         }
 

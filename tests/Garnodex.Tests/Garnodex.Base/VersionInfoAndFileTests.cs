@@ -126,6 +126,8 @@ namespace Garnodex.Tests.Base
 
             Assert.True(new FileInfo(handler.GetFilePathInFileBasedDocStore(file.DocStoreId.Guid)).Length < 5000);
             Assert.Equal(new string('a', 5000), File.ReadAllText(handler.SaveDataToDisk(file, Path.Combine(_Dir, "out.txt"))));
+            // the temporary archive is gone once the copy is committed
+            Assert.Empty(Directory.GetFiles(_Dir, "*.tmp"));
         }
 
         [Fact]
