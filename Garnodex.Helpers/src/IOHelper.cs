@@ -135,8 +135,10 @@ namespace Garnodex.Helpers
 
         private static void prepare(FileDialog dialog, string fileName, string filter, string initialDirectory, string title, string defaultExtension)
         {
+            // Some callers pass a description alone ("Zip Dateien", "PDF-Dateien *.pdf"), which the
+            // dialog's Filter rejects; it gets the default extension's pattern, else *.*.
             if (!string.IsNullOrEmpty(filter))
-                dialog.Filter = filter;
+                dialog.Filter = filter.Contains("|") ? filter : filter + "|*." + (string.IsNullOrEmpty(defaultExtension) ? "*" : defaultExtension.TrimStart('.'));
             if (!string.IsNullOrEmpty(title))
                 dialog.Title = title;
             if (!string.IsNullOrEmpty(defaultExtension))
