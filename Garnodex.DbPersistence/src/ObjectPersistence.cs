@@ -19,6 +19,7 @@ using Garnodex.DbPersistence.Migration;
 using Garnodex.DbPersistence.Updater;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
+using Garnodex.Helpers.ExpressionToolbox;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.DatasetUpdates;
 using Garnodex.DbPersistence.Mappers;
@@ -4052,7 +4053,7 @@ namespace Garnodex.DbPersistence
                 if (criteria == null)
                     criteria = crit2;
                 else
-                    criteria = Expression.Lambda<Func<Revision, bool>>(Expression.AndAlso(criteria, crit2), criteria.Parameters);
+                    criteria = Expression.Lambda<Func<Revision, bool>>(Expression.AndAlso(criteria.Body, ExpressionToolbox<Revision>.ReplaceParameter(crit2, criteria.Parameters[0])), criteria.Parameters);
             }
             if(olderThan != null)
             {
@@ -4061,7 +4062,7 @@ namespace Garnodex.DbPersistence
                 if (criteria == null)
                     criteria = crit2;
                 else
-                    criteria = Expression.Lambda<Func<Revision, bool>>(Expression.AndAlso(criteria, crit2), criteria.Parameters);
+                    criteria = Expression.Lambda<Func<Revision, bool>>(Expression.AndAlso(criteria.Body, ExpressionToolbox<Revision>.ReplaceParameter(crit2, criteria.Parameters[0])), criteria.Parameters);
             }
             if (criteria == null)
                 criteria = (c) => true;

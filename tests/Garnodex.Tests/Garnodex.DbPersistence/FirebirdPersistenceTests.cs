@@ -197,6 +197,8 @@ namespace Garnodex.Tests.DbPersistence
             first.Comment = marker + " changed";
             Assert.True(Op.Commit(first));
             Assert.Equal(2, Op.GetRevisions(first.Id).Count());
+            Assert.Equal(2, Op.GetRevisions(first.Id, DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1)).Count());
+            Assert.Empty(Op.GetRevisions(first.Id, DateTime.Now.AddDays(1)));
             Assert.Equal(marker + " changed", Op.GetObject<LxExtension>(first.Id, CachingOption.Disabled).Comment);
             Assert.Equal(marker + " changed", Op.GetObjectXml(first.Id).Root.Elements().Single(e => e.Name.LocalName == "Comment").Value);
 
