@@ -963,6 +963,7 @@ namespace Garnodex.DbPersistence
                         case FieldInformation.Kind.ObjectKey:
                         case FieldInformation.Kind.ForeignKey:
                         case FieldInformation.Kind.Textual:
+                        case FieldInformation.Kind.TextFixed:
                             val = fromVal;
                             toProp = bType.GetProperty(selParam.Item2.ValueScript);
                             propType = toProp.PropertyType;

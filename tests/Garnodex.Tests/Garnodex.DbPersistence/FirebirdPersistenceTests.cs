@@ -347,6 +347,27 @@ namespace Garnodex.Tests.DbPersistence
             Assert.Empty(Op.GetIdList<PartOwner>(null, x => x.Parts.Any(p => p.Position == 0)));
         }
 
+        [DataContract]
+        public class FixedNote : LxSimpleObject
+        {
+            [DataMember]
+            public string Code { get; set; }
+        }
+
+        [Fact]
+        public void SimpleObjectWithAFixedTextFieldIsReadBack()
+        {
+            var mapper = new SimpleObjectMapper<FixedNote> { TableName = "FixedNote", ObjectTypeId = 7001 };
+            mapper.Fields.Add(new FieldInformation { Mapper = mapper, FieldKind = FieldInformation.Kind.PrimaryKey, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
+            mapper.Fields.Add(new FieldInformation { Mapper = mapper, FieldKind = FieldInformation.Kind.TextFixed, FieldName = "Code", FieldType = DbType.String, MaxLength = 20, ValueScript = "Code" });
+            Model.Instance.AddSimpleMapper(mapper);
+            Assert.True(Op.UpdateDatabase());
+
+            var note = new FixedNote { Code = "AZ 4711" };
+            Assert.True(Op.CommitBaseObject(note, KindOfCommit.AlwaysNew));
+            Assert.Equal("AZ 4711", Op.GetSimpleObject<FixedNote>(note.Id).Code);
+        }
+
         [Fact]
         public void DocumentIsStoredAndReadBackThroughDocStore()
         {
