@@ -3851,10 +3851,14 @@ namespace Garnodex.DbPersistence
                     foreach (var stmt in sqlStatments)
                     {
                         var sqlStatment = stmt.Item1;
-                        // An empty statement ends the batch with false without rolling back
-                        // statements already run.
+                        // An empty statement ends the batch with false; statements already run
+                        // are rolled back like on an error.
                         if (String.IsNullOrWhiteSpace(sqlStatment))
+                        {
+                            if (isTransactionOwner)
+                                DoRollbackTransaction(Default);
                             return false;
+                        }
                         using (var cmd = Connections[Default].CreateCommand())
                         {
                             cmd.CommandText = SetSqlStatementTableNames(sqlStatment);

@@ -404,6 +404,10 @@ namespace Garnodex.Tests.DbPersistence
             var table = Op.ExecuteQuery("SELECT * FROM \"NoSuchTable\"", null, out var message);
             Assert.Equal(0, table.Rows.Count);
             Assert.Contains("NoSuchTable", message);
+
+            var statements = new[] { Tuple.Create("DELETE FROM \"[[LxVersion]]\" WHERE 1 = 0", (Dictionary<string, object>)null), Tuple.Create(" ", (Dictionary<string, object>)null) };
+            Assert.False(Op.ExecuteNonQuery(statements, out message));
+            Assert.Null(Op.GetTransaction());
         }
 
         [Fact]
