@@ -19,6 +19,7 @@ using Garnodex.DbPersistence.Migration;
 using Garnodex.DbPersistence.Updater;
 using Garnodex.Helpers;
 using Garnodex.Helpers.Extensions;
+using Garnodex.Helpers.ExpressionToolbox;
 using Garnodex.Infrastructure;
 using Garnodex.Infrastructure.DatasetUpdates;
 using Garnodex.DbPersistence.Mappers;
@@ -962,6 +963,7 @@ namespace Garnodex.DbPersistence
                         case FieldInformation.Kind.ObjectKey:
                         case FieldInformation.Kind.ForeignKey:
                         case FieldInformation.Kind.Textual:
+                        case FieldInformation.Kind.TextFixed:
                             val = fromVal;
                             toProp = bType.GetProperty(selParam.Item2.ValueScript);
                             propType = toProp.PropertyType;
@@ -3849,10 +3851,14 @@ namespace Garnodex.DbPersistence
                     foreach (var stmt in sqlStatments)
                     {
                         var sqlStatment = stmt.Item1;
-                        // An empty statement ends the batch with false without rolling back
-                        // statements already run.
+                        // An empty statement ends the batch with false; statements already run
+                        // are rolled back like on an error.
                         if (String.IsNullOrWhiteSpace(sqlStatment))
+                        {
+                            if (isTransactionOwner)
+                                DoRollbackTransaction(Default);
                             return false;
+                        }
                         using (var cmd = Connections[Default].CreateCommand())
                         {
                             cmd.CommandText = SetSqlStatementTableNames(sqlStatment);
@@ -4052,7 +4058,7 @@ namespace Garnodex.DbPersistence
                 if (criteria == null)
                     criteria = crit2;
                 else
-                    criteria = Expression.Lambda<Func<Revision, bool>>(Expression.AndAlso(criteria, crit2), criteria.Parameters);
+                    criteria = Expression.Lambda<Func<Revision, bool>>(Expression.AndAlso(criteria.Body, ExpressionToolbox<Revision>.ReplaceParameter(crit2, criteria.Parameters[0])), criteria.Parameters);
             }
             if(olderThan != null)
             {
@@ -4061,7 +4067,7 @@ namespace Garnodex.DbPersistence
                 if (criteria == null)
                     criteria = crit2;
                 else
-                    criteria = Expression.Lambda<Func<Revision, bool>>(Expression.AndAlso(criteria, crit2), criteria.Parameters);
+                    criteria = Expression.Lambda<Func<Revision, bool>>(Expression.AndAlso(criteria.Body, ExpressionToolbox<Revision>.ReplaceParameter(crit2, criteria.Parameters[0])), criteria.Parameters);
             }
             if (criteria == null)
                 criteria = (c) => true;

@@ -197,6 +197,8 @@ namespace Garnodex.Tests.DbPersistence
             first.Comment = marker + " changed";
             Assert.True(Op.Commit(first));
             Assert.Equal(2, Op.GetRevisions(first.Id).Count());
+            Assert.Equal(2, Op.GetRevisions(first.Id, DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1)).Count());
+            Assert.Empty(Op.GetRevisions(first.Id, DateTime.Now.AddDays(1)));
             Assert.Equal(marker + " changed", Op.GetObject<LxExtension>(first.Id, CachingOption.Disabled).Comment);
             Assert.Equal(marker + " changed", Op.GetObjectXml(first.Id).Root.Elements().Single(e => e.Name.LocalName == "Comment").Value);
 
@@ -345,6 +347,27 @@ namespace Garnodex.Tests.DbPersistence
             Assert.Empty(Op.GetIdList<PartOwner>(null, x => x.Parts.Any(p => p.Position == 0)));
         }
 
+        [DataContract]
+        public class FixedNote : LxSimpleObject
+        {
+            [DataMember]
+            public string Code { get; set; }
+        }
+
+        [Fact]
+        public void SimpleObjectWithAFixedTextFieldIsReadBack()
+        {
+            var mapper = new SimpleObjectMapper<FixedNote> { TableName = "FixedNote", ObjectTypeId = 7001 };
+            mapper.Fields.Add(new FieldInformation { Mapper = mapper, FieldKind = FieldInformation.Kind.PrimaryKey, FieldName = "Id", FieldType = DbType.Guid, ValueScript = "Id" });
+            mapper.Fields.Add(new FieldInformation { Mapper = mapper, FieldKind = FieldInformation.Kind.TextFixed, FieldName = "Code", FieldType = DbType.String, MaxLength = 20, ValueScript = "Code" });
+            Model.Instance.AddSimpleMapper(mapper);
+            Assert.True(Op.UpdateDatabase());
+
+            var note = new FixedNote { Code = "AZ 4711" };
+            Assert.True(Op.CommitBaseObject(note, KindOfCommit.AlwaysNew));
+            Assert.Equal("AZ 4711", Op.GetSimpleObject<FixedNote>(note.Id).Code);
+        }
+
         [Fact]
         public void DocumentIsStoredAndReadBackThroughDocStore()
         {
@@ -381,6 +404,10 @@ namespace Garnodex.Tests.DbPersistence
             var table = Op.ExecuteQuery("SELECT * FROM \"NoSuchTable\"", null, out var message);
             Assert.Equal(0, table.Rows.Count);
             Assert.Contains("NoSuchTable", message);
+
+            var statements = new[] { Tuple.Create("DELETE FROM \"[[LxVersion]]\" WHERE 1 = 0", (Dictionary<string, object>)null), Tuple.Create(" ", (Dictionary<string, object>)null) };
+            Assert.False(Op.ExecuteNonQuery(statements, out message));
+            Assert.Null(Op.GetTransaction());
         }
 
         [Fact]
