@@ -4058,7 +4058,7 @@ namespace Garnodex.DbPersistence
                 if (criteria == null)
                     criteria = crit2;
                 else
-                    criteria = Expression.Lambda<Func<Revision, bool>>(Expression.AndAlso(criteria.Body, ExpressionToolbox<Revision>.ReplaceParameter(crit2, criteria.Parameters[0])), criteria.Parameters);
+                    criteria = (Expression<Func<Revision, bool>>)new ExpressionToolbox<Revision>().AddExpression(criteria, crit2);
             }
             if(olderThan != null)
             {
@@ -4067,7 +4067,7 @@ namespace Garnodex.DbPersistence
                 if (criteria == null)
                     criteria = crit2;
                 else
-                    criteria = Expression.Lambda<Func<Revision, bool>>(Expression.AndAlso(criteria.Body, ExpressionToolbox<Revision>.ReplaceParameter(crit2, criteria.Parameters[0])), criteria.Parameters);
+                    criteria = (Expression<Func<Revision, bool>>)new ExpressionToolbox<Revision>().AddExpression(criteria, crit2);
             }
             if (criteria == null)
                 criteria = (c) => true;
